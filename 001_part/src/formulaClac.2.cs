@@ -1,0 +1,25 @@
+using Excel = Microsoft.Office.Interop.Excel;
+using System.Windows.Forms;
+using System.Data.Sql;
+using System.Data.SqlClient;
+using System.Xml.XPath;
+using System.Runtime;
+using System.Web;
+using Microsoft.Office.Interop.Excel;
+using RALRAREX.Peps.Utility.BusinessLogicLayer;
+using RALRAREX.Peps.Utility.ImportLibrary;
+using RALRAREX.Peps.Work.BusinessLogicLayer.MD3300G_CostItem;
+using RALRAREX.Peps.Work.BusinessLogicLayer.MD3300SH_ShowME;
+using RALRAREX.Peps.Work.BusinessLogicLayer.ZZZZZ_TableCollection.ZZ00_ShowMEReport;
+using RALRAREX.Peps.Work.BusinessLogicLayer.ZZZZZ_TableCollection.ZZ00_ShowMEReport.V8Structure;
+
+public partial class formulaClac
+{
+    /// <param name="arrRptData">矩陣資料</param>
+    public decimal[,] ComputeN6133(decimal[,] arrRptData)
+    {
+        // Returns the same array instance, not a copy, so any later write through the result also
+        // changes the caller's arrRptData. A null input comes back as null.
+        return arrRptData;
+    }
+}

@@ -1,0 +1,5 @@
+using System.Reflection;
+using System.Runtime.CompilerServices;
+
+[assembly: AssemblyTitle("Evritor")]
+[assembly: AssemblyVersion("0.0.0.0")]

@@ -1,0 +1,2151 @@
+using System;
+
+namespace Evritor
+{
+    /// <summary>
+    /// Holds the arithmetic rules for one report form. The class has no fields, so one instance can
+    /// serve any number of calls, and one call never changes the outcome of another.
+    /// </summary>
+    public class formulaClac
+    {
+        /// <summary>
+        /// Checks one filled-in report held in a two-dimensional decimal array and returns every
+        /// failed rule as text. Each rule gets one line, and each line ends in CR LF. An empty
+        /// string means every rule held. The array is read at first indices 6 through 34 and second
+        /// indices 3 through 27, so it must be at least 35 by 28. A smaller array throws
+        /// IndexOutOfRangeException at the first cell beyond its bounds, and a null array throws
+        /// NullReferenceException at the first read. Cells outside that block are never read,
+        /// including first indices 0 to 5 and second indices 0 to 2, so whatever the caller keeps
+        /// there has no effect. The array is only read, never written. Cells the caller never
+        /// assigned hold decimal's default of 0 and take part in every sum as 0. Sums of very large
+        /// values can exceed decimal's range of about 7.9 × 10^28; decimal addition then throws
+        /// OverflowException, which is not caught here. The caller gets the exception instead of a
+        /// message.
+        /// </summary>
+        public string checkN2115(Decimal[ , ] arrRptData)
+        {
+            // Failures are appended in the fixed order of the rules below. Nothing returns early,
+            // so a form with several faults reports all of them in one pass rather than only the
+            // first.
+            string strResult = string.Empty;
+            // Column totals, part one: for every second index from 3 to 27, the cell in row 6 must
+            // equal the sum of rows 7 to 18 in the same column, twelve addends. Rows 19 and up are
+            // not part of this sum; row 19 has its own detail rows below. Decimal addition is
+            // exact for the decimal fractions people type in, so 0.1 and 0.2 add to exactly 0.3,
+            // and the != test does not fail on rounding the way double would. Equality also
+            // ignores trailing zeros, so 5.0 and 5.00 compare equal. Rows 7 to 18 holding 10, 20,
+            // 0, 5 and eight zeros sum to 35, so row 6 must hold 35; 34 and 36 both fail.
+            if (arrRptData[6, 3] != arrRptData[7, 3] + arrRptData[8, 3] + arrRptData[9, 3] + arrRptData[10, 3] + arrRptData[11, 3] + arrRptData[12, 3] + arrRptData[13, 3] + arrRptData[14, 3] + arrRptData[15, 3] + arrRptData[16, 3] + arrRptData[17, 3] + arrRptData[18, 3] )
+            {
+                // The message spells out the rule with 行N列M labels, where N and M are the raw
+                // array indices. It then shows the stored total, "==", and the computed sum. The
+                // "==" is the rule being asked for, not a claim that it holds: row 6 at 34 against
+                // a sum of 35 is reported as (34==35). The sum is written out a second time here
+                // rather than reused from the test. Any edit to the addends in the condition must
+                // be made here too, or the message will show a number other than the one that
+                // failed. Decimal's ToString keeps the scale of the operands, so 1.5 plus 2.50
+                // prints as 4.00. It also follows the current culture, so the decimal separator in
+                // the text depends on the machine's settings.
+                strResult += " 行6列3 =( 行7列3 + 行8列3 + 行9列3 + 行10列3 + 行11列3 + 行12列3 + 行13列3 + 行14列3 + 行15列3 + 行16列3 + 行17列3 + 行18列3 )(" + arrRptData[6, 3] + "==" + 
+                 (arrRptData[7, 3] + arrRptData[8, 3] + arrRptData[9, 3] + arrRptData[10, 3] + arrRptData[11, 3] + arrRptData[12, 3] + arrRptData[13, 3] + arrRptData[14, 3] + arrRptData[15, 3] + arrRptData[16, 3] + arrRptData[17, 3] + arrRptData[18, 3]).ToString() +")"+"\r\n";  
+            }
+            // Column 4 is checked here as a column total. Within a row, column 3 is its only cap.
+            if (arrRptData[6, 4] != arrRptData[7, 4] + arrRptData[8, 4] + arrRptData[9, 4] + arrRptData[10, 4] + arrRptData[11, 4] + arrRptData[12, 4] + arrRptData[13, 4] + arrRptData[14, 4] + arrRptData[15, 4] + arrRptData[16, 4] + arrRptData[17, 4] + arrRptData[18, 4] )
+            {
+                strResult += " 行6列4 =( 行7列4 + 行8列4 + 行9列4 + 行10列4 + 行11列4 + 行12列4 + 行13列4 + 行14列4 + 行15列4 + 行16列4 + 行17列4 + 行18列4 )(" + arrRptData[6, 4] + "==" + 
+                 (arrRptData[7, 4] + arrRptData[8, 4] + arrRptData[9, 4] + arrRptData[10, 4] + arrRptData[11, 4] + arrRptData[12, 4] + arrRptData[13, 4] + arrRptData[14, 4] + arrRptData[15, 4] + arrRptData[16, 4] + arrRptData[17, 4] + arrRptData[18, 4]).ToString() +")"+"\r\n";  
+            }
+            // Column 5 likewise: it is checked here as a column total, and within a row column 3
+            // is its only cap.
+            if (arrRptData[6, 5] != arrRptData[7, 5] + arrRptData[8, 5] + arrRptData[9, 5] + arrRptData[10, 5] + arrRptData[11, 5] + arrRptData[12, 5] + arrRptData[13, 5] + arrRptData[14, 5] + arrRptData[15, 5] + arrRptData[16, 5] + arrRptData[17, 5] + arrRptData[18, 5] )
+            {
+                strResult += " 行6列5 =( 行7列5 + 行8列5 + 行9列5 + 行10列5 + 行11列5 + 行12列5 + 行13列5 + 行14列5 + 行15列5 + 行16列5 + 行17列5 + 行18列5 )(" + arrRptData[6, 5] + "==" + 
+                 (arrRptData[7, 5] + arrRptData[8, 5] + arrRptData[9, 5] + arrRptData[10, 5] + arrRptData[11, 5] + arrRptData[12, 5] + arrRptData[13, 5] + arrRptData[14, 5] + arrRptData[15, 5] + arrRptData[16, 5] + arrRptData[17, 5] + arrRptData[18, 5]).ToString() +")"+"\r\n";  
+            }
+            // Columns 6 to 8 also feed the combined per-row rule that compares their sum with
+            // column 3.
+            if (arrRptData[6, 6] != arrRptData[7, 6] + arrRptData[8, 6] + arrRptData[9, 6] + arrRptData[10, 6] + arrRptData[11, 6] + arrRptData[12, 6] + arrRptData[13, 6] + arrRptData[14, 6] + arrRptData[15, 6] + arrRptData[16, 6] + arrRptData[17, 6] + arrRptData[18, 6] )
+            {
+                strResult += " 行6列6 =( 行7列6 + 行8列6 + 行9列6 + 行10列6 + 行11列6 + 行12列6 + 行13列6 + 行14列6 + 行15列6 + 行16列6 + 行17列6 + 行18列6 )(" + arrRptData[6, 6] + "==" + 
+                 (arrRptData[7, 6] + arrRptData[8, 6] + arrRptData[9, 6] + arrRptData[10, 6] + arrRptData[11, 6] + arrRptData[12, 6] + arrRptData[13, 6] + arrRptData[14, 6] + arrRptData[15, 6] + arrRptData[16, 6] + arrRptData[17, 6] + arrRptData[18, 6]).ToString()+")"+"\r\n";  
+            }
+            if (arrRptData[6, 7] != arrRptData[7, 7] + arrRptData[8, 7] + arrRptData[9, 7] + arrRptData[10, 7] + arrRptData[11, 7] + arrRptData[12, 7] + arrRptData[13, 7] + arrRptData[14, 7] + arrRptData[15, 7] + arrRptData[16, 7] + arrRptData[17, 7] + arrRptData[18, 7] )
+            {
+                strResult += " 行6列7 =( 行7列7 + 行8列7 + 行9列7 + 行10列7 + 行11列7 + 行12列7 + 行13列7 + 行14列7 + 行15列7 + 行16列7 + 行17列7 + 行18列7 )(" + arrRptData[6, 7] + "==" + 
+                 (arrRptData[7, 7] + arrRptData[8, 7] + arrRptData[9, 7] + arrRptData[10, 7] + arrRptData[11, 7] + arrRptData[12, 7] + arrRptData[13, 7] + arrRptData[14, 7] + arrRptData[15, 7] + arrRptData[16, 7] + arrRptData[17, 7] + arrRptData[18, 7]).ToString()+")"+"\r\n";  
+            }
+            if (arrRptData[6, 8] != arrRptData[7, 8] + arrRptData[8, 8] + arrRptData[9, 8] + arrRptData[10, 8] + arrRptData[11, 8] + arrRptData[12, 8] + arrRptData[13, 8] + arrRptData[14, 8] + arrRptData[15, 8] + arrRptData[16, 8] + arrRptData[17, 8] + arrRptData[18, 8] )
+            {
+                strResult += " 行6列8 =( 行7列8 + 行8列8 + 行9列8 + 行10列8 + 行11列8 + 行12列8 + 行13列8 + 行14列8 + 行15列8 + 行16列8 + 行17列8 + 行18列8 )(" + arrRptData[6, 8] + "==" + 
+                 (arrRptData[7, 8] + arrRptData[8, 8] + arrRptData[9, 8] + arrRptData[10, 8] + arrRptData[11, 8] + arrRptData[12, 8] + arrRptData[13, 8] + arrRptData[14, 8] + arrRptData[15, 8] + arrRptData[16, 8] + arrRptData[17, 8] + arrRptData[18, 8]).ToString()+")"+"\r\n";  
+            }
+            // Column 9 is checked here as a column total. Within a row, only column 3 caps it.
+            if (arrRptData[6, 9] != arrRptData[7, 9] + arrRptData[8, 9] + arrRptData[9, 9] + arrRptData[10, 9] + arrRptData[11, 9] + arrRptData[12, 9] + arrRptData[13, 9] + arrRptData[14, 9] + arrRptData[15, 9] + arrRptData[16, 9] + arrRptData[17, 9] + arrRptData[18, 9] )
+            {
+                strResult += " 行6列9 =( 行7列9 + 行8列9 + 行9列9 + 行10列9 + 行11列9 + 行12列9 + 行13列9 + 行14列9 + 行15列9 + 行16列9 + 行17列9 + 行18列9 )(" + arrRptData[6, 9] + "==" + 
+                 (arrRptData[7, 9] + arrRptData[8, 9] + arrRptData[9, 9] + arrRptData[10, 9] + arrRptData[11, 9] + arrRptData[12, 9] + arrRptData[13, 9] + arrRptData[14, 9] + arrRptData[15, 9] + arrRptData[16, 9] + arrRptData[17, 9] + arrRptData[18, 9]).ToString()+")"+"\r\n";  
+            }
+            // Columns 10 to 13 are the first breakdown of column 3. Columns 10 to 12 are also the
+            // left side of the running-total rules at the end; column 13 enters only the
+            // breakdown.
+            if (arrRptData[6, 10] != arrRptData[7, 10] + arrRptData[8, 10] + arrRptData[9, 10] + arrRptData[10, 10] + arrRptData[11, 10] + arrRptData[12, 10] + arrRptData[13, 10] + arrRptData[14, 10] + arrRptData[15, 10] + arrRptData[16, 10] + arrRptData[17, 10] + arrRptData[18, 10] )
+            {
+                strResult += " 行6列10 =( 行7列10 + 行8列10 + 行9列10 + 行10列10 + 行11列10 + 行12列10 + 行13列10 + 行14列10 + 行15列10 + 行16列10 + 行17列10 + 行18列10 )(" + arrRptData[6, 10] + "==" + 
+                 (arrRptData[7, 10] + arrRptData[8, 10] + arrRptData[9, 10] + arrRptData[10, 10] + arrRptData[11, 10] + arrRptData[12, 10] + arrRptData[13, 10] + arrRptData[14, 10] + arrRptData[15, 10] + arrRptData[16, 10] + arrRptData[17, 10] + arrRptData[18, 10]).ToString()+")"+"\r\n";  
+            }
+            if (arrRptData[6, 11] != arrRptData[7, 11] + arrRptData[8, 11] + arrRptData[9, 11] + arrRptData[10, 11] + arrRptData[11, 11] + arrRptData[12, 11] + arrRptData[13, 11] + arrRptData[14, 11] + arrRptData[15, 11] + arrRptData[16, 11] + arrRptData[17, 11] + arrRptData[18, 11] )
+            {
+                strResult += " 行6列11 =( 行7列11 + 行8列11 + 行9列11 + 行10列11 + 行11列11 + 行12列11 + 行13列11 + 行14列11 + 行15列11 + 行16列11 + 行17列11 + 行18列11 )(" + arrRptData[6, 11] + "==" + 
+                 (arrRptData[7, 11] + arrRptData[8, 11] + arrRptData[9, 11] + arrRptData[10, 11] + arrRptData[11, 11] + arrRptData[12, 11] + arrRptData[13, 11] + arrRptData[14, 11] + arrRptData[15, 11] + arrRptData[16, 11] + arrRptData[17, 11] + arrRptData[18, 11]).ToString()+")"+"\r\n";  
+            }
+            if (arrRptData[6, 12] != arrRptData[7, 12] + arrRptData[8, 12] + arrRptData[9, 12] + arrRptData[10, 12] + arrRptData[11, 12] + arrRptData[12, 12] + arrRptData[13, 12] + arrRptData[14, 12] + arrRptData[15, 12] + arrRptData[16, 12] + arrRptData[17, 12] + arrRptData[18, 12] )
+            {
+                strResult += " 行6列12 =( 行7列12 + 行8列12 + 行9列12 + 行10列12 + 行11列12 + 行12列12 + 行13列12 + 行14列12 + 行15列12 + 行16列12 + 行17列12 + 行18列12 )(" + arrRptData[6, 12] + "==" + 
+                 (arrRptData[7, 12] + arrRptData[8, 12] + arrRptData[9, 12] + arrRptData[10, 12] + arrRptData[11, 12] + arrRptData[12, 12] + arrRptData[13, 12] + arrRptData[14, 12] + arrRptData[15, 12] + arrRptData[16, 12] + arrRptData[17, 12] + arrRptData[18, 12]).ToString()+")"+"\r\n";  
+            }
+            if (arrRptData[6, 13] != arrRptData[7, 13] + arrRptData[8, 13] + arrRptData[9, 13] + arrRptData[10, 13] + arrRptData[11, 13] + arrRptData[12, 13] + arrRptData[13, 13] + arrRptData[14, 13] + arrRptData[15, 13] + arrRptData[16, 13] + arrRptData[17, 13] + arrRptData[18, 13] )
+            {
+                strResult += " 行6列13 =( 行7列13 + 行8列13 + 行9列13 + 行10列13 + 行11列13 + 行12列13 + 行13列13 + 行14列13 + 行15列13 + 行16列13 + 行17列13 + 行18列13 )(" + arrRptData[6, 13] + "==" + 
+                 (arrRptData[7, 13] + arrRptData[8, 13] + arrRptData[9, 13] + arrRptData[10, 13] + arrRptData[11, 13] + arrRptData[12, 13] + arrRptData[13, 13] + arrRptData[14, 13] + arrRptData[15, 13] + arrRptData[16, 13] + arrRptData[17, 13] + arrRptData[18, 13]).ToString()+")"+"\r\n";  
+            }
+            // Columns 14 to 17 are the second breakdown of column 3. Columns 14 to 16 are also the
+            // right side of the running-total rules at the end; column 17 enters only the
+            // breakdown.
+            if (arrRptData[6, 14] != arrRptData[7, 14] + arrRptData[8, 14] + arrRptData[9, 14] + arrRptData[10, 14] + arrRptData[11, 14] + arrRptData[12, 14] + arrRptData[13, 14] + arrRptData[14, 14] + arrRptData[15, 14] + arrRptData[16, 14] + arrRptData[17, 14] + arrRptData[18, 14] )
+            {
+                strResult += " 行6列14 =( 行7列14 + 行8列14 + 行9列14 + 行10列14 + 行11列14 + 行12列14 + 行13列14 + 行14列14 + 行15列14 + 行16列14 + 行17列14 + 行18列14 )(" + arrRptData[6, 14] + "==" + 
+                 (arrRptData[7, 14] + arrRptData[8, 14] + arrRptData[9, 14] + arrRptData[10, 14] + arrRptData[11, 14] + arrRptData[12, 14] + arrRptData[13, 14] + arrRptData[14, 14] + arrRptData[15, 14] + arrRptData[16, 14] + arrRptData[17, 14] + arrRptData[18, 14]).ToString()+")"+"\r\n";  
+            }
+            if (arrRptData[6, 15] != arrRptData[7, 15] + arrRptData[8, 15] + arrRptData[9, 15] + arrRptData[10, 15] + arrRptData[11, 15] + arrRptData[12, 15] + arrRptData[13, 15] + arrRptData[14, 15] + arrRptData[15, 15] + arrRptData[16, 15] + arrRptData[17, 15] + arrRptData[18, 15] )
+            {
+                strResult += " 行6列15 =( 行7列15 + 行8列15 + 行9列15 + 行10列15 + 行11列15 + 行12列15 + 行13列15 + 行14列15 + 行15列15 + 行16列15 + 行17列15 + 行18列15 )(" + arrRptData[6, 15] + "==" + 
+                 (arrRptData[7, 15] + arrRptData[8, 15] + arrRptData[9, 15] + arrRptData[10, 15] + arrRptData[11, 15] + arrRptData[12, 15] + arrRptData[13, 15] + arrRptData[14, 15] + arrRptData[15, 15] + arrRptData[16, 15] + arrRptData[17, 15] + arrRptData[18, 15]).ToString()+")"+"\r\n";  
+            }
+            if (arrRptData[6, 16] != arrRptData[7, 16] + arrRptData[8, 16] + arrRptData[9, 16] + arrRptData[10, 16] + arrRptData[11, 16] + arrRptData[12, 16] + arrRptData[13, 16] + arrRptData[14, 16] + arrRptData[15, 16] + arrRptData[16, 16] + arrRptData[17, 16] + arrRptData[18, 16] )
+            {
+                strResult += " 行6列16 =( 行7列16 + 行8列16 + 行9列16 + 行10列16 + 行11列16 + 行12列16 + 行13列16 + 行14列16 + 行15列16 + 行16列16 + 行17列16 + 行18列16 )(" + arrRptData[6, 16] + "==" + 
+                 (arrRptData[7, 16] + arrRptData[8, 16] + arrRptData[9, 16] + arrRptData[10, 16] + arrRptData[11, 16] + arrRptData[12, 16] + arrRptData[13, 16] + arrRptData[14, 16] + arrRptData[15, 16] + arrRptData[16, 16] + arrRptData[17, 16] + arrRptData[18, 16]).ToString()+")"+"\r\n";  
+            }
+            if (arrRptData[6, 17] != arrRptData[7, 17] + arrRptData[8, 17] + arrRptData[9, 17] + arrRptData[10, 17] + arrRptData[11, 17] + arrRptData[12, 17] + arrRptData[13, 17] + arrRptData[14, 17] + arrRptData[15, 17] + arrRptData[16, 17] + arrRptData[17, 17] + arrRptData[18, 17] )
+            {
+                strResult += " 行6列17 =( 行7列17 + 行8列17 + 行9列17 + 行10列17 + 行11列17 + 行12列17 + 行13列17 + 行14列17 + 行15列17 + 行16列17 + 行17列17 + 行18列17 )(" + arrRptData[6, 17] + "==" + 
+                 (arrRptData[7, 17] + arrRptData[8, 17] + arrRptData[9, 17] + arrRptData[10, 17] + arrRptData[11, 17] + arrRptData[12, 17] + arrRptData[13, 17] + arrRptData[14, 17] + arrRptData[15, 17] + arrRptData[16, 17] + arrRptData[17, 17] + arrRptData[18, 17]).ToString()+")"+"\r\n";  
+            }
+            // Columns 18 to 27 are the third breakdown of column 3. Within a row, they meet no
+            // rule other than their sum equalling column 3.
+            if (arrRptData[6, 18] != arrRptData[7, 18] + arrRptData[8, 18] + arrRptData[9, 18] + arrRptData[10, 18] + arrRptData[11, 18] + arrRptData[12, 18] + arrRptData[13, 18] + arrRptData[14, 18] + arrRptData[15, 18] + arrRptData[16, 18] + arrRptData[17, 18] + arrRptData[18, 18] )
+            {
+                strResult += " 行6列18 =( 行7列18 + 行8列18 + 行9列18 + 行10列18 + 行11列18 + 行12列18 + 行13列18 + 行14列18 + 行15列18 + 行16列18 + 行17列18 + 行18列18 )(" + arrRptData[6, 18] + "==" + 
+                 (arrRptData[7, 18] + arrRptData[8, 18] + arrRptData[9, 18] + arrRptData[10, 18] + arrRptData[11, 18] + arrRptData[12, 18] + arrRptData[13, 18] + arrRptData[14, 18] + arrRptData[15, 18] + arrRptData[16, 18] + arrRptData[17, 18] + arrRptData[18, 18]).ToString()+")"+"\r\n";  
+            }
+            if (arrRptData[6, 19] != arrRptData[7, 19] + arrRptData[8, 19] + arrRptData[9, 19] + arrRptData[10, 19] + arrRptData[11, 19] + arrRptData[12, 19] + arrRptData[13, 19] + arrRptData[14, 19] + arrRptData[15, 19] + arrRptData[16, 19] + arrRptData[17, 19] + arrRptData[18, 19] )
+            {
+                strResult += " 行6列19 =( 行7列19 + 行8列19 + 行9列19 + 行10列19 + 行11列19 + 行12列19 + 行13列19 + 行14列19 + 行15列19 + 行16列19 + 行17列19 + 行18列19 )(" + arrRptData[6, 19] + "==" + 
+                 (arrRptData[7, 19] + arrRptData[8, 19] + arrRptData[9, 19] + arrRptData[10, 19] + arrRptData[11, 19] + arrRptData[12, 19] + arrRptData[13, 19] + arrRptData[14, 19] + arrRptData[15, 19] + arrRptData[16, 19] + arrRptData[17, 19] + arrRptData[18, 19]).ToString()+")"+"\r\n";  
+            }
+            if (arrRptData[6, 20] != arrRptData[7, 20] + arrRptData[8, 20] + arrRptData[9, 20] + arrRptData[10, 20] + arrRptData[11, 20] + arrRptData[12, 20] + arrRptData[13, 20] + arrRptData[14, 20] + arrRptData[15, 20] + arrRptData[16, 20] + arrRptData[17, 20] + arrRptData[18, 20] )
+            {
+                strResult += " 行6列20 =( 行7列20 + 行8列20 + 行9列20 + 行10列20 + 行11列20 + 行12列20 + 行13列20 + 行14列20 + 行15列20 + 行16列20 + 行17列20 + 行18列20 )(" + arrRptData[6, 20] + "==" + 
+                 (arrRptData[7, 20] + arrRptData[8, 20] + arrRptData[9, 20] + arrRptData[10, 20] + arrRptData[11, 20] + arrRptData[12, 20] + arrRptData[13, 20] + arrRptData[14, 20] + arrRptData[15, 20] + arrRptData[16, 20] + arrRptData[17, 20] + arrRptData[18, 20]).ToString()+")"+"\r\n";  
+            }
+            if (arrRptData[6, 21] != arrRptData[7, 21] + arrRptData[8, 21] + arrRptData[9, 21] + arrRptData[10, 21] + arrRptData[11, 21] + arrRptData[12, 21] + arrRptData[13, 21] + arrRptData[14, 21] + arrRptData[15, 21] + arrRptData[16, 21] + arrRptData[17, 21] + arrRptData[18, 21] )
+            {
+                strResult += " 行6列21 =( 行7列21 + 行8列21 + 行9列21 + 行10列21 + 行11列21 + 行12列21 + 行13列21 + 行14列21 + 行15列21 + 行16列21 + 行17列21 + 行18列21 )(" + arrRptData[6, 21] + "==" + 
+                 (arrRptData[7, 21] + arrRptData[8, 21] + arrRptData[9, 21] + arrRptData[10, 21] + arrRptData[11, 21] + arrRptData[12, 21] + arrRptData[13, 21] + arrRptData[14, 21] + arrRptData[15, 21] + arrRptData[16, 21] + arrRptData[17, 21] + arrRptData[18, 21]).ToString()+")"+"\r\n";  
+            }
+            if (arrRptData[6, 22] != arrRptData[7, 22] + arrRptData[8, 22] + arrRptData[9, 22] + arrRptData[10, 22] + arrRptData[11, 22] + arrRptData[12, 22] + arrRptData[13, 22] + arrRptData[14, 22] + arrRptData[15, 22] + arrRptData[16, 22] + arrRptData[17, 22] + arrRptData[18, 22] )
+            {
+                strResult += " 行6列22 =( 行7列22 + 行8列22 + 行9列22 + 行10列22 + 行11列22 + 行12列22 + 行13列22 + 行14列22 + 行15列22 + 行16列22 + 行17列22 + 行18列22 )(" + arrRptData[6, 22] + "==" + 
+                 (arrRptData[7, 22] + arrRptData[8, 22] + arrRptData[9, 22] + arrRptData[10, 22] + arrRptData[11, 22] + arrRptData[12, 22] + arrRptData[13, 22] + arrRptData[14, 22] + arrRptData[15, 22] + arrRptData[16, 22] + arrRptData[17, 22] + arrRptData[18, 22]).ToString()+")"+"\r\n";  
+            }
+            if (arrRptData[6, 23] != arrRptData[7, 23] + arrRptData[8, 23] + arrRptData[9, 23] + arrRptData[10, 23] + arrRptData[11, 23] + arrRptData[12, 23] + arrRptData[13, 23] + arrRptData[14, 23] + arrRptData[15, 23] + arrRptData[16, 23] + arrRptData[17, 23] + arrRptData[18, 23] )
+            {
+                strResult += " 行6列23 =( 行7列23 + 行8列23 + 行9列23 + 行10列23 + 行11列23 + 行12列23 + 行13列23 + 行14列23 + 行15列23 + 行16列23 + 行17列23 + 行18列23 )(" + arrRptData[6, 23] + "==" + 
+                 (arrRptData[7, 23] + arrRptData[8, 23] + arrRptData[9, 23] + arrRptData[10, 23] + arrRptData[11, 23] + arrRptData[12, 23] + arrRptData[13, 23] + arrRptData[14, 23] + arrRptData[15, 23] + arrRptData[16, 23] + arrRptData[17, 23] + arrRptData[18, 23]).ToString()+")"+"\r\n";  
+            }
+            if (arrRptData[6, 24] != arrRptData[7, 24] + arrRptData[8, 24] + arrRptData[9, 24] + arrRptData[10, 24] + arrRptData[11, 24] + arrRptData[12, 24] + arrRptData[13, 24] + arrRptData[14, 24] + arrRptData[15, 24] + arrRptData[16, 24] + arrRptData[17, 24] + arrRptData[18, 24] )
+            {
+                strResult += " 行6列24 =( 行7列24 + 行8列24 + 行9列24 + 行10列24 + 行11列24 + 行12列24 + 行13列24 + 行14列24 + 行15列24 + 行16列24 + 行17列24 + 行18列24 )(" + arrRptData[6, 24] + "==" + 
+                 (arrRptData[7, 24] + arrRptData[8, 24] + arrRptData[9, 24] + arrRptData[10, 24] + arrRptData[11, 24] + arrRptData[12, 24] + arrRptData[13, 24] + arrRptData[14, 24] + arrRptData[15, 24] + arrRptData[16, 24] + arrRptData[17, 24] + arrRptData[18, 24]).ToString()+")"+"\r\n";  
+            }
+            if (arrRptData[6, 25] != arrRptData[7, 25] + arrRptData[8, 25] + arrRptData[9, 25] + arrRptData[10, 25] + arrRptData[11, 25] + arrRptData[12, 25] + arrRptData[13, 25] + arrRptData[14, 25] + arrRptData[15, 25] + arrRptData[16, 25] + arrRptData[17, 25] + arrRptData[18, 25] )
+            {
+                strResult += " 行6列25 =( 行7列25 + 行8列25 + 行9列25 + 行10列25 + 行11列25 + 行12列25 + 行13列25 + 行14列25 + 行15列25 + 行16列25 + 行17列25 + 行18列25 )(" + arrRptData[6, 25] + "==" + 
+                 (arrRptData[7, 25] + arrRptData[8, 25] + arrRptData[9, 25] + arrRptData[10, 25] + arrRptData[11, 25] + arrRptData[12, 25] + arrRptData[13, 25] + arrRptData[14, 25] + arrRptData[15, 25] + arrRptData[16, 25] + arrRptData[17, 25] + arrRptData[18, 25]).ToString()+")"+"\r\n";  
+            }
+            if (arrRptData[6, 26] != arrRptData[7, 26] + arrRptData[8, 26] + arrRptData[9, 26] + arrRptData[10, 26] + arrRptData[11, 26] + arrRptData[12, 26] + arrRptData[13, 26] + arrRptData[14, 26] + arrRptData[15, 26] + arrRptData[16, 26] + arrRptData[17, 26] + arrRptData[18, 26] )
+            {
+                strResult += " 行6列26 =( 行7列26 + 行8列26 + 行9列26 + 行10列26 + 行11列26 + 行12列26 + 行13列26 + 行14列26 + 行15列26 + 行16列26 + 行17列26 + 行18列26 )(" + arrRptData[6, 26] + "==" + 
+                 (arrRptData[7, 26] + arrRptData[8, 26] + arrRptData[9, 26] + arrRptData[10, 26] + arrRptData[11, 26] + arrRptData[12, 26] + arrRptData[13, 26] + arrRptData[14, 26] + arrRptData[15, 26] + arrRptData[16, 26] + arrRptData[17, 26] + arrRptData[18, 26]).ToString()+")"+"\r\n";  
+            }
+            // Second index 27 is the highest column read anywhere, which is why the array needs at
+            // least 28 columns.
+            if (arrRptData[6, 27] != arrRptData[7, 27] + arrRptData[8, 27] + arrRptData[9, 27] + arrRptData[10, 27] + arrRptData[11, 27] + arrRptData[12, 27] + arrRptData[13, 27] + arrRptData[14, 27] + arrRptData[15, 27] + arrRptData[16, 27] + arrRptData[17, 27] + arrRptData[18, 27] )
+            {
+                strResult += " 行6列27 =( 行7列27 + 行8列27 + 行9列27 + 行10列27 + 行11列27 + 行12列27 + 行13列27 + 行14列27 + 行15列27 + 行16列27 + 行17列27 + 行18列27 )(" + arrRptData[6, 27] + "==" + 
+                 (arrRptData[7, 27] + arrRptData[8, 27] + arrRptData[9, 27] + arrRptData[10, 27] + arrRptData[11, 27] + arrRptData[12, 27] + arrRptData[13, 27] + arrRptData[14, 27] + arrRptData[15, 27] + arrRptData[16, 27] + arrRptData[17, 27] + arrRptData[18, 27]).ToString()+")"+"\r\n";  
+            }
+            // Column totals, part two: for every second index from 3 to 27, row 19 must equal the
+            // sum of rows 20 to 30, eleven addends. This block is separate from the one above. Row
+            // 6 does not include row 19, and row 19 does not include rows 31 to 34. Rows 31 to 34
+            // therefore enter no column total at all and are checked only by the per-row rules
+            // further down. For example, rows 20 to 30 holding 4, 4, 2 and eight zeros give 10, so
+            // row 19 must hold 10. The same exact decimal comparison applies as in the first
+            // block.
+            if (arrRptData[19, 3] != arrRptData[20, 3] + arrRptData[21, 3] + arrRptData[22, 3] + arrRptData[23, 3] + arrRptData[24, 3] + arrRptData[25, 3] + arrRptData[26, 3] + arrRptData[27, 3] + arrRptData[28, 3] + arrRptData[29, 3] + arrRptData[30, 3] )
+            {
+                // Same layout as the row-6 messages, but with eleven addends. As there, keep the
+                // sum here identical to the one in the condition. Row 19 at 9 against a sum of 10
+                // is reported as (9==10).
+                strResult += " 行19列3 =( 行20列3 + 行21列3 + 行22列3 + 行23列3 + 行24列3 + 行25列3 + 行26列3 + 行27列3 + 行28列3 + 行29列3 + 行30列3 )(" + arrRptData[19, 3] + "==" + 
+                 (arrRptData[20, 3] + arrRptData[21, 3] + arrRptData[22, 3] + arrRptData[23, 3] + arrRptData[24, 3] + arrRptData[25, 3] + arrRptData[26, 3] + arrRptData[27, 3] + arrRptData[28, 3] + arrRptData[29, 3] + arrRptData[30, 3]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[19, 4] != arrRptData[20, 4] + arrRptData[21, 4] + arrRptData[22, 4] + arrRptData[23, 4] + arrRptData[24, 4] + arrRptData[25, 4] + arrRptData[26, 4] + arrRptData[27, 4] + arrRptData[28, 4] + arrRptData[29, 4] + arrRptData[30, 4] )
+            {
+                strResult += " 行19列4 =( 行20列4 + 行21列4 + 行22列4 + 行23列4 + 行24列4 + 行25列4 + 行26列4 + 行27列4 + 行28列4 + 行29列4 + 行30列4 )(" + arrRptData[19, 4] + "==" + 
+                 (arrRptData[20, 4] + arrRptData[21, 4] + arrRptData[22, 4] + arrRptData[23, 4] + arrRptData[24, 4] + arrRptData[25, 4] + arrRptData[26, 4] + arrRptData[27, 4] + arrRptData[28, 4] + arrRptData[29, 4] + arrRptData[30, 4]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[19, 5] != arrRptData[20, 5] + arrRptData[21, 5] + arrRptData[22, 5] + arrRptData[23, 5] + arrRptData[24, 5] + arrRptData[25, 5] + arrRptData[26, 5] + arrRptData[27, 5] + arrRptData[28, 5] + arrRptData[29, 5] + arrRptData[30, 5] )
+            {
+                strResult += " 行19列5 =( 行20列5 + 行21列5 + 行22列5 + 行23列5 + 行24列5 + 行25列5 + 行26列5 + 行27列5 + 行28列5 + 行29列5 + 行30列5 )(" + arrRptData[19, 5] + "==" + 
+                 (arrRptData[20, 5] + arrRptData[21, 5] + arrRptData[22, 5] + arrRptData[23, 5] + arrRptData[24, 5] + arrRptData[25, 5] + arrRptData[26, 5] + arrRptData[27, 5] + arrRptData[28, 5] + arrRptData[29, 5] + arrRptData[30, 5]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[19, 6] != arrRptData[20, 6] + arrRptData[21, 6] + arrRptData[22, 6] + arrRptData[23, 6] + arrRptData[24, 6] + arrRptData[25, 6] + arrRptData[26, 6] + arrRptData[27, 6] + arrRptData[28, 6] + arrRptData[29, 6] + arrRptData[30, 6] )
+            {
+                strResult += " 行19列6 =( 行20列6 + 行21列6 + 行22列6 + 行23列6 + 行24列6 + 行25列6 + 行26列6 + 行27列6 + 行28列6 + 行29列6 + 行30列6 )(" + arrRptData[19, 6] + "==" + 
+                 (arrRptData[20, 6] + arrRptData[21, 6] + arrRptData[22, 6] + arrRptData[23, 6] + arrRptData[24, 6] + arrRptData[25, 6] + arrRptData[26, 6] + arrRptData[27, 6] + arrRptData[28, 6] + arrRptData[29, 6] + arrRptData[30, 6]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[19, 7] != arrRptData[20, 7] + arrRptData[21, 7] + arrRptData[22, 7] + arrRptData[23, 7] + arrRptData[24, 7] + arrRptData[25, 7] + arrRptData[26, 7] + arrRptData[27, 7] + arrRptData[28, 7] + arrRptData[29, 7] + arrRptData[30, 7] )
+            {
+                strResult += " 行19列7 =( 行20列7 + 行21列7 + 行22列7 + 行23列7 + 行24列7 + 行25列7 + 行26列7 + 行27列7 + 行28列7 + 行29列7 + 行30列7 )(" + arrRptData[19, 7] + "==" + 
+                 (arrRptData[20, 7] + arrRptData[21, 7] + arrRptData[22, 7] + arrRptData[23, 7] + arrRptData[24, 7] + arrRptData[25, 7] + arrRptData[26, 7] + arrRptData[27, 7] + arrRptData[28, 7] + arrRptData[29, 7] + arrRptData[30, 7]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[19, 8] != arrRptData[20, 8] + arrRptData[21, 8] + arrRptData[22, 8] + arrRptData[23, 8] + arrRptData[24, 8] + arrRptData[25, 8] + arrRptData[26, 8] + arrRptData[27, 8] + arrRptData[28, 8] + arrRptData[29, 8] + arrRptData[30, 8] )
+            {
+                strResult += " 行19列8 =( 行20列8 + 行21列8 + 行22列8 + 行23列8 + 行24列8 + 行25列8 + 行26列8 + 行27列8 + 行28列8 + 行29列8 + 行30列8 )(" + arrRptData[19, 8] + "==" + 
+                 (arrRptData[20, 8] + arrRptData[21, 8] + arrRptData[22, 8] + arrRptData[23, 8] + arrRptData[24, 8] + arrRptData[25, 8] + arrRptData[26, 8] + arrRptData[27, 8] + arrRptData[28, 8] + arrRptData[29, 8] + arrRptData[30, 8]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[19, 9] != arrRptData[20, 9] + arrRptData[21, 9] + arrRptData[22, 9] + arrRptData[23, 9] + arrRptData[24, 9] + arrRptData[25, 9] + arrRptData[26, 9] + arrRptData[27, 9] + arrRptData[28, 9] + arrRptData[29, 9] + arrRptData[30, 9] )
+            {
+                strResult += " 行19列9 =( 行20列9 + 行21列9 + 行22列9 + 行23列9 + 行24列9 + 行25列9 + 行26列9 + 行27列9 + 行28列9 + 行29列9 + 行30列9 )(" + arrRptData[19, 9] + "==" + 
+                 (arrRptData[20, 9] + arrRptData[21, 9] + arrRptData[22, 9] + arrRptData[23, 9] + arrRptData[24, 9] + arrRptData[25, 9] + arrRptData[26, 9] + arrRptData[27, 9] + arrRptData[28, 9] + arrRptData[29, 9] + arrRptData[30, 9]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[19, 10] != arrRptData[20, 10] + arrRptData[21, 10] + arrRptData[22, 10] + arrRptData[23, 10] + arrRptData[24, 10] + arrRptData[25, 10] + arrRptData[26, 10] + arrRptData[27, 10] + arrRptData[28, 10] + arrRptData[29, 10] + arrRptData[30, 10] )
+            {
+                strResult += " 行19列10 =( 行20列10 + 行21列10 + 行22列10 + 行23列10 + 行24列10 + 行25列10 + 行26列10 + 行27列10 + 行28列10 + 行29列10 + 行30列10 )(" + arrRptData[19, 10] + "==" + 
+                 (arrRptData[20, 10] + arrRptData[21, 10] + arrRptData[22, 10] + arrRptData[23, 10] + arrRptData[24, 10] + arrRptData[25, 10] + arrRptData[26, 10] + arrRptData[27, 10] + arrRptData[28, 10] + arrRptData[29, 10] + arrRptData[30, 10]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[19, 11] != arrRptData[20, 11] + arrRptData[21, 11] + arrRptData[22, 11] + arrRptData[23, 11] + arrRptData[24, 11] + arrRptData[25, 11] + arrRptData[26, 11] + arrRptData[27, 11] + arrRptData[28, 11] + arrRptData[29, 11] + arrRptData[30, 11] )
+            {
+                strResult += " 行19列11 =( 行20列11 + 行21列11 + 行22列11 + 行23列11 + 行24列11 + 行25列11 + 行26列11 + 行27列11 + 行28列11 + 行29列11 + 行30列11 )(" + arrRptData[19, 11] + "==" + 
+                 (arrRptData[20, 11] + arrRptData[21, 11] + arrRptData[22, 11] + arrRptData[23, 11] + arrRptData[24, 11] + arrRptData[25, 11] + arrRptData[26, 11] + arrRptData[27, 11] + arrRptData[28, 11] + arrRptData[29, 11] + arrRptData[30, 11]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[19, 12] != arrRptData[20, 12] + arrRptData[21, 12] + arrRptData[22, 12] + arrRptData[23, 12] + arrRptData[24, 12] + arrRptData[25, 12] + arrRptData[26, 12] + arrRptData[27, 12] + arrRptData[28, 12] + arrRptData[29, 12] + arrRptData[30, 12] )
+            {
+                strResult += " 行19列12 =( 行20列12 + 行21列12 + 行22列12 + 行23列12 + 行24列12 + 行25列12 + 行26列12 + 行27列12 + 行28列12 + 行29列12 + 行30列12 )(" + arrRptData[19, 12] + "==" + 
+                 (arrRptData[20, 12] + arrRptData[21, 12] + arrRptData[22, 12] + arrRptData[23, 12] + arrRptData[24, 12] + arrRptData[25, 12] + arrRptData[26, 12] + arrRptData[27, 12] + arrRptData[28, 12] + arrRptData[29, 12] + arrRptData[30, 12]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[19, 13] != arrRptData[20, 13] + arrRptData[21, 13] + arrRptData[22, 13] + arrRptData[23, 13] + arrRptData[24, 13] + arrRptData[25, 13] + arrRptData[26, 13] + arrRptData[27, 13] + arrRptData[28, 13] + arrRptData[29, 13] + arrRptData[30, 13] )
+            {
+                strResult += " 行19列13 =( 行20列13 + 行21列13 + 行22列13 + 行23列13 + 行24列13 + 行25列13 + 行26列13 + 行27列13 + 行28列13 + 行29列13 + 行30列13 )(" + arrRptData[19, 13] + "==" + 
+                 (arrRptData[20, 13] + arrRptData[21, 13] + arrRptData[22, 13] + arrRptData[23, 13] + arrRptData[24, 13] + arrRptData[25, 13] + arrRptData[26, 13] + arrRptData[27, 13] + arrRptData[28, 13] + arrRptData[29, 13] + arrRptData[30, 13]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[19, 14] != arrRptData[20, 14] + arrRptData[21, 14] + arrRptData[22, 14] + arrRptData[23, 14] + arrRptData[24, 14] + arrRptData[25, 14] + arrRptData[26, 14] + arrRptData[27, 14] + arrRptData[28, 14] + arrRptData[29, 14] + arrRptData[30, 14] )
+            {
+                strResult += " 行19列14 =( 行20列14 + 行21列14 + 行22列14 + 行23列14 + 行24列14 + 行25列14 + 行26列14 + 行27列14 + 行28列14 + 行29列14 + 行30列14 )(" + arrRptData[19, 14] + "==" + 
+                 (arrRptData[20, 14] + arrRptData[21, 14] + arrRptData[22, 14] + arrRptData[23, 14] + arrRptData[24, 14] + arrRptData[25, 14] + arrRptData[26, 14] + arrRptData[27, 14] + arrRptData[28, 14] + arrRptData[29, 14] + arrRptData[30, 14]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[19, 15] != arrRptData[20, 15] + arrRptData[21, 15] + arrRptData[22, 15] + arrRptData[23, 15] + arrRptData[24, 15] + arrRptData[25, 15] + arrRptData[26, 15] + arrRptData[27, 15] + arrRptData[28, 15] + arrRptData[29, 15] + arrRptData[30, 15] )
+            {
+                strResult += " 行19列15 =( 行20列15 + 行21列15 + 行22列15 + 行23列15 + 行24列15 + 行25列15 + 行26列15 + 行27列15 + 行28列15 + 行29列15 + 行30列15 )(" + arrRptData[19, 15] + "==" + 
+                 (arrRptData[20, 15] + arrRptData[21, 15] + arrRptData[22, 15] + arrRptData[23, 15] + arrRptData[24, 15] + arrRptData[25, 15] + arrRptData[26, 15] + arrRptData[27, 15] + arrRptData[28, 15] + arrRptData[29, 15] + arrRptData[30, 15]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[19, 16] != arrRptData[20, 16] + arrRptData[21, 16] + arrRptData[22, 16] + arrRptData[23, 16] + arrRptData[24, 16] + arrRptData[25, 16] + arrRptData[26, 16] + arrRptData[27, 16] + arrRptData[28, 16] + arrRptData[29, 16] + arrRptData[30, 16] )
+            {
+                strResult += " 行19列16 =( 行20列16 + 行21列16 + 行22列16 + 行23列16 + 行24列16 + 行25列16 + 行26列16 + 行27列16 + 行28列16 + 行29列16 + 行30列16 )(" + arrRptData[19, 16] + "==" + 
+                 (arrRptData[20, 16] + arrRptData[21, 16] + arrRptData[22, 16] + arrRptData[23, 16] + arrRptData[24, 16] + arrRptData[25, 16] + arrRptData[26, 16] + arrRptData[27, 16] + arrRptData[28, 16] + arrRptData[29, 16] + arrRptData[30, 16]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[19, 17] != arrRptData[20, 17] + arrRptData[21, 17] + arrRptData[22, 17] + arrRptData[23, 17] + arrRptData[24, 17] + arrRptData[25, 17] + arrRptData[26, 17] + arrRptData[27, 17] + arrRptData[28, 17] + arrRptData[29, 17] + arrRptData[30, 17] )
+            {
+                strResult += " 行19列17 =( 行20列17 + 行21列17 + 行22列17 + 行23列17 + 行24列17 + 行25列17 + 行26列17 + 行27列17 + 行28列17 + 行29列17 + 行30列17 )(" + arrRptData[19, 17] + "==" + 
+                 (arrRptData[20, 17] + arrRptData[21, 17] + arrRptData[22, 17] + arrRptData[23, 17] + arrRptData[24, 17] + arrRptData[25, 17] + arrRptData[26, 17] + arrRptData[27, 17] + arrRptData[28, 17] + arrRptData[29, 17] + arrRptData[30, 17]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[19, 18] != arrRptData[20, 18] + arrRptData[21, 18] + arrRptData[22, 18] + arrRptData[23, 18] + arrRptData[24, 18] + arrRptData[25, 18] + arrRptData[26, 18] + arrRptData[27, 18] + arrRptData[28, 18] + arrRptData[29, 18] + arrRptData[30, 18] )
+            {
+                strResult += " 行19列18 =( 行20列18 + 行21列18 + 行22列18 + 行23列18 + 行24列18 + 行25列18 + 行26列18 + 行27列18 + 行28列18 + 行29列18 + 行30列18 )(" + arrRptData[19, 18] + "==" + 
+                 (arrRptData[20, 18] + arrRptData[21, 18] + arrRptData[22, 18] + arrRptData[23, 18] + arrRptData[24, 18] + arrRptData[25, 18] + arrRptData[26, 18] + arrRptData[27, 18] + arrRptData[28, 18] + arrRptData[29, 18] + arrRptData[30, 18]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[19, 19] != arrRptData[20, 19] + arrRptData[21, 19] + arrRptData[22, 19] + arrRptData[23, 19] + arrRptData[24, 19] + arrRptData[25, 19] + arrRptData[26, 19] + arrRptData[27, 19] + arrRptData[28, 19] + arrRptData[29, 19] + arrRptData[30, 19] )
+            {
+                strResult += " 行19列19 =( 行20列19 + 行21列19 + 行22列19 + 行23列19 + 行24列19 + 行25列19 + 行26列19 + 行27列19 + 行28列19 + 行29列19 + 行30列19 )(" + arrRptData[19, 19] + "==" + 
+                 (arrRptData[20, 19] + arrRptData[21, 19] + arrRptData[22, 19] + arrRptData[23, 19] + arrRptData[24, 19] + arrRptData[25, 19] + arrRptData[26, 19] + arrRptData[27, 19] + arrRptData[28, 19] + arrRptData[29, 19] + arrRptData[30, 19]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[19, 20] != arrRptData[20, 20] + arrRptData[21, 20] + arrRptData[22, 20] + arrRptData[23, 20] + arrRptData[24, 20] + arrRptData[25, 20] + arrRptData[26, 20] + arrRptData[27, 20] + arrRptData[28, 20] + arrRptData[29, 20] + arrRptData[30, 20] )
+            {
+                strResult += " 行19列20 =( 行20列20 + 行21列20 + 行22列20 + 行23列20 + 行24列20 + 行25列20 + 行26列20 + 行27列20 + 行28列20 + 行29列20 + 行30列20 )(" + arrRptData[19, 20] + "==" + 
+                 (arrRptData[20, 20] + arrRptData[21, 20] + arrRptData[22, 20] + arrRptData[23, 20] + arrRptData[24, 20] + arrRptData[25, 20] + arrRptData[26, 20] + arrRptData[27, 20] + arrRptData[28, 20] + arrRptData[29, 20] + arrRptData[30, 20]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[19, 21] != arrRptData[20, 21] + arrRptData[21, 21] + arrRptData[22, 21] + arrRptData[23, 21] + arrRptData[24, 21] + arrRptData[25, 21] + arrRptData[26, 21] + arrRptData[27, 21] + arrRptData[28, 21] + arrRptData[29, 21] + arrRptData[30, 21] )
+            {
+                strResult += " 行19列21 =( 行20列21 + 行21列21 + 行22列21 + 行23列21 + 行24列21 + 行25列21 + 行26列21 + 行27列21 + 行28列21 + 行29列21 + 行30列21 )(" + arrRptData[19, 21] + "==" + 
+                 (arrRptData[20, 21] + arrRptData[21, 21] + arrRptData[22, 21] + arrRptData[23, 21] + arrRptData[24, 21] + arrRptData[25, 21] + arrRptData[26, 21] + arrRptData[27, 21] + arrRptData[28, 21] + arrRptData[29, 21] + arrRptData[30, 21]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[19, 22] != arrRptData[20, 22] + arrRptData[21, 22] + arrRptData[22, 22] + arrRptData[23, 22] + arrRptData[24, 22] + arrRptData[25, 22] + arrRptData[26, 22] + arrRptData[27, 22] + arrRptData[28, 22] + arrRptData[29, 22] + arrRptData[30, 22] )
+            {
+                strResult += " 行19列22 =( 行20列22 + 行21列22 + 行22列22 + 行23列22 + 行24列22 + 行25列22 + 行26列22 + 行27列22 + 行28列22 + 行29列22 + 行30列22 )(" + arrRptData[19, 22] + "==" + 
+                 (arrRptData[20, 22] + arrRptData[21, 22] + arrRptData[22, 22] + arrRptData[23, 22] + arrRptData[24, 22] + arrRptData[25, 22] + arrRptData[26, 22] + arrRptData[27, 22] + arrRptData[28, 22] + arrRptData[29, 22] + arrRptData[30, 22]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[19, 23] != arrRptData[20, 23] + arrRptData[21, 23] + arrRptData[22, 23] + arrRptData[23, 23] + arrRptData[24, 23] + arrRptData[25, 23] + arrRptData[26, 23] + arrRptData[27, 23] + arrRptData[28, 23] + arrRptData[29, 23] + arrRptData[30, 23] )
+            {
+                strResult += " 行19列23 =( 行20列23 + 行21列23 + 行22列23 + 行23列23 + 行24列23 + 行25列23 + 行26列23 + 行27列23 + 行28列23 + 行29列23 + 行30列23 )(" + arrRptData[19, 23] + "==" + 
+                 (arrRptData[20, 23] + arrRptData[21, 23] + arrRptData[22, 23] + arrRptData[23, 23] + arrRptData[24, 23] + arrRptData[25, 23] + arrRptData[26, 23] + arrRptData[27, 23] + arrRptData[28, 23] + arrRptData[29, 23] + arrRptData[30, 23]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[19, 24] != arrRptData[20, 24] + arrRptData[21, 24] + arrRptData[22, 24] + arrRptData[23, 24] + arrRptData[24, 24] + arrRptData[25, 24] + arrRptData[26, 24] + arrRptData[27, 24] + arrRptData[28, 24] + arrRptData[29, 24] + arrRptData[30, 24] )
+            {
+                strResult += " 行19列24 =( 行20列24 + 行21列24 + 行22列24 + 行23列24 + 行24列24 + 行25列24 + 行26列24 + 行27列24 + 行28列24 + 行29列24 + 行30列24 )(" + arrRptData[19, 24] + "==" + 
+                 (arrRptData[20, 24] + arrRptData[21, 24] + arrRptData[22, 24] + arrRptData[23, 24] + arrRptData[24, 24] + arrRptData[25, 24] + arrRptData[26, 24] + arrRptData[27, 24] + arrRptData[28, 24] + arrRptData[29, 24] + arrRptData[30, 24]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[19, 25] != arrRptData[20, 25] + arrRptData[21, 25] + arrRptData[22, 25] + arrRptData[23, 25] + arrRptData[24, 25] + arrRptData[25, 25] + arrRptData[26, 25] + arrRptData[27, 25] + arrRptData[28, 25] + arrRptData[29, 25] + arrRptData[30, 25] )
+            {
+                strResult += " 行19列25 =( 行20列25 + 行21列25 + 行22列25 + 行23列25 + 行24列25 + 行25列25 + 行26列25 + 行27列25 + 行28列25 + 行29列25 + 行30列25 )(" + arrRptData[19, 25] + "==" + 
+                 (arrRptData[20, 25] + arrRptData[21, 25] + arrRptData[22, 25] + arrRptData[23, 25] + arrRptData[24, 25] + arrRptData[25, 25] + arrRptData[26, 25] + arrRptData[27, 25] + arrRptData[28, 25] + arrRptData[29, 25] + arrRptData[30, 25]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[19, 26] != arrRptData[20, 26] + arrRptData[21, 26] + arrRptData[22, 26] + arrRptData[23, 26] + arrRptData[24, 26] + arrRptData[25, 26] + arrRptData[26, 26] + arrRptData[27, 26] + arrRptData[28, 26] + arrRptData[29, 26] + arrRptData[30, 26] )
+            {
+                strResult += " 行19列26 =( 行20列26 + 行21列26 + 行22列26 + 行23列26 + 行24列26 + 行25列26 + 行26列26 + 行27列26 + 行28列26 + 行29列26 + 行30列26 )(" + arrRptData[19, 26] + "==" + 
+                 (arrRptData[20, 26] + arrRptData[21, 26] + arrRptData[22, 26] + arrRptData[23, 26] + arrRptData[24, 26] + arrRptData[25, 26] + arrRptData[26, 26] + arrRptData[27, 26] + arrRptData[28, 26] + arrRptData[29, 26] + arrRptData[30, 26]).ToString() +")"+"\r\n";  
+            }
+            // Last column-total check. From here on, every rule compares cells within a single
+            // row. A fault in a detail row can therefore be reported both by a column total above
+            // and by a row rule below.
+            if (arrRptData[19, 27] != arrRptData[20, 27] + arrRptData[21, 27] + arrRptData[22, 27] + arrRptData[23, 27] + arrRptData[24, 27] + arrRptData[25, 27] + arrRptData[26, 27] + arrRptData[27, 27] + arrRptData[28, 27] + arrRptData[29, 27] + arrRptData[30, 27] )
+            {
+                strResult += " 行19列27 =( 行20列27 + 行21列27 + 行22列27 + 行23列27 + 行24列27 + 行25列27 + 行26列27 + 行27列27 + 行28列27 + 行29列27 + 行30列27 )(" + arrRptData[19, 27] + "==" + 
+                 (arrRptData[20, 27] + arrRptData[21, 27] + arrRptData[22, 27] + arrRptData[23, 27] + arrRptData[24, 27] + arrRptData[25, 27] + arrRptData[26, 27] + arrRptData[27, 27] + arrRptData[28, 27] + arrRptData[29, 27] + arrRptData[30, 27]).ToString() +")"+"\r\n";  
+            }
+            // Row rules, first set: in every row from 6 to 34, column 3 must be at least column 4.
+            // The test is strict less-than, so equal values pass and only a part larger than the
+            // total is reported. Negative values are not refused. A negative column 4 always
+            // passes against a non-negative column 3, and 0 against 0 passes.
+            if (arrRptData[6, 3] < arrRptData[6, 4])
+            {
+                // Message for a single comparison. The two stored values are shown with ">="
+                // between them, the relation that was required. Column 3 at 5 with column 4 at 8
+                // is reported as (5>=8). These messages carry no computed sum, so only the two
+                // indices must match the condition.
+                strResult += " 行6列3 >= 行6列4 (" + arrRptData[6, 3] + ">=" + arrRptData[6, 4] + ")" + "\r\n";  
+            }
+            if (arrRptData[7, 3] < arrRptData[7, 4])
+            {
+                strResult += " 行7列3 >= 行7列4 (" + arrRptData[7, 3] + ">=" + arrRptData[7, 4] + ")" + "\r\n";  
+            }
+            if (arrRptData[8, 3] < arrRptData[8, 4])
+            {
+                strResult += " 行8列3 >= 行8列4 (" + arrRptData[8, 3] + ">=" + arrRptData[8, 4] + ")" + "\r\n";  
+            }
+            if (arrRptData[9, 3] < arrRptData[9, 4])
+            {
+                strResult += " 行9列3 >= 行9列4 (" + arrRptData[9, 3] + ">=" + arrRptData[9, 4] + ")" + "\r\n";  
+            }
+            if (arrRptData[10, 3] < arrRptData[10, 4])
+            {
+                strResult += " 行10列3 >= 行10列4 (" + arrRptData[10, 3] + ">=" + arrRptData[10, 4] + ")" + "\r\n";  
+            }
+            if (arrRptData[11, 3] < arrRptData[11, 4])
+            {
+                strResult += " 行11列3 >= 行11列4 (" + arrRptData[11, 3] + ">=" + arrRptData[11, 4] + ")" + "\r\n";  
+            }
+            if (arrRptData[12, 3] < arrRptData[12, 4])
+            {
+                strResult += " 行12列3 >= 行12列4 (" + arrRptData[12, 3] + ">=" + arrRptData[12, 4] + ")" + "\r\n";  
+            }
+            if (arrRptData[13, 3] < arrRptData[13, 4])
+            {
+                strResult += " 行13列3 >= 行13列4 (" + arrRptData[13, 3] + ">=" + arrRptData[13, 4] + ")" + "\r\n";  
+            }
+            if (arrRptData[14, 3] < arrRptData[14, 4])
+            {
+                strResult += " 行14列3 >= 行14列4 (" + arrRptData[14, 3] + ">=" + arrRptData[14, 4] + ")" + "\r\n";  
+            }
+            if (arrRptData[15, 3] < arrRptData[15, 4])
+            {
+                strResult += " 行15列3 >= 行15列4 (" + arrRptData[15, 3] + ">=" + arrRptData[15, 4] + ")" + "\r\n";  
+            }
+            if (arrRptData[16, 3] < arrRptData[16, 4])
+            {
+                strResult += " 行16列3 >= 行16列4 (" + arrRptData[16, 3] + ">=" + arrRptData[16, 4] + ")" + "\r\n";  
+            }
+            if (arrRptData[17, 3] < arrRptData[17, 4])
+            {
+                strResult += " 行17列3 >= 行17列4 (" + arrRptData[17, 3] + ">=" + arrRptData[17, 4] + ")" + "\r\n";  
+            }
+            if (arrRptData[18, 3] < arrRptData[18, 4])
+            {
+                strResult += " 行18列3 >= 行18列4 (" + arrRptData[18, 3] + ">=" + arrRptData[18, 4] + ")" + "\r\n";  
+            }
+            // Row 19, the total row of the second block, is held to the same per-row limits as the
+            // detail rows, just as row 6 is.
+            if (arrRptData[19, 3] < arrRptData[19, 4])
+            {
+                strResult += " 行19列3 >= 行19列4 (" + arrRptData[19, 3] + ">=" + arrRptData[19, 4] + ")" + "\r\n";  
+            }
+            if (arrRptData[20, 3] < arrRptData[20, 4])
+            {
+                strResult += " 行20列3 >= 行20列4 (" + arrRptData[20, 3] + ">=" + arrRptData[20, 4] + ")" + "\r\n";  
+            }
+            if (arrRptData[21, 3] < arrRptData[21, 4])
+            {
+                strResult += " 行21列3 >= 行21列4 (" + arrRptData[21, 3] + ">=" + arrRptData[21, 4] + ")" + "\r\n";  
+            }
+            if (arrRptData[22, 3] < arrRptData[22, 4])
+            {
+                strResult += " 行22列3 >= 行22列4 (" + arrRptData[22, 3] + ">=" + arrRptData[22, 4] + ")" + "\r\n";  
+            }
+            if (arrRptData[23, 3] < arrRptData[23, 4])
+            {
+                strResult += " 行23列3 >= 行23列4 (" + arrRptData[23, 3] + ">=" + arrRptData[23, 4] + ")" + "\r\n";  
+            }
+            if (arrRptData[24, 3] < arrRptData[24, 4])
+            {
+                strResult += " 行24列3 >= 行24列4 (" + arrRptData[24, 3] + ">=" + arrRptData[24, 4] + ")" + "\r\n";  
+            }
+            if (arrRptData[25, 3] < arrRptData[25, 4])
+            {
+                strResult += " 行25列3 >= 行25列4 (" + arrRptData[25, 3] + ">=" + arrRptData[25, 4] + ")" + "\r\n";  
+            }
+            if (arrRptData[26, 3] < arrRptData[26, 4])
+            {
+                strResult += " 行26列3 >= 行26列4 (" + arrRptData[26, 3] + ">=" + arrRptData[26, 4] + ")" + "\r\n";  
+            }
+            if (arrRptData[27, 3] < arrRptData[27, 4])
+            {
+                strResult += " 行27列3 >= 行27列4 (" + arrRptData[27, 3] + ">=" + arrRptData[27, 4] + ")" + "\r\n";  
+            }
+            if (arrRptData[28, 3] < arrRptData[28, 4])
+            {
+                strResult += " 行28列3 >= 行28列4 (" + arrRptData[28, 3] + ">=" + arrRptData[28, 4] + ")" + "\r\n";  
+            }
+            if (arrRptData[29, 3] < arrRptData[29, 4])
+            {
+                strResult += " 行29列3 >= 行29列4 (" + arrRptData[29, 3] + ">=" + arrRptData[29, 4] + ")" + "\r\n";  
+            }
+            if (arrRptData[30, 3] < arrRptData[30, 4])
+            {
+                strResult += " 行30列3 >= 行30列4 (" + arrRptData[30, 3] + ">=" + arrRptData[30, 4] + ")" + "\r\n";  
+            }
+            // Rows 31 to 34 appear only in per-row rules like this one. No column total covers
+            // them, so a wrong value in these rows can only be caught by a comparison within the
+            // same row.
+            if (arrRptData[31, 3] < arrRptData[31, 4])
+            {
+                strResult += " 行31列3 >= 行31列4 (" + arrRptData[31, 3] + ">=" + arrRptData[31, 4] + ")" + "\r\n";  
+            }
+            if (arrRptData[32, 3] < arrRptData[32, 4])
+            {
+                strResult += " 行32列3 >= 行32列4 (" + arrRptData[32, 3] + ">=" + arrRptData[32, 4] + ")" + "\r\n";  
+            }
+            if (arrRptData[33, 3] < arrRptData[33, 4])
+            {
+                strResult += " 行33列3 >= 行33列4 (" + arrRptData[33, 3] + ">=" + arrRptData[33, 4] + ")" + "\r\n";  
+            }
+            // Row 34 is the highest first index read anywhere, which is why the array needs at
+            // least 35 rows.
+            if (arrRptData[34, 3] < arrRptData[34, 4])
+            {
+                strResult += " 行34列3 >= 行34列4 (" + arrRptData[34, 3] + ">=" + arrRptData[34, 4] + ")" + "\r\n";  
+            }
+            // Second set: column 3 must be at least column 5 in rows 6 to 34. The test is the same
+            // strict less-than, so equality passes.
+            if (arrRptData[6, 3] < arrRptData[6, 5])
+            {
+                strResult += " 行6列3 >= 行6列5 (" + arrRptData[6, 3] + ">=" + arrRptData[6, 5] + ")" + "\r\n";  
+            }
+            if (arrRptData[7, 3] < arrRptData[7, 5])
+            {
+                strResult += " 行7列3 >= 行7列5 (" + arrRptData[7, 3] + ">=" + arrRptData[7, 5] + ")" + "\r\n";  
+            }
+            if (arrRptData[8, 3] < arrRptData[8, 5])
+            {
+                strResult += " 行8列3 >= 行8列5 (" + arrRptData[8, 3] + ">=" + arrRptData[8, 5] + ")" + "\r\n";  
+            }
+            if (arrRptData[9, 3] < arrRptData[9, 5])
+            {
+                strResult += " 行9列3 >= 行9列5 (" + arrRptData[9, 3] + ">=" + arrRptData[9, 5] + ")" + "\r\n";  
+            }
+            if (arrRptData[10, 3] < arrRptData[10, 5])
+            {
+                strResult += " 行10列3 >= 行10列5 (" + arrRptData[10, 3] + ">=" + arrRptData[10, 5] + ")" + "\r\n";  
+            }
+            if (arrRptData[11, 3] < arrRptData[11, 5])
+            {
+                strResult += " 行11列3 >= 行11列5 (" + arrRptData[11, 3] + ">=" + arrRptData[11, 5] + ")" + "\r\n";  
+            }
+            if (arrRptData[12, 3] < arrRptData[12, 5])
+            {
+                strResult += " 行12列3 >= 行12列5 (" + arrRptData[12, 3] + ">=" + arrRptData[12, 5] + ")" + "\r\n";  
+            }
+            if (arrRptData[13, 3] < arrRptData[13, 5])
+            {
+                strResult += " 行13列3 >= 行13列5 (" + arrRptData[13, 3] + ">=" + arrRptData[13, 5] + ")" + "\r\n";  
+            }
+            if (arrRptData[14, 3] < arrRptData[14, 5])
+            {
+                strResult += " 行14列3 >= 行14列5 (" + arrRptData[14, 3] + ">=" + arrRptData[14, 5] + ")" + "\r\n";  
+            }
+            if (arrRptData[15, 3] < arrRptData[15, 5])
+            {
+                strResult += " 行15列3 >= 行15列5 (" + arrRptData[15, 3] + ">=" + arrRptData[15, 5] + ")" + "\r\n";  
+            }
+            if (arrRptData[16, 3] < arrRptData[16, 5])
+            {
+                strResult += " 行16列3 >= 行16列5 (" + arrRptData[16, 3] + ">=" + arrRptData[16, 5] + ")" + "\r\n";  
+            }
+            if (arrRptData[17, 3] < arrRptData[17, 5])
+            {
+                strResult += " 行17列3 >= 行17列5 (" + arrRptData[17, 3] + ">=" + arrRptData[17, 5] + ")" + "\r\n";  
+            }
+            if (arrRptData[18, 3] < arrRptData[18, 5])
+            {
+                strResult += " 行18列3 >= 行18列5 (" + arrRptData[18, 3] + ">=" + arrRptData[18, 5] + ")" + "\r\n";  
+            }
+            if (arrRptData[19, 3] < arrRptData[19, 5])
+            {
+                strResult += " 行19列3 >= 行19列5 (" + arrRptData[19, 3] + ">=" + arrRptData[19, 5] + ")" + "\r\n";  
+            }
+            if (arrRptData[20, 3] < arrRptData[20, 5])
+            {
+                strResult += " 行20列3 >= 行20列5 (" + arrRptData[20, 3] + ">=" + arrRptData[20, 5] + ")" + "\r\n";  
+            }
+            if (arrRptData[21, 3] < arrRptData[21, 5])
+            {
+                strResult += " 行21列3 >= 行21列5 (" + arrRptData[21, 3] + ">=" + arrRptData[21, 5] + ")" + "\r\n";  
+            }
+            if (arrRptData[22, 3] < arrRptData[22, 5])
+            {
+                strResult += " 行22列3 >= 行22列5 (" + arrRptData[22, 3] + ">=" + arrRptData[22, 5] + ")" + "\r\n";  
+            }
+            if (arrRptData[23, 3] < arrRptData[23, 5])
+            {
+                strResult += " 行23列3 >= 行23列5 (" + arrRptData[23, 3] + ">=" + arrRptData[23, 5] + ")" + "\r\n";  
+            }
+            if (arrRptData[24, 3] < arrRptData[24, 5])
+            {
+                strResult += " 行24列3 >= 行24列5 (" + arrRptData[24, 3] + ">=" + arrRptData[24, 5] + ")" + "\r\n";  
+            }
+            if (arrRptData[25, 3] < arrRptData[25, 5])
+            {
+                strResult += " 行25列3 >= 行25列5 (" + arrRptData[25, 3] + ">=" + arrRptData[25, 5] + ")" + "\r\n";  
+            }
+            if (arrRptData[26, 3] < arrRptData[26, 5])
+            {
+                strResult += " 行26列3 >= 行26列5 (" + arrRptData[26, 3] + ">=" + arrRptData[26, 5] + ")" + "\r\n";  
+            }
+            if (arrRptData[27, 3] < arrRptData[27, 5])
+            {
+                strResult += " 行27列3 >= 行27列5 (" + arrRptData[27, 3] + ">=" + arrRptData[27, 5] + ")" + "\r\n";  
+            }
+            if (arrRptData[28, 3] < arrRptData[28, 5])
+            {
+                strResult += " 行28列3 >= 行28列5 (" + arrRptData[28, 3] + ">=" + arrRptData[28, 5] + ")" + "\r\n";  
+            }
+            if (arrRptData[29, 3] < arrRptData[29, 5])
+            {
+                strResult += " 行29列3 >= 行29列5 (" + arrRptData[29, 3] + ">=" + arrRptData[29, 5] + ")" + "\r\n";  
+            }
+            if (arrRptData[30, 3] < arrRptData[30, 5])
+            {
+                strResult += " 行30列3 >= 行30列5 (" + arrRptData[30, 3] + ">=" + arrRptData[30, 5] + ")" + "\r\n";  
+            }
+            if (arrRptData[31, 3] < arrRptData[31, 5])
+            {
+                strResult += " 行31列3 >= 行31列5 (" + arrRptData[31, 3] + ">=" + arrRptData[31, 5] + ")" + "\r\n";  
+            }
+            if (arrRptData[32, 3] < arrRptData[32, 5])
+            {
+                strResult += " 行32列3 >= 行32列5 (" + arrRptData[32, 3] + ">=" + arrRptData[32, 5] + ")" + "\r\n";  
+            }
+            if (arrRptData[33, 3] < arrRptData[33, 5])
+            {
+                strResult += " 行33列3 >= 行33列5 (" + arrRptData[33, 3] + ">=" + arrRptData[33, 5] + ")" + "\r\n";  
+            }
+            if (arrRptData[34, 3] < arrRptData[34, 5])
+            {
+                strResult += " 行34列3 >= 行34列5 (" + arrRptData[34, 3] + ">=" + arrRptData[34, 5] + ")" + "\r\n";  
+            }
+            // Third set: column 3 must be at least column 6. Columns 6, 7 and 8 are also checked
+            // together further down against their sum. Column 3 at 10, column 6 at 12, and columns
+            // 7 and 8 at 0 produce (10>=12) here and (10>=12) again in the combined rule.
+            if (arrRptData[6, 3] < arrRptData[6, 6])
+            {
+                strResult += " 行6列3 >= 行6列6 (" + arrRptData[6, 3] + ">=" + arrRptData[6, 6] + ")" + "\r\n";  
+            }
+            if (arrRptData[7, 3] < arrRptData[7, 6])
+            {
+                strResult += " 行7列3 >= 行7列6 (" + arrRptData[7, 3] + ">=" + arrRptData[7, 6] + ")" + "\r\n";  
+            }
+            if (arrRptData[8, 3] < arrRptData[8, 6])
+            {
+                strResult += " 行8列3 >= 行8列6 (" + arrRptData[8, 3] + ">=" + arrRptData[8, 6] + ")" + "\r\n";  
+            }
+            if (arrRptData[9, 3] < arrRptData[9, 6])
+            {
+                strResult += " 行9列3 >= 行9列6 (" + arrRptData[9, 3] + ">=" + arrRptData[9, 6] + ")" + "\r\n";  
+            }
+            if (arrRptData[10, 3] < arrRptData[10, 6])
+            {
+                strResult += " 行10列3 >= 行10列6 (" + arrRptData[10, 3] + ">=" + arrRptData[10, 6] + ")" + "\r\n";  
+            }
+            if (arrRptData[11, 3] < arrRptData[11, 6])
+            {
+                strResult += " 行11列3 >= 行11列6 (" + arrRptData[11, 3] + ">=" + arrRptData[11, 6] + ")" + "\r\n";  
+            }
+            if (arrRptData[12, 3] < arrRptData[12, 6])
+            {
+                strResult += " 行12列3 >= 行12列6 (" + arrRptData[12, 3] + ">=" + arrRptData[12, 6] + ")" + "\r\n";  
+            }
+            if (arrRptData[13, 3] < arrRptData[13, 6])
+            {
+                strResult += " 行13列3 >= 行13列6 (" + arrRptData[13, 3] + ">=" + arrRptData[13, 6] + ")" + "\r\n";  
+            }
+            if (arrRptData[14, 3] < arrRptData[14, 6])
+            {
+                strResult += " 行14列3 >= 行14列6 (" + arrRptData[14, 3] + ">=" + arrRptData[14, 6] + ")" + "\r\n";  
+            }
+            if (arrRptData[15, 3] < arrRptData[15, 6])
+            {
+                strResult += " 行15列3 >= 行15列6 (" + arrRptData[15, 3] + ">=" + arrRptData[15, 6] + ")" + "\r\n";  
+            }
+            if (arrRptData[16, 3] < arrRptData[16, 6])
+            {
+                strResult += " 行16列3 >= 行16列6 (" + arrRptData[16, 3] + ">=" + arrRptData[16, 6] + ")" + "\r\n";  
+            }
+            if (arrRptData[17, 3] < arrRptData[17, 6])
+            {
+                strResult += " 行17列3 >= 行17列6 (" + arrRptData[17, 3] + ">=" + arrRptData[17, 6] + ")" + "\r\n";  
+            }
+            if (arrRptData[18, 3] < arrRptData[18, 6])
+            {
+                strResult += " 行18列3 >= 行18列6 (" + arrRptData[18, 3] + ">=" + arrRptData[18, 6] + ")" + "\r\n";  
+            }
+            if (arrRptData[19, 3] < arrRptData[19, 6])
+            {
+                strResult += " 行19列3 >= 行19列6 (" + arrRptData[19, 3] + ">=" + arrRptData[19, 6] + ")" + "\r\n";  
+            }
+            if (arrRptData[20, 3] < arrRptData[20, 6])
+            {
+                strResult += " 行20列3 >= 行20列6 (" + arrRptData[20, 3] + ">=" + arrRptData[20, 6] + ")" + "\r\n";  
+            }
+            if (arrRptData[21, 3] < arrRptData[21, 6])
+            {
+                strResult += " 行21列3 >= 行21列6 (" + arrRptData[21, 3] + ">=" + arrRptData[21, 6] + ")" + "\r\n";  
+            }
+            if (arrRptData[22, 3] < arrRptData[22, 6])
+            {
+                strResult += " 行22列3 >= 行22列6 (" + arrRptData[22, 3] + ">=" + arrRptData[22, 6] + ")" + "\r\n";  
+            }
+            if (arrRptData[23, 3] < arrRptData[23, 6])
+            {
+                strResult += " 行23列3 >= 行23列6 (" + arrRptData[23, 3] + ">=" + arrRptData[23, 6] + ")" + "\r\n";  
+            }
+            if (arrRptData[24, 3] < arrRptData[24, 6])
+            {
+                strResult += " 行24列3 >= 行24列6 (" + arrRptData[24, 3] + ">=" + arrRptData[24, 6] + ")" + "\r\n";  
+            }
+            if (arrRptData[25, 3] < arrRptData[25, 6])
+            {
+                strResult += " 行25列3 >= 行25列6 (" + arrRptData[25, 3] + ">=" + arrRptData[25, 6] + ")" + "\r\n";  
+            }
+            if (arrRptData[26, 3] < arrRptData[26, 6])
+            {
+                strResult += " 行26列3 >= 行26列6 (" + arrRptData[26, 3] + ">=" + arrRptData[26, 6] + ")" + "\r\n";  
+            }
+            if (arrRptData[27, 3] < arrRptData[27, 6])
+            {
+                strResult += " 行27列3 >= 行27列6 (" + arrRptData[27, 3] + ">=" + arrRptData[27, 6] + ")" + "\r\n";  
+            }
+            if (arrRptData[28, 3] < arrRptData[28, 6])
+            {
+                strResult += " 行28列3 >= 行28列6 (" + arrRptData[28, 3] + ">=" + arrRptData[28, 6] + ")" + "\r\n";  
+            }
+            if (arrRptData[29, 3] < arrRptData[29, 6])
+            {
+                strResult += " 行29列3 >= 行29列6 (" + arrRptData[29, 3] + ">=" + arrRptData[29, 6] + ")" + "\r\n";  
+            }
+            if (arrRptData[30, 3] < arrRptData[30, 6])
+            {
+                strResult += " 行30列3 >= 行30列6 (" + arrRptData[30, 3] + ">=" + arrRptData[30, 6] + ")" + "\r\n";  
+            }
+            if (arrRptData[31, 3] < arrRptData[31, 6])
+            {
+                strResult += " 行31列3 >= 行31列6 (" + arrRptData[31, 3] + ">=" + arrRptData[31, 6] + ")" + "\r\n";  
+            }
+            if (arrRptData[32, 3] < arrRptData[32, 6])
+            {
+                strResult += " 行32列3 >= 行32列6 (" + arrRptData[32, 3] + ">=" + arrRptData[32, 6] + ")" + "\r\n";  
+            }
+            if (arrRptData[33, 3] < arrRptData[33, 6])
+            {
+                strResult += " 行33列3 >= 行33列6 (" + arrRptData[33, 3] + ">=" + arrRptData[33, 6] + ")" + "\r\n";  
+            }
+            if (arrRptData[34, 3] < arrRptData[34, 6])
+            {
+                strResult += " 行34列3 >= 行34列6 (" + arrRptData[34, 3] + ">=" + arrRptData[34, 6] + ")" + "\r\n";  
+            }
+            // Fourth set: column 3 against column 7. Column 7 is one of the three addends in the
+            // combined rule below; see the note there on how the two interact.
+            if (arrRptData[6, 3] < arrRptData[6, 7])
+            {
+                strResult += " 行6列3 >= 行6列7 (" + arrRptData[6, 3] + ">=" + arrRptData[6, 7] + ")" + "\r\n";  
+            }
+            if (arrRptData[7, 3] < arrRptData[7, 7])
+            {
+                strResult += " 行7列3 >= 行7列7 (" + arrRptData[7, 3] + ">=" + arrRptData[7, 7] + ")" + "\r\n";  
+            }
+            if (arrRptData[8, 3] < arrRptData[8, 7])
+            {
+                strResult += " 行8列3 >= 行8列7 (" + arrRptData[8, 3] + ">=" + arrRptData[8, 7] + ")" + "\r\n";  
+            }
+            if (arrRptData[9, 3] < arrRptData[9, 7])
+            {
+                strResult += " 行9列3 >= 行9列7 (" + arrRptData[9, 3] + ">=" + arrRptData[9, 7] + ")" + "\r\n";  
+            }
+            if (arrRptData[10, 3] < arrRptData[10, 7])
+            {
+                strResult += " 行10列3 >= 行10列7 (" + arrRptData[10, 3] + ">=" + arrRptData[10, 7] + ")" + "\r\n";  
+            }
+            if (arrRptData[11, 3] < arrRptData[11, 7])
+            {
+                strResult += " 行11列3 >= 行11列7 (" + arrRptData[11, 3] + ">=" + arrRptData[11, 7] + ")" + "\r\n";  
+            }
+            if (arrRptData[12, 3] < arrRptData[12, 7])
+            {
+                strResult += " 行12列3 >= 行12列7 (" + arrRptData[12, 3] + ">=" + arrRptData[12, 7] + ")" + "\r\n";  
+            }
+            if (arrRptData[13, 3] < arrRptData[13, 7])
+            {
+                strResult += " 行13列3 >= 行13列7 (" + arrRptData[13, 3] + ">=" + arrRptData[13, 7] + ")" + "\r\n";  
+            }
+            if (arrRptData[14, 3] < arrRptData[14, 7])
+            {
+                strResult += " 行14列3 >= 行14列7 (" + arrRptData[14, 3] + ">=" + arrRptData[14, 7] + ")" + "\r\n";  
+            }
+            if (arrRptData[15, 3] < arrRptData[15, 7])
+            {
+                strResult += " 行15列3 >= 行15列7 (" + arrRptData[15, 3] + ">=" + arrRptData[15, 7] + ")" + "\r\n";  
+            }
+            if (arrRptData[16, 3] < arrRptData[16, 7])
+            {
+                strResult += " 行16列3 >= 行16列7 (" + arrRptData[16, 3] + ">=" + arrRptData[16, 7] + ")" + "\r\n";  
+            }
+            if (arrRptData[17, 3] < arrRptData[17, 7])
+            {
+                strResult += " 行17列3 >= 行17列7 (" + arrRptData[17, 3] + ">=" + arrRptData[17, 7] + ")" + "\r\n";  
+            }
+            if (arrRptData[18, 3] < arrRptData[18, 7])
+            {
+                strResult += " 行18列3 >= 行18列7 (" + arrRptData[18, 3] + ">=" + arrRptData[18, 7] + ")" + "\r\n";  
+            }
+            if (arrRptData[19, 3] < arrRptData[19, 7])
+            {
+                strResult += " 行19列3 >= 行19列7 (" + arrRptData[19, 3] + ">=" + arrRptData[19, 7] + ")" + "\r\n";  
+            }
+            if (arrRptData[20, 3] < arrRptData[20, 7])
+            {
+                strResult += " 行20列3 >= 行20列7 (" + arrRptData[20, 3] + ">=" + arrRptData[20, 7] + ")" + "\r\n";  
+            }
+            if (arrRptData[21, 3] < arrRptData[21, 7])
+            {
+                strResult += " 行21列3 >= 行21列7 (" + arrRptData[21, 3] + ">=" + arrRptData[21, 7] + ")" + "\r\n";  
+            }
+            if (arrRptData[22, 3] < arrRptData[22, 7])
+            {
+                strResult += " 行22列3 >= 行22列7 (" + arrRptData[22, 3] + ">=" + arrRptData[22, 7] + ")" + "\r\n";  
+            }
+            if (arrRptData[23, 3] < arrRptData[23, 7])
+            {
+                strResult += " 行23列3 >= 行23列7 (" + arrRptData[23, 3] + ">=" + arrRptData[23, 7] + ")" + "\r\n";  
+            }
+            if (arrRptData[24, 3] < arrRptData[24, 7])
+            {
+                strResult += " 行24列3 >= 行24列7 (" + arrRptData[24, 3] + ">=" + arrRptData[24, 7] + ")" + "\r\n";  
+            }
+            if (arrRptData[25, 3] < arrRptData[25, 7])
+            {
+                strResult += " 行25列3 >= 行25列7 (" + arrRptData[25, 3] + ">=" + arrRptData[25, 7] + ")" + "\r\n";  
+            }
+            if (arrRptData[26, 3] < arrRptData[26, 7])
+            {
+                strResult += " 行26列3 >= 行26列7 (" + arrRptData[26, 3] + ">=" + arrRptData[26, 7] + ")" + "\r\n";  
+            }
+            if (arrRptData[27, 3] < arrRptData[27, 7])
+            {
+                strResult += " 行27列3 >= 行27列7 (" + arrRptData[27, 3] + ">=" + arrRptData[27, 7] + ")" + "\r\n";  
+            }
+            if (arrRptData[28, 3] < arrRptData[28, 7])
+            {
+                strResult += " 行28列3 >= 行28列7 (" + arrRptData[28, 3] + ">=" + arrRptData[28, 7] + ")" + "\r\n";  
+            }
+            if (arrRptData[29, 3] < arrRptData[29, 7])
+            {
+                strResult += " 行29列3 >= 行29列7 (" + arrRptData[29, 3] + ">=" + arrRptData[29, 7] + ")" + "\r\n";  
+            }
+            if (arrRptData[30, 3] < arrRptData[30, 7])
+            {
+                strResult += " 行30列3 >= 行30列7 (" + arrRptData[30, 3] + ">=" + arrRptData[30, 7] + ")" + "\r\n";  
+            }
+            if (arrRptData[31, 3] < arrRptData[31, 7])
+            {
+                strResult += " 行31列3 >= 行31列7 (" + arrRptData[31, 3] + ">=" + arrRptData[31, 7] + ")" + "\r\n";  
+            }
+            if (arrRptData[32, 3] < arrRptData[32, 7])
+            {
+                strResult += " 行32列3 >= 行32列7 (" + arrRptData[32, 3] + ">=" + arrRptData[32, 7] + ")" + "\r\n";  
+            }
+            if (arrRptData[33, 3] < arrRptData[33, 7])
+            {
+                strResult += " 行33列3 >= 行33列7 (" + arrRptData[33, 3] + ">=" + arrRptData[33, 7] + ")" + "\r\n";  
+            }
+            if (arrRptData[34, 3] < arrRptData[34, 7])
+            {
+                strResult += " 行34列3 >= 行34列7 (" + arrRptData[34, 3] + ">=" + arrRptData[34, 7] + ")" + "\r\n";  
+            }
+            // Fifth set: column 3 against column 8, the last addend of the combined rule below.
+            if (arrRptData[6, 3] < arrRptData[6, 8])
+            {
+                strResult += " 行6列3 >= 行6列8 (" + arrRptData[6, 3] + ">=" + arrRptData[6, 8] + ")" + "\r\n";  
+            }
+            if (arrRptData[7, 3] < arrRptData[7, 8])
+            {
+                strResult += " 行7列3 >= 行7列8 (" + arrRptData[7, 3] + ">=" + arrRptData[7, 8] + ")" + "\r\n";  
+            }
+            if (arrRptData[8, 3] < arrRptData[8, 8])
+            {
+                strResult += " 行8列3 >= 行8列8 (" + arrRptData[8, 3] + ">=" + arrRptData[8, 8] + ")" + "\r\n";  
+            }
+            if (arrRptData[9, 3] < arrRptData[9, 8])
+            {
+                strResult += " 行9列3 >= 行9列8 (" + arrRptData[9, 3] + ">=" + arrRptData[9, 8] + ")" + "\r\n";  
+            }
+            if (arrRptData[10, 3] < arrRptData[10, 8])
+            {
+                strResult += " 行10列3 >= 行10列8 (" + arrRptData[10, 3] + ">=" + arrRptData[10, 8] + ")" + "\r\n";  
+            }
+            if (arrRptData[11, 3] < arrRptData[11, 8])
+            {
+                strResult += " 行11列3 >= 行11列8 (" + arrRptData[11, 3] + ">=" + arrRptData[11, 8] + ")" + "\r\n";  
+            }
+            if (arrRptData[12, 3] < arrRptData[12, 8])
+            {
+                strResult += " 行12列3 >= 行12列8 (" + arrRptData[12, 3] + ">=" + arrRptData[12, 8] + ")" + "\r\n";  
+            }
+            if (arrRptData[13, 3] < arrRptData[13, 8])
+            {
+                strResult += " 行13列3 >= 行13列8 (" + arrRptData[13, 3] + ">=" + arrRptData[13, 8] + ")" + "\r\n";  
+            }
+            if (arrRptData[14, 3] < arrRptData[14, 8])
+            {
+                strResult += " 行14列3 >= 行14列8 (" + arrRptData[14, 3] + ">=" + arrRptData[14, 8] + ")" + "\r\n";  
+            }
+            if (arrRptData[15, 3] < arrRptData[15, 8])
+            {
+                strResult += " 行15列3 >= 行15列8 (" + arrRptData[15, 3] + ">=" + arrRptData[15, 8] + ")" + "\r\n";  
+            }
+            if (arrRptData[16, 3] < arrRptData[16, 8])
+            {
+                strResult += " 行16列3 >= 行16列8 (" + arrRptData[16, 3] + ">=" + arrRptData[16, 8] + ")" + "\r\n";  
+            }
+            if (arrRptData[17, 3] < arrRptData[17, 8])
+            {
+                strResult += " 行17列3 >= 行17列8 (" + arrRptData[17, 3] + ">=" + arrRptData[17, 8] + ")" + "\r\n";  
+            }
+            if (arrRptData[18, 3] < arrRptData[18, 8])
+            {
+                strResult += " 行18列3 >= 行18列8 (" + arrRptData[18, 3] + ">=" + arrRptData[18, 8] + ")" + "\r\n";  
+            }
+            if (arrRptData[19, 3] < arrRptData[19, 8])
+            {
+                strResult += " 行19列3 >= 行19列8 (" + arrRptData[19, 3] + ">=" + arrRptData[19, 8] + ")" + "\r\n";  
+            }
+            if (arrRptData[20, 3] < arrRptData[20, 8])
+            {
+                strResult += " 行20列3 >= 行20列8 (" + arrRptData[20, 3] + ">=" + arrRptData[20, 8] + ")" + "\r\n";  
+            }
+            if (arrRptData[21, 3] < arrRptData[21, 8])
+            {
+                strResult += " 行21列3 >= 行21列8 (" + arrRptData[21, 3] + ">=" + arrRptData[21, 8] + ")" + "\r\n";  
+            }
+            if (arrRptData[22, 3] < arrRptData[22, 8])
+            {
+                strResult += " 行22列3 >= 行22列8 (" + arrRptData[22, 3] + ">=" + arrRptData[22, 8] + ")" + "\r\n";  
+            }
+            if (arrRptData[23, 3] < arrRptData[23, 8])
+            {
+                strResult += " 行23列3 >= 行23列8 (" + arrRptData[23, 3] + ">=" + arrRptData[23, 8] + ")" + "\r\n";  
+            }
+            if (arrRptData[24, 3] < arrRptData[24, 8])
+            {
+                strResult += " 行24列3 >= 行24列8 (" + arrRptData[24, 3] + ">=" + arrRptData[24, 8] + ")" + "\r\n";  
+            }
+            if (arrRptData[25, 3] < arrRptData[25, 8])
+            {
+                strResult += " 行25列3 >= 行25列8 (" + arrRptData[25, 3] + ">=" + arrRptData[25, 8] + ")" + "\r\n";  
+            }
+            if (arrRptData[26, 3] < arrRptData[26, 8])
+            {
+                strResult += " 行26列3 >= 行26列8 (" + arrRptData[26, 3] + ">=" + arrRptData[26, 8] + ")" + "\r\n";  
+            }
+            if (arrRptData[27, 3] < arrRptData[27, 8])
+            {
+                strResult += " 行27列3 >= 行27列8 (" + arrRptData[27, 3] + ">=" + arrRptData[27, 8] + ")" + "\r\n";  
+            }
+            if (arrRptData[28, 3] < arrRptData[28, 8])
+            {
+                strResult += " 行28列3 >= 行28列8 (" + arrRptData[28, 3] + ">=" + arrRptData[28, 8] + ")" + "\r\n";  
+            }
+            if (arrRptData[29, 3] < arrRptData[29, 8])
+            {
+                strResult += " 行29列3 >= 行29列8 (" + arrRptData[29, 3] + ">=" + arrRptData[29, 8] + ")" + "\r\n";  
+            }
+            if (arrRptData[30, 3] < arrRptData[30, 8])
+            {
+                strResult += " 行30列3 >= 行30列8 (" + arrRptData[30, 3] + ">=" + arrRptData[30, 8] + ")" + "\r\n";  
+            }
+            if (arrRptData[31, 3] < arrRptData[31, 8])
+            {
+                strResult += " 行31列3 >= 行31列8 (" + arrRptData[31, 3] + ">=" + arrRptData[31, 8] + ")" + "\r\n";  
+            }
+            if (arrRptData[32, 3] < arrRptData[32, 8])
+            {
+                strResult += " 行32列3 >= 行32列8 (" + arrRptData[32, 3] + ">=" + arrRptData[32, 8] + ")" + "\r\n";  
+            }
+            if (arrRptData[33, 3] < arrRptData[33, 8])
+            {
+                strResult += " 行33列3 >= 行33列8 (" + arrRptData[33, 3] + ">=" + arrRptData[33, 8] + ")" + "\r\n";  
+            }
+            if (arrRptData[34, 3] < arrRptData[34, 8])
+            {
+                strResult += " 行34列3 >= 行34列8 (" + arrRptData[34, 3] + ">=" + arrRptData[34, 8] + ")" + "\r\n";  
+            }
+            // Sixth set: column 3 against column 9. Within a row, this comparison is the only
+            // limit on column 9. It belongs to no breakdown and no combined rule; its column
+            // totals are checked above.
+            if (arrRptData[6, 3] < arrRptData[6, 9])
+            {
+                strResult += " 行6列3 >= 行6列9 (" + arrRptData[6, 3] + ">=" + arrRptData[6, 9] + ")" + "\r\n";  
+            }
+            if (arrRptData[7, 3] < arrRptData[7, 9])
+            {
+                strResult += " 行7列3 >= 行7列9 (" + arrRptData[7, 3] + ">=" + arrRptData[7, 9] + ")" + "\r\n";  
+            }
+            if (arrRptData[8, 3] < arrRptData[8, 9])
+            {
+                strResult += " 行8列3 >= 行8列9 (" + arrRptData[8, 3] + ">=" + arrRptData[8, 9] + ")" + "\r\n";  
+            }
+            if (arrRptData[9, 3] < arrRptData[9, 9])
+            {
+                strResult += " 行9列3 >= 行9列9 (" + arrRptData[9, 3] + ">=" + arrRptData[9, 9] + ")" + "\r\n";  
+            }
+            if (arrRptData[10, 3] < arrRptData[10, 9])
+            {
+                strResult += " 行10列3 >= 行10列9 (" + arrRptData[10, 3] + ">=" + arrRptData[10, 9] + ")" + "\r\n";  
+            }
+            if (arrRptData[11, 3] < arrRptData[11, 9])
+            {
+                strResult += " 行11列3 >= 行11列9 (" + arrRptData[11, 3] + ">=" + arrRptData[11, 9] + ")" + "\r\n";  
+            }
+            if (arrRptData[12, 3] < arrRptData[12, 9])
+            {
+                strResult += " 行12列3 >= 行12列9 (" + arrRptData[12, 3] + ">=" + arrRptData[12, 9] + ")" + "\r\n";  
+            }
+            if (arrRptData[13, 3] < arrRptData[13, 9])
+            {
+                strResult += " 行13列3 >= 行13列9 (" + arrRptData[13, 3] + ">=" + arrRptData[13, 9] + ")" + "\r\n";  
+            }
+            if (arrRptData[14, 3] < arrRptData[14, 9])
+            {
+                strResult += " 行14列3 >= 行14列9 (" + arrRptData[14, 3] + ">=" + arrRptData[14, 9] + ")" + "\r\n";  
+            }
+            if (arrRptData[15, 3] < arrRptData[15, 9])
+            {
+                strResult += " 行15列3 >= 行15列9 (" + arrRptData[15, 3] + ">=" + arrRptData[15, 9] + ")" + "\r\n";  
+            }
+            if (arrRptData[16, 3] < arrRptData[16, 9])
+            {
+                strResult += " 行16列3 >= 行16列9 (" + arrRptData[16, 3] + ">=" + arrRptData[16, 9] + ")" + "\r\n";  
+            }
+            if (arrRptData[17, 3] < arrRptData[17, 9])
+            {
+                strResult += " 行17列3 >= 行17列9 (" + arrRptData[17, 3] + ">=" + arrRptData[17, 9] + ")" + "\r\n";  
+            }
+            if (arrRptData[18, 3] < arrRptData[18, 9])
+            {
+                strResult += " 行18列3 >= 行18列9 (" + arrRptData[18, 3] + ">=" + arrRptData[18, 9] + ")" + "\r\n";  
+            }
+            if (arrRptData[19, 3] < arrRptData[19, 9])
+            {
+                strResult += " 行19列3 >= 行19列9 (" + arrRptData[19, 3] + ">=" + arrRptData[19, 9] + ")" + "\r\n";  
+            }
+            if (arrRptData[20, 3] < arrRptData[20, 9])
+            {
+                strResult += " 行20列3 >= 行20列9 (" + arrRptData[20, 3] + ">=" + arrRptData[20, 9] + ")" + "\r\n";  
+            }
+            if (arrRptData[21, 3] < arrRptData[21, 9])
+            {
+                strResult += " 行21列3 >= 行21列9 (" + arrRptData[21, 3] + ">=" + arrRptData[21, 9] + ")" + "\r\n";  
+            }
+            if (arrRptData[22, 3] < arrRptData[22, 9])
+            {
+                strResult += " 行22列3 >= 行22列9 (" + arrRptData[22, 3] + ">=" + arrRptData[22, 9] + ")" + "\r\n";  
+            }
+            if (arrRptData[23, 3] < arrRptData[23, 9])
+            {
+                strResult += " 行23列3 >= 行23列9 (" + arrRptData[23, 3] + ">=" + arrRptData[23, 9] + ")" + "\r\n";  
+            }
+            if (arrRptData[24, 3] < arrRptData[24, 9])
+            {
+                strResult += " 行24列3 >= 行24列9 (" + arrRptData[24, 3] + ">=" + arrRptData[24, 9] + ")" + "\r\n";  
+            }
+            if (arrRptData[25, 3] < arrRptData[25, 9])
+            {
+                strResult += " 行25列3 >= 行25列9 (" + arrRptData[25, 3] + ">=" + arrRptData[25, 9] + ")" + "\r\n";  
+            }
+            if (arrRptData[26, 3] < arrRptData[26, 9])
+            {
+                strResult += " 行26列3 >= 行26列9 (" + arrRptData[26, 3] + ">=" + arrRptData[26, 9] + ")" + "\r\n";  
+            }
+            if (arrRptData[27, 3] < arrRptData[27, 9])
+            {
+                strResult += " 行27列3 >= 行27列9 (" + arrRptData[27, 3] + ">=" + arrRptData[27, 9] + ")" + "\r\n";  
+            }
+            if (arrRptData[28, 3] < arrRptData[28, 9])
+            {
+                strResult += " 行28列3 >= 行28列9 (" + arrRptData[28, 3] + ">=" + arrRptData[28, 9] + ")" + "\r\n";  
+            }
+            if (arrRptData[29, 3] < arrRptData[29, 9])
+            {
+                strResult += " 行29列3 >= 行29列9 (" + arrRptData[29, 3] + ">=" + arrRptData[29, 9] + ")" + "\r\n";  
+            }
+            if (arrRptData[30, 3] < arrRptData[30, 9])
+            {
+                strResult += " 行30列3 >= 行30列9 (" + arrRptData[30, 3] + ">=" + arrRptData[30, 9] + ")" + "\r\n";  
+            }
+            if (arrRptData[31, 3] < arrRptData[31, 9])
+            {
+                strResult += " 行31列3 >= 行31列9 (" + arrRptData[31, 3] + ">=" + arrRptData[31, 9] + ")" + "\r\n";  
+            }
+            if (arrRptData[32, 3] < arrRptData[32, 9])
+            {
+                strResult += " 行32列3 >= 行32列9 (" + arrRptData[32, 3] + ">=" + arrRptData[32, 9] + ")" + "\r\n";  
+            }
+            if (arrRptData[33, 3] < arrRptData[33, 9])
+            {
+                strResult += " 行33列3 >= 行33列9 (" + arrRptData[33, 3] + ">=" + arrRptData[33, 9] + ")" + "\r\n";  
+            }
+            if (arrRptData[34, 3] < arrRptData[34, 9])
+            {
+                strResult += " 行34列3 >= 行34列9 (" + arrRptData[34, 3] + ">=" + arrRptData[34, 9] + ")" + "\r\n";  
+            }
+            // Combined rule: column 3 must be at least columns 6, 7 and 8 added together. When all
+            // values are non-negative this is stronger than the three single tests above. Column 3
+            // at 10 with 4, 4 and 4 passes each single test but fails here, because 12 is more
+            // than 10. The single tests still matter, because a negative addend can keep the sum
+            // under column 3 while one column alone exceeds it. With 12, -5 and 0 the sum is 7 and
+            // passes here, yet 12 still fails the column-6 test. With non-negative values, one
+            // oversized column can be reported both here and by its single test.
+            if (arrRptData[6, 3] < (arrRptData[6, 6] + arrRptData[6, 7] + arrRptData[6, 8] ))
+            {
+                // Shows column 3 and the computed sum of columns 6 to 8. The sum is recomputed
+                // here, so keep it matched to the condition. Column 3 at 10 with parts 4, 4 and 4
+                // is reported as (10>=12).
+                strResult += " 行6列3 >=( 行6列6 + 行6列7 + 行6列8 )(" + arrRptData[6, 3] + ">=" + 
+                 (arrRptData[6, 6] + arrRptData[6, 7] + arrRptData[6, 8]).ToString()+")"+"\r\n";  
+            }
+            if (arrRptData[7, 3] < (arrRptData[7, 6] + arrRptData[7, 7] + arrRptData[7, 8] ))
+            {
+                strResult += " 行7列3 >=( 行7列6 + 行7列7 + 行7列8 )(" + arrRptData[7, 3] + ">=" + 
+                 (arrRptData[7, 6] + arrRptData[7, 7] + arrRptData[7, 8]).ToString()+")"+"\r\n";  
+            }
+            if (arrRptData[8, 3] < (arrRptData[8, 6] + arrRptData[8, 7] + arrRptData[8, 8] ))
+            {
+                strResult += " 行8列3 >=( 行8列6 + 行8列7 + 行8列8 )(" + arrRptData[8, 3] + ">=" + 
+                 (arrRptData[8, 6] + arrRptData[8, 7] + arrRptData[8, 8]).ToString()+")"+"\r\n";  
+            }
+            if (arrRptData[9, 3] < (arrRptData[9, 6] + arrRptData[9, 7] + arrRptData[9, 8] ))
+            {
+                strResult += " 行9列3 >=( 行9列6 + 行9列7 + 行9列8 )(" + arrRptData[9, 3] + ">=" + 
+                 (arrRptData[9, 6] + arrRptData[9, 7] + arrRptData[9, 8]).ToString()+")"+"\r\n";  
+            }
+            if (arrRptData[10, 3] < (arrRptData[10, 6] + arrRptData[10, 7] + arrRptData[10, 8] ))
+            {
+                strResult += " 行10列3 >=( 行10列6 + 行10列7 + 行10列8 )(" + arrRptData[10, 3] + ">=" + 
+                 (arrRptData[10, 6] + arrRptData[10, 7] + arrRptData[10, 8]).ToString()+")"+"\r\n";  
+            }
+            if (arrRptData[11, 3] < (arrRptData[11, 6] + arrRptData[11, 7] + arrRptData[11, 8] ))
+            {
+                strResult += " 行11列3 >=( 行11列6 + 行11列7 + 行11列8 )(" + arrRptData[11, 3] + ">=" + 
+                 (arrRptData[11, 6] + arrRptData[11, 7] + arrRptData[11, 8]).ToString()+")"+"\r\n";  
+            }
+            if (arrRptData[12, 3] < (arrRptData[12, 6] + arrRptData[12, 7] + arrRptData[12, 8] ))
+            {
+                strResult += " 行12列3 >=( 行12列6 + 行12列7 + 行12列8 )(" + arrRptData[12, 3] + ">=" + 
+                 (arrRptData[12, 6] + arrRptData[12, 7] + arrRptData[12, 8]).ToString()+")"+"\r\n";  
+            }
+            if (arrRptData[13, 3] < (arrRptData[13, 6] + arrRptData[13, 7] + arrRptData[13, 8] ))
+            {
+                strResult += " 行13列3 >=( 行13列6 + 行13列7 + 行13列8 )(" + arrRptData[13, 3] + ">=" + 
+                 (arrRptData[13, 6] + arrRptData[13, 7] + arrRptData[13, 8]).ToString()+")"+"\r\n";  
+            }
+            if (arrRptData[14, 3] < (arrRptData[14, 6] + arrRptData[14, 7] + arrRptData[14, 8] ))
+            {
+                strResult += " 行14列3 >=( 行14列6 + 行14列7 + 行14列8 )(" + arrRptData[14, 3] + ">=" + 
+                 (arrRptData[14, 6] + arrRptData[14, 7] + arrRptData[14, 8]).ToString()+")"+"\r\n";  
+            }
+            if (arrRptData[15, 3] < (arrRptData[15, 6] + arrRptData[15, 7] + arrRptData[15, 8] ))
+            {
+                strResult += " 行15列3 >=( 行15列6 + 行15列7 + 行15列8 )(" + arrRptData[15, 3] + ">=" + 
+                 (arrRptData[15, 6] + arrRptData[15, 7] + arrRptData[15, 8]).ToString()+")"+"\r\n";  
+            }
+            if (arrRptData[16, 3] < (arrRptData[16, 6] + arrRptData[16, 7] + arrRptData[16, 8] ))
+            {
+                strResult += " 行16列3 >=( 行16列6 + 行16列7 + 行16列8 )(" + arrRptData[16, 3] + ">=" + 
+                 (arrRptData[16, 6] + arrRptData[16, 7] + arrRptData[16, 8]).ToString()+")"+"\r\n";  
+            }
+            if (arrRptData[17, 3] < (arrRptData[17, 6] + arrRptData[17, 7] + arrRptData[17, 8] ))
+            {
+                strResult += " 行17列3 >=( 行17列6 + 行17列7 + 行17列8 )(" + arrRptData[17, 3] + ">=" + 
+                 (arrRptData[17, 6] + arrRptData[17, 7] + arrRptData[17, 8]).ToString()+")"+"\r\n";  
+            }
+            if (arrRptData[18, 3] < (arrRptData[18, 6] + arrRptData[18, 7] + arrRptData[18, 8] ))
+            {
+                strResult += " 行18列3 >=( 行18列6 + 行18列7 + 行18列8 )(" + arrRptData[18, 3] + ">=" + 
+                 (arrRptData[18, 6] + arrRptData[18, 7] + arrRptData[18, 8]).ToString()+")"+"\r\n";  
+            }
+            if (arrRptData[19, 3] < (arrRptData[19, 6] + arrRptData[19, 7] + arrRptData[19, 8] ))
+            {
+                strResult += " 行19列3 >=( 行19列6 + 行19列7 + 行19列8 )(" + arrRptData[19, 3] + ">=" + 
+                 (arrRptData[19, 6] + arrRptData[19, 7] + arrRptData[19, 8]).ToString()+")"+"\r\n";  
+            }
+            if (arrRptData[20, 3] < (arrRptData[20, 6] + arrRptData[20, 7] + arrRptData[20, 8] ))
+            {
+                strResult += " 行20列3 >=( 行20列6 + 行20列7 + 行20列8 )(" + arrRptData[20, 3] + ">=" + 
+                 (arrRptData[20, 6] + arrRptData[20, 7] + arrRptData[20, 8]).ToString()+")"+"\r\n";  
+            }
+            if (arrRptData[21, 3] < (arrRptData[21, 6] + arrRptData[21, 7] + arrRptData[21, 8] ))
+            {
+                strResult += " 行21列3 >=( 行21列6 + 行21列7 + 行21列8 )(" + arrRptData[21, 3] + ">=" + 
+                 (arrRptData[21, 6] + arrRptData[21, 7] + arrRptData[21, 8]).ToString()+")"+"\r\n";  
+            }
+            if (arrRptData[22, 3] < (arrRptData[22, 6] + arrRptData[22, 7] + arrRptData[22, 8] ))
+            {
+                strResult += " 行22列3 >=( 行22列6 + 行22列7 + 行22列8 )(" + arrRptData[22, 3] + ">=" + 
+                 (arrRptData[22, 6] + arrRptData[22, 7] + arrRptData[22, 8]).ToString()+")"+"\r\n";  
+            }
+            if (arrRptData[23, 3] < (arrRptData[23, 6] + arrRptData[23, 7] + arrRptData[23, 8] ))
+            {
+                strResult += " 行23列3 >=( 行23列6 + 行23列7 + 行23列8 )(" + arrRptData[23, 3] + ">=" + 
+                 (arrRptData[23, 6] + arrRptData[23, 7] + arrRptData[23, 8]).ToString()+")"+"\r\n";  
+            }
+            if (arrRptData[24, 3] < (arrRptData[24, 6] + arrRptData[24, 7] + arrRptData[24, 8] ))
+            {
+                strResult += " 行24列3 >=( 行24列6 + 行24列7 + 行24列8 )(" + arrRptData[24, 3] + ">=" + 
+                 (arrRptData[24, 6] + arrRptData[24, 7] + arrRptData[24, 8]).ToString()+")"+"\r\n";  
+            }
+            if (arrRptData[25, 3] < (arrRptData[25, 6] + arrRptData[25, 7] + arrRptData[25, 8] ))
+            {
+                strResult += " 行25列3 >=( 行25列6 + 行25列7 + 行25列8 )(" + arrRptData[25, 3] + ">=" + 
+                 (arrRptData[25, 6] + arrRptData[25, 7] + arrRptData[25, 8]).ToString()+")"+"\r\n";  
+            }
+            if (arrRptData[26, 3] < (arrRptData[26, 6] + arrRptData[26, 7] + arrRptData[26, 8] ))
+            {
+                strResult += " 行26列3 >=( 行26列6 + 行26列7 + 行26列8 )(" + arrRptData[26, 3] + ">=" + 
+                 (arrRptData[26, 6] + arrRptData[26, 7] + arrRptData[26, 8]).ToString()+")"+"\r\n";  
+            }
+            if (arrRptData[27, 3] < (arrRptData[27, 6] + arrRptData[27, 7] + arrRptData[27, 8] ))
+            {
+                strResult += " 行27列3 >=( 行27列6 + 行27列7 + 行27列8 )(" + arrRptData[27, 3] + ">=" + 
+                 (arrRptData[27, 6] + arrRptData[27, 7] + arrRptData[27, 8]).ToString()+")"+"\r\n";  
+            }
+            if (arrRptData[28, 3] < (arrRptData[28, 6] + arrRptData[28, 7] + arrRptData[28, 8] ))
+            {
+                strResult += " 行28列3 >=( 行28列6 + 行28列7 + 行28列8 )(" + arrRptData[28, 3] + ">=" + 
+                 (arrRptData[28, 6] + arrRptData[28, 7] + arrRptData[28, 8]).ToString()+")"+"\r\n";  
+            }
+            if (arrRptData[29, 3] < (arrRptData[29, 6] + arrRptData[29, 7] + arrRptData[29, 8] ))
+            {
+                strResult += " 行29列3 >=( 行29列6 + 行29列7 + 行29列8 )(" + arrRptData[29, 3] + ">=" + 
+                 (arrRptData[29, 6] + arrRptData[29, 7] + arrRptData[29, 8]).ToString()+")"+"\r\n";  
+            }
+            if (arrRptData[30, 3] < (arrRptData[30, 6] + arrRptData[30, 7] + arrRptData[30, 8] ))
+            {
+                strResult += " 行30列3 >=( 行30列6 + 行30列7 + 行30列8 )(" + arrRptData[30, 3] + ">=" + 
+                 (arrRptData[30, 6] + arrRptData[30, 7] + arrRptData[30, 8]).ToString()+")"+"\r\n";  
+            }
+            if (arrRptData[31, 3] < (arrRptData[31, 6] + arrRptData[31, 7] + arrRptData[31, 8] ))
+            {
+                strResult += " 行31列3 >=( 行31列6 + 行31列7 + 行31列8 )(" + arrRptData[31, 3] + ">=" + 
+                 (arrRptData[31, 6] + arrRptData[31, 7] + arrRptData[31, 8]).ToString()+")"+"\r\n";  
+            }
+            if (arrRptData[32, 3] < (arrRptData[32, 6] + arrRptData[32, 7] + arrRptData[32, 8] ))
+            {
+                strResult += " 行32列3 >=( 行32列6 + 行32列7 + 行32列8 )(" + arrRptData[32, 3] + ">=" + 
+                 (arrRptData[32, 6] + arrRptData[32, 7] + arrRptData[32, 8]).ToString()+")"+"\r\n";  
+            }
+            if (arrRptData[33, 3] < (arrRptData[33, 6] + arrRptData[33, 7] + arrRptData[33, 8] ))
+            {
+                strResult += " 行33列3 >=( 行33列6 + 行33列7 + 行33列8 )(" + arrRptData[33, 3] + ">=" + 
+                 (arrRptData[33, 6] + arrRptData[33, 7] + arrRptData[33, 8]).ToString()+")"+"\r\n";  
+            }
+            if (arrRptData[34, 3] < (arrRptData[34, 6] + arrRptData[34, 7] + arrRptData[34, 8] ))
+            {
+                strResult += " 行34列3 >=( 行34列6 + 行34列7 + 行34列8 )(" + arrRptData[34, 3] + ">=" + 
+                 (arrRptData[34, 6] + arrRptData[34, 7] + arrRptData[34, 8]).ToString()+")"+"\r\n";  
+            }
+            // Breakdown rule: in every row from 6 to 34, column 3 must equal columns 10 to 13
+            // added. This is an equality, unlike the set above, so a shortfall fails as well as an
+            // excess. Column 3 at 20 with 8, 6, 4 and 0 gives 18, reported as (20==18). Row 6 must
+            // also equal the sum of rows 7 to 18 in each of these columns, so one wrong detail
+            // cell can be reported twice. If row 8 column 10 holds 7 where 2 would balance, the
+            // row-8 breakdown here is off by 5 and so is the row-6 total for column 10 above.
+            if (arrRptData[6, 3] != arrRptData[6, 10] + arrRptData[6, 11] + arrRptData[6, 12] + arrRptData[6, 13] )
+            {
+                // The message lists the four addends, then shows column 3, "==", and their sum, in
+                // the same form as the column totals.
+                strResult += " 行6列3 =( 行6列10 + 行6列11 + 行6列12 + 行6列13 )(" + arrRptData[6, 3] + "==" + 
+                 (arrRptData[6, 10] + arrRptData[6, 11] + arrRptData[6, 12] + arrRptData[6, 13]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[7, 3] != arrRptData[7, 10] + arrRptData[7, 11] + arrRptData[7, 12] + arrRptData[7, 13] )
+            {
+                strResult += " 行7列3 =( 行7列10 + 行7列11 + 行7列12 + 行7列13 )(" + arrRptData[7, 3] + "==" + 
+                 (arrRptData[7, 10] + arrRptData[7, 11] + arrRptData[7, 12] + arrRptData[7, 13]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[8, 3] != arrRptData[8, 10] + arrRptData[8, 11] + arrRptData[8, 12] + arrRptData[8, 13] )
+            {
+                strResult += " 行8列3 =( 行8列10 + 行8列11 + 行8列12 + 行8列13 )(" + arrRptData[8, 3] + "==" + 
+                 (arrRptData[8, 10] + arrRptData[8, 11] + arrRptData[8, 12] + arrRptData[8, 13]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[9, 3] != arrRptData[9, 10] + arrRptData[9, 11] + arrRptData[9, 12] + arrRptData[9, 13] )
+            {
+                strResult += " 行9列3 =( 行9列10 + 行9列11 + 行9列12 + 行9列13 )(" + arrRptData[9, 3] + "==" + 
+                 (arrRptData[9, 10] + arrRptData[9, 11] + arrRptData[9, 12] + arrRptData[9, 13]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[10, 3] != arrRptData[10, 10] + arrRptData[10, 11] + arrRptData[10, 12] + arrRptData[10, 13] )
+            {
+                strResult += " 行10列3 =( 行10列10 + 行10列11 + 行10列12 + 行10列13 )(" + arrRptData[10, 3] + "==" + 
+                 (arrRptData[10, 10] + arrRptData[10, 11] + arrRptData[10, 12] + arrRptData[10, 13]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[11, 3] != arrRptData[11, 10] + arrRptData[11, 11] + arrRptData[11, 12] + arrRptData[11, 13] )
+            {
+                strResult += " 行11列3 =( 行11列10 + 行11列11 + 行11列12 + 行11列13 )(" + arrRptData[11, 3] + "==" + 
+                 (arrRptData[11, 10] + arrRptData[11, 11] + arrRptData[11, 12] + arrRptData[11, 13]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[12, 3] != arrRptData[12, 10] + arrRptData[12, 11] + arrRptData[12, 12] + arrRptData[12, 13] )
+            {
+                strResult += " 行12列3 =( 行12列10 + 行12列11 + 行12列12 + 行12列13 )(" + arrRptData[12, 3] + "==" + 
+                 (arrRptData[12, 10] + arrRptData[12, 11] + arrRptData[12, 12] + arrRptData[12, 13]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[13, 3] != arrRptData[13, 10] + arrRptData[13, 11] + arrRptData[13, 12] + arrRptData[13, 13] )
+            {
+                strResult += " 行13列3 =( 行13列10 + 行13列11 + 行13列12 + 行13列13 )(" + arrRptData[13, 3] + "==" + 
+                 (arrRptData[13, 10] + arrRptData[13, 11] + arrRptData[13, 12] + arrRptData[13, 13]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[14, 3] != arrRptData[14, 10] + arrRptData[14, 11] + arrRptData[14, 12] + arrRptData[14, 13] )
+            {
+                strResult += " 行14列3 =( 行14列10 + 行14列11 + 行14列12 + 行14列13 )(" + arrRptData[14, 3] + "==" + 
+                 (arrRptData[14, 10] + arrRptData[14, 11] + arrRptData[14, 12] + arrRptData[14, 13]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[15, 3] != arrRptData[15, 10] + arrRptData[15, 11] + arrRptData[15, 12] + arrRptData[15, 13] )
+            {
+                strResult += " 行15列3 =( 行15列10 + 行15列11 + 行15列12 + 行15列13 )(" + arrRptData[15, 3] + "==" + 
+                 (arrRptData[15, 10] + arrRptData[15, 11] + arrRptData[15, 12] + arrRptData[15, 13]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[16, 3] != arrRptData[16, 10] + arrRptData[16, 11] + arrRptData[16, 12] + arrRptData[16, 13] )
+            {
+                strResult += " 行16列3 =( 行16列10 + 行16列11 + 行16列12 + 行16列13 )(" + arrRptData[16, 3] + "==" + 
+                 (arrRptData[16, 10] + arrRptData[16, 11] + arrRptData[16, 12] + arrRptData[16, 13]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[17, 3] != arrRptData[17, 10] + arrRptData[17, 11] + arrRptData[17, 12] + arrRptData[17, 13] )
+            {
+                strResult += " 行17列3 =( 行17列10 + 行17列11 + 行17列12 + 行17列13 )(" + arrRptData[17, 3] + "==" + 
+                 (arrRptData[17, 10] + arrRptData[17, 11] + arrRptData[17, 12] + arrRptData[17, 13]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[18, 3] != arrRptData[18, 10] + arrRptData[18, 11] + arrRptData[18, 12] + arrRptData[18, 13] )
+            {
+                strResult += " 行18列3 =( 行18列10 + 行18列11 + 行18列12 + 行18列13 )(" + arrRptData[18, 3] + "==" + 
+                 (arrRptData[18, 10] + arrRptData[18, 11] + arrRptData[18, 12] + arrRptData[18, 13]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[19, 3] != arrRptData[19, 10] + arrRptData[19, 11] + arrRptData[19, 12] + arrRptData[19, 13] )
+            {
+                strResult += " 行19列3 =( 行19列10 + 行19列11 + 行19列12 + 行19列13 )(" + arrRptData[19, 3] + "==" + 
+                 (arrRptData[19, 10] + arrRptData[19, 11] + arrRptData[19, 12] + arrRptData[19, 13]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[20, 3] != arrRptData[20, 10] + arrRptData[20, 11] + arrRptData[20, 12] + arrRptData[20, 13] )
+            {
+                strResult += " 行20列3 =( 行20列10 + 行20列11 + 行20列12 + 行20列13 )(" + arrRptData[20, 3] + "==" + 
+                 (arrRptData[20, 10] + arrRptData[20, 11] + arrRptData[20, 12] + arrRptData[20, 13]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[21, 3] != arrRptData[21, 10] + arrRptData[21, 11] + arrRptData[21, 12] + arrRptData[21, 13] )
+            {
+                strResult += " 行21列3 =( 行21列10 + 行21列11 + 行21列12 + 行21列13 )(" + arrRptData[21, 3] + "==" + 
+                 (arrRptData[21, 10] + arrRptData[21, 11] + arrRptData[21, 12] + arrRptData[21, 13]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[22, 3] != arrRptData[22, 10] + arrRptData[22, 11] + arrRptData[22, 12] + arrRptData[22, 13] )
+            {
+                strResult += " 行22列3 =( 行22列10 + 行22列11 + 行22列12 + 行22列13 )(" + arrRptData[22, 3] + "==" + 
+                 (arrRptData[22, 10] + arrRptData[22, 11] + arrRptData[22, 12] + arrRptData[22, 13]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[23, 3] != arrRptData[23, 10] + arrRptData[23, 11] + arrRptData[23, 12] + arrRptData[23, 13] )
+            {
+                strResult += " 行23列3 =( 行23列10 + 行23列11 + 行23列12 + 行23列13 )(" + arrRptData[23, 3] + "==" + 
+                 (arrRptData[23, 10] + arrRptData[23, 11] + arrRptData[23, 12] + arrRptData[23, 13]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[24, 3] != arrRptData[24, 10] + arrRptData[24, 11] + arrRptData[24, 12] + arrRptData[24, 13] )
+            {
+                strResult += " 行24列3 =( 行24列10 + 行24列11 + 行24列12 + 行24列13 )(" + arrRptData[24, 3] + "==" + 
+                 (arrRptData[24, 10] + arrRptData[24, 11] + arrRptData[24, 12] + arrRptData[24, 13]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[25, 3] != arrRptData[25, 10] + arrRptData[25, 11] + arrRptData[25, 12] + arrRptData[25, 13] )
+            {
+                strResult += " 行25列3 =( 行25列10 + 行25列11 + 行25列12 + 行25列13 )(" + arrRptData[25, 3] + "==" + 
+                 (arrRptData[25, 10] + arrRptData[25, 11] + arrRptData[25, 12] + arrRptData[25, 13]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[26, 3] != arrRptData[26, 10] + arrRptData[26, 11] + arrRptData[26, 12] + arrRptData[26, 13] )
+            {
+                strResult += " 行26列3 =( 行26列10 + 行26列11 + 行26列12 + 行26列13 )(" + arrRptData[26, 3] + "==" + 
+                 (arrRptData[26, 10] + arrRptData[26, 11] + arrRptData[26, 12] + arrRptData[26, 13]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[27, 3] != arrRptData[27, 10] + arrRptData[27, 11] + arrRptData[27, 12] + arrRptData[27, 13] )
+            {
+                strResult += " 行27列3 =( 行27列10 + 行27列11 + 行27列12 + 行27列13 )(" + arrRptData[27, 3] + "==" + 
+                 (arrRptData[27, 10] + arrRptData[27, 11] + arrRptData[27, 12] + arrRptData[27, 13]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[28, 3] != arrRptData[28, 10] + arrRptData[28, 11] + arrRptData[28, 12] + arrRptData[28, 13] )
+            {
+                strResult += " 行28列3 =( 行28列10 + 行28列11 + 行28列12 + 行28列13 )(" + arrRptData[28, 3] + "==" + 
+                 (arrRptData[28, 10] + arrRptData[28, 11] + arrRptData[28, 12] + arrRptData[28, 13]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[29, 3] != arrRptData[29, 10] + arrRptData[29, 11] + arrRptData[29, 12] + arrRptData[29, 13] )
+            {
+                strResult += " 行29列3 =( 行29列10 + 行29列11 + 行29列12 + 行29列13 )(" + arrRptData[29, 3] + "==" + 
+                 (arrRptData[29, 10] + arrRptData[29, 11] + arrRptData[29, 12] + arrRptData[29, 13]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[30, 3] != arrRptData[30, 10] + arrRptData[30, 11] + arrRptData[30, 12] + arrRptData[30, 13] )
+            {
+                strResult += " 行30列3 =( 行30列10 + 行30列11 + 行30列12 + 行30列13 )(" + arrRptData[30, 3] + "==" + 
+                 (arrRptData[30, 10] + arrRptData[30, 11] + arrRptData[30, 12] + arrRptData[30, 13]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[31, 3] != arrRptData[31, 10] + arrRptData[31, 11] + arrRptData[31, 12] + arrRptData[31, 13] )
+            {
+                strResult += " 行31列3 =( 行31列10 + 行31列11 + 行31列12 + 行31列13 )(" + arrRptData[31, 3] + "==" + 
+                 (arrRptData[31, 10] + arrRptData[31, 11] + arrRptData[31, 12] + arrRptData[31, 13]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[32, 3] != arrRptData[32, 10] + arrRptData[32, 11] + arrRptData[32, 12] + arrRptData[32, 13] )
+            {
+                strResult += " 行32列3 =( 行32列10 + 行32列11 + 行32列12 + 行32列13 )(" + arrRptData[32, 3] + "==" + 
+                 (arrRptData[32, 10] + arrRptData[32, 11] + arrRptData[32, 12] + arrRptData[32, 13]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[33, 3] != arrRptData[33, 10] + arrRptData[33, 11] + arrRptData[33, 12] + arrRptData[33, 13] )
+            {
+                strResult += " 行33列3 =( 行33列10 + 行33列11 + 行33列12 + 行33列13 )(" + arrRptData[33, 3] + "==" + 
+                 (arrRptData[33, 10] + arrRptData[33, 11] + arrRptData[33, 12] + arrRptData[33, 13]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[34, 3] != arrRptData[34, 10] + arrRptData[34, 11] + arrRptData[34, 12] + arrRptData[34, 13] )
+            {
+                strResult += " 行34列3 =( 行34列10 + 行34列11 + 行34列12 + 行34列13 )(" + arrRptData[34, 3] + "==" + 
+                 (arrRptData[34, 10] + arrRptData[34, 11] + arrRptData[34, 12] + arrRptData[34, 13]).ToString() +")"+"\r\n";  
+            }
+            // Second breakdown: column 3 must also equal columns 14 to 17 added. Together with the
+            // rule above, the sum of columns 10 to 13 and the sum of columns 14 to 17 must be the
+            // same number in every row. A row can pass one breakdown and fail the other. Column 3
+            // at 20 with 8, 6, 4, 2 in columns 10 to 13 passes above. The same row with 10, 5, 3,
+            // 0 in columns 14 to 17 gives 18 and is reported here as (20==18).
+            if (arrRptData[6, 3] != arrRptData[6, 14] + arrRptData[6, 15] + arrRptData[6, 16] + arrRptData[6, 17] )
+            {
+                strResult += " 行6列3 =( 行6列14 + 行6列15 + 行6列16 + 行6列17 )(" + arrRptData[6, 3] + "==" + 
+                 (arrRptData[6, 14] + arrRptData[6, 15] + arrRptData[6, 16] + arrRptData[6, 17]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[7, 3] != arrRptData[7, 14] + arrRptData[7, 15] + arrRptData[7, 16] + arrRptData[7, 17] )
+            {
+                strResult += " 行7列3 =( 行7列14 + 行7列15 + 行7列16 + 行7列17 )(" + arrRptData[7, 3] + "==" + 
+                 (arrRptData[7, 14] + arrRptData[7, 15] + arrRptData[7, 16] + arrRptData[7, 17]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[8, 3] != arrRptData[8, 14] + arrRptData[8, 15] + arrRptData[8, 16] + arrRptData[8, 17] )
+            {
+                strResult += " 行8列3 =( 行8列14 + 行8列15 + 行8列16 + 行8列17 )(" + arrRptData[8, 3] + "==" + 
+                 (arrRptData[8, 14] + arrRptData[8, 15] + arrRptData[8, 16] + arrRptData[8, 17]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[9, 3] != arrRptData[9, 14] + arrRptData[9, 15] + arrRptData[9, 16] + arrRptData[9, 17] )
+            {
+                strResult += " 行9列3 =( 行9列14 + 行9列15 + 行9列16 + 行9列17 )(" + arrRptData[9, 3] + "==" + 
+                 (arrRptData[9, 14] + arrRptData[9, 15] + arrRptData[9, 16] + arrRptData[9, 17]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[10, 3] != arrRptData[10, 14] + arrRptData[10, 15] + arrRptData[10, 16] + arrRptData[10, 17] )
+            {
+                strResult += " 行10列3 =( 行10列14 + 行10列15 + 行10列16 + 行10列17 )(" + arrRptData[10, 3] + "==" + 
+                 (arrRptData[10, 14] + arrRptData[10, 15] + arrRptData[10, 16] + arrRptData[10, 17]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[11, 3] != arrRptData[11, 14] + arrRptData[11, 15] + arrRptData[11, 16] + arrRptData[11, 17] )
+            {
+                strResult += " 行11列3 =( 行11列14 + 行11列15 + 行11列16 + 行11列17 )(" + arrRptData[11, 3] + "==" + 
+                 (arrRptData[11, 14] + arrRptData[11, 15] + arrRptData[11, 16] + arrRptData[11, 17]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[12, 3] != arrRptData[12, 14] + arrRptData[12, 15] + arrRptData[12, 16] + arrRptData[12, 17] )
+            {
+                strResult += " 行12列3 =( 行12列14 + 行12列15 + 行12列16 + 行12列17 )(" + arrRptData[12, 3] + "==" + 
+                 (arrRptData[12, 14] + arrRptData[12, 15] + arrRptData[12, 16] + arrRptData[12, 17]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[13, 3] != arrRptData[13, 14] + arrRptData[13, 15] + arrRptData[13, 16] + arrRptData[13, 17] )
+            {
+                strResult += " 行13列3 =( 行13列14 + 行13列15 + 行13列16 + 行13列17 )(" + arrRptData[13, 3] + "==" + 
+                 (arrRptData[13, 14] + arrRptData[13, 15] + arrRptData[13, 16] + arrRptData[13, 17]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[14, 3] != arrRptData[14, 14] + arrRptData[14, 15] + arrRptData[14, 16] + arrRptData[14, 17] )
+            {
+                strResult += " 行14列3 =( 行14列14 + 行14列15 + 行14列16 + 行14列17 )(" + arrRptData[14, 3] + "==" + 
+                 (arrRptData[14, 14] + arrRptData[14, 15] + arrRptData[14, 16] + arrRptData[14, 17]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[15, 3] != arrRptData[15, 14] + arrRptData[15, 15] + arrRptData[15, 16] + arrRptData[15, 17] )
+            {
+                strResult += " 行15列3 =( 行15列14 + 行15列15 + 行15列16 + 行15列17 )(" + arrRptData[15, 3] + "==" + 
+                 (arrRptData[15, 14] + arrRptData[15, 15] + arrRptData[15, 16] + arrRptData[15, 17]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[16, 3] != arrRptData[16, 14] + arrRptData[16, 15] + arrRptData[16, 16] + arrRptData[16, 17] )
+            {
+                strResult += " 行16列3 =( 行16列14 + 行16列15 + 行16列16 + 行16列17 )(" + arrRptData[16, 3] + "==" + 
+                 (arrRptData[16, 14] + arrRptData[16, 15] + arrRptData[16, 16] + arrRptData[16, 17]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[17, 3] != arrRptData[17, 14] + arrRptData[17, 15] + arrRptData[17, 16] + arrRptData[17, 17] )
+            {
+                strResult += " 行17列3 =( 行17列14 + 行17列15 + 行17列16 + 行17列17 )(" + arrRptData[17, 3] + "==" + 
+                 (arrRptData[17, 14] + arrRptData[17, 15] + arrRptData[17, 16] + arrRptData[17, 17]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[18, 3] != arrRptData[18, 14] + arrRptData[18, 15] + arrRptData[18, 16] + arrRptData[18, 17] )
+            {
+                strResult += " 行18列3 =( 行18列14 + 行18列15 + 行18列16 + 行18列17 )(" + arrRptData[18, 3] + "==" + 
+                 (arrRptData[18, 14] + arrRptData[18, 15] + arrRptData[18, 16] + arrRptData[18, 17]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[19, 3] != arrRptData[19, 14] + arrRptData[19, 15] + arrRptData[19, 16] + arrRptData[19, 17] )
+            {
+                strResult += " 行19列3 =( 行19列14 + 行19列15 + 行19列16 + 行19列17 )(" + arrRptData[19, 3] + "==" + 
+                 (arrRptData[19, 14] + arrRptData[19, 15] + arrRptData[19, 16] + arrRptData[19, 17]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[20, 3] != arrRptData[20, 14] + arrRptData[20, 15] + arrRptData[20, 16] + arrRptData[20, 17] )
+            {
+                strResult += " 行20列3 =( 行20列14 + 行20列15 + 行20列16 + 行20列17 )(" + arrRptData[20, 3] + "==" + 
+                 (arrRptData[20, 14] + arrRptData[20, 15] + arrRptData[20, 16] + arrRptData[20, 17]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[21, 3] != arrRptData[21, 14] + arrRptData[21, 15] + arrRptData[21, 16] + arrRptData[21, 17] )
+            {
+                strResult += " 行21列3 =( 行21列14 + 行21列15 + 行21列16 + 行21列17 )(" + arrRptData[21, 3] + "==" + 
+                 (arrRptData[21, 14] + arrRptData[21, 15] + arrRptData[21, 16] + arrRptData[21, 17]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[22, 3] != arrRptData[22, 14] + arrRptData[22, 15] + arrRptData[22, 16] + arrRptData[22, 17] )
+            {
+                strResult += " 行22列3 =( 行22列14 + 行22列15 + 行22列16 + 行22列17 )(" + arrRptData[22, 3] + "==" + 
+                 (arrRptData[22, 14] + arrRptData[22, 15] + arrRptData[22, 16] + arrRptData[22, 17]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[23, 3] != arrRptData[23, 14] + arrRptData[23, 15] + arrRptData[23, 16] + arrRptData[23, 17] )
+            {
+                strResult += " 行23列3 =( 行23列14 + 行23列15 + 行23列16 + 行23列17 )(" + arrRptData[23, 3] + "==" + 
+                 (arrRptData[23, 14] + arrRptData[23, 15] + arrRptData[23, 16] + arrRptData[23, 17]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[24, 3] != arrRptData[24, 14] + arrRptData[24, 15] + arrRptData[24, 16] + arrRptData[24, 17] )
+            {
+                strResult += " 行24列3 =( 行24列14 + 行24列15 + 行24列16 + 行24列17 )(" + arrRptData[24, 3] + "==" + 
+                 (arrRptData[24, 14] + arrRptData[24, 15] + arrRptData[24, 16] + arrRptData[24, 17]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[25, 3] != arrRptData[25, 14] + arrRptData[25, 15] + arrRptData[25, 16] + arrRptData[25, 17] )
+            {
+                strResult += " 行25列3 =( 行25列14 + 行25列15 + 行25列16 + 行25列17 )(" + arrRptData[25, 3] + "==" + 
+                 (arrRptData[25, 14] + arrRptData[25, 15] + arrRptData[25, 16] + arrRptData[25, 17]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[26, 3] != arrRptData[26, 14] + arrRptData[26, 15] + arrRptData[26, 16] + arrRptData[26, 17] )
+            {
+                strResult += " 行26列3 =( 行26列14 + 行26列15 + 行26列16 + 行26列17 )(" + arrRptData[26, 3] + "==" + 
+                 (arrRptData[26, 14] + arrRptData[26, 15] + arrRptData[26, 16] + arrRptData[26, 17]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[27, 3] != arrRptData[27, 14] + arrRptData[27, 15] + arrRptData[27, 16] + arrRptData[27, 17] )
+            {
+                strResult += " 行27列3 =( 行27列14 + 行27列15 + 行27列16 + 行27列17 )(" + arrRptData[27, 3] + "==" + 
+                 (arrRptData[27, 14] + arrRptData[27, 15] + arrRptData[27, 16] + arrRptData[27, 17]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[28, 3] != arrRptData[28, 14] + arrRptData[28, 15] + arrRptData[28, 16] + arrRptData[28, 17] )
+            {
+                strResult += " 行28列3 =( 行28列14 + 行28列15 + 行28列16 + 行28列17 )(" + arrRptData[28, 3] + "==" + 
+                 (arrRptData[28, 14] + arrRptData[28, 15] + arrRptData[28, 16] + arrRptData[28, 17]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[29, 3] != arrRptData[29, 14] + arrRptData[29, 15] + arrRptData[29, 16] + arrRptData[29, 17] )
+            {
+                strResult += " 行29列3 =( 行29列14 + 行29列15 + 行29列16 + 行29列17 )(" + arrRptData[29, 3] + "==" + 
+                 (arrRptData[29, 14] + arrRptData[29, 15] + arrRptData[29, 16] + arrRptData[29, 17]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[30, 3] != arrRptData[30, 14] + arrRptData[30, 15] + arrRptData[30, 16] + arrRptData[30, 17] )
+            {
+                strResult += " 行30列3 =( 行30列14 + 行30列15 + 行30列16 + 行30列17 )(" + arrRptData[30, 3] + "==" + 
+                 (arrRptData[30, 14] + arrRptData[30, 15] + arrRptData[30, 16] + arrRptData[30, 17]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[31, 3] != arrRptData[31, 14] + arrRptData[31, 15] + arrRptData[31, 16] + arrRptData[31, 17] )
+            {
+                strResult += " 行31列3 =( 行31列14 + 行31列15 + 行31列16 + 行31列17 )(" + arrRptData[31, 3] + "==" + 
+                 (arrRptData[31, 14] + arrRptData[31, 15] + arrRptData[31, 16] + arrRptData[31, 17]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[32, 3] != arrRptData[32, 14] + arrRptData[32, 15] + arrRptData[32, 16] + arrRptData[32, 17] )
+            {
+                strResult += " 行32列3 =( 行32列14 + 行32列15 + 行32列16 + 行32列17 )(" + arrRptData[32, 3] + "==" + 
+                 (arrRptData[32, 14] + arrRptData[32, 15] + arrRptData[32, 16] + arrRptData[32, 17]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[33, 3] != arrRptData[33, 14] + arrRptData[33, 15] + arrRptData[33, 16] + arrRptData[33, 17] )
+            {
+                strResult += " 行33列3 =( 行33列14 + 行33列15 + 行33列16 + 行33列17 )(" + arrRptData[33, 3] + "==" + 
+                 (arrRptData[33, 14] + arrRptData[33, 15] + arrRptData[33, 16] + arrRptData[33, 17]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[34, 3] != arrRptData[34, 14] + arrRptData[34, 15] + arrRptData[34, 16] + arrRptData[34, 17] )
+            {
+                strResult += " 行34列3 =( 行34列14 + 行34列15 + 行34列16 + 行34列17 )(" + arrRptData[34, 3] + "==" + 
+                 (arrRptData[34, 14] + arrRptData[34, 15] + arrRptData[34, 16] + arrRptData[34, 17]).ToString() +")"+"\r\n";  
+            }
+            // Third breakdown: column 3 must equal the ten columns 18 to 27 added. Each row
+            // therefore carries three separate breakdowns of the same column-3 figure, and each
+            // must add up on its own. Column 3 at 15 with 5, 5, 5 in columns 18 to 20 and zeros in
+            // the rest passes. The same row with a 1 added anywhere in columns 18 to 27 is
+            // reported as (15==16).
+            if (arrRptData[6, 3] != arrRptData[6, 18] + arrRptData[6, 19] + arrRptData[6, 20] + arrRptData[6, 21] + arrRptData[6, 22] + arrRptData[6, 23] + arrRptData[6, 24] + arrRptData[6, 25] + arrRptData[6, 26] + arrRptData[6, 27] )
+            {
+                // The ten addends appear three times: in the condition, in the label list and in
+                // the recomputed sum. An added or removed column has to be changed in all three,
+                // or the label and the number shown will no longer describe the test that failed.
+                strResult += " 行6列3 =( 行6列18 + 行6列19 + 行6列20 + 行6列21 + 行6列22 + 行6列23 + 行6列24 + 行6列25 + 行6列26 + 行6列27 )(" + arrRptData[6, 3] + "==" + 
+                 (arrRptData[6, 18] + arrRptData[6, 19] + arrRptData[6, 20] + arrRptData[6, 21] + arrRptData[6, 22] + arrRptData[6, 23] + arrRptData[6, 24] + arrRptData[6, 25] + arrRptData[6, 26] + arrRptData[6, 27]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[7, 3] != arrRptData[7, 18] + arrRptData[7, 19] + arrRptData[7, 20] + arrRptData[7, 21] + arrRptData[7, 22] + arrRptData[7, 23] + arrRptData[7, 24] + arrRptData[7, 25] + arrRptData[7, 26] + arrRptData[7, 27] )
+            {
+                strResult += " 行7列3 =( 行7列18 + 行7列19 + 行7列20 + 行7列21 + 行7列22 + 行7列23 + 行7列24 + 行7列25 + 行7列26 + 行7列27 )(" + arrRptData[7, 3] + "==" + 
+                 (arrRptData[7, 18] + arrRptData[7, 19] + arrRptData[7, 20] + arrRptData[7, 21] + arrRptData[7, 22] + arrRptData[7, 23] + arrRptData[7, 24] + arrRptData[7, 25] + arrRptData[7, 26] + arrRptData[7, 27]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[8, 3] != arrRptData[8, 18] + arrRptData[8, 19] + arrRptData[8, 20] + arrRptData[8, 21] + arrRptData[8, 22] + arrRptData[8, 23] + arrRptData[8, 24] + arrRptData[8, 25] + arrRptData[8, 26] + arrRptData[8, 27] )
+            {
+                strResult += " 行8列3 =( 行8列18 + 行8列19 + 行8列20 + 行8列21 + 行8列22 + 行8列23 + 行8列24 + 行8列25 + 行8列26 + 行8列27 )(" + arrRptData[8, 3] + "==" + 
+                 (arrRptData[8, 18] + arrRptData[8, 19] + arrRptData[8, 20] + arrRptData[8, 21] + arrRptData[8, 22] + arrRptData[8, 23] + arrRptData[8, 24] + arrRptData[8, 25] + arrRptData[8, 26] + arrRptData[8, 27]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[9, 3] != arrRptData[9, 18] + arrRptData[9, 19] + arrRptData[9, 20] + arrRptData[9, 21] + arrRptData[9, 22] + arrRptData[9, 23] + arrRptData[9, 24] + arrRptData[9, 25] + arrRptData[9, 26] + arrRptData[9, 27] )
+            {
+                strResult += " 行9列3 =( 行9列18 + 行9列19 + 行9列20 + 行9列21 + 行9列22 + 行9列23 + 行9列24 + 行9列25 + 行9列26 + 行9列27 )(" + arrRptData[9, 3] + "==" + 
+                 (arrRptData[9, 18] + arrRptData[9, 19] + arrRptData[9, 20] + arrRptData[9, 21] + arrRptData[9, 22] + arrRptData[9, 23] + arrRptData[9, 24] + arrRptData[9, 25] + arrRptData[9, 26] + arrRptData[9, 27]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[10, 3] != arrRptData[10, 18] + arrRptData[10, 19] + arrRptData[10, 20] + arrRptData[10, 21] + arrRptData[10, 22] + arrRptData[10, 23] + arrRptData[10, 24] + arrRptData[10, 25] + arrRptData[10, 26] + arrRptData[10, 27] )
+            {
+                strResult += " 行10列3 =( 行10列18 + 行10列19 + 行10列20 + 行10列21 + 行10列22 + 行10列23 + 行10列24 + 行10列25 + 行10列26 + 行10列27 )(" + arrRptData[10, 3] + "==" + 
+                 (arrRptData[10, 18] + arrRptData[10, 19] + arrRptData[10, 20] + arrRptData[10, 21] + arrRptData[10, 22] + arrRptData[10, 23] + arrRptData[10, 24] + arrRptData[10, 25] + arrRptData[10, 26] + arrRptData[10, 27]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[11, 3] != arrRptData[11, 18] + arrRptData[11, 19] + arrRptData[11, 20] + arrRptData[11, 21] + arrRptData[11, 22] + arrRptData[11, 23] + arrRptData[11, 24] + arrRptData[11, 25] + arrRptData[11, 26] + arrRptData[11, 27] )
+            {
+                strResult += " 行11列3 =( 行11列18 + 行11列19 + 行11列20 + 行11列21 + 行11列22 + 行11列23 + 行11列24 + 行11列25 + 行11列26 + 行11列27 )(" + arrRptData[11, 3] + "==" + 
+                 (arrRptData[11, 18] + arrRptData[11, 19] + arrRptData[11, 20] + arrRptData[11, 21] + arrRptData[11, 22] + arrRptData[11, 23] + arrRptData[11, 24] + arrRptData[11, 25] + arrRptData[11, 26] + arrRptData[11, 27]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[12, 3] != arrRptData[12, 18] + arrRptData[12, 19] + arrRptData[12, 20] + arrRptData[12, 21] + arrRptData[12, 22] + arrRptData[12, 23] + arrRptData[12, 24] + arrRptData[12, 25] + arrRptData[12, 26] + arrRptData[12, 27] )
+            {
+                strResult += " 行12列3 =( 行12列18 + 行12列19 + 行12列20 + 行12列21 + 行12列22 + 行12列23 + 行12列24 + 行12列25 + 行12列26 + 行12列27 )(" + arrRptData[12, 3] + "==" + 
+                 (arrRptData[12, 18] + arrRptData[12, 19] + arrRptData[12, 20] + arrRptData[12, 21] + arrRptData[12, 22] + arrRptData[12, 23] + arrRptData[12, 24] + arrRptData[12, 25] + arrRptData[12, 26] + arrRptData[12, 27]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[13, 3] != arrRptData[13, 18] + arrRptData[13, 19] + arrRptData[13, 20] + arrRptData[13, 21] + arrRptData[13, 22] + arrRptData[13, 23] + arrRptData[13, 24] + arrRptData[13, 25] + arrRptData[13, 26] + arrRptData[13, 27] )
+            {
+                strResult += " 行13列3 =( 行13列18 + 行13列19 + 行13列20 + 行13列21 + 行13列22 + 行13列23 + 行13列24 + 行13列25 + 行13列26 + 行13列27 )(" + arrRptData[13, 3] + "==" + 
+                 (arrRptData[13, 18] + arrRptData[13, 19] + arrRptData[13, 20] + arrRptData[13, 21] + arrRptData[13, 22] + arrRptData[13, 23] + arrRptData[13, 24] + arrRptData[13, 25] + arrRptData[13, 26] + arrRptData[13, 27]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[14, 3] != arrRptData[14, 18] + arrRptData[14, 19] + arrRptData[14, 20] + arrRptData[14, 21] + arrRptData[14, 22] + arrRptData[14, 23] + arrRptData[14, 24] + arrRptData[14, 25] + arrRptData[14, 26] + arrRptData[14, 27] )
+            {
+                strResult += " 行14列3 =( 行14列18 + 行14列19 + 行14列20 + 行14列21 + 行14列22 + 行14列23 + 行14列24 + 行14列25 + 行14列26 + 行14列27 )(" + arrRptData[14, 3] + "==" + 
+                 (arrRptData[14, 18] + arrRptData[14, 19] + arrRptData[14, 20] + arrRptData[14, 21] + arrRptData[14, 22] + arrRptData[14, 23] + arrRptData[14, 24] + arrRptData[14, 25] + arrRptData[14, 26] + arrRptData[14, 27]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[15, 3] != arrRptData[15, 18] + arrRptData[15, 19] + arrRptData[15, 20] + arrRptData[15, 21] + arrRptData[15, 22] + arrRptData[15, 23] + arrRptData[15, 24] + arrRptData[15, 25] + arrRptData[15, 26] + arrRptData[15, 27] )
+            {
+                strResult += " 行15列3 =( 行15列18 + 行15列19 + 行15列20 + 行15列21 + 行15列22 + 行15列23 + 行15列24 + 行15列25 + 行15列26 + 行15列27 )(" + arrRptData[15, 3] + "==" + 
+                 (arrRptData[15, 18] + arrRptData[15, 19] + arrRptData[15, 20] + arrRptData[15, 21] + arrRptData[15, 22] + arrRptData[15, 23] + arrRptData[15, 24] + arrRptData[15, 25] + arrRptData[15, 26] + arrRptData[15, 27]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[16, 3] != arrRptData[16, 18] + arrRptData[16, 19] + arrRptData[16, 20] + arrRptData[16, 21] + arrRptData[16, 22] + arrRptData[16, 23] + arrRptData[16, 24] + arrRptData[16, 25] + arrRptData[16, 26] + arrRptData[16, 27] )
+            {
+                strResult += " 行16列3 =( 行16列18 + 行16列19 + 行16列20 + 行16列21 + 行16列22 + 行16列23 + 行16列24 + 行16列25 + 行16列26 + 行16列27 )(" + arrRptData[16, 3] + "==" + 
+                 (arrRptData[16, 18] + arrRptData[16, 19] + arrRptData[16, 20] + arrRptData[16, 21] + arrRptData[16, 22] + arrRptData[16, 23] + arrRptData[16, 24] + arrRptData[16, 25] + arrRptData[16, 26] + arrRptData[16, 27]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[17, 3] != arrRptData[17, 18] + arrRptData[17, 19] + arrRptData[17, 20] + arrRptData[17, 21] + arrRptData[17, 22] + arrRptData[17, 23] + arrRptData[17, 24] + arrRptData[17, 25] + arrRptData[17, 26] + arrRptData[17, 27] )
+            {
+                strResult += " 行17列3 =( 行17列18 + 行17列19 + 行17列20 + 行17列21 + 行17列22 + 行17列23 + 行17列24 + 行17列25 + 行17列26 + 行17列27 )(" + arrRptData[17, 3] + "==" + 
+                 (arrRptData[17, 18] + arrRptData[17, 19] + arrRptData[17, 20] + arrRptData[17, 21] + arrRptData[17, 22] + arrRptData[17, 23] + arrRptData[17, 24] + arrRptData[17, 25] + arrRptData[17, 26] + arrRptData[17, 27]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[18, 3] != arrRptData[18, 18] + arrRptData[18, 19] + arrRptData[18, 20] + arrRptData[18, 21] + arrRptData[18, 22] + arrRptData[18, 23] + arrRptData[18, 24] + arrRptData[18, 25] + arrRptData[18, 26] + arrRptData[18, 27] )
+            {
+                strResult += " 行18列3 =( 行18列18 + 行18列19 + 行18列20 + 行18列21 + 行18列22 + 行18列23 + 行18列24 + 行18列25 + 行18列26 + 行18列27 )(" + arrRptData[18, 3] + "==" + 
+                 (arrRptData[18, 18] + arrRptData[18, 19] + arrRptData[18, 20] + arrRptData[18, 21] + arrRptData[18, 22] + arrRptData[18, 23] + arrRptData[18, 24] + arrRptData[18, 25] + arrRptData[18, 26] + arrRptData[18, 27]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[19, 3] != arrRptData[19, 18] + arrRptData[19, 19] + arrRptData[19, 20] + arrRptData[19, 21] + arrRptData[19, 22] + arrRptData[19, 23] + arrRptData[19, 24] + arrRptData[19, 25] + arrRptData[19, 26] + arrRptData[19, 27] )
+            {
+                strResult += " 行19列3 =( 行19列18 + 行19列19 + 行19列20 + 行19列21 + 行19列22 + 行19列23 + 行19列24 + 行19列25 + 行19列26 + 行19列27 )(" + arrRptData[19, 3] + "==" + 
+                 (arrRptData[19, 18] + arrRptData[19, 19] + arrRptData[19, 20] + arrRptData[19, 21] + arrRptData[19, 22] + arrRptData[19, 23] + arrRptData[19, 24] + arrRptData[19, 25] + arrRptData[19, 26] + arrRptData[19, 27]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[20, 3] != arrRptData[20, 18] + arrRptData[20, 19] + arrRptData[20, 20] + arrRptData[20, 21] + arrRptData[20, 22] + arrRptData[20, 23] + arrRptData[20, 24] + arrRptData[20, 25] + arrRptData[20, 26] + arrRptData[20, 27] )
+            {
+                strResult += " 行20列3 =( 行20列18 + 行20列19 + 行20列20 + 行20列21 + 行20列22 + 行20列23 + 行20列24 + 行20列25 + 行20列26 + 行20列27 )(" + arrRptData[20, 3] + "==" + 
+                 (arrRptData[20, 18] + arrRptData[20, 19] + arrRptData[20, 20] + arrRptData[20, 21] + arrRptData[20, 22] + arrRptData[20, 23] + arrRptData[20, 24] + arrRptData[20, 25] + arrRptData[20, 26] + arrRptData[20, 27]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[21, 3] != arrRptData[21, 18] + arrRptData[21, 19] + arrRptData[21, 20] + arrRptData[21, 21] + arrRptData[21, 22] + arrRptData[21, 23] + arrRptData[21, 24] + arrRptData[21, 25] + arrRptData[21, 26] + arrRptData[21, 27] )
+            {
+                strResult += " 行21列3 =( 行21列18 + 行21列19 + 行21列20 + 行21列21 + 行21列22 + 行21列23 + 行21列24 + 行21列25 + 行21列26 + 行21列27 )(" + arrRptData[21, 3] + "==" + 
+                 (arrRptData[21, 18] + arrRptData[21, 19] + arrRptData[21, 20] + arrRptData[21, 21] + arrRptData[21, 22] + arrRptData[21, 23] + arrRptData[21, 24] + arrRptData[21, 25] + arrRptData[21, 26] + arrRptData[21, 27]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[22, 3] != arrRptData[22, 18] + arrRptData[22, 19] + arrRptData[22, 20] + arrRptData[22, 21] + arrRptData[22, 22] + arrRptData[22, 23] + arrRptData[22, 24] + arrRptData[22, 25] + arrRptData[22, 26] + arrRptData[22, 27] )
+            {
+                strResult += " 行22列3 =( 行22列18 + 行22列19 + 行22列20 + 行22列21 + 行22列22 + 行22列23 + 行22列24 + 行22列25 + 行22列26 + 行22列27 )(" + arrRptData[22, 3] + "==" + 
+                 (arrRptData[22, 18] + arrRptData[22, 19] + arrRptData[22, 20] + arrRptData[22, 21] + arrRptData[22, 22] + arrRptData[22, 23] + arrRptData[22, 24] + arrRptData[22, 25] + arrRptData[22, 26] + arrRptData[22, 27]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[23, 3] != arrRptData[23, 18] + arrRptData[23, 19] + arrRptData[23, 20] + arrRptData[23, 21] + arrRptData[23, 22] + arrRptData[23, 23] + arrRptData[23, 24] + arrRptData[23, 25] + arrRptData[23, 26] + arrRptData[23, 27] )
+            {
+                strResult += " 行23列3 =( 行23列18 + 行23列19 + 行23列20 + 行23列21 + 行23列22 + 行23列23 + 行23列24 + 行23列25 + 行23列26 + 行23列27 )(" + arrRptData[23, 3] + "==" + 
+                 (arrRptData[23, 18] + arrRptData[23, 19] + arrRptData[23, 20] + arrRptData[23, 21] + arrRptData[23, 22] + arrRptData[23, 23] + arrRptData[23, 24] + arrRptData[23, 25] + arrRptData[23, 26] + arrRptData[23, 27]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[24, 3] != arrRptData[24, 18] + arrRptData[24, 19] + arrRptData[24, 20] + arrRptData[24, 21] + arrRptData[24, 22] + arrRptData[24, 23] + arrRptData[24, 24] + arrRptData[24, 25] + arrRptData[24, 26] + arrRptData[24, 27] )
+            {
+                strResult += " 行24列3 =( 行24列18 + 行24列19 + 行24列20 + 行24列21 + 行24列22 + 行24列23 + 行24列24 + 行24列25 + 行24列26 + 行24列27 )(" + arrRptData[24, 3] + "==" + 
+                 (arrRptData[24, 18] + arrRptData[24, 19] + arrRptData[24, 20] + arrRptData[24, 21] + arrRptData[24, 22] + arrRptData[24, 23] + arrRptData[24, 24] + arrRptData[24, 25] + arrRptData[24, 26] + arrRptData[24, 27]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[25, 3] != arrRptData[25, 18] + arrRptData[25, 19] + arrRptData[25, 20] + arrRptData[25, 21] + arrRptData[25, 22] + arrRptData[25, 23] + arrRptData[25, 24] + arrRptData[25, 25] + arrRptData[25, 26] + arrRptData[25, 27] )
+            {
+                strResult += " 行25列3 =( 行25列18 + 行25列19 + 行25列20 + 行25列21 + 行25列22 + 行25列23 + 行25列24 + 行25列25 + 行25列26 + 行25列27 )(" + arrRptData[25, 3] + "==" + 
+                 (arrRptData[25, 18] + arrRptData[25, 19] + arrRptData[25, 20] + arrRptData[25, 21] + arrRptData[25, 22] + arrRptData[25, 23] + arrRptData[25, 24] + arrRptData[25, 25] + arrRptData[25, 26] + arrRptData[25, 27]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[26, 3] != arrRptData[26, 18] + arrRptData[26, 19] + arrRptData[26, 20] + arrRptData[26, 21] + arrRptData[26, 22] + arrRptData[26, 23] + arrRptData[26, 24] + arrRptData[26, 25] + arrRptData[26, 26] + arrRptData[26, 27] )
+            {
+                strResult += " 行26列3 =( 行26列18 + 行26列19 + 行26列20 + 行26列21 + 行26列22 + 行26列23 + 行26列24 + 行26列25 + 行26列26 + 行26列27 )(" + arrRptData[26, 3] + "==" + 
+                 (arrRptData[26, 18] + arrRptData[26, 19] + arrRptData[26, 20] + arrRptData[26, 21] + arrRptData[26, 22] + arrRptData[26, 23] + arrRptData[26, 24] + arrRptData[26, 25] + arrRptData[26, 26] + arrRptData[26, 27]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[27, 3] != arrRptData[27, 18] + arrRptData[27, 19] + arrRptData[27, 20] + arrRptData[27, 21] + arrRptData[27, 22] + arrRptData[27, 23] + arrRptData[27, 24] + arrRptData[27, 25] + arrRptData[27, 26] + arrRptData[27, 27] )
+            {
+                strResult += " 行27列3 =( 行27列18 + 行27列19 + 行27列20 + 行27列21 + 行27列22 + 行27列23 + 行27列24 + 行27列25 + 行27列26 + 行27列27 )(" + arrRptData[27, 3] + "==" + 
+                 (arrRptData[27, 18] + arrRptData[27, 19] + arrRptData[27, 20] + arrRptData[27, 21] + arrRptData[27, 22] + arrRptData[27, 23] + arrRptData[27, 24] + arrRptData[27, 25] + arrRptData[27, 26] + arrRptData[27, 27]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[28, 3] != arrRptData[28, 18] + arrRptData[28, 19] + arrRptData[28, 20] + arrRptData[28, 21] + arrRptData[28, 22] + arrRptData[28, 23] + arrRptData[28, 24] + arrRptData[28, 25] + arrRptData[28, 26] + arrRptData[28, 27] )
+            {
+                strResult += " 行28列3 =( 行28列18 + 行28列19 + 行28列20 + 行28列21 + 行28列22 + 行28列23 + 行28列24 + 行28列25 + 行28列26 + 行28列27 )(" + arrRptData[28, 3] + "==" + 
+                 (arrRptData[28, 18] + arrRptData[28, 19] + arrRptData[28, 20] + arrRptData[28, 21] + arrRptData[28, 22] + arrRptData[28, 23] + arrRptData[28, 24] + arrRptData[28, 25] + arrRptData[28, 26] + arrRptData[28, 27]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[29, 3] != arrRptData[29, 18] + arrRptData[29, 19] + arrRptData[29, 20] + arrRptData[29, 21] + arrRptData[29, 22] + arrRptData[29, 23] + arrRptData[29, 24] + arrRptData[29, 25] + arrRptData[29, 26] + arrRptData[29, 27] )
+            {
+                strResult += " 行29列3 =( 行29列18 + 行29列19 + 行29列20 + 行29列21 + 行29列22 + 行29列23 + 行29列24 + 行29列25 + 行29列26 + 行29列27 )(" + arrRptData[29, 3] + "==" + 
+                 (arrRptData[29, 18] + arrRptData[29, 19] + arrRptData[29, 20] + arrRptData[29, 21] + arrRptData[29, 22] + arrRptData[29, 23] + arrRptData[29, 24] + arrRptData[29, 25] + arrRptData[29, 26] + arrRptData[29, 27]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[30, 3] != arrRptData[30, 18] + arrRptData[30, 19] + arrRptData[30, 20] + arrRptData[30, 21] + arrRptData[30, 22] + arrRptData[30, 23] + arrRptData[30, 24] + arrRptData[30, 25] + arrRptData[30, 26] + arrRptData[30, 27] )
+            {
+                strResult += " 行30列3 =( 行30列18 + 行30列19 + 行30列20 + 行30列21 + 行30列22 + 行30列23 + 行30列24 + 行30列25 + 行30列26 + 行30列27 )(" + arrRptData[30, 3] + "==" + 
+                 (arrRptData[30, 18] + arrRptData[30, 19] + arrRptData[30, 20] + arrRptData[30, 21] + arrRptData[30, 22] + arrRptData[30, 23] + arrRptData[30, 24] + arrRptData[30, 25] + arrRptData[30, 26] + arrRptData[30, 27]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[31, 3] != arrRptData[31, 18] + arrRptData[31, 19] + arrRptData[31, 20] + arrRptData[31, 21] + arrRptData[31, 22] + arrRptData[31, 23] + arrRptData[31, 24] + arrRptData[31, 25] + arrRptData[31, 26] + arrRptData[31, 27] )
+            {
+                strResult += " 行31列3 =( 行31列18 + 行31列19 + 行31列20 + 行31列21 + 行31列22 + 行31列23 + 行31列24 + 行31列25 + 行31列26 + 行31列27 )(" + arrRptData[31, 3] + "==" + 
+                 (arrRptData[31, 18] + arrRptData[31, 19] + arrRptData[31, 20] + arrRptData[31, 21] + arrRptData[31, 22] + arrRptData[31, 23] + arrRptData[31, 24] + arrRptData[31, 25] + arrRptData[31, 26] + arrRptData[31, 27]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[32, 3] != arrRptData[32, 18] + arrRptData[32, 19] + arrRptData[32, 20] + arrRptData[32, 21] + arrRptData[32, 22] + arrRptData[32, 23] + arrRptData[32, 24] + arrRptData[32, 25] + arrRptData[32, 26] + arrRptData[32, 27] )
+            {
+                strResult += " 行32列3 =( 行32列18 + 行32列19 + 行32列20 + 行32列21 + 行32列22 + 行32列23 + 行32列24 + 行32列25 + 行32列26 + 行32列27 )(" + arrRptData[32, 3] + "==" + 
+                 (arrRptData[32, 18] + arrRptData[32, 19] + arrRptData[32, 20] + arrRptData[32, 21] + arrRptData[32, 22] + arrRptData[32, 23] + arrRptData[32, 24] + arrRptData[32, 25] + arrRptData[32, 26] + arrRptData[32, 27]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[33, 3] != arrRptData[33, 18] + arrRptData[33, 19] + arrRptData[33, 20] + arrRptData[33, 21] + arrRptData[33, 22] + arrRptData[33, 23] + arrRptData[33, 24] + arrRptData[33, 25] + arrRptData[33, 26] + arrRptData[33, 27] )
+            {
+                strResult += " 行33列3 =( 行33列18 + 行33列19 + 行33列20 + 行33列21 + 行33列22 + 行33列23 + 行33列24 + 行33列25 + 行33列26 + 行33列27 )(" + arrRptData[33, 3] + "==" + 
+                 (arrRptData[33, 18] + arrRptData[33, 19] + arrRptData[33, 20] + arrRptData[33, 21] + arrRptData[33, 22] + arrRptData[33, 23] + arrRptData[33, 24] + arrRptData[33, 25] + arrRptData[33, 26] + arrRptData[33, 27]).ToString() +")"+"\r\n";  
+            }
+            if (arrRptData[34, 3] != arrRptData[34, 18] + arrRptData[34, 19] + arrRptData[34, 20] + arrRptData[34, 21] + arrRptData[34, 22] + arrRptData[34, 23] + arrRptData[34, 24] + arrRptData[34, 25] + arrRptData[34, 26] + arrRptData[34, 27] )
+            {
+                strResult += " 行34列3 =( 行34列18 + 行34列19 + 行34列20 + 行34列21 + 行34列22 + 行34列23 + 行34列24 + 行34列25 + 行34列26 + 行34列27 )(" + arrRptData[34, 3] + "==" + 
+                 (arrRptData[34, 18] + arrRptData[34, 19] + arrRptData[34, 20] + arrRptData[34, 21] + arrRptData[34, 22] + arrRptData[34, 23] + arrRptData[34, 24] + arrRptData[34, 25] + arrRptData[34, 26] + arrRptData[34, 27]).ToString() +")"+"\r\n";  
+            }
+            // Paired-column rules: in every row, column 10 must be at least column 14. Columns 10
+            // to 13 and columns 14 to 17 each sum to column 3 under the breakdowns above. This
+            // rule and the running-total rules after it require the running totals of the first
+            // group to stay at or above those of the second. The test is strict less-than, so
+            // column 10 at 4 with column 14 at 4 passes, while 3 against 4 is reported as (3>=4).
+            if (arrRptData[6, 10] < arrRptData[6, 14])
+            {
+                strResult += " 行6列10 >= 行6列14 (" + arrRptData[6, 10] + ">=" + arrRptData[6, 14] + ")" + "\r\n";  
+            }
+            if (arrRptData[7, 10] < arrRptData[7, 14])
+            {
+                strResult += " 行7列10 >= 行7列14 (" + arrRptData[7, 10] + ">=" + arrRptData[7, 14] + ")" + "\r\n";  
+            }
+            if (arrRptData[8, 10] < arrRptData[8, 14])
+            {
+                strResult += " 行8列10 >= 行8列14 (" + arrRptData[8, 10] + ">=" + arrRptData[8, 14] + ")" + "\r\n";  
+            }
+            if (arrRptData[9, 10] < arrRptData[9, 14])
+            {
+                strResult += " 行9列10 >= 行9列14 (" + arrRptData[9, 10] + ">=" + arrRptData[9, 14] + ")" + "\r\n";  
+            }
+            if (arrRptData[10, 10] < arrRptData[10, 14])
+            {
+                strResult += " 行10列10 >= 行10列14 (" + arrRptData[10, 10] + ">=" + arrRptData[10, 14] + ")" + "\r\n";  
+            }
+            if (arrRptData[11, 10] < arrRptData[11, 14])
+            {
+                strResult += " 行11列10 >= 行11列14 (" + arrRptData[11, 10] + ">=" + arrRptData[11, 14] + ")" + "\r\n";  
+            }
+            if (arrRptData[12, 10] < arrRptData[12, 14])
+            {
+                strResult += " 行12列10 >= 行12列14 (" + arrRptData[12, 10] + ">=" + arrRptData[12, 14] + ")" + "\r\n";  
+            }
+            if (arrRptData[13, 10] < arrRptData[13, 14])
+            {
+                strResult += " 行13列10 >= 行13列14 (" + arrRptData[13, 10] + ">=" + arrRptData[13, 14] + ")" + "\r\n";  
+            }
+            if (arrRptData[14, 10] < arrRptData[14, 14])
+            {
+                strResult += " 行14列10 >= 行14列14 (" + arrRptData[14, 10] + ">=" + arrRptData[14, 14] + ")" + "\r\n";  
+            }
+            if (arrRptData[15, 10] < arrRptData[15, 14])
+            {
+                strResult += " 行15列10 >= 行15列14 (" + arrRptData[15, 10] + ">=" + arrRptData[15, 14] + ")" + "\r\n";  
+            }
+            if (arrRptData[16, 10] < arrRptData[16, 14])
+            {
+                strResult += " 行16列10 >= 行16列14 (" + arrRptData[16, 10] + ">=" + arrRptData[16, 14] + ")" + "\r\n";  
+            }
+            if (arrRptData[17, 10] < arrRptData[17, 14])
+            {
+                strResult += " 行17列10 >= 行17列14 (" + arrRptData[17, 10] + ">=" + arrRptData[17, 14] + ")" + "\r\n";  
+            }
+            if (arrRptData[18, 10] < arrRptData[18, 14])
+            {
+                strResult += " 行18列10 >= 行18列14 (" + arrRptData[18, 10] + ">=" + arrRptData[18, 14] + ")" + "\r\n";  
+            }
+            if (arrRptData[19, 10] < arrRptData[19, 14])
+            {
+                strResult += " 行19列10 >= 行19列14 (" + arrRptData[19, 10] + ">=" + arrRptData[19, 14] + ")" + "\r\n";  
+            }
+            if (arrRptData[20, 10] < arrRptData[20, 14])
+            {
+                strResult += " 行20列10 >= 行20列14 (" + arrRptData[20, 10] + ">=" + arrRptData[20, 14] + ")" + "\r\n";  
+            }
+            if (arrRptData[21, 10] < arrRptData[21, 14])
+            {
+                strResult += " 行21列10 >= 行21列14 (" + arrRptData[21, 10] + ">=" + arrRptData[21, 14] + ")" + "\r\n";  
+            }
+            if (arrRptData[22, 10] < arrRptData[22, 14])
+            {
+                strResult += " 行22列10 >= 行22列14 (" + arrRptData[22, 10] + ">=" + arrRptData[22, 14] + ")" + "\r\n";  
+            }
+            if (arrRptData[23, 10] < arrRptData[23, 14])
+            {
+                strResult += " 行23列10 >= 行23列14 (" + arrRptData[23, 10] + ">=" + arrRptData[23, 14] + ")" + "\r\n";  
+            }
+            if (arrRptData[24, 10] < arrRptData[24, 14])
+            {
+                strResult += " 行24列10 >= 行24列14 (" + arrRptData[24, 10] + ">=" + arrRptData[24, 14] + ")" + "\r\n";  
+            }
+            if (arrRptData[25, 10] < arrRptData[25, 14])
+            {
+                strResult += " 行25列10 >= 行25列14 (" + arrRptData[25, 10] + ">=" + arrRptData[25, 14] + ")" + "\r\n";  
+            }
+            if (arrRptData[26, 10] < arrRptData[26, 14])
+            {
+                strResult += " 行26列10 >= 行26列14 (" + arrRptData[26, 10] + ">=" + arrRptData[26, 14] + ")" + "\r\n";  
+            }
+            if (arrRptData[27, 10] < arrRptData[27, 14])
+            {
+                strResult += " 行27列10 >= 行27列14 (" + arrRptData[27, 10] + ">=" + arrRptData[27, 14] + ")" + "\r\n";  
+            }
+            if (arrRptData[28, 10] < arrRptData[28, 14])
+            {
+                strResult += " 行28列10 >= 行28列14 (" + arrRptData[28, 10] + ">=" + arrRptData[28, 14] + ")" + "\r\n";  
+            }
+            if (arrRptData[29, 10] < arrRptData[29, 14])
+            {
+                strResult += " 行29列10 >= 行29列14 (" + arrRptData[29, 10] + ">=" + arrRptData[29, 14] + ")" + "\r\n";  
+            }
+            if (arrRptData[30, 10] < arrRptData[30, 14])
+            {
+                strResult += " 行30列10 >= 行30列14 (" + arrRptData[30, 10] + ">=" + arrRptData[30, 14] + ")" + "\r\n";  
+            }
+            if (arrRptData[31, 10] < arrRptData[31, 14])
+            {
+                strResult += " 行31列10 >= 行31列14 (" + arrRptData[31, 10] + ">=" + arrRptData[31, 14] + ")" + "\r\n";  
+            }
+            if (arrRptData[32, 10] < arrRptData[32, 14])
+            {
+                strResult += " 行32列10 >= 行32列14 (" + arrRptData[32, 10] + ">=" + arrRptData[32, 14] + ")" + "\r\n";  
+            }
+            if (arrRptData[33, 10] < arrRptData[33, 14])
+            {
+                strResult += " 行33列10 >= 行33列14 (" + arrRptData[33, 10] + ">=" + arrRptData[33, 14] + ")" + "\r\n";  
+            }
+            if (arrRptData[34, 10] < arrRptData[34, 14])
+            {
+                strResult += " 行34列10 >= 行34列14 (" + arrRptData[34, 10] + ">=" + arrRptData[34, 14] + ")" + "\r\n";  
+            }
+            // Running totals, two terms: columns 10 and 11 together must be at least columns 14
+            // and 15 together. This does not follow from the single-column rule above. Column 10
+            // at 5 and column 11 at 1, against 4 and 3, passes 5 >= 4 but fails 6 >= 7. The test
+            // is strict less-than, so equal running totals pass.
+            if (( arrRptData[6, 10] + arrRptData[6, 11] ) < (arrRptData[6, 14 ] + arrRptData[6, 15]) )
+            {
+                // Unlike every message above, this one starts with "(" rather than a space, and
+                // both sides are computed sums. Both sums are recomputed here, so keep them
+                // matched to the condition. The example above is reported as (6>=7).
+                strResult += "( 行6列10 + 行6列11 )>=( 行6列14 + 行6列15 )(" + 
+                 (arrRptData[6, 10] + arrRptData[6, 11]).ToString() +">="+
+                 (arrRptData[6, 14] + arrRptData[6, 15]).ToString() +")"+"\r\n";  
+            }
+            if (( arrRptData[7, 10] + arrRptData[7, 11] ) < (arrRptData[7, 14 ] + arrRptData[7, 15]) )
+            {
+                strResult += "( 行7列10 + 行7列11 )>=( 行7列14 + 行7列15 )(" + 
+                 (arrRptData[7, 10] + arrRptData[7, 11]).ToString() +">="+
+                 (arrRptData[7, 14] + arrRptData[7, 15]).ToString() +")"+"\r\n";  
+            }
+            if (( arrRptData[8, 10] + arrRptData[8, 11] ) < (arrRptData[8, 14 ] + arrRptData[8, 15]) )
+            {
+                strResult += "( 行8列10 + 行8列11 )>=( 行8列14 + 行8列15 )(" + 
+                 (arrRptData[8, 10] + arrRptData[8, 11]).ToString() +">="+
+                 (arrRptData[8, 14] + arrRptData[8, 15]).ToString() +")"+"\r\n";  
+            }
+            if (( arrRptData[9, 10] + arrRptData[9, 11] ) < (arrRptData[9, 14 ] + arrRptData[9, 15]) )
+            {
+                strResult += "( 行9列10 + 行9列11 )>=( 行9列14 + 行9列15 )(" + 
+                 (arrRptData[9, 10] + arrRptData[9, 11]).ToString() +">="+
+                 (arrRptData[9, 14] + arrRptData[9, 15]).ToString() +")"+"\r\n";  
+            }
+            if (( arrRptData[10, 10] + arrRptData[10, 11] ) < (arrRptData[10, 14 ] + arrRptData[10, 15]) )
+            {
+                strResult += "( 行10列10 + 行10列11 )>=( 行10列14 + 行10列15 )(" + 
+                 (arrRptData[10, 10] + arrRptData[10, 11]).ToString() +">="+
+                 (arrRptData[10, 14] + arrRptData[10, 15]).ToString() +")"+"\r\n";  
+            }
+            if (( arrRptData[11, 10] + arrRptData[11, 11] ) < (arrRptData[11, 14 ] + arrRptData[11, 15]) )
+            {
+                strResult += "( 行11列10 + 行11列11 )>=( 行11列14 + 行11列15 )(" + 
+                 (arrRptData[11, 10] + arrRptData[11, 11]).ToString() +">="+
+                 (arrRptData[11, 14] + arrRptData[11, 15]).ToString() +")"+"\r\n";  
+            }
+            if (( arrRptData[12, 10] + arrRptData[12, 11] ) < (arrRptData[12, 14 ] + arrRptData[12, 15]) )
+            {
+                strResult += "( 行12列10 + 行12列11 )>=( 行12列14 + 行12列15 )(" + 
+                 (arrRptData[12, 10] + arrRptData[12, 11]).ToString() +">="+
+                 (arrRptData[12, 14] + arrRptData[12, 15]).ToString() +")"+"\r\n";  
+            }
+            if (( arrRptData[13, 10] + arrRptData[13, 11] ) < (arrRptData[13, 14 ] + arrRptData[13, 15]) )
+            {
+                strResult += "( 行13列10 + 行13列11 )>=( 行13列14 + 行13列15 )(" + 
+                 (arrRptData[13, 10] + arrRptData[13, 11]).ToString() +">="+
+                 (arrRptData[13, 14] + arrRptData[13, 15]).ToString() +")"+"\r\n";  
+            }
+            if (( arrRptData[14, 10] + arrRptData[14, 11] ) < (arrRptData[14, 14 ] + arrRptData[14, 15]) )
+            {
+                strResult += "( 行14列10 + 行14列11 )>=( 行14列14 + 行14列15 )(" + 
+                 (arrRptData[14, 10] + arrRptData[14, 11]).ToString() +">="+
+                 (arrRptData[14, 14] + arrRptData[14, 15]).ToString() +")"+"\r\n";  
+            }
+            if (( arrRptData[15, 10] + arrRptData[15, 11] ) < (arrRptData[15, 14 ] + arrRptData[15, 15]) )
+            {
+                strResult += "( 行15列10 + 行15列11 )>=( 行15列14 + 行15列15 )(" + 
+                 (arrRptData[15, 10] + arrRptData[15, 11]).ToString() +">="+
+                 (arrRptData[15, 14] + arrRptData[15, 15]).ToString() +")"+"\r\n";  
+            }
+            if (( arrRptData[16, 10] + arrRptData[16, 11] ) < (arrRptData[16, 14 ] + arrRptData[16, 15]) )
+            {
+                strResult += "( 行16列10 + 行16列11 )>=( 行16列14 + 行16列15 )(" + 
+                 (arrRptData[16, 10] + arrRptData[16, 11]).ToString() +">="+
+                 (arrRptData[16, 14] + arrRptData[16, 15]).ToString() +")"+"\r\n";  
+            }
+            if (( arrRptData[17, 10] + arrRptData[17, 11] ) < (arrRptData[17, 14 ] + arrRptData[17, 15]) )
+            {
+                strResult += "( 行17列10 + 行17列11 )>=( 行17列14 + 行17列15 )(" + 
+                 (arrRptData[17, 10] + arrRptData[17, 11]).ToString() +">="+
+                 (arrRptData[17, 14] + arrRptData[17, 15]).ToString() +")"+"\r\n";  
+            }
+            if (( arrRptData[18, 10] + arrRptData[18, 11] ) < (arrRptData[18, 14 ] + arrRptData[18, 15]) )
+            {
+                strResult += "( 行18列10 + 行18列11 )>=( 行18列14 + 行18列15 )(" + 
+                 (arrRptData[18, 10] + arrRptData[18, 11]).ToString() +">="+
+                 (arrRptData[18, 14] + arrRptData[18, 15]).ToString() +")"+"\r\n";  
+            }
+            if (( arrRptData[19, 10] + arrRptData[19, 11] ) < (arrRptData[19, 14 ] + arrRptData[19, 15]) )
+            {
+                strResult += "( 行19列10 + 行19列11 )>=( 行19列14 + 行19列15 )(" + 
+                 (arrRptData[19, 10] + arrRptData[19, 11]).ToString() +">="+
+                 (arrRptData[19, 14] + arrRptData[19, 15]).ToString() +")"+"\r\n";  
+            }
+            if (( arrRptData[20, 10] + arrRptData[20, 11] ) < (arrRptData[20, 14 ] + arrRptData[20, 15]) )
+            {
+                strResult += "( 行20列10 + 行20列11 )>=( 行20列14 + 行20列15 )(" + 
+                 (arrRptData[20, 10] + arrRptData[20, 11]).ToString() +">="+
+                 (arrRptData[20, 14] + arrRptData[20, 15]).ToString() +")"+"\r\n";  
+            }
+            if (( arrRptData[21, 10] + arrRptData[21, 11] ) < (arrRptData[21, 14 ] + arrRptData[21, 15]) )
+            {
+                strResult += "( 行21列10 + 行21列11 )>=( 行21列14 + 行21列15 )(" + 
+                 (arrRptData[21, 10] + arrRptData[21, 11]).ToString() +">="+
+                 (arrRptData[21, 14] + arrRptData[21, 15]).ToString() +")"+"\r\n";  
+            }
+            if (( arrRptData[22, 10] + arrRptData[22, 11] ) < (arrRptData[22, 14 ] + arrRptData[22, 15]) )
+            {
+                strResult += "( 行22列10 + 行22列11 )>=( 行22列14 + 行22列15 )(" + 
+                 (arrRptData[22, 10] + arrRptData[22, 11]).ToString() +">="+
+                 (arrRptData[22, 14] + arrRptData[22, 15]).ToString() +")"+"\r\n";  
+            }
+            if (( arrRptData[23, 10] + arrRptData[23, 11] ) < (arrRptData[23, 14 ] + arrRptData[23, 15]) )
+            {
+                strResult += "( 行23列10 + 行23列11 )>=( 行23列14 + 行23列15 )(" + 
+                 (arrRptData[23, 10] + arrRptData[23, 11]).ToString() +">="+
+                 (arrRptData[23, 14] + arrRptData[23, 15]).ToString() +")"+"\r\n";  
+            }
+            if (( arrRptData[24, 10] + arrRptData[24, 11] ) < (arrRptData[24, 14 ] + arrRptData[24, 15]) )
+            {
+                strResult += "( 行24列10 + 行24列11 )>=( 行24列14 + 行24列15 )(" + 
+                 (arrRptData[24, 10] + arrRptData[24, 11]).ToString() +">="+
+                 (arrRptData[24, 14] + arrRptData[24, 15]).ToString() +")"+"\r\n";  
+            }
+            if (( arrRptData[25, 10] + arrRptData[25, 11] ) < (arrRptData[25, 14 ] + arrRptData[25, 15]) )
+            {
+                strResult += "( 行25列10 + 行25列11 )>=( 行25列14 + 行25列15 )(" + 
+                 (arrRptData[25, 10] + arrRptData[25, 11]).ToString() +">="+
+                 (arrRptData[25, 14] + arrRptData[25, 15]).ToString() +")"+"\r\n";  
+            }
+            if (( arrRptData[26, 10] + arrRptData[26, 11] ) < (arrRptData[26, 14 ] + arrRptData[26, 15]) )
+            {
+                strResult += "( 行26列10 + 行26列11 )>=( 行26列14 + 行26列15 )(" + 
+                 (arrRptData[26, 10] + arrRptData[26, 11]).ToString() +">="+
+                 (arrRptData[26, 14] + arrRptData[26, 15]).ToString() +")"+"\r\n";  
+            }
+            if (( arrRptData[27, 10] + arrRptData[27, 11] ) < (arrRptData[27, 14 ] + arrRptData[27, 15]) )
+            {
+                strResult += "( 行27列10 + 行27列11 )>=( 行27列14 + 行27列15 )(" + 
+                 (arrRptData[27, 10] + arrRptData[27, 11]).ToString() +">="+
+                 (arrRptData[27, 14] + arrRptData[27, 15]).ToString() +")"+"\r\n";  
+            }
+            if (( arrRptData[28, 10] + arrRptData[28, 11] ) < (arrRptData[28, 14 ] + arrRptData[28, 15]) )
+            {
+                strResult += "( 行28列10 + 行28列11 )>=( 行28列14 + 行28列15 )(" + 
+                 (arrRptData[28, 10] + arrRptData[28, 11]).ToString() +">="+
+                 (arrRptData[28, 14] + arrRptData[28, 15]).ToString() +")"+"\r\n";  
+            }
+            if (( arrRptData[29, 10] + arrRptData[29, 11] ) < (arrRptData[29, 14 ] + arrRptData[29, 15]) )
+            {
+                strResult += "( 行29列10 + 行29列11 )>=( 行29列14 + 行29列15 )(" + 
+                 (arrRptData[29, 10] + arrRptData[29, 11]).ToString() +">="+
+                 (arrRptData[29, 14] + arrRptData[29, 15]).ToString() +")"+"\r\n";  
+            }
+            if (( arrRptData[30, 10] + arrRptData[30, 11] ) < (arrRptData[30, 14 ] + arrRptData[30, 15]) )
+            {
+                strResult += "( 行30列10 + 行30列11 )>=( 行30列14 + 行30列15 )(" + 
+                 (arrRptData[30, 10] + arrRptData[30, 11]).ToString() +">="+
+                 (arrRptData[30, 14] + arrRptData[30, 15]).ToString() +")"+"\r\n";  
+            }
+            if (( arrRptData[31, 10] + arrRptData[31, 11] ) < (arrRptData[31, 14 ] + arrRptData[31, 15]) )
+            {
+                strResult += "( 行31列10 + 行31列11 )>=( 行31列14 + 行31列15 )(" + 
+                 (arrRptData[31, 10] + arrRptData[31, 11]).ToString() +">="+
+                 (arrRptData[31, 14] + arrRptData[31, 15]).ToString() +")"+"\r\n";  
+            }
+            if (( arrRptData[32, 10] + arrRptData[32, 11] ) < (arrRptData[32, 14 ] + arrRptData[32, 15]) )
+            {
+                strResult += "( 行32列10 + 行32列11 )>=( 行32列14 + 行32列15 )(" + 
+                 (arrRptData[32, 10] + arrRptData[32, 11]).ToString() +">="+
+                 (arrRptData[32, 14] + arrRptData[32, 15]).ToString() +")"+"\r\n";  
+            }
+            if (( arrRptData[33, 10] + arrRptData[33, 11] ) < (arrRptData[33, 14 ] + arrRptData[33, 15]) )
+            {
+                strResult += "( 行33列10 + 行33列11 )>=( 行33列14 + 行33列15 )(" + 
+                 (arrRptData[33, 10] + arrRptData[33, 11]).ToString() +">="+
+                 (arrRptData[33, 14] + arrRptData[33, 15]).ToString() +")"+"\r\n";  
+            }
+            if (( arrRptData[34, 10] + arrRptData[34, 11] ) < (arrRptData[34, 14 ] + arrRptData[34, 15]) )
+            {
+                strResult += "( 行34列10 + 行34列11 )>=( 行34列14 + 行34列15 )(" + 
+                 (arrRptData[34, 10] + arrRptData[34, 11]).ToString() +">="+
+                 (arrRptData[34, 14] + arrRptData[34, 15]).ToString() +")"+"\r\n";  
+            }
+            // Running totals, three terms: in every row from 6 to 34, columns 10 to 12 together
+            // must be at least columns 14 to 16 together. A four-term version would add nothing.
+            // The two breakdown rules above already make columns 10 to 13 and columns 14 to 17
+            // each equal column 3, so their four-term sums must be equal. This rule can fail where
+            // both shorter ones pass. Take 5, 3, 1 against 4, 3, 3: 5 >= 4 holds and 8 >= 7 holds,
+            // but 9 against 10 fails.
+            if (( arrRptData[6, 10] + arrRptData[6, 11] + arrRptData[6, 12] ) < (arrRptData[6, 14 ] + arrRptData[6, 15] + arrRptData[6, 16]) )
+            {
+                // Starts with "(" like the two-term messages. It shows the two three-term sums
+                // with ">=" between them, such as (9>=10) for the example above.
+                strResult += "( 行6列10 + 行6列11 + 行6列12 )>=( 行6列14 + 行6列15 + 行6列16 )(" + 
+                 (arrRptData[6, 10] + arrRptData[6, 11] + arrRptData[6, 12]).ToString() +">="+
+                 (arrRptData[6, 14] + arrRptData[6, 15] + arrRptData[6, 16]).ToString() +")"+"\r\n";  
+            }
+            if (( arrRptData[7, 10] + arrRptData[7, 11] + arrRptData[7, 12] ) < (arrRptData[7, 14 ] + arrRptData[7, 15] + arrRptData[7, 16]) )
+            {
+                strResult += "( 行7列10 + 行7列11 + 行7列12 )>=( 行7列14 + 行7列15 + 行7列16 )(" + 
+                 (arrRptData[7, 10] + arrRptData[7, 11] + arrRptData[7, 12]).ToString() +">="+
+                 (arrRptData[7, 14] + arrRptData[7, 15] + arrRptData[7, 16]).ToString() +")"+"\r\n";  
+            }
+            if (( arrRptData[8, 10] + arrRptData[8, 11] + arrRptData[8, 12] ) < (arrRptData[8, 14 ] + arrRptData[8, 15] + arrRptData[8, 16]) )
+            {
+                strResult += "( 行8列10 + 行8列11 + 行8列12 )>=( 行8列14 + 行8列15 + 行8列16 )(" + 
+                 (arrRptData[8, 10] + arrRptData[8, 11] + arrRptData[8, 12]).ToString() +">="+
+                 (arrRptData[8, 14] + arrRptData[8, 15] + arrRptData[8, 16]).ToString() +")"+"\r\n";  
+            }
+            if (( arrRptData[9, 10] + arrRptData[9, 11] + arrRptData[9, 12] ) < (arrRptData[9, 14 ] + arrRptData[9, 15] + arrRptData[9, 16]) )
+            {
+                strResult += "( 行9列10 + 行9列11 + 行9列12 )>=( 行9列14 + 行9列15 + 行9列16 )(" + 
+                 (arrRptData[9, 10] + arrRptData[9, 11] + arrRptData[9, 12]).ToString() +">="+
+                 (arrRptData[9, 14] + arrRptData[9, 15] + arrRptData[9, 16]).ToString() +")"+"\r\n";  
+            }
+            if (( arrRptData[10, 10] + arrRptData[10, 11] + arrRptData[10, 12] ) < (arrRptData[10, 14 ] + arrRptData[10, 15] + arrRptData[10, 16]) )
+            {
+                strResult += "( 行10列10 + 行10列11 + 行10列12 )>=( 行10列14 + 行10列15 + 行10列16 )(" + 
+                 (arrRptData[10, 10] + arrRptData[10, 11] + arrRptData[10, 12]).ToString() +">="+
+                 (arrRptData[10, 14] + arrRptData[10, 15] + arrRptData[10, 16]).ToString() +")"+"\r\n";  
+            }
+            if (( arrRptData[11, 10] + arrRptData[11, 11] + arrRptData[11, 12] ) < (arrRptData[11, 14 ] + arrRptData[11, 15] + arrRptData[11, 16]) )
+            {
+                strResult += "( 行11列10 + 行11列11 + 行11列12 )>=( 行11列14 + 行11列15 + 行11列16 )(" + 
+                 (arrRptData[11, 10] + arrRptData[11, 11] + arrRptData[11, 12]).ToString() +">="+
+                 (arrRptData[11, 14] + arrRptData[11, 15] + arrRptData[11, 16]).ToString() +")"+"\r\n";  
+            }
+            if (( arrRptData[12, 10] + arrRptData[12, 11] + arrRptData[12, 12] ) < (arrRptData[12, 14 ] + arrRptData[12, 15] + arrRptData[12, 16]) )
+            {
+                strResult += "( 行12列10 + 行12列11 + 行12列12 )>=( 行12列14 + 行12列15 + 行12列16 )(" + 
+                 (arrRptData[12, 10] + arrRptData[12, 11] + arrRptData[12, 12]).ToString() +">="+
+                 (arrRptData[12, 14] + arrRptData[12, 15] + arrRptData[12, 16]).ToString() +")"+"\r\n";  
+            }
+            if (( arrRptData[13, 10] + arrRptData[13, 11] + arrRptData[13, 12] ) < (arrRptData[13, 14 ] + arrRptData[13, 15] + arrRptData[13, 16]) )
+            {
+                strResult += "( 行13列10 + 行13列11 + 行13列12 )>=( 行13列14 + 行13列15 + 行13列16 )(" + 
+                 (arrRptData[13, 10] + arrRptData[13, 11] + arrRptData[13, 12]).ToString() +">="+
+                 (arrRptData[13, 14] + arrRptData[13, 15] + arrRptData[13, 16]).ToString() +")"+"\r\n";  
+            }
+            if (( arrRptData[14, 10] + arrRptData[14, 11] + arrRptData[14, 12] ) < (arrRptData[14, 14 ] + arrRptData[14, 15] + arrRptData[14, 16]) )
+            {
+                strResult += "( 行14列10 + 行14列11 + 行14列12 )>=( 行14列14 + 行14列15 + 行14列16 )(" + 
+                 (arrRptData[14, 10] + arrRptData[14, 11] + arrRptData[14, 12]).ToString() +">="+
+                 (arrRptData[14, 14] + arrRptData[14, 15] + arrRptData[14, 16]).ToString() +")"+"\r\n";  
+            }
+            if (( arrRptData[15, 10] + arrRptData[15, 11] + arrRptData[15, 12] ) < (arrRptData[15, 14 ] + arrRptData[15, 15] + arrRptData[15, 16]) )
+            {
+                strResult += "( 行15列10 + 行15列11 + 行15列12 )>=( 行15列14 + 行15列15 + 行15列16 )(" + 
+                 (arrRptData[15, 10] + arrRptData[15, 11] + arrRptData[15, 12]).ToString() +">="+
+                 (arrRptData[15, 14] + arrRptData[15, 15] + arrRptData[15, 16]).ToString() +")"+"\r\n";  
+            }
+            if (( arrRptData[16, 10] + arrRptData[16, 11] + arrRptData[16, 12] ) < (arrRptData[16, 14 ] + arrRptData[16, 15] + arrRptData[16, 16]) )
+            {
+                strResult += "( 行16列10 + 行16列11 + 行16列12 )>=( 行16列14 + 行16列15 + 行16列16 )(" + 
+                 (arrRptData[16, 10] + arrRptData[16, 11] + arrRptData[16, 12]).ToString() +">="+
+                 (arrRptData[16, 14] + arrRptData[16, 15] + arrRptData[16, 16]).ToString() +")"+"\r\n";  
+            }
+            if (( arrRptData[17, 10] + arrRptData[17, 11] + arrRptData[17, 12] ) < (arrRptData[17, 14 ] + arrRptData[17, 15] + arrRptData[17, 16]) )
+            {
+                strResult += "( 行17列10 + 行17列11 + 行17列12 )>=( 行17列14 + 行17列15 + 行17列16 )(" + 
+                 (arrRptData[17, 10] + arrRptData[17, 11] + arrRptData[17, 12]).ToString() +">="+
+                 (arrRptData[17, 14] + arrRptData[17, 15] + arrRptData[17, 16]).ToString() +")"+"\r\n";  
+            }
+            if (( arrRptData[18, 10] + arrRptData[18, 11] + arrRptData[18, 12] ) < (arrRptData[18, 14 ] + arrRptData[18, 15] + arrRptData[18, 16]) )
+            {
+                strResult += "( 行18列10 + 行18列11 + 行18列12 )>=( 行18列14 + 行18列15 + 行18列16 )(" + 
+                 (arrRptData[18, 10] + arrRptData[18, 11] + arrRptData[18, 12]).ToString() +">="+
+                 (arrRptData[18, 14] + arrRptData[18, 15] + arrRptData[18, 16]).ToString() +")"+"\r\n";  
+            }
+            if (( arrRptData[19, 10] + arrRptData[19, 11] + arrRptData[19, 12] ) < (arrRptData[19, 14 ] + arrRptData[19, 15] + arrRptData[19, 16]) )
+            {
+                strResult += "( 行19列10 + 行19列11 + 行19列12 )>=( 行19列14 + 行19列15 + 行19列16 )(" + 
+                 (arrRptData[19, 10] + arrRptData[19, 11] + arrRptData[19, 12]).ToString() +">="+
+                 (arrRptData[19, 14] + arrRptData[19, 15] + arrRptData[19, 16]).ToString() +")"+"\r\n";  
+            }
+            if (( arrRptData[20, 10] + arrRptData[20, 11] + arrRptData[20, 12] ) < (arrRptData[20, 14 ] + arrRptData[20, 15] + arrRptData[20, 16]) )
+            {
+                strResult += "( 行20列10 + 行20列11 + 行20列12 )>=( 行20列14 + 行20列15 + 行20列16 )(" + 
+                 (arrRptData[20, 10] + arrRptData[20, 11] + arrRptData[20, 12]).ToString() +">="+
+                 (arrRptData[20, 14] + arrRptData[20, 15] + arrRptData[20, 16]).ToString() +")"+"\r\n";  
+            }
+            if (( arrRptData[21, 10] + arrRptData[21, 11] + arrRptData[21, 12] ) < (arrRptData[21, 14 ] + arrRptData[21, 15] + arrRptData[21, 16]) )
+            {
+                strResult += "( 行21列10 + 行21列11 + 行21列12 )>=( 行21列14 + 行21列15 + 行21列16 )(" + 
+                 (arrRptData[21, 10] + arrRptData[21, 11] + arrRptData[21, 12]).ToString() +">="+
+                 (arrRptData[21, 14] + arrRptData[21, 15] + arrRptData[21, 16]).ToString() +")"+"\r\n";  
+            }
+            if (( arrRptData[22, 10] + arrRptData[22, 11] + arrRptData[22, 12] ) < (arrRptData[22, 14 ] + arrRptData[22, 15] + arrRptData[22, 16]) )
+            {
+                strResult += "( 行22列10 + 行22列11 + 行22列12 )>=( 行22列14 + 行22列15 + 行22列16 )(" + 
+                 (arrRptData[22, 10] + arrRptData[22, 11] + arrRptData[22, 12]).ToString() +">="+
+                 (arrRptData[22, 14] + arrRptData[22, 15] + arrRptData[22, 16]).ToString() +")"+"\r\n";  
+            }
+            if (( arrRptData[23, 10] + arrRptData[23, 11] + arrRptData[23, 12] ) < (arrRptData[23, 14 ] + arrRptData[23, 15] + arrRptData[23, 16]) )
+            {
+                strResult += "( 行23列10 + 行23列11 + 行23列12 )>=( 行23列14 + 行23列15 + 行23列16 )(" + 
+                 (arrRptData[23, 10] + arrRptData[23, 11] + arrRptData[23, 12]).ToString() +">="+
+                 (arrRptData[23, 14] + arrRptData[23, 15] + arrRptData[23, 16]).ToString() +")"+"\r\n";  
+            }
+            if (( arrRptData[24, 10] + arrRptData[24, 11] + arrRptData[24, 12] ) < (arrRptData[24, 14 ] + arrRptData[24, 15] + arrRptData[24, 16]) )
+            {
+                strResult += "( 行24列10 + 行24列11 + 行24列12 )>=( 行24列14 + 行24列15 + 行24列16 )(" + 
+                 (arrRptData[24, 10] + arrRptData[24, 11] + arrRptData[24, 12]).ToString() +">="+
+                 (arrRptData[24, 14] + arrRptData[24, 15] + arrRptData[24, 16]).ToString() +")"+"\r\n";  
+            }
+            if (( arrRptData[25, 10] + arrRptData[25, 11] + arrRptData[25, 12] ) < (arrRptData[25, 14 ] + arrRptData[25, 15] + arrRptData[25, 16]) )
+            {
+                strResult += "( 行25列10 + 行25列11 + 行25列12 )>=( 行25列14 + 行25列15 + 行25列16 )(" + 
+                 (arrRptData[25, 10] + arrRptData[25, 11] + arrRptData[25, 12]).ToString() +">="+
+                 (arrRptData[25, 14] + arrRptData[25, 15] + arrRptData[25, 16]).ToString() +")"+"\r\n";  
+            }
+            if (( arrRptData[26, 10] + arrRptData[26, 11] + arrRptData[26, 12] ) < (arrRptData[26, 14 ] + arrRptData[26, 15] + arrRptData[26, 16]) )
+            {
+                strResult += "( 行26列10 + 行26列11 + 行26列12 )>=( 行26列14 + 行26列15 + 行26列16 )(" + 
+                 (arrRptData[26, 10] + arrRptData[26, 11] + arrRptData[26, 12]).ToString() +">="+
+                 (arrRptData[26, 14] + arrRptData[26, 15] + arrRptData[26, 16]).ToString() +")"+"\r\n";  
+            }
+            if (( arrRptData[27, 10] + arrRptData[27, 11] + arrRptData[27, 12] ) < (arrRptData[27, 14 ] + arrRptData[27, 15] + arrRptData[27, 16]) )
+            {
+                strResult += "( 行27列10 + 行27列11 + 行27列12 )>=( 行27列14 + 行27列15 + 行27列16 )(" + 
+                 (arrRptData[27, 10] + arrRptData[27, 11] + arrRptData[27, 12]).ToString() +">="+
+                 (arrRptData[27, 14] + arrRptData[27, 15] + arrRptData[27, 16]).ToString() +")"+"\r\n";  
+            }
+            if (( arrRptData[28, 10] + arrRptData[28, 11] + arrRptData[28, 12] ) < (arrRptData[28, 14 ] + arrRptData[28, 15] + arrRptData[28, 16]) )
+            {
+                strResult += "( 行28列10 + 行28列11 + 行28列12 )>=( 行28列14 + 行28列15 + 行28列16 )(" + 
+                 (arrRptData[28, 10] + arrRptData[28, 11] + arrRptData[28, 12]).ToString() +">="+
+                 (arrRptData[28, 14] + arrRptData[28, 15] + arrRptData[28, 16]).ToString() +")"+"\r\n";  
+            }
+            if (( arrRptData[29, 10] + arrRptData[29, 11] + arrRptData[29, 12] ) < (arrRptData[29, 14 ] + arrRptData[29, 15] + arrRptData[29, 16]) )
+            {
+                strResult += "( 行29列10 + 行29列11 + 行29列12 )>=( 行29列14 + 行29列15 + 行29列16 )(" + 
+                 (arrRptData[29, 10] + arrRptData[29, 11] + arrRptData[29, 12]).ToString() +">="+
+                 (arrRptData[29, 14] + arrRptData[29, 15] + arrRptData[29, 16]).ToString() +")"+"\r\n";  
+            }
+            if (( arrRptData[30, 10] + arrRptData[30, 11] + arrRptData[30, 12] ) < (arrRptData[30, 14 ] + arrRptData[30, 15] + arrRptData[30, 16]) )
+            {
+                strResult += "( 行30列10 + 行30列11 + 行30列12 )>=( 行30列14 + 行30列15 + 行30列16 )(" + 
+                 (arrRptData[30, 10] + arrRptData[30, 11] + arrRptData[30, 12]).ToString() +">="+
+                 (arrRptData[30, 14] + arrRptData[30, 15] + arrRptData[30, 16]).ToString() +")"+"\r\n";  
+            }
+            if (( arrRptData[31, 10] + arrRptData[31, 11] + arrRptData[31, 12] ) < (arrRptData[31, 14 ] + arrRptData[31, 15] + arrRptData[31, 16]) )
+            {
+                strResult += "( 行31列10 + 行31列11 + 行31列12 )>=( 行31列14 + 行31列15 + 行31列16 )(" + 
+                 (arrRptData[31, 10] + arrRptData[31, 11] + arrRptData[31, 12]).ToString() +">="+
+                 (arrRptData[31, 14] + arrRptData[31, 15] + arrRptData[31, 16]).ToString() +")"+"\r\n";  
+            }
+            if (( arrRptData[32, 10] + arrRptData[32, 11] + arrRptData[32, 12] ) < (arrRptData[32, 14 ] + arrRptData[32, 15] + arrRptData[32, 16]) )
+            {
+                strResult += "( 行32列10 + 行32列11 + 行32列12 )>=( 行32列14 + 行32列15 + 行32列16 )(" + 
+                 (arrRptData[32, 10] + arrRptData[32, 11] + arrRptData[32, 12]).ToString() +">="+
+                 (arrRptData[32, 14] + arrRptData[32, 15] + arrRptData[32, 16]).ToString() +")"+"\r\n";  
+            }
+            if (( arrRptData[33, 10] + arrRptData[33, 11] + arrRptData[33, 12] ) < (arrRptData[33, 14 ] + arrRptData[33, 15] + arrRptData[33, 16]) )
+            {
+                strResult += "( 行33列10 + 行33列11 + 行33列12 )>=( 行33列14 + 行33列15 + 行33列16 )(" + 
+                 (arrRptData[33, 10] + arrRptData[33, 11] + arrRptData[33, 12]).ToString() +">="+
+                 (arrRptData[33, 14] + arrRptData[33, 15] + arrRptData[33, 16]).ToString() +")"+"\r\n";  
+            }
+            if (( arrRptData[34, 10] + arrRptData[34, 11] + arrRptData[34, 12] ) < (arrRptData[34, 14 ] + arrRptData[34, 15] + arrRptData[34, 16]) )
+            {
+                strResult += "( 行34列10 + 行34列11 + 行34列12 )>=( 行34列14 + 行34列15 + 行34列16 )(" + 
+                 (arrRptData[34, 10] + arrRptData[34, 11] + arrRptData[34, 12]).ToString() +">="+
+                 (arrRptData[34, 14] + arrRptData[34, 15] + arrRptData[34, 16]).ToString() +")"+"\r\n";  
+            }
+            // Messages come out grouped by rule in the order checked. The column totals come
+            // first, running through columns 3 to 27. The per-row limits, breakdowns, pairs and
+            // running totals follow, each running through rows 6 to 34 in ascending order. A form
+            // with no fault gives string.Empty. Otherwise the text ends with CR LF after its last
+            // message.
+            return strResult;
+        }
+    }
+}

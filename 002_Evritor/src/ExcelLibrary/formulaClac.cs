@@ -1,0 +1,29 @@
+using Microsoft.Office.Tools.Excel.Extensions;
+using Microsoft.VisualStudio.Tools.Applications.Runtime;
+using Excel = Microsoft.Office.Interop.Excel;
+using Microsoft.Office.Core;
+using System.Windows.Forms;
+using ExcelLibrary;
+
+
+
+namespace ExcelLibrary
+{
+    public partial class formulaClac
+    {
+        /// <summary>
+        /// Returns the same array instance, not a copy, so callers writing to the result also
+        /// change the input table.
+        /// </summary>
+        public decimal[,] ComputeN2128(decimal[,] arrRptData)
+        {
+            return arrRptData;
+        }
+        public string ComputeNExcel2128()
+        {
+            // Empty formula text.
+            string s = "";
+            return s;
+        }
+    }
+}

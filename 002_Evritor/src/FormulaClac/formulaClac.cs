@@ -1,0 +1,13 @@
+namespace FormulaClac
+{
+    public partial class formulaClac
+    {
+        /// <summary>
+        /// Returns the same array instance, so caller edits affect the input.
+        /// </summary>
+        public decimal[,] ComputeN2060(decimal[,] arrRptData)
+           {
+               return arrRptData;
+           }
+    }
+}

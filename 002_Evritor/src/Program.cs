@@ -1,0 +1,9 @@
+public partial class formulaClac
+{
+    public string ComputeNExcel2058()
+    {
+        string result = "";
+
+        return result;
+    }
+}

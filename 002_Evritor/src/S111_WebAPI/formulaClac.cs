@@ -1,0 +1,17 @@
+using Microsoft.VisualBasic.CompilerServices;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+
+namespace S111_WebAPI
+{
+	public partial class formulaClac
+	{
+		/// <summary>
+		/// Returns the same array instance, not a copy; caller edits affect the input.
+		/// </summary>
+		public decimal[,] ComputeN2125(decimal[,] arrRptData)
+		{
+			return arrRptData;
+		}
+	}
+}

@@ -1,0 +1,14 @@
+using Excel = Microsoft.Office.Interop.Excel;
+using System.Windows.Forms;
+
+public partial class formulaClac
+{
+        /// <summary>
+        /// Always returns an empty string; no calculation is performed.
+        /// </summary>
+        public string ComputeNExcel2111()
+        {
+            string sCALCU = "";
+            return sCALCU;
+        }
+}

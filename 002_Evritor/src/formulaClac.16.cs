@@ -1,0 +1,1971 @@
+using System;
+
+/// <summary>
+/// Consistency checker for one report layout. The code treats the grid as arr[row, column]. Rows 6
+/// to 25 hold data: row 6 is the total row and rows 7 to 25 are its 19 detail rows. Columns 3 to 28
+/// hold values. Rows 0 to 5 and columns 0 to 2 are never read, so whatever the caller keeps there
+/// has no effect on the result. The class holds no state, so one instance can be reused for any
+/// number of grids.
+/// </summary>
+public class formulaClac
+{
+    /// <summary>
+    /// Runs 306 fixed checks over the grid and returns one text line for each check that fails.
+    /// That is fourteen per-row blocks of 20 rows each (280 checks) plus one total-row check for
+    /// each of the 26 value columns. Every check runs, and a failure does not stop the later ones,
+    /// so a single bad cell can show up in several lines. The grid must reach index 25 in the first
+    /// dimension and index 28 in the second, or an IndexOutOfRangeException is thrown before any
+    /// text comes back. A null grid fails on the first read. An empty string means every check
+    /// passed.
+    /// </summary>
+    public string checkN2040(Decimal[,] arrRptData)
+    {
+        // Failure lines are appended here in the order the checks run: all rows for one rule, then
+        // all rows for the next. With no failures it stays empty, and that empty value is what the
+        // caller receives as a pass. At most 306 lines can build up.
+        string strFormulaErr = string.Empty;
+        // mx1_3 and mx2_3 are reused by every check in the method. Each block assigns both of them
+        // before comparing, so the starting zero is never compared. A block added later has to set
+        // both as well, or it would compare a value left over from the block before it.
+        Decimal mx1_3 = new Decimal(0);
+        // Holds the right-hand side of each check. For summed checks it is the finished sum, so
+        // the message shows the total rather than the single cells that made it up.
+        Decimal mx2_3 = new Decimal(0);
+        // First per-row block: column 3 must be at least column 4 in every row from 6 to 25. Six
+        // more blocks follow with the same shape, comparing column 3 against columns 5, 6, 7, 8, 9
+        // and 10 in turn. Each block checks the same 20 rows in ascending order, so the output
+        // stays grouped by rule and then by row.
+        mx1_3 = arrRptData[6, 3];
+        mx2_3 = arrRptData[6, 4];
+        // Each check is written as "not (expected relation)". The message then states the relation
+        // that should have held. Decimal has no NaN, so this fails exactly when column 3 is less
+        // than column 4, and equal values pass.
+        if (!( mx1_3>=mx2_3 ))
+        {
+            // The appended line starts with a space, then the rule with its row and column
+            // numbers, then the two compared values in brackets, and ends with CR LF. Example: if
+            // arr[8,3] is 5 and arr[8,4] is 7, the line reads " 行8列3 >= 行8列4 (5>=7)". The row and
+            // column numbers in the text are the array indexes as they stand, with no offset.
+            // ToString uses the current thread culture, so the decimal separator in the output
+            // follows that setting. A value stored with a scale keeps it in the text, so 7.50
+            // prints as "7.50".
+            strFormulaErr = strFormulaErr + " 行6列3 >= 行6列4 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        // Row 7 is the first detail row. The same comparison is repeated for every row up to 25
+        // with no loop, so changing the rule means editing all 20 copies and the matching message
+        // texts, which carry the numbers as literal text.
+        mx1_3 = arrRptData[7, 3];
+        mx2_3 = arrRptData[7, 4];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行7列3 >= 行7列4 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[8, 3];
+        mx2_3 = arrRptData[8, 4];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行8列3 >= 行8列4 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[9, 3];
+        mx2_3 = arrRptData[9, 4];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行9列3 >= 行9列4 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[10, 3];
+        mx2_3 = arrRptData[10, 4];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行10列3 >= 行10列4 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[11, 3];
+        mx2_3 = arrRptData[11, 4];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行11列3 >= 行11列4 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[12, 3];
+        mx2_3 = arrRptData[12, 4];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行12列3 >= 行12列4 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[13, 3];
+        mx2_3 = arrRptData[13, 4];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行13列3 >= 行13列4 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[14, 3];
+        mx2_3 = arrRptData[14, 4];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行14列3 >= 行14列4 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[15, 3];
+        mx2_3 = arrRptData[15, 4];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行15列3 >= 行15列4 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[16, 3];
+        mx2_3 = arrRptData[16, 4];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行16列3 >= 行16列4 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[17, 3];
+        mx2_3 = arrRptData[17, 4];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行17列3 >= 行17列4 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[18, 3];
+        mx2_3 = arrRptData[18, 4];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行18列3 >= 行18列4 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[19, 3];
+        mx2_3 = arrRptData[19, 4];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行19列3 >= 行19列4 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[20, 3];
+        mx2_3 = arrRptData[20, 4];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行20列3 >= 行20列4 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[21, 3];
+        mx2_3 = arrRptData[21, 4];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行21列3 >= 行21列4 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[22, 3];
+        mx2_3 = arrRptData[22, 4];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行22列3 >= 行22列4 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[23, 3];
+        mx2_3 = arrRptData[23, 4];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行23列3 >= 行23列4 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[24, 3];
+        mx2_3 = arrRptData[24, 4];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行24列3 >= 行24列4 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[25, 3];
+        mx2_3 = arrRptData[25, 4];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            // Row 25 is the last detail row read anywhere in the method. Rows beyond it are
+            // ignored even if the grid is larger, and the total-row sums below also stop at row
+            // 25.
+            strFormulaErr = strFormulaErr + " 行25列3 >= 行25列4 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        // Column 3 must be at least column 5 in every row from 6 to 25. Like every single-column
+        // check here, it allows equality, so a column equal to column 3 passes.
+        mx1_3 = arrRptData[6, 3];
+        mx2_3 = arrRptData[6, 5];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行6列3 >= 行6列5 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[7, 3];
+        mx2_3 = arrRptData[7, 5];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行7列3 >= 行7列5 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[8, 3];
+        mx2_3 = arrRptData[8, 5];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行8列3 >= 行8列5 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[9, 3];
+        mx2_3 = arrRptData[9, 5];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行9列3 >= 行9列5 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[10, 3];
+        mx2_3 = arrRptData[10, 5];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行10列3 >= 行10列5 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[11, 3];
+        mx2_3 = arrRptData[11, 5];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行11列3 >= 行11列5 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[12, 3];
+        mx2_3 = arrRptData[12, 5];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行12列3 >= 行12列5 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[13, 3];
+        mx2_3 = arrRptData[13, 5];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行13列3 >= 行13列5 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[14, 3];
+        mx2_3 = arrRptData[14, 5];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行14列3 >= 行14列5 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[15, 3];
+        mx2_3 = arrRptData[15, 5];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行15列3 >= 行15列5 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[16, 3];
+        mx2_3 = arrRptData[16, 5];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行16列3 >= 行16列5 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[17, 3];
+        mx2_3 = arrRptData[17, 5];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行17列3 >= 行17列5 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[18, 3];
+        mx2_3 = arrRptData[18, 5];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行18列3 >= 行18列5 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[19, 3];
+        mx2_3 = arrRptData[19, 5];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行19列3 >= 行19列5 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[20, 3];
+        mx2_3 = arrRptData[20, 5];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行20列3 >= 行20列5 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[21, 3];
+        mx2_3 = arrRptData[21, 5];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行21列3 >= 行21列5 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[22, 3];
+        mx2_3 = arrRptData[22, 5];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行22列3 >= 行22列5 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[23, 3];
+        mx2_3 = arrRptData[23, 5];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行23列3 >= 行23列5 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[24, 3];
+        mx2_3 = arrRptData[24, 5];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行24列3 >= 行24列5 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[25, 3];
+        mx2_3 = arrRptData[25, 5];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行25列3 >= 行25列5 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        // Column 3 must be at least column 6 in every row from 6 to 25. A failure here says
+        // nothing about the neighbouring columns, since each comparison is made on its own.
+        mx1_3 = arrRptData[6, 3];
+        mx2_3 = arrRptData[6, 6];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行6列3 >= 行6列6 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[7, 3];
+        mx2_3 = arrRptData[7, 6];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行7列3 >= 行7列6 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[8, 3];
+        mx2_3 = arrRptData[8, 6];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行8列3 >= 行8列6 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[9, 3];
+        mx2_3 = arrRptData[9, 6];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行9列3 >= 行9列6 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[10, 3];
+        mx2_3 = arrRptData[10, 6];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行10列3 >= 行10列6 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[11, 3];
+        mx2_3 = arrRptData[11, 6];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行11列3 >= 行11列6 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[12, 3];
+        mx2_3 = arrRptData[12, 6];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行12列3 >= 行12列6 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[13, 3];
+        mx2_3 = arrRptData[13, 6];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行13列3 >= 行13列6 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[14, 3];
+        mx2_3 = arrRptData[14, 6];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行14列3 >= 行14列6 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[15, 3];
+        mx2_3 = arrRptData[15, 6];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行15列3 >= 行15列6 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[16, 3];
+        mx2_3 = arrRptData[16, 6];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行16列3 >= 行16列6 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[17, 3];
+        mx2_3 = arrRptData[17, 6];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行17列3 >= 行17列6 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[18, 3];
+        mx2_3 = arrRptData[18, 6];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行18列3 >= 行18列6 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[19, 3];
+        mx2_3 = arrRptData[19, 6];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行19列3 >= 行19列6 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[20, 3];
+        mx2_3 = arrRptData[20, 6];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行20列3 >= 行20列6 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[21, 3];
+        mx2_3 = arrRptData[21, 6];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行21列3 >= 行21列6 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[22, 3];
+        mx2_3 = arrRptData[22, 6];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行22列3 >= 行22列6 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[23, 3];
+        mx2_3 = arrRptData[23, 6];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行23列3 >= 行23列6 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[24, 3];
+        mx2_3 = arrRptData[24, 6];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行24列3 >= 行24列6 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[25, 3];
+        mx2_3 = arrRptData[25, 6];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行25列3 >= 行25列6 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        // Column 3 must be at least column 7 in every row from 6 to 25. Column 7 is checked again
+        // below, inside the sum of columns 7 to 9.
+        mx1_3 = arrRptData[6, 3];
+        mx2_3 = arrRptData[6, 7];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行6列3 >= 行6列7 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[7, 3];
+        mx2_3 = arrRptData[7, 7];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行7列3 >= 行7列7 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[8, 3];
+        mx2_3 = arrRptData[8, 7];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行8列3 >= 行8列7 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[9, 3];
+        mx2_3 = arrRptData[9, 7];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行9列3 >= 行9列7 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[10, 3];
+        mx2_3 = arrRptData[10, 7];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行10列3 >= 行10列7 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[11, 3];
+        mx2_3 = arrRptData[11, 7];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行11列3 >= 行11列7 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[12, 3];
+        mx2_3 = arrRptData[12, 7];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行12列3 >= 行12列7 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[13, 3];
+        mx2_3 = arrRptData[13, 7];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行13列3 >= 行13列7 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[14, 3];
+        mx2_3 = arrRptData[14, 7];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行14列3 >= 行14列7 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[15, 3];
+        mx2_3 = arrRptData[15, 7];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行15列3 >= 行15列7 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[16, 3];
+        mx2_3 = arrRptData[16, 7];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行16列3 >= 行16列7 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[17, 3];
+        mx2_3 = arrRptData[17, 7];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行17列3 >= 行17列7 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[18, 3];
+        mx2_3 = arrRptData[18, 7];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行18列3 >= 行18列7 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[19, 3];
+        mx2_3 = arrRptData[19, 7];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行19列3 >= 行19列7 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[20, 3];
+        mx2_3 = arrRptData[20, 7];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行20列3 >= 行20列7 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[21, 3];
+        mx2_3 = arrRptData[21, 7];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行21列3 >= 行21列7 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[22, 3];
+        mx2_3 = arrRptData[22, 7];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行22列3 >= 行22列7 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[23, 3];
+        mx2_3 = arrRptData[23, 7];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行23列3 >= 行23列7 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[24, 3];
+        mx2_3 = arrRptData[24, 7];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行24列3 >= 行24列7 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[25, 3];
+        mx2_3 = arrRptData[25, 7];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行25列3 >= 行25列7 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        // Column 3 must be at least column 8 in every row from 6 to 25. Column 8 is also part of
+        // the later sum check with columns 7 and 9.
+        mx1_3 = arrRptData[6, 3];
+        mx2_3 = arrRptData[6, 8];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行6列3 >= 行6列8 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[7, 3];
+        mx2_3 = arrRptData[7, 8];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行7列3 >= 行7列8 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[8, 3];
+        mx2_3 = arrRptData[8, 8];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行8列3 >= 行8列8 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[9, 3];
+        mx2_3 = arrRptData[9, 8];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行9列3 >= 行9列8 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[10, 3];
+        mx2_3 = arrRptData[10, 8];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行10列3 >= 行10列8 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[11, 3];
+        mx2_3 = arrRptData[11, 8];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行11列3 >= 行11列8 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[12, 3];
+        mx2_3 = arrRptData[12, 8];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行12列3 >= 行12列8 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[13, 3];
+        mx2_3 = arrRptData[13, 8];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行13列3 >= 行13列8 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[14, 3];
+        mx2_3 = arrRptData[14, 8];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行14列3 >= 行14列8 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[15, 3];
+        mx2_3 = arrRptData[15, 8];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行15列3 >= 行15列8 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[16, 3];
+        mx2_3 = arrRptData[16, 8];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行16列3 >= 行16列8 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[17, 3];
+        mx2_3 = arrRptData[17, 8];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行17列3 >= 行17列8 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[18, 3];
+        mx2_3 = arrRptData[18, 8];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行18列3 >= 行18列8 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[19, 3];
+        mx2_3 = arrRptData[19, 8];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行19列3 >= 行19列8 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[20, 3];
+        mx2_3 = arrRptData[20, 8];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行20列3 >= 行20列8 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[21, 3];
+        mx2_3 = arrRptData[21, 8];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行21列3 >= 行21列8 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[22, 3];
+        mx2_3 = arrRptData[22, 8];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行22列3 >= 行22列8 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[23, 3];
+        mx2_3 = arrRptData[23, 8];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行23列3 >= 行23列8 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[24, 3];
+        mx2_3 = arrRptData[24, 8];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行24列3 >= 行24列8 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[25, 3];
+        mx2_3 = arrRptData[25, 8];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行25列3 >= 行25列8 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        // Column 3 must be at least column 9 in every row from 6 to 25. This is the last of the
+        // three columns that are also summed together further down.
+        mx1_3 = arrRptData[6, 3];
+        mx2_3 = arrRptData[6, 9];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行6列3 >= 行6列9 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[7, 3];
+        mx2_3 = arrRptData[7, 9];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行7列3 >= 行7列9 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[8, 3];
+        mx2_3 = arrRptData[8, 9];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行8列3 >= 行8列9 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[9, 3];
+        mx2_3 = arrRptData[9, 9];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行9列3 >= 行9列9 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[10, 3];
+        mx2_3 = arrRptData[10, 9];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行10列3 >= 行10列9 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[11, 3];
+        mx2_3 = arrRptData[11, 9];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行11列3 >= 行11列9 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[12, 3];
+        mx2_3 = arrRptData[12, 9];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行12列3 >= 行12列9 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[13, 3];
+        mx2_3 = arrRptData[13, 9];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行13列3 >= 行13列9 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[14, 3];
+        mx2_3 = arrRptData[14, 9];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行14列3 >= 行14列9 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[15, 3];
+        mx2_3 = arrRptData[15, 9];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行15列3 >= 行15列9 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[16, 3];
+        mx2_3 = arrRptData[16, 9];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行16列3 >= 行16列9 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[17, 3];
+        mx2_3 = arrRptData[17, 9];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行17列3 >= 行17列9 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[18, 3];
+        mx2_3 = arrRptData[18, 9];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行18列3 >= 行18列9 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[19, 3];
+        mx2_3 = arrRptData[19, 9];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行19列3 >= 行19列9 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[20, 3];
+        mx2_3 = arrRptData[20, 9];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行20列3 >= 行20列9 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[21, 3];
+        mx2_3 = arrRptData[21, 9];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行21列3 >= 行21列9 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[22, 3];
+        mx2_3 = arrRptData[22, 9];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行22列3 >= 行22列9 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[23, 3];
+        mx2_3 = arrRptData[23, 9];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行23列3 >= 行23列9 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[24, 3];
+        mx2_3 = arrRptData[24, 9];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行24列3 >= 行24列9 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[25, 3];
+        mx2_3 = arrRptData[25, 9];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行25列3 >= 行25列9 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        // Column 3 must be at least column 10 in every row from 6 to 25. Column 10 is not part of
+        // any sum or group in the per-row checks. It appears again only in its total-row check.
+        mx1_3 = arrRptData[6, 3];
+        mx2_3 = arrRptData[6, 10];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行6列3 >= 行6列10 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[7, 3];
+        mx2_3 = arrRptData[7, 10];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行7列3 >= 行7列10 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[8, 3];
+        mx2_3 = arrRptData[8, 10];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行8列3 >= 行8列10 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[9, 3];
+        mx2_3 = arrRptData[9, 10];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行9列3 >= 行9列10 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[10, 3];
+        mx2_3 = arrRptData[10, 10];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行10列3 >= 行10列10 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[11, 3];
+        mx2_3 = arrRptData[11, 10];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行11列3 >= 行11列10 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[12, 3];
+        mx2_3 = arrRptData[12, 10];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行12列3 >= 行12列10 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[13, 3];
+        mx2_3 = arrRptData[13, 10];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行13列3 >= 行13列10 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[14, 3];
+        mx2_3 = arrRptData[14, 10];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行14列3 >= 行14列10 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[15, 3];
+        mx2_3 = arrRptData[15, 10];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行15列3 >= 行15列10 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[16, 3];
+        mx2_3 = arrRptData[16, 10];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行16列3 >= 行16列10 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[17, 3];
+        mx2_3 = arrRptData[17, 10];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行17列3 >= 行17列10 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[18, 3];
+        mx2_3 = arrRptData[18, 10];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行18列3 >= 行18列10 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[19, 3];
+        mx2_3 = arrRptData[19, 10];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行19列3 >= 行19列10 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[20, 3];
+        mx2_3 = arrRptData[20, 10];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行20列3 >= 行20列10 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[21, 3];
+        mx2_3 = arrRptData[21, 10];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行21列3 >= 行21列10 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[22, 3];
+        mx2_3 = arrRptData[22, 10];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行22列3 >= 行22列10 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[23, 3];
+        mx2_3 = arrRptData[23, 10];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行23列3 >= 行23列10 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[24, 3];
+        mx2_3 = arrRptData[24, 10];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行24列3 >= 行24列10 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[25, 3];
+        mx2_3 = arrRptData[25, 10];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行25列3 >= 行25列10 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        // Column 3 must cover the combined value of columns 7, 8 and 9, not just each one alone.
+        // When those three columns hold no negative values, a row that fails one of the three
+        // single-column checks for them also fails here. So one oversized cell in columns 7 to 9
+        // can produce two lines for the same row.
+        mx1_3 = arrRptData[6, 3];
+        // Example: columns 7, 8 and 9 hold 30, 40 and 20, so the sum is 90. Column 3 at 90 or
+        // above passes, while 85 fails and reports (85>=90).
+        mx2_3 = arrRptData[6, 7]+arrRptData[6, 8]+arrRptData[6, 9];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            // The message lists the three summed cells by name but shows only their sum as the
+            // right-hand value. The single cell values have to be read from the grid.
+            strFormulaErr = strFormulaErr + " 行6列3 >=( 行6列7 + 行6列8 + 行6列9 )("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[7, 3];
+        mx2_3 = arrRptData[7, 7]+arrRptData[7, 8]+arrRptData[7, 9];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行7列3 >=( 行7列7 + 行7列8 + 行7列9 )("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[8, 3];
+        mx2_3 = arrRptData[8, 7]+arrRptData[8, 8]+arrRptData[8, 9];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行8列3 >=( 行8列7 + 行8列8 + 行8列9 )("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[9, 3];
+        mx2_3 = arrRptData[9, 7]+arrRptData[9, 8]+arrRptData[9, 9];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行9列3 >=( 行9列7 + 行9列8 + 行9列9 )("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[10, 3];
+        mx2_3 = arrRptData[10, 7]+arrRptData[10, 8]+arrRptData[10, 9];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行10列3 >=( 行10列7 + 行10列8 + 行10列9 )("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[11, 3];
+        mx2_3 = arrRptData[11, 7]+arrRptData[11, 8]+arrRptData[11, 9];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行11列3 >=( 行11列7 + 行11列8 + 行11列9 )("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[12, 3];
+        mx2_3 = arrRptData[12, 7]+arrRptData[12, 8]+arrRptData[12, 9];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行12列3 >=( 行12列7 + 行12列8 + 行12列9 )("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[13, 3];
+        mx2_3 = arrRptData[13, 7]+arrRptData[13, 8]+arrRptData[13, 9];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行13列3 >=( 行13列7 + 行13列8 + 行13列9 )("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[14, 3];
+        mx2_3 = arrRptData[14, 7]+arrRptData[14, 8]+arrRptData[14, 9];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行14列3 >=( 行14列7 + 行14列8 + 行14列9 )("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[15, 3];
+        mx2_3 = arrRptData[15, 7]+arrRptData[15, 8]+arrRptData[15, 9];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行15列3 >=( 行15列7 + 行15列8 + 行15列9 )("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[16, 3];
+        mx2_3 = arrRptData[16, 7]+arrRptData[16, 8]+arrRptData[16, 9];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行16列3 >=( 行16列7 + 行16列8 + 行16列9 )("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[17, 3];
+        mx2_3 = arrRptData[17, 7]+arrRptData[17, 8]+arrRptData[17, 9];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行17列3 >=( 行17列7 + 行17列8 + 行17列9 )("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[18, 3];
+        mx2_3 = arrRptData[18, 7]+arrRptData[18, 8]+arrRptData[18, 9];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行18列3 >=( 行18列7 + 行18列8 + 行18列9 )("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[19, 3];
+        mx2_3 = arrRptData[19, 7]+arrRptData[19, 8]+arrRptData[19, 9];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行19列3 >=( 行19列7 + 行19列8 + 行19列9 )("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[20, 3];
+        mx2_3 = arrRptData[20, 7]+arrRptData[20, 8]+arrRptData[20, 9];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行20列3 >=( 行20列7 + 行20列8 + 行20列9 )("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[21, 3];
+        mx2_3 = arrRptData[21, 7]+arrRptData[21, 8]+arrRptData[21, 9];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行21列3 >=( 行21列7 + 行21列8 + 行21列9 )("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[22, 3];
+        mx2_3 = arrRptData[22, 7]+arrRptData[22, 8]+arrRptData[22, 9];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行22列3 >=( 行22列7 + 行22列8 + 行22列9 )("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[23, 3];
+        mx2_3 = arrRptData[23, 7]+arrRptData[23, 8]+arrRptData[23, 9];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行23列3 >=( 行23列7 + 行23列8 + 行23列9 )("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[24, 3];
+        mx2_3 = arrRptData[24, 7]+arrRptData[24, 8]+arrRptData[24, 9];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行24列3 >=( 行24列7 + 行24列8 + 行24列9 )("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[25, 3];
+        mx2_3 = arrRptData[25, 7]+arrRptData[25, 8]+arrRptData[25, 9];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行25列3 >=( 行25列7 + 行25列8 + 行25列9 )("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        // Columns 11 to 14 must add up to exactly column 3 in every row from 6 to 25. This is
+        // strict equality, not a lower bound. Example: column 3 is 100 and columns 11 to 14 are
+        // 40, 30, 20, 10, which passes; 40, 30, 20, 9 fails with (100==99).
+        mx1_3 = arrRptData[6, 3];
+        // Decimal addition is exact while it stays within the type's range. A sum that goes past
+        // that range throws an OverflowException, which leaves the method at once, and every
+        // message built so far is lost with it. The same holds for each summed expression further
+        // down, and most of all for the 19-term column totals, where a large row count adds up
+        // fastest.
+        mx2_3 = arrRptData[6, 11]+arrRptData[6, 12]+arrRptData[6, 13]+arrRptData[6, 14];
+        // Decimal equality compares numeric value and ignores scale, so 100 and 100.00 count as
+        // equal and pass. Only a real difference in value reaches the message below. Any rounding
+        // of the input to whole numbers or fixed decimals has to happen before the grid is passed
+        // in, because none is done here.
+        if (!( mx1_3==mx2_3 ))
+        {
+            // The rule part of the text uses a single "=", while the bracketed values use "==".
+            // The same pattern holds for every equality message in the method.
+            strFormulaErr = strFormulaErr + " 行6列3 =( 行6列11 + 行6列12 + 行6列13 + 行6列14 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[7, 3];
+        mx2_3 = arrRptData[7, 11]+arrRptData[7, 12]+arrRptData[7, 13]+arrRptData[7, 14];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行7列3 =( 行7列11 + 行7列12 + 行7列13 + 行7列14 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[8, 3];
+        mx2_3 = arrRptData[8, 11]+arrRptData[8, 12]+arrRptData[8, 13]+arrRptData[8, 14];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行8列3 =( 行8列11 + 行8列12 + 行8列13 + 行8列14 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[9, 3];
+        mx2_3 = arrRptData[9, 11]+arrRptData[9, 12]+arrRptData[9, 13]+arrRptData[9, 14];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行9列3 =( 行9列11 + 行9列12 + 行9列13 + 行9列14 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[10, 3];
+        mx2_3 = arrRptData[10, 11]+arrRptData[10, 12]+arrRptData[10, 13]+arrRptData[10, 14];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行10列3 =( 行10列11 + 行10列12 + 行10列13 + 行10列14 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[11, 3];
+        mx2_3 = arrRptData[11, 11]+arrRptData[11, 12]+arrRptData[11, 13]+arrRptData[11, 14];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行11列3 =( 行11列11 + 行11列12 + 行11列13 + 行11列14 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[12, 3];
+        mx2_3 = arrRptData[12, 11]+arrRptData[12, 12]+arrRptData[12, 13]+arrRptData[12, 14];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行12列3 =( 行12列11 + 行12列12 + 行12列13 + 行12列14 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[13, 3];
+        mx2_3 = arrRptData[13, 11]+arrRptData[13, 12]+arrRptData[13, 13]+arrRptData[13, 14];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行13列3 =( 行13列11 + 行13列12 + 行13列13 + 行13列14 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[14, 3];
+        mx2_3 = arrRptData[14, 11]+arrRptData[14, 12]+arrRptData[14, 13]+arrRptData[14, 14];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行14列3 =( 行14列11 + 行14列12 + 行14列13 + 行14列14 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[15, 3];
+        mx2_3 = arrRptData[15, 11]+arrRptData[15, 12]+arrRptData[15, 13]+arrRptData[15, 14];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行15列3 =( 行15列11 + 行15列12 + 行15列13 + 行15列14 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[16, 3];
+        mx2_3 = arrRptData[16, 11]+arrRptData[16, 12]+arrRptData[16, 13]+arrRptData[16, 14];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行16列3 =( 行16列11 + 行16列12 + 行16列13 + 行16列14 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[17, 3];
+        mx2_3 = arrRptData[17, 11]+arrRptData[17, 12]+arrRptData[17, 13]+arrRptData[17, 14];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行17列3 =( 行17列11 + 行17列12 + 行17列13 + 行17列14 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[18, 3];
+        mx2_3 = arrRptData[18, 11]+arrRptData[18, 12]+arrRptData[18, 13]+arrRptData[18, 14];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行18列3 =( 行18列11 + 行18列12 + 行18列13 + 行18列14 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[19, 3];
+        mx2_3 = arrRptData[19, 11]+arrRptData[19, 12]+arrRptData[19, 13]+arrRptData[19, 14];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行19列3 =( 行19列11 + 行19列12 + 行19列13 + 行19列14 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[20, 3];
+        mx2_3 = arrRptData[20, 11]+arrRptData[20, 12]+arrRptData[20, 13]+arrRptData[20, 14];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行20列3 =( 行20列11 + 行20列12 + 行20列13 + 行20列14 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[21, 3];
+        mx2_3 = arrRptData[21, 11]+arrRptData[21, 12]+arrRptData[21, 13]+arrRptData[21, 14];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行21列3 =( 行21列11 + 行21列12 + 行21列13 + 行21列14 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[22, 3];
+        mx2_3 = arrRptData[22, 11]+arrRptData[22, 12]+arrRptData[22, 13]+arrRptData[22, 14];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行22列3 =( 行22列11 + 行22列12 + 行22列13 + 行22列14 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[23, 3];
+        mx2_3 = arrRptData[23, 11]+arrRptData[23, 12]+arrRptData[23, 13]+arrRptData[23, 14];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行23列3 =( 行23列11 + 行23列12 + 行23列13 + 行23列14 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[24, 3];
+        mx2_3 = arrRptData[24, 11]+arrRptData[24, 12]+arrRptData[24, 13]+arrRptData[24, 14];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行24列3 =( 行24列11 + 行24列12 + 行24列13 + 行24列14 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[25, 3];
+        mx2_3 = arrRptData[25, 11]+arrRptData[25, 12]+arrRptData[25, 13]+arrRptData[25, 14];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行25列3 =( 行25列11 + 行25列12 + 行25列13 + 行25列14 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        // Columns 15 to 18 must also add up to exactly column 3. Together with the block above,
+        // this makes the two four-column groups equal to each other through column 3. The
+        // running-total checks further down rely on that.
+        mx1_3 = arrRptData[6, 3];
+        mx2_3 = arrRptData[6, 15]+arrRptData[6, 16]+arrRptData[6, 17]+arrRptData[6, 18];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行6列3 =( 行6列15 + 行6列16 + 行6列17 + 行6列18 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[7, 3];
+        mx2_3 = arrRptData[7, 15]+arrRptData[7, 16]+arrRptData[7, 17]+arrRptData[7, 18];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行7列3 =( 行7列15 + 行7列16 + 行7列17 + 行7列18 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[8, 3];
+        mx2_3 = arrRptData[8, 15]+arrRptData[8, 16]+arrRptData[8, 17]+arrRptData[8, 18];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行8列3 =( 行8列15 + 行8列16 + 行8列17 + 行8列18 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[9, 3];
+        mx2_3 = arrRptData[9, 15]+arrRptData[9, 16]+arrRptData[9, 17]+arrRptData[9, 18];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行9列3 =( 行9列15 + 行9列16 + 行9列17 + 行9列18 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[10, 3];
+        mx2_3 = arrRptData[10, 15]+arrRptData[10, 16]+arrRptData[10, 17]+arrRptData[10, 18];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行10列3 =( 行10列15 + 行10列16 + 行10列17 + 行10列18 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[11, 3];
+        mx2_3 = arrRptData[11, 15]+arrRptData[11, 16]+arrRptData[11, 17]+arrRptData[11, 18];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行11列3 =( 行11列15 + 行11列16 + 行11列17 + 行11列18 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[12, 3];
+        mx2_3 = arrRptData[12, 15]+arrRptData[12, 16]+arrRptData[12, 17]+arrRptData[12, 18];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行12列3 =( 行12列15 + 行12列16 + 行12列17 + 行12列18 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[13, 3];
+        mx2_3 = arrRptData[13, 15]+arrRptData[13, 16]+arrRptData[13, 17]+arrRptData[13, 18];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行13列3 =( 行13列15 + 行13列16 + 行13列17 + 行13列18 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[14, 3];
+        mx2_3 = arrRptData[14, 15]+arrRptData[14, 16]+arrRptData[14, 17]+arrRptData[14, 18];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行14列3 =( 行14列15 + 行14列16 + 行14列17 + 行14列18 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[15, 3];
+        mx2_3 = arrRptData[15, 15]+arrRptData[15, 16]+arrRptData[15, 17]+arrRptData[15, 18];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行15列3 =( 行15列15 + 行15列16 + 行15列17 + 行15列18 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[16, 3];
+        mx2_3 = arrRptData[16, 15]+arrRptData[16, 16]+arrRptData[16, 17]+arrRptData[16, 18];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行16列3 =( 行16列15 + 行16列16 + 行16列17 + 行16列18 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[17, 3];
+        mx2_3 = arrRptData[17, 15]+arrRptData[17, 16]+arrRptData[17, 17]+arrRptData[17, 18];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行17列3 =( 行17列15 + 行17列16 + 行17列17 + 行17列18 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[18, 3];
+        mx2_3 = arrRptData[18, 15]+arrRptData[18, 16]+arrRptData[18, 17]+arrRptData[18, 18];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行18列3 =( 行18列15 + 行18列16 + 行18列17 + 行18列18 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[19, 3];
+        mx2_3 = arrRptData[19, 15]+arrRptData[19, 16]+arrRptData[19, 17]+arrRptData[19, 18];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行19列3 =( 行19列15 + 行19列16 + 行19列17 + 行19列18 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[20, 3];
+        mx2_3 = arrRptData[20, 15]+arrRptData[20, 16]+arrRptData[20, 17]+arrRptData[20, 18];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行20列3 =( 行20列15 + 行20列16 + 行20列17 + 行20列18 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[21, 3];
+        mx2_3 = arrRptData[21, 15]+arrRptData[21, 16]+arrRptData[21, 17]+arrRptData[21, 18];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行21列3 =( 行21列15 + 行21列16 + 行21列17 + 行21列18 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[22, 3];
+        mx2_3 = arrRptData[22, 15]+arrRptData[22, 16]+arrRptData[22, 17]+arrRptData[22, 18];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行22列3 =( 行22列15 + 行22列16 + 行22列17 + 行22列18 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[23, 3];
+        mx2_3 = arrRptData[23, 15]+arrRptData[23, 16]+arrRptData[23, 17]+arrRptData[23, 18];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行23列3 =( 行23列15 + 行23列16 + 行23列17 + 行23列18 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[24, 3];
+        mx2_3 = arrRptData[24, 15]+arrRptData[24, 16]+arrRptData[24, 17]+arrRptData[24, 18];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行24列3 =( 行24列15 + 行24列16 + 行24列17 + 行24列18 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[25, 3];
+        mx2_3 = arrRptData[25, 15]+arrRptData[25, 16]+arrRptData[25, 17]+arrRptData[25, 18];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行25列3 =( 行25列15 + 行25列16 + 行25列17 + 行25列18 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        // Columns 19 to 28 must add up to exactly column 3. That is ten terms, and column 28 is
+        // the highest column index read anywhere in the method. This sets the minimum width of the
+        // grid's second dimension at 29.
+        mx1_3 = arrRptData[6, 3];
+        // The ten cells are added from left to right. Decimal addition is exact within range, so
+        // the order does not change the result unless the sum overflows.
+        mx2_3 = arrRptData[6, 19]+arrRptData[6, 20]+arrRptData[6, 21]+arrRptData[6, 22]+arrRptData[6, 23]+arrRptData[6, 24]+arrRptData[6, 25]+arrRptData[6, 26]+arrRptData[6, 27]+arrRptData[6, 28];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行6列3 =( 行6列19 + 行6列20 + 行6列21 + 行6列22 + 行6列23 + 行6列24 + 行6列25 + 行6列26 + 行6列27 + 行6列28 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[7, 3];
+        mx2_3 = arrRptData[7, 19]+arrRptData[7, 20]+arrRptData[7, 21]+arrRptData[7, 22]+arrRptData[7, 23]+arrRptData[7, 24]+arrRptData[7, 25]+arrRptData[7, 26]+arrRptData[7, 27]+arrRptData[7, 28];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行7列3 =( 行7列19 + 行7列20 + 行7列21 + 行7列22 + 行7列23 + 行7列24 + 行7列25 + 行7列26 + 行7列27 + 行7列28 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[8, 3];
+        mx2_3 = arrRptData[8, 19]+arrRptData[8, 20]+arrRptData[8, 21]+arrRptData[8, 22]+arrRptData[8, 23]+arrRptData[8, 24]+arrRptData[8, 25]+arrRptData[8, 26]+arrRptData[8, 27]+arrRptData[8, 28];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行8列3 =( 行8列19 + 行8列20 + 行8列21 + 行8列22 + 行8列23 + 行8列24 + 行8列25 + 行8列26 + 行8列27 + 行8列28 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[9, 3];
+        mx2_3 = arrRptData[9, 19]+arrRptData[9, 20]+arrRptData[9, 21]+arrRptData[9, 22]+arrRptData[9, 23]+arrRptData[9, 24]+arrRptData[9, 25]+arrRptData[9, 26]+arrRptData[9, 27]+arrRptData[9, 28];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行9列3 =( 行9列19 + 行9列20 + 行9列21 + 行9列22 + 行9列23 + 行9列24 + 行9列25 + 行9列26 + 行9列27 + 行9列28 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[10, 3];
+        mx2_3 = arrRptData[10, 19]+arrRptData[10, 20]+arrRptData[10, 21]+arrRptData[10, 22]+arrRptData[10, 23]+arrRptData[10, 24]+arrRptData[10, 25]+arrRptData[10, 26]+arrRptData[10, 27]+arrRptData[10, 28];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行10列3 =( 行10列19 + 行10列20 + 行10列21 + 行10列22 + 行10列23 + 行10列24 + 行10列25 + 行10列26 + 行10列27 + 行10列28 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[11, 3];
+        mx2_3 = arrRptData[11, 19]+arrRptData[11, 20]+arrRptData[11, 21]+arrRptData[11, 22]+arrRptData[11, 23]+arrRptData[11, 24]+arrRptData[11, 25]+arrRptData[11, 26]+arrRptData[11, 27]+arrRptData[11, 28];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行11列3 =( 行11列19 + 行11列20 + 行11列21 + 行11列22 + 行11列23 + 行11列24 + 行11列25 + 行11列26 + 行11列27 + 行11列28 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[12, 3];
+        mx2_3 = arrRptData[12, 19]+arrRptData[12, 20]+arrRptData[12, 21]+arrRptData[12, 22]+arrRptData[12, 23]+arrRptData[12, 24]+arrRptData[12, 25]+arrRptData[12, 26]+arrRptData[12, 27]+arrRptData[12, 28];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行12列3 =( 行12列19 + 行12列20 + 行12列21 + 行12列22 + 行12列23 + 行12列24 + 行12列25 + 行12列26 + 行12列27 + 行12列28 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[13, 3];
+        mx2_3 = arrRptData[13, 19]+arrRptData[13, 20]+arrRptData[13, 21]+arrRptData[13, 22]+arrRptData[13, 23]+arrRptData[13, 24]+arrRptData[13, 25]+arrRptData[13, 26]+arrRptData[13, 27]+arrRptData[13, 28];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行13列3 =( 行13列19 + 行13列20 + 行13列21 + 行13列22 + 行13列23 + 行13列24 + 行13列25 + 行13列26 + 行13列27 + 行13列28 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[14, 3];
+        mx2_3 = arrRptData[14, 19]+arrRptData[14, 20]+arrRptData[14, 21]+arrRptData[14, 22]+arrRptData[14, 23]+arrRptData[14, 24]+arrRptData[14, 25]+arrRptData[14, 26]+arrRptData[14, 27]+arrRptData[14, 28];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行14列3 =( 行14列19 + 行14列20 + 行14列21 + 行14列22 + 行14列23 + 行14列24 + 行14列25 + 行14列26 + 行14列27 + 行14列28 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[15, 3];
+        mx2_3 = arrRptData[15, 19]+arrRptData[15, 20]+arrRptData[15, 21]+arrRptData[15, 22]+arrRptData[15, 23]+arrRptData[15, 24]+arrRptData[15, 25]+arrRptData[15, 26]+arrRptData[15, 27]+arrRptData[15, 28];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行15列3 =( 行15列19 + 行15列20 + 行15列21 + 行15列22 + 行15列23 + 行15列24 + 行15列25 + 行15列26 + 行15列27 + 行15列28 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[16, 3];
+        mx2_3 = arrRptData[16, 19]+arrRptData[16, 20]+arrRptData[16, 21]+arrRptData[16, 22]+arrRptData[16, 23]+arrRptData[16, 24]+arrRptData[16, 25]+arrRptData[16, 26]+arrRptData[16, 27]+arrRptData[16, 28];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行16列3 =( 行16列19 + 行16列20 + 行16列21 + 行16列22 + 行16列23 + 行16列24 + 行16列25 + 行16列26 + 行16列27 + 行16列28 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[17, 3];
+        mx2_3 = arrRptData[17, 19]+arrRptData[17, 20]+arrRptData[17, 21]+arrRptData[17, 22]+arrRptData[17, 23]+arrRptData[17, 24]+arrRptData[17, 25]+arrRptData[17, 26]+arrRptData[17, 27]+arrRptData[17, 28];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行17列3 =( 行17列19 + 行17列20 + 行17列21 + 行17列22 + 行17列23 + 行17列24 + 行17列25 + 行17列26 + 行17列27 + 行17列28 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[18, 3];
+        mx2_3 = arrRptData[18, 19]+arrRptData[18, 20]+arrRptData[18, 21]+arrRptData[18, 22]+arrRptData[18, 23]+arrRptData[18, 24]+arrRptData[18, 25]+arrRptData[18, 26]+arrRptData[18, 27]+arrRptData[18, 28];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行18列3 =( 行18列19 + 行18列20 + 行18列21 + 行18列22 + 行18列23 + 行18列24 + 行18列25 + 行18列26 + 行18列27 + 行18列28 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[19, 3];
+        mx2_3 = arrRptData[19, 19]+arrRptData[19, 20]+arrRptData[19, 21]+arrRptData[19, 22]+arrRptData[19, 23]+arrRptData[19, 24]+arrRptData[19, 25]+arrRptData[19, 26]+arrRptData[19, 27]+arrRptData[19, 28];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行19列3 =( 行19列19 + 行19列20 + 行19列21 + 行19列22 + 行19列23 + 行19列24 + 行19列25 + 行19列26 + 行19列27 + 行19列28 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[20, 3];
+        mx2_3 = arrRptData[20, 19]+arrRptData[20, 20]+arrRptData[20, 21]+arrRptData[20, 22]+arrRptData[20, 23]+arrRptData[20, 24]+arrRptData[20, 25]+arrRptData[20, 26]+arrRptData[20, 27]+arrRptData[20, 28];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行20列3 =( 行20列19 + 行20列20 + 行20列21 + 行20列22 + 行20列23 + 行20列24 + 行20列25 + 行20列26 + 行20列27 + 行20列28 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[21, 3];
+        mx2_3 = arrRptData[21, 19]+arrRptData[21, 20]+arrRptData[21, 21]+arrRptData[21, 22]+arrRptData[21, 23]+arrRptData[21, 24]+arrRptData[21, 25]+arrRptData[21, 26]+arrRptData[21, 27]+arrRptData[21, 28];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行21列3 =( 行21列19 + 行21列20 + 行21列21 + 行21列22 + 行21列23 + 行21列24 + 行21列25 + 行21列26 + 行21列27 + 行21列28 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[22, 3];
+        mx2_3 = arrRptData[22, 19]+arrRptData[22, 20]+arrRptData[22, 21]+arrRptData[22, 22]+arrRptData[22, 23]+arrRptData[22, 24]+arrRptData[22, 25]+arrRptData[22, 26]+arrRptData[22, 27]+arrRptData[22, 28];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行22列3 =( 行22列19 + 行22列20 + 行22列21 + 行22列22 + 行22列23 + 行22列24 + 行22列25 + 行22列26 + 行22列27 + 行22列28 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[23, 3];
+        mx2_3 = arrRptData[23, 19]+arrRptData[23, 20]+arrRptData[23, 21]+arrRptData[23, 22]+arrRptData[23, 23]+arrRptData[23, 24]+arrRptData[23, 25]+arrRptData[23, 26]+arrRptData[23, 27]+arrRptData[23, 28];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行23列3 =( 行23列19 + 行23列20 + 行23列21 + 行23列22 + 行23列23 + 行23列24 + 行23列25 + 行23列26 + 行23列27 + 行23列28 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[24, 3];
+        mx2_3 = arrRptData[24, 19]+arrRptData[24, 20]+arrRptData[24, 21]+arrRptData[24, 22]+arrRptData[24, 23]+arrRptData[24, 24]+arrRptData[24, 25]+arrRptData[24, 26]+arrRptData[24, 27]+arrRptData[24, 28];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行24列3 =( 行24列19 + 行24列20 + 行24列21 + 行24列22 + 行24列23 + 行24列24 + 行24列25 + 行24列26 + 行24列27 + 行24列28 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[25, 3];
+        mx2_3 = arrRptData[25, 19]+arrRptData[25, 20]+arrRptData[25, 21]+arrRptData[25, 22]+arrRptData[25, 23]+arrRptData[25, 24]+arrRptData[25, 25]+arrRptData[25, 26]+arrRptData[25, 27]+arrRptData[25, 28];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行25列3 =( 行25列19 + 行25列20 + 行25列21 + 行25列22 + 行25列23 + 行25列24 + 行25列25 + 行25列26 + 行25列27 + 行25列28 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        // From here to the last per-row block, columns 11 to 14 and columns 15 to 18 are compared
+        // by running totals: first one column each, then two, then three. The four-column stage is
+        // the pair of equality blocks above, where both groups must equal column 3. Taken
+        // together, the running total of columns 11 onward may never fall below the running total
+        // of columns 15 onward. Example: columns 11 to 14 are 40, 30, 20, 10 and columns 15 to 18
+        // are 50, 20, 20, 10. That row fails only this first stage (40 >= 50), while the
+        // two-column (70 >= 70) and three-column (90 >= 90) stages pass.
+        mx1_3 = arrRptData[6, 11];
+        mx2_3 = arrRptData[6, 15];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行6列11 >= 行6列15 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[7, 11];
+        mx2_3 = arrRptData[7, 15];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行7列11 >= 行7列15 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[8, 11];
+        mx2_3 = arrRptData[8, 15];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行8列11 >= 行8列15 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[9, 11];
+        mx2_3 = arrRptData[9, 15];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行9列11 >= 行9列15 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[10, 11];
+        mx2_3 = arrRptData[10, 15];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行10列11 >= 行10列15 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[11, 11];
+        mx2_3 = arrRptData[11, 15];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行11列11 >= 行11列15 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[12, 11];
+        mx2_3 = arrRptData[12, 15];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行12列11 >= 行12列15 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[13, 11];
+        mx2_3 = arrRptData[13, 15];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行13列11 >= 行13列15 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[14, 11];
+        mx2_3 = arrRptData[14, 15];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行14列11 >= 行14列15 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[15, 11];
+        mx2_3 = arrRptData[15, 15];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行15列11 >= 行15列15 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[16, 11];
+        mx2_3 = arrRptData[16, 15];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行16列11 >= 行16列15 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[17, 11];
+        mx2_3 = arrRptData[17, 15];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行17列11 >= 行17列15 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[18, 11];
+        mx2_3 = arrRptData[18, 15];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行18列11 >= 行18列15 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[19, 11];
+        mx2_3 = arrRptData[19, 15];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行19列11 >= 行19列15 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[20, 11];
+        mx2_3 = arrRptData[20, 15];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行20列11 >= 行20列15 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[21, 11];
+        mx2_3 = arrRptData[21, 15];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行21列11 >= 行21列15 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[22, 11];
+        mx2_3 = arrRptData[22, 15];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行22列11 >= 行22列15 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[23, 11];
+        mx2_3 = arrRptData[23, 15];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行23列11 >= 行23列15 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[24, 11];
+        mx2_3 = arrRptData[24, 15];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行24列11 >= 行24列15 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[25, 11];
+        mx2_3 = arrRptData[25, 15];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行25列11 >= 行25列15 ("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        // Second running-total stage: columns 11 and 12 together must cover columns 15 and 16
+        // together. A row can pass this stage even after failing the single-column stage above.
+        // Example: 40 + 30 against 50 + 20 gives 70 >= 70.
+        mx1_3 = arrRptData[6, 11]+arrRptData[6, 12];
+        mx2_3 = arrRptData[6, 15]+arrRptData[6, 16];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            // For these grouped checks the appended line opens directly with the bracket of the
+            // left-hand sum, with no leading space. Anything that splits the returned text by line
+            // should not rely on every line starting with a space.
+            strFormulaErr = strFormulaErr + "( 行6列11 + 行6列12 )>=( 行6列15 + 行6列16 )("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[7, 11]+arrRptData[7, 12];
+        mx2_3 = arrRptData[7, 15]+arrRptData[7, 16];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + "( 行7列11 + 行7列12 )>=( 行7列15 + 行7列16 )("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[8, 11]+arrRptData[8, 12];
+        mx2_3 = arrRptData[8, 15]+arrRptData[8, 16];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + "( 行8列11 + 行8列12 )>=( 行8列15 + 行8列16 )("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[9, 11]+arrRptData[9, 12];
+        mx2_3 = arrRptData[9, 15]+arrRptData[9, 16];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + "( 行9列11 + 行9列12 )>=( 行9列15 + 行9列16 )("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[10, 11]+arrRptData[10, 12];
+        mx2_3 = arrRptData[10, 15]+arrRptData[10, 16];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + "( 行10列11 + 行10列12 )>=( 行10列15 + 行10列16 )("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[11, 11]+arrRptData[11, 12];
+        mx2_3 = arrRptData[11, 15]+arrRptData[11, 16];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + "( 行11列11 + 行11列12 )>=( 行11列15 + 行11列16 )("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[12, 11]+arrRptData[12, 12];
+        mx2_3 = arrRptData[12, 15]+arrRptData[12, 16];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + "( 行12列11 + 行12列12 )>=( 行12列15 + 行12列16 )("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[13, 11]+arrRptData[13, 12];
+        mx2_3 = arrRptData[13, 15]+arrRptData[13, 16];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + "( 行13列11 + 行13列12 )>=( 行13列15 + 行13列16 )("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[14, 11]+arrRptData[14, 12];
+        mx2_3 = arrRptData[14, 15]+arrRptData[14, 16];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + "( 行14列11 + 行14列12 )>=( 行14列15 + 行14列16 )("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[15, 11]+arrRptData[15, 12];
+        mx2_3 = arrRptData[15, 15]+arrRptData[15, 16];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + "( 行15列11 + 行15列12 )>=( 行15列15 + 行15列16 )("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[16, 11]+arrRptData[16, 12];
+        mx2_3 = arrRptData[16, 15]+arrRptData[16, 16];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + "( 行16列11 + 行16列12 )>=( 行16列15 + 行16列16 )("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[17, 11]+arrRptData[17, 12];
+        mx2_3 = arrRptData[17, 15]+arrRptData[17, 16];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + "( 行17列11 + 行17列12 )>=( 行17列15 + 行17列16 )("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[18, 11]+arrRptData[18, 12];
+        mx2_3 = arrRptData[18, 15]+arrRptData[18, 16];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + "( 行18列11 + 行18列12 )>=( 行18列15 + 行18列16 )("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[19, 11]+arrRptData[19, 12];
+        mx2_3 = arrRptData[19, 15]+arrRptData[19, 16];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + "( 行19列11 + 行19列12 )>=( 行19列15 + 行19列16 )("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[20, 11]+arrRptData[20, 12];
+        mx2_3 = arrRptData[20, 15]+arrRptData[20, 16];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + "( 行20列11 + 行20列12 )>=( 行20列15 + 行20列16 )("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[21, 11]+arrRptData[21, 12];
+        mx2_3 = arrRptData[21, 15]+arrRptData[21, 16];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + "( 行21列11 + 行21列12 )>=( 行21列15 + 行21列16 )("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[22, 11]+arrRptData[22, 12];
+        mx2_3 = arrRptData[22, 15]+arrRptData[22, 16];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + "( 行22列11 + 行22列12 )>=( 行22列15 + 行22列16 )("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[23, 11]+arrRptData[23, 12];
+        mx2_3 = arrRptData[23, 15]+arrRptData[23, 16];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + "( 行23列11 + 行23列12 )>=( 行23列15 + 行23列16 )("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[24, 11]+arrRptData[24, 12];
+        mx2_3 = arrRptData[24, 15]+arrRptData[24, 16];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + "( 行24列11 + 行24列12 )>=( 行24列15 + 行24列16 )("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[25, 11]+arrRptData[25, 12];
+        mx2_3 = arrRptData[25, 15]+arrRptData[25, 16];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + "( 行25列11 + 行25列12 )>=( 行25列15 + 行25列16 )("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        // Third prefix check: columns 11 to 13 must cover columns 15 to 17. The equality checks
+        // above make columns 11 to 14 and columns 15 to 18 both add up to column 3. For a row that
+        // passes both, this check therefore fails exactly when column 14 is larger than column 18.
+        // Example: column 3 is 100, columns 11 to 14 are 40, 30, 20, 10 and columns 15 to 18 are
+        // 30, 30, 25, 15. Then 90 >= 85 holds and 10 <= 15 holds, so the row passes.
+        mx1_3 = arrRptData[6, 11]+arrRptData[6, 12]+arrRptData[6, 13];
+        mx2_3 = arrRptData[6, 15]+arrRptData[6, 16]+arrRptData[6, 17];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + "( 行6列11 + 行6列12 + 行6列13 )>=( 行6列15 + 行6列16 + 行6列17 )("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[7, 11]+arrRptData[7, 12]+arrRptData[7, 13];
+        mx2_3 = arrRptData[7, 15]+arrRptData[7, 16]+arrRptData[7, 17];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + "( 行7列11 + 行7列12 + 行7列13 )>=( 行7列15 + 行7列16 + 行7列17 )("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[8, 11]+arrRptData[8, 12]+arrRptData[8, 13];
+        mx2_3 = arrRptData[8, 15]+arrRptData[8, 16]+arrRptData[8, 17];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + "( 行8列11 + 行8列12 + 行8列13 )>=( 行8列15 + 行8列16 + 行8列17 )("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[9, 11]+arrRptData[9, 12]+arrRptData[9, 13];
+        mx2_3 = arrRptData[9, 15]+arrRptData[9, 16]+arrRptData[9, 17];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + "( 行9列11 + 行9列12 + 行9列13 )>=( 行9列15 + 行9列16 + 行9列17 )("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[10, 11]+arrRptData[10, 12]+arrRptData[10, 13];
+        mx2_3 = arrRptData[10, 15]+arrRptData[10, 16]+arrRptData[10, 17];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + "( 行10列11 + 行10列12 + 行10列13 )>=( 行10列15 + 行10列16 + 行10列17 )("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[11, 11]+arrRptData[11, 12]+arrRptData[11, 13];
+        mx2_3 = arrRptData[11, 15]+arrRptData[11, 16]+arrRptData[11, 17];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + "( 行11列11 + 行11列12 + 行11列13 )>=( 行11列15 + 行11列16 + 行11列17 )("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[12, 11]+arrRptData[12, 12]+arrRptData[12, 13];
+        mx2_3 = arrRptData[12, 15]+arrRptData[12, 16]+arrRptData[12, 17];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + "( 行12列11 + 行12列12 + 行12列13 )>=( 行12列15 + 行12列16 + 行12列17 )("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[13, 11]+arrRptData[13, 12]+arrRptData[13, 13];
+        mx2_3 = arrRptData[13, 15]+arrRptData[13, 16]+arrRptData[13, 17];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + "( 行13列11 + 行13列12 + 行13列13 )>=( 行13列15 + 行13列16 + 行13列17 )("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[14, 11]+arrRptData[14, 12]+arrRptData[14, 13];
+        mx2_3 = arrRptData[14, 15]+arrRptData[14, 16]+arrRptData[14, 17];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + "( 行14列11 + 行14列12 + 行14列13 )>=( 行14列15 + 行14列16 + 行14列17 )("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[15, 11]+arrRptData[15, 12]+arrRptData[15, 13];
+        mx2_3 = arrRptData[15, 15]+arrRptData[15, 16]+arrRptData[15, 17];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + "( 行15列11 + 行15列12 + 行15列13 )>=( 行15列15 + 行15列16 + 行15列17 )("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[16, 11]+arrRptData[16, 12]+arrRptData[16, 13];
+        mx2_3 = arrRptData[16, 15]+arrRptData[16, 16]+arrRptData[16, 17];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + "( 行16列11 + 行16列12 + 行16列13 )>=( 行16列15 + 行16列16 + 行16列17 )("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[17, 11]+arrRptData[17, 12]+arrRptData[17, 13];
+        mx2_3 = arrRptData[17, 15]+arrRptData[17, 16]+arrRptData[17, 17];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + "( 行17列11 + 行17列12 + 行17列13 )>=( 行17列15 + 行17列16 + 行17列17 )("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[18, 11]+arrRptData[18, 12]+arrRptData[18, 13];
+        mx2_3 = arrRptData[18, 15]+arrRptData[18, 16]+arrRptData[18, 17];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + "( 行18列11 + 行18列12 + 行18列13 )>=( 行18列15 + 行18列16 + 行18列17 )("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[19, 11]+arrRptData[19, 12]+arrRptData[19, 13];
+        mx2_3 = arrRptData[19, 15]+arrRptData[19, 16]+arrRptData[19, 17];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + "( 行19列11 + 行19列12 + 行19列13 )>=( 行19列15 + 行19列16 + 行19列17 )("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[20, 11]+arrRptData[20, 12]+arrRptData[20, 13];
+        mx2_3 = arrRptData[20, 15]+arrRptData[20, 16]+arrRptData[20, 17];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + "( 行20列11 + 行20列12 + 行20列13 )>=( 行20列15 + 行20列16 + 行20列17 )("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[21, 11]+arrRptData[21, 12]+arrRptData[21, 13];
+        mx2_3 = arrRptData[21, 15]+arrRptData[21, 16]+arrRptData[21, 17];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + "( 行21列11 + 行21列12 + 行21列13 )>=( 行21列15 + 行21列16 + 行21列17 )("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[22, 11]+arrRptData[22, 12]+arrRptData[22, 13];
+        mx2_3 = arrRptData[22, 15]+arrRptData[22, 16]+arrRptData[22, 17];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + "( 行22列11 + 行22列12 + 行22列13 )>=( 行22列15 + 行22列16 + 行22列17 )("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[23, 11]+arrRptData[23, 12]+arrRptData[23, 13];
+        mx2_3 = arrRptData[23, 15]+arrRptData[23, 16]+arrRptData[23, 17];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + "( 行23列11 + 行23列12 + 行23列13 )>=( 行23列15 + 行23列16 + 行23列17 )("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[24, 11]+arrRptData[24, 12]+arrRptData[24, 13];
+        mx2_3 = arrRptData[24, 15]+arrRptData[24, 16]+arrRptData[24, 17];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + "( 行24列11 + 行24列12 + 行24列13 )>=( 行24列15 + 行24列16 + 行24列17 )("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[25, 11]+arrRptData[25, 12]+arrRptData[25, 13];
+        mx2_3 = arrRptData[25, 15]+arrRptData[25, 16]+arrRptData[25, 17];
+        if (!( mx1_3>=mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + "( 行25列11 + 行25列12 + 行25列13 )>=( 行25列15 + 行25列16 + 行25列17 )("+mx1_3.ToString()+">="+mx2_3.ToString()+")"+"\r\n";
+        }
+        // Total-row checks: for each column from 3 to 28, row 6 must equal the sum of rows 7 to
+        // 25. Row 6 is also checked alone in every per-row block above. A wrong value in row 6 can
+        // therefore be reported both here and there, while a wrong detail row shows up here only
+        // as a mismatch on the total.
+        mx1_3 = arrRptData[6, 3];
+        // Adds the 19 detail rows, 7 to 25, for column 3. If a detail row is added or removed in
+        // the layout, this sum and every other column-total sum must change together with the
+        // per-row blocks.
+        mx2_3 = arrRptData[7, 3]+arrRptData[8, 3]+arrRptData[9, 3]+arrRptData[10, 3]+arrRptData[11, 3]+arrRptData[12, 3]+arrRptData[13, 3]+arrRptData[14, 3]+arrRptData[15, 3]+arrRptData[16, 3]+arrRptData[17, 3]+arrRptData[18, 3]+arrRptData[19, 3]+arrRptData[20, 3]+arrRptData[21, 3]+arrRptData[22, 3]+arrRptData[23, 3]+arrRptData[24, 3]+arrRptData[25, 3];
+        if (!( mx1_3==mx2_3 ))
+        {
+            // The message names all 19 summed cells, but the bracket shows only the total row
+            // value and the computed sum. The line can be long, so anything that displays it
+            // should allow for that.
+            strFormulaErr = strFormulaErr + " 行6列3 =( 行7列3 + 行8列3 + 行9列3 + 行10列3 + 行11列3 + 行12列3 + 行13列3 + 行14列3 + 行15列3 + 行16列3 + 行17列3 + 行18列3 + 行19列3 + 行20列3 + 行21列3 + 行22列3 + 行23列3 + 行24列3 + 行25列3 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        // Same total-row rule for column 4. Each column from 3 to 28 gets one such check, in
+        // ascending column order, and that order is also the order of any lines they add.
+        mx1_3 = arrRptData[6, 4];
+        mx2_3 = arrRptData[7, 4]+arrRptData[8, 4]+arrRptData[9, 4]+arrRptData[10, 4]+arrRptData[11, 4]+arrRptData[12, 4]+arrRptData[13, 4]+arrRptData[14, 4]+arrRptData[15, 4]+arrRptData[16, 4]+arrRptData[17, 4]+arrRptData[18, 4]+arrRptData[19, 4]+arrRptData[20, 4]+arrRptData[21, 4]+arrRptData[22, 4]+arrRptData[23, 4]+arrRptData[24, 4]+arrRptData[25, 4];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行6列4 =( 行7列4 + 行8列4 + 行9列4 + 行10列4 + 行11列4 + 行12列4 + 行13列4 + 行14列4 + 行15列4 + 行16列4 + 行17列4 + 行18列4 + 行19列4 + 行20列4 + 行21列4 + 行22列4 + 行23列4 + 行24列4 + 行25列4 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[6, 5];
+        mx2_3 = arrRptData[7, 5]+arrRptData[8, 5]+arrRptData[9, 5]+arrRptData[10, 5]+arrRptData[11, 5]+arrRptData[12, 5]+arrRptData[13, 5]+arrRptData[14, 5]+arrRptData[15, 5]+arrRptData[16, 5]+arrRptData[17, 5]+arrRptData[18, 5]+arrRptData[19, 5]+arrRptData[20, 5]+arrRptData[21, 5]+arrRptData[22, 5]+arrRptData[23, 5]+arrRptData[24, 5]+arrRptData[25, 5];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行6列5 =( 行7列5 + 行8列5 + 行9列5 + 行10列5 + 行11列5 + 行12列5 + 行13列5 + 行14列5 + 行15列5 + 行16列5 + 行17列5 + 行18列5 + 行19列5 + 行20列5 + 行21列5 + 行22列5 + 行23列5 + 行24列5 + 行25列5 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[6, 6];
+        mx2_3 = arrRptData[7, 6]+arrRptData[8, 6]+arrRptData[9, 6]+arrRptData[10, 6]+arrRptData[11, 6]+arrRptData[12, 6]+arrRptData[13, 6]+arrRptData[14, 6]+arrRptData[15, 6]+arrRptData[16, 6]+arrRptData[17, 6]+arrRptData[18, 6]+arrRptData[19, 6]+arrRptData[20, 6]+arrRptData[21, 6]+arrRptData[22, 6]+arrRptData[23, 6]+arrRptData[24, 6]+arrRptData[25, 6];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行6列6 =( 行7列6 + 行8列6 + 行9列6 + 行10列6 + 行11列6 + 行12列6 + 行13列6 + 行14列6 + 行15列6 + 行16列6 + 行17列6 + 行18列6 + 行19列6 + 行20列6 + 行21列6 + 行22列6 + 行23列6 + 行24列6 + 行25列6 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[6, 7];
+        mx2_3 = arrRptData[7, 7]+arrRptData[8, 7]+arrRptData[9, 7]+arrRptData[10, 7]+arrRptData[11, 7]+arrRptData[12, 7]+arrRptData[13, 7]+arrRptData[14, 7]+arrRptData[15, 7]+arrRptData[16, 7]+arrRptData[17, 7]+arrRptData[18, 7]+arrRptData[19, 7]+arrRptData[20, 7]+arrRptData[21, 7]+arrRptData[22, 7]+arrRptData[23, 7]+arrRptData[24, 7]+arrRptData[25, 7];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行6列7 =( 行7列7 + 行8列7 + 行9列7 + 行10列7 + 行11列7 + 行12列7 + 行13列7 + 行14列7 + 行15列7 + 行16列7 + 行17列7 + 行18列7 + 行19列7 + 行20列7 + 行21列7 + 行22列7 + 行23列7 + 行24列7 + 行25列7 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[6, 8];
+        mx2_3 = arrRptData[7, 8]+arrRptData[8, 8]+arrRptData[9, 8]+arrRptData[10, 8]+arrRptData[11, 8]+arrRptData[12, 8]+arrRptData[13, 8]+arrRptData[14, 8]+arrRptData[15, 8]+arrRptData[16, 8]+arrRptData[17, 8]+arrRptData[18, 8]+arrRptData[19, 8]+arrRptData[20, 8]+arrRptData[21, 8]+arrRptData[22, 8]+arrRptData[23, 8]+arrRptData[24, 8]+arrRptData[25, 8];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行6列8 =( 行7列8 + 行8列8 + 行9列8 + 行10列8 + 行11列8 + 行12列8 + 行13列8 + 行14列8 + 行15列8 + 行16列8 + 行17列8 + 行18列8 + 行19列8 + 行20列8 + 行21列8 + 行22列8 + 行23列8 + 行24列8 + 行25列8 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[6, 9];
+        mx2_3 = arrRptData[7, 9]+arrRptData[8, 9]+arrRptData[9, 9]+arrRptData[10, 9]+arrRptData[11, 9]+arrRptData[12, 9]+arrRptData[13, 9]+arrRptData[14, 9]+arrRptData[15, 9]+arrRptData[16, 9]+arrRptData[17, 9]+arrRptData[18, 9]+arrRptData[19, 9]+arrRptData[20, 9]+arrRptData[21, 9]+arrRptData[22, 9]+arrRptData[23, 9]+arrRptData[24, 9]+arrRptData[25, 9];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行6列9 =( 行7列9 + 行8列9 + 行9列9 + 行10列9 + 行11列9 + 行12列9 + 行13列9 + 行14列9 + 行15列9 + 行16列9 + 行17列9 + 行18列9 + 行19列9 + 行20列9 + 行21列9 + 行22列9 + 行23列9 + 行24列9 + 行25列9 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[6, 10];
+        mx2_3 = arrRptData[7, 10]+arrRptData[8, 10]+arrRptData[9, 10]+arrRptData[10, 10]+arrRptData[11, 10]+arrRptData[12, 10]+arrRptData[13, 10]+arrRptData[14, 10]+arrRptData[15, 10]+arrRptData[16, 10]+arrRptData[17, 10]+arrRptData[18, 10]+arrRptData[19, 10]+arrRptData[20, 10]+arrRptData[21, 10]+arrRptData[22, 10]+arrRptData[23, 10]+arrRptData[24, 10]+arrRptData[25, 10];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行6列10 =( 行7列10 + 行8列10 + 行9列10 + 行10列10 + 行11列10 + 行12列10 + 行13列10 + 行14列10 + 行15列10 + 行16列10 + 行17列10 + 行18列10 + 行19列10 + 行20列10 + 行21列10 + 行22列10 + 行23列10 + 行24列10 + 行25列10 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        // From column 11 on, the total-row checks cover the columns that also take part in the
+        // group equalities and running-total comparisons. A detail-row error in these columns can
+        // therefore appear both in its own row's lines and in the total mismatch here.
+        mx1_3 = arrRptData[6, 11];
+        mx2_3 = arrRptData[7, 11]+arrRptData[8, 11]+arrRptData[9, 11]+arrRptData[10, 11]+arrRptData[11, 11]+arrRptData[12, 11]+arrRptData[13, 11]+arrRptData[14, 11]+arrRptData[15, 11]+arrRptData[16, 11]+arrRptData[17, 11]+arrRptData[18, 11]+arrRptData[19, 11]+arrRptData[20, 11]+arrRptData[21, 11]+arrRptData[22, 11]+arrRptData[23, 11]+arrRptData[24, 11]+arrRptData[25, 11];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行6列11 =( 行7列11 + 行8列11 + 行9列11 + 行10列11 + 行11列11 + 行12列11 + 行13列11 + 行14列11 + 行15列11 + 行16列11 + 行17列11 + 行18列11 + 行19列11 + 行20列11 + 行21列11 + 行22列11 + 行23列11 + 行24列11 + 行25列11 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[6, 12];
+        mx2_3 = arrRptData[7, 12]+arrRptData[8, 12]+arrRptData[9, 12]+arrRptData[10, 12]+arrRptData[11, 12]+arrRptData[12, 12]+arrRptData[13, 12]+arrRptData[14, 12]+arrRptData[15, 12]+arrRptData[16, 12]+arrRptData[17, 12]+arrRptData[18, 12]+arrRptData[19, 12]+arrRptData[20, 12]+arrRptData[21, 12]+arrRptData[22, 12]+arrRptData[23, 12]+arrRptData[24, 12]+arrRptData[25, 12];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行6列12 =( 行7列12 + 行8列12 + 行9列12 + 行10列12 + 行11列12 + 行12列12 + 行13列12 + 行14列12 + 行15列12 + 行16列12 + 行17列12 + 行18列12 + 行19列12 + 行20列12 + 行21列12 + 行22列12 + 行23列12 + 行24列12 + 行25列12 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[6, 13];
+        mx2_3 = arrRptData[7, 13]+arrRptData[8, 13]+arrRptData[9, 13]+arrRptData[10, 13]+arrRptData[11, 13]+arrRptData[12, 13]+arrRptData[13, 13]+arrRptData[14, 13]+arrRptData[15, 13]+arrRptData[16, 13]+arrRptData[17, 13]+arrRptData[18, 13]+arrRptData[19, 13]+arrRptData[20, 13]+arrRptData[21, 13]+arrRptData[22, 13]+arrRptData[23, 13]+arrRptData[24, 13]+arrRptData[25, 13];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行6列13 =( 行7列13 + 行8列13 + 行9列13 + 行10列13 + 行11列13 + 行12列13 + 行13列13 + 行14列13 + 行15列13 + 行16列13 + 行17列13 + 行18列13 + 行19列13 + 行20列13 + 行21列13 + 行22列13 + 行23列13 + 行24列13 + 行25列13 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[6, 14];
+        mx2_3 = arrRptData[7, 14]+arrRptData[8, 14]+arrRptData[9, 14]+arrRptData[10, 14]+arrRptData[11, 14]+arrRptData[12, 14]+arrRptData[13, 14]+arrRptData[14, 14]+arrRptData[15, 14]+arrRptData[16, 14]+arrRptData[17, 14]+arrRptData[18, 14]+arrRptData[19, 14]+arrRptData[20, 14]+arrRptData[21, 14]+arrRptData[22, 14]+arrRptData[23, 14]+arrRptData[24, 14]+arrRptData[25, 14];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行6列14 =( 行7列14 + 行8列14 + 行9列14 + 行10列14 + 行11列14 + 行12列14 + 行13列14 + 行14列14 + 行15列14 + 行16列14 + 行17列14 + 行18列14 + 行19列14 + 行20列14 + 行21列14 + 行22列14 + 行23列14 + 行24列14 + 行25列14 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[6, 15];
+        mx2_3 = arrRptData[7, 15]+arrRptData[8, 15]+arrRptData[9, 15]+arrRptData[10, 15]+arrRptData[11, 15]+arrRptData[12, 15]+arrRptData[13, 15]+arrRptData[14, 15]+arrRptData[15, 15]+arrRptData[16, 15]+arrRptData[17, 15]+arrRptData[18, 15]+arrRptData[19, 15]+arrRptData[20, 15]+arrRptData[21, 15]+arrRptData[22, 15]+arrRptData[23, 15]+arrRptData[24, 15]+arrRptData[25, 15];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行6列15 =( 行7列15 + 行8列15 + 行9列15 + 行10列15 + 行11列15 + 行12列15 + 行13列15 + 行14列15 + 行15列15 + 行16列15 + 行17列15 + 行18列15 + 行19列15 + 行20列15 + 行21列15 + 行22列15 + 行23列15 + 行24列15 + 行25列15 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[6, 16];
+        mx2_3 = arrRptData[7, 16]+arrRptData[8, 16]+arrRptData[9, 16]+arrRptData[10, 16]+arrRptData[11, 16]+arrRptData[12, 16]+arrRptData[13, 16]+arrRptData[14, 16]+arrRptData[15, 16]+arrRptData[16, 16]+arrRptData[17, 16]+arrRptData[18, 16]+arrRptData[19, 16]+arrRptData[20, 16]+arrRptData[21, 16]+arrRptData[22, 16]+arrRptData[23, 16]+arrRptData[24, 16]+arrRptData[25, 16];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行6列16 =( 行7列16 + 行8列16 + 行9列16 + 行10列16 + 行11列16 + 行12列16 + 行13列16 + 行14列16 + 行15列16 + 行16列16 + 行17列16 + 行18列16 + 行19列16 + 行20列16 + 行21列16 + 行22列16 + 行23列16 + 行24列16 + 行25列16 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[6, 17];
+        mx2_3 = arrRptData[7, 17]+arrRptData[8, 17]+arrRptData[9, 17]+arrRptData[10, 17]+arrRptData[11, 17]+arrRptData[12, 17]+arrRptData[13, 17]+arrRptData[14, 17]+arrRptData[15, 17]+arrRptData[16, 17]+arrRptData[17, 17]+arrRptData[18, 17]+arrRptData[19, 17]+arrRptData[20, 17]+arrRptData[21, 17]+arrRptData[22, 17]+arrRptData[23, 17]+arrRptData[24, 17]+arrRptData[25, 17];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行6列17 =( 行7列17 + 行8列17 + 行9列17 + 行10列17 + 行11列17 + 行12列17 + 行13列17 + 行14列17 + 行15列17 + 行16列17 + 行17列17 + 行18列17 + 行19列17 + 行20列17 + 行21列17 + 行22列17 + 行23列17 + 行24列17 + 行25列17 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[6, 18];
+        mx2_3 = arrRptData[7, 18]+arrRptData[8, 18]+arrRptData[9, 18]+arrRptData[10, 18]+arrRptData[11, 18]+arrRptData[12, 18]+arrRptData[13, 18]+arrRptData[14, 18]+arrRptData[15, 18]+arrRptData[16, 18]+arrRptData[17, 18]+arrRptData[18, 18]+arrRptData[19, 18]+arrRptData[20, 18]+arrRptData[21, 18]+arrRptData[22, 18]+arrRptData[23, 18]+arrRptData[24, 18]+arrRptData[25, 18];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行6列18 =( 行7列18 + 行8列18 + 行9列18 + 行10列18 + 行11列18 + 行12列18 + 行13列18 + 行14列18 + 行15列18 + 行16列18 + 行17列18 + 行18列18 + 行19列18 + 行20列18 + 行21列18 + 行22列18 + 行23列18 + 行24列18 + 行25列18 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[6, 19];
+        mx2_3 = arrRptData[7, 19]+arrRptData[8, 19]+arrRptData[9, 19]+arrRptData[10, 19]+arrRptData[11, 19]+arrRptData[12, 19]+arrRptData[13, 19]+arrRptData[14, 19]+arrRptData[15, 19]+arrRptData[16, 19]+arrRptData[17, 19]+arrRptData[18, 19]+arrRptData[19, 19]+arrRptData[20, 19]+arrRptData[21, 19]+arrRptData[22, 19]+arrRptData[23, 19]+arrRptData[24, 19]+arrRptData[25, 19];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行6列19 =( 行7列19 + 行8列19 + 行9列19 + 行10列19 + 行11列19 + 行12列19 + 行13列19 + 行14列19 + 行15列19 + 行16列19 + 行17列19 + 行18列19 + 行19列19 + 行20列19 + 行21列19 + 行22列19 + 行23列19 + 行24列19 + 行25列19 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[6, 20];
+        mx2_3 = arrRptData[7, 20]+arrRptData[8, 20]+arrRptData[9, 20]+arrRptData[10, 20]+arrRptData[11, 20]+arrRptData[12, 20]+arrRptData[13, 20]+arrRptData[14, 20]+arrRptData[15, 20]+arrRptData[16, 20]+arrRptData[17, 20]+arrRptData[18, 20]+arrRptData[19, 20]+arrRptData[20, 20]+arrRptData[21, 20]+arrRptData[22, 20]+arrRptData[23, 20]+arrRptData[24, 20]+arrRptData[25, 20];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行6列20 =( 行7列20 + 行8列20 + 行9列20 + 行10列20 + 行11列20 + 行12列20 + 行13列20 + 行14列20 + 行15列20 + 行16列20 + 行17列20 + 行18列20 + 行19列20 + 行20列20 + 行21列20 + 行22列20 + 行23列20 + 行24列20 + 行25列20 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[6, 21];
+        mx2_3 = arrRptData[7, 21]+arrRptData[8, 21]+arrRptData[9, 21]+arrRptData[10, 21]+arrRptData[11, 21]+arrRptData[12, 21]+arrRptData[13, 21]+arrRptData[14, 21]+arrRptData[15, 21]+arrRptData[16, 21]+arrRptData[17, 21]+arrRptData[18, 21]+arrRptData[19, 21]+arrRptData[20, 21]+arrRptData[21, 21]+arrRptData[22, 21]+arrRptData[23, 21]+arrRptData[24, 21]+arrRptData[25, 21];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行6列21 =( 行7列21 + 行8列21 + 行9列21 + 行10列21 + 行11列21 + 行12列21 + 行13列21 + 行14列21 + 行15列21 + 行16列21 + 行17列21 + 行18列21 + 行19列21 + 行20列21 + 行21列21 + 行22列21 + 行23列21 + 行24列21 + 行25列21 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[6, 22];
+        mx2_3 = arrRptData[7, 22]+arrRptData[8, 22]+arrRptData[9, 22]+arrRptData[10, 22]+arrRptData[11, 22]+arrRptData[12, 22]+arrRptData[13, 22]+arrRptData[14, 22]+arrRptData[15, 22]+arrRptData[16, 22]+arrRptData[17, 22]+arrRptData[18, 22]+arrRptData[19, 22]+arrRptData[20, 22]+arrRptData[21, 22]+arrRptData[22, 22]+arrRptData[23, 22]+arrRptData[24, 22]+arrRptData[25, 22];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行6列22 =( 行7列22 + 行8列22 + 行9列22 + 行10列22 + 行11列22 + 行12列22 + 行13列22 + 行14列22 + 行15列22 + 行16列22 + 行17列22 + 行18列22 + 行19列22 + 行20列22 + 行21列22 + 行22列22 + 行23列22 + 行24列22 + 行25列22 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[6, 23];
+        mx2_3 = arrRptData[7, 23]+arrRptData[8, 23]+arrRptData[9, 23]+arrRptData[10, 23]+arrRptData[11, 23]+arrRptData[12, 23]+arrRptData[13, 23]+arrRptData[14, 23]+arrRptData[15, 23]+arrRptData[16, 23]+arrRptData[17, 23]+arrRptData[18, 23]+arrRptData[19, 23]+arrRptData[20, 23]+arrRptData[21, 23]+arrRptData[22, 23]+arrRptData[23, 23]+arrRptData[24, 23]+arrRptData[25, 23];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行6列23 =( 行7列23 + 行8列23 + 行9列23 + 行10列23 + 行11列23 + 行12列23 + 行13列23 + 行14列23 + 行15列23 + 行16列23 + 行17列23 + 行18列23 + 行19列23 + 行20列23 + 行21列23 + 行22列23 + 行23列23 + 行24列23 + 行25列23 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[6, 24];
+        mx2_3 = arrRptData[7, 24]+arrRptData[8, 24]+arrRptData[9, 24]+arrRptData[10, 24]+arrRptData[11, 24]+arrRptData[12, 24]+arrRptData[13, 24]+arrRptData[14, 24]+arrRptData[15, 24]+arrRptData[16, 24]+arrRptData[17, 24]+arrRptData[18, 24]+arrRptData[19, 24]+arrRptData[20, 24]+arrRptData[21, 24]+arrRptData[22, 24]+arrRptData[23, 24]+arrRptData[24, 24]+arrRptData[25, 24];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行6列24 =( 行7列24 + 行8列24 + 行9列24 + 行10列24 + 行11列24 + 行12列24 + 行13列24 + 行14列24 + 行15列24 + 行16列24 + 行17列24 + 行18列24 + 行19列24 + 行20列24 + 行21列24 + 行22列24 + 行23列24 + 行24列24 + 行25列24 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[6, 25];
+        mx2_3 = arrRptData[7, 25]+arrRptData[8, 25]+arrRptData[9, 25]+arrRptData[10, 25]+arrRptData[11, 25]+arrRptData[12, 25]+arrRptData[13, 25]+arrRptData[14, 25]+arrRptData[15, 25]+arrRptData[16, 25]+arrRptData[17, 25]+arrRptData[18, 25]+arrRptData[19, 25]+arrRptData[20, 25]+arrRptData[21, 25]+arrRptData[22, 25]+arrRptData[23, 25]+arrRptData[24, 25]+arrRptData[25, 25];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行6列25 =( 行7列25 + 行8列25 + 行9列25 + 行10列25 + 行11列25 + 行12列25 + 行13列25 + 行14列25 + 行15列25 + 行16列25 + 行17列25 + 行18列25 + 行19列25 + 行20列25 + 行21列25 + 行22列25 + 行23列25 + 行24列25 + 行25列25 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[6, 26];
+        mx2_3 = arrRptData[7, 26]+arrRptData[8, 26]+arrRptData[9, 26]+arrRptData[10, 26]+arrRptData[11, 26]+arrRptData[12, 26]+arrRptData[13, 26]+arrRptData[14, 26]+arrRptData[15, 26]+arrRptData[16, 26]+arrRptData[17, 26]+arrRptData[18, 26]+arrRptData[19, 26]+arrRptData[20, 26]+arrRptData[21, 26]+arrRptData[22, 26]+arrRptData[23, 26]+arrRptData[24, 26]+arrRptData[25, 26];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行6列26 =( 行7列26 + 行8列26 + 行9列26 + 行10列26 + 行11列26 + 行12列26 + 行13列26 + 行14列26 + 行15列26 + 行16列26 + 行17列26 + 行18列26 + 行19列26 + 行20列26 + 行21列26 + 行22列26 + 行23列26 + 行24列26 + 行25列26 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        mx1_3 = arrRptData[6, 27];
+        mx2_3 = arrRptData[7, 27]+arrRptData[8, 27]+arrRptData[9, 27]+arrRptData[10, 27]+arrRptData[11, 27]+arrRptData[12, 27]+arrRptData[13, 27]+arrRptData[14, 27]+arrRptData[15, 27]+arrRptData[16, 27]+arrRptData[17, 27]+arrRptData[18, 27]+arrRptData[19, 27]+arrRptData[20, 27]+arrRptData[21, 27]+arrRptData[22, 27]+arrRptData[23, 27]+arrRptData[24, 27]+arrRptData[25, 27];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行6列27 =( 行7列27 + 行8列27 + 行9列27 + 行10列27 + 行11列27 + 行12列27 + 行13列27 + 行14列27 + 行15列27 + 行16列27 + 行17列27 + 行18列27 + 行19列27 + 行20列27 + 行21列27 + 行22列27 + 行23列27 + 行24列27 + 行25列27 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        // Column 28 is the last column checked against the total row. It matches the highest
+        // column read by the ten-column equality above.
+        mx1_3 = arrRptData[6, 28];
+        mx2_3 = arrRptData[7, 28]+arrRptData[8, 28]+arrRptData[9, 28]+arrRptData[10, 28]+arrRptData[11, 28]+arrRptData[12, 28]+arrRptData[13, 28]+arrRptData[14, 28]+arrRptData[15, 28]+arrRptData[16, 28]+arrRptData[17, 28]+arrRptData[18, 28]+arrRptData[19, 28]+arrRptData[20, 28]+arrRptData[21, 28]+arrRptData[22, 28]+arrRptData[23, 28]+arrRptData[24, 28]+arrRptData[25, 28];
+        if (!( mx1_3==mx2_3 ))
+        {
+            strFormulaErr = strFormulaErr + " 行6列28 =( 行7列28 + 行8列28 + 行9列28 + 行10列28 + 行11列28 + 行12列28 + 行13列28 + 行14列28 + 行15列28 + 行16列28 + 行17列28 + 行18列28 + 行19列28 + 行20列28 + 行21列28 + 行22列28 + 行23列28 + 行24列28 + 行25列28 )("+mx1_3.ToString()+"=="+mx2_3.ToString()+")"+"\r\n";
+        }
+        // Returns the collected lines, and an empty string when every check passed. Each line ends
+        // with CR LF, so a non-empty result always ends with a line break.
+        return strFormulaErr;
+    }
+}

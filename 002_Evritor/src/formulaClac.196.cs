@@ -1,0 +1,2716 @@
+using System;
+
+/// <summary>
+/// The class holds no fields, so nothing carries over between calls. checkN2132 depends only on the
+/// grid it is given.
+/// </summary>
+public class formulaClac
+{
+    /// <summary>
+    /// Checks every cross-cell rule of this form against arrRptData and returns one text line per
+    /// broken rule. The grid is indexed as [行, 列], which is how each message names a cell. An empty
+    /// string means every rule held, and an all-zero grid passes every rule. The grid is only read,
+    /// never written. Only rows 7 to 35 and columns 3 to 31 are read, so the first dimension needs
+    /// at least 36 entries and the second at least 32. A smaller grid throws
+    /// IndexOutOfRangeException at its first out-of-range read, and a null grid throws
+    /// NullReferenceException at the first read; either way no partial result is returned. A failed
+    /// rule does not stop later rules, so one wrong cell can appear in several lines.
+    /// </summary>
+    public string checkN2132(decimal[,] arrRptData)
+    {
+        // Failure lines are appended in the order the rules appear below, grouped by rule and then
+        // by row, not sorted by cell.
+        string returnData = string.Empty;
+
+
+        /***********依行做加總檢核***********/
+
+        #region 行加總檢核
+        //y 軸加總檢核
+        decimal XResult1 = 0;
+        // Both holders are overwritten before every comparison, so their starting zeros are never
+        // compared. XResult1 always holds the left side of the rule and XResult2 the right side,
+        // which is the order the two numbers appear in each failure line.
+        decimal XResult2 = 0;
+
+        //行8(列3,4,5,6,7,8,9,10,11,12,13,14,15,16,17,18,19,20,21,22,23,24,25,26,27,28,29,30,31)不等於(行9(列3,4,5,6,7,8,9,10,11,12,13,14,15,16,17,18,19,20,21,22,23,24,25,26,27,28,29,30,31)+行10(列3,4,5,6,7,8,9,10,11,12,13,14,15,16,17,18,19,20,21,22,23,24,25,26,27,28,29,30,31)+行11(列3,4,5,6,7,8,9,10,11,12,13,14,15,16,17,18,19,20,21,22,23,24,25,26,27,28,29,30,31)+行12(列3,4,5,6,7,8,9,10,11,12,13,14,15,16,17,18,19,20,21,22,23,24,25,26,27,28,29,30,31)+行13(列3,4,5,6,7,8,9,10,11,12,13,14,15,16,17,18,19,20,21,22,23,24,25,26,27,28,29,30,31)+行14(列3,4,5,6,7,8,9,10,11,12,13,14,15,16,17,18,19,20,21,22,23,24,25,26,27,28,29,30,31)+行15(列3,4,5,6,7,8,9,10,11,12,13,14,15,16,17,18,19,20,21,22,23,24,25,26,27,28,29,30,31)+行16(列3,4,5,6,7,8,9,10,11,12,13,14,15,16,17,18,19,20,21,22,23,24,25,26,27,28,29,30,31)+行17(列3,4,5,6,7,8,9,10,11,12,13,14,15,16,17,18,19,20,21,22,23,24,25,26,27,28,29,30,31)+行18(列3,4,5,6,7,8,9,10,11,12,13,14,15,16,17,18,19,20,21,22,23,24,25,26,27,28,29,30,31)+行19(列3,4,5,6,7,8,9,10,11,12,13,14,15,16,17,18,19,20,21,22,23,24,25,26,27,28,29,30,31)+行20(列3,4,5,6,7,8,9,10,11,12,13,14,15,16,17,18,19,20,21,22,23,24,25,26,27,28,29,30,31)+行21(列3,4,5,6,7,8,9,10,11,12,13,14,15,16,17,18,19,20,21,22,23,24,25,26,27,28,29,30,31)+行22(列3,4,5,6,7,8,9,10,11,12,13,14,15,16,17,18,19,20,21,22,23,24,25,26,27,28,29,30,31)+行23(列3,4,5,6,7,8,9,10,11,12,13,14,15,16,17,18,19,20,21,22,23,24,25,26,27,28,29,30,31)+行24(列3,4,5,6,7,8,9,10,11,12,13,14,15,16,17,18,19,20,21,22,23,24,25,26,27,28,29,30,31)
+        XResult1 = arrRptData[8, 3];
+        // Row 8 must equal the sum of the sixteen rows 9 to 24, column by column, for columns 3 to
+        // 31. Example: if 行9列3 through 行24列3 are 10 each, 行8列3 must be 160. A value of 150 appends
+        // a line ending in (150==160). Row 7 is not part of any of these sums.
+        XResult2 = arrRptData[9, 3] + arrRptData[10, 3] + arrRptData[11, 3] + arrRptData[12, 3] + arrRptData[13, 3] + arrRptData[14, 3] + arrRptData[15, 3] + arrRptData[16, 3] + arrRptData[17, 3] + arrRptData[18, 3] + arrRptData[19, 3] + arrRptData[20, 3] + arrRptData[21, 3] + arrRptData[22, 3] + arrRptData[23, 3] + arrRptData[24, 3];
+        // Decimal equality compares values and ignores scale, so 12.50 and 12.5 count as equal.
+        // There is no tolerance, so any difference at all adds a line.
+        if (XResult1 != XResult2)
+        {
+            // The "==" in the message only separates the two numbers. It is printed exactly when
+            // they differ, with the total first and the computed sum second. ToString() formats
+            // with the current thread culture, so the decimal separator in the text follows the
+            // running culture.
+            returnData = returnData + " 行8列3 =( 行9列3 + 行10列3 + 行11列3 + 行12列3 + 行13列3 + 行14列3 + 行15列3 + 行16列3 + 行17列3 + 行18列3 + 行19列3 + 行20列3 + 行21列3 + 行22列3 + 行23列3 + 行24列3 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        // Column 4 belongs to none of the four groups that make up column 3. Apart from these
+        // vertical totals, its only rule is that it may not exceed column 3 in the same row.
+        XResult1 = arrRptData[8, 4];
+        XResult2 = arrRptData[9, 4] + arrRptData[10, 4] + arrRptData[11, 4] + arrRptData[12, 4] + arrRptData[13, 4] + arrRptData[14, 4] + arrRptData[15, 4] + arrRptData[16, 4] + arrRptData[17, 4] + arrRptData[18, 4] + arrRptData[19, 4] + arrRptData[20, 4] + arrRptData[21, 4] + arrRptData[22, 4] + arrRptData[23, 4] + arrRptData[24, 4];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行8列4 =( 行9列4 + 行10列4 + 行11列4 + 行12列4 + 行13列4 + 行14列4 + 行15列4 + 行16列4 + 行17列4 + 行18列4 + 行19列4 + 行20列4 + 行21列4 + 行22列4 + 行23列4 + 行24列4 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        // Column 5 has the same standing as column 4: it is bounded only by column 3.
+        XResult1 = arrRptData[8, 5];
+        XResult2 = arrRptData[9, 5] + arrRptData[10, 5] + arrRptData[11, 5] + arrRptData[12, 5] + arrRptData[13, 5] + arrRptData[14, 5] + arrRptData[15, 5] + arrRptData[16, 5] + arrRptData[17, 5] + arrRptData[18, 5] + arrRptData[19, 5] + arrRptData[20, 5] + arrRptData[21, 5] + arrRptData[22, 5] + arrRptData[23, 5] + arrRptData[24, 5];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行8列5 =( 行9列5 + 行10列5 + 行11列5 + 行12列5 + 行13列5 + 行14列5 + 行15列5 + 行16列5 + 行17列5 + 行18列5 + 行19列5 + 行20列5 + 行21列5 + 行22列5 + 行23列5 + 行24列5 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        // Column 6 has the same standing as columns 4 and 5: it is bounded only by column 3.
+        XResult1 = arrRptData[8, 6];
+        XResult2 = arrRptData[9, 6] + arrRptData[10, 6] + arrRptData[11, 6] + arrRptData[12, 6] + arrRptData[13, 6] + arrRptData[14, 6] + arrRptData[15, 6] + arrRptData[16, 6] + arrRptData[17, 6] + arrRptData[18, 6] + arrRptData[19, 6] + arrRptData[20, 6] + arrRptData[21, 6] + arrRptData[22, 6] + arrRptData[23, 6] + arrRptData[24, 6];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行8列6 =( 行9列6 + 行10列6 + 行11列6 + 行12列6 + 行13列6 + 行14列6 + 行15列6 + 行16列6 + 行17列6 + 行18列6 + 行19列6 + 行20列6 + 行21列6 + 行22列6 + 行23列6 + 行24列6 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        // Column 7 is bounded by column 3 and itself bounds column 8 in every row. In rows 11 to
+        // 22 it also bounds a sum of columns starting at 9. A wrong sub-row value here can
+        // therefore fail both this total and one of those bounds.
+        XResult1 = arrRptData[8, 7];
+        XResult2 = arrRptData[9, 7] + arrRptData[10, 7] + arrRptData[11, 7] + arrRptData[12, 7] + arrRptData[13, 7] + arrRptData[14, 7] + arrRptData[15, 7] + arrRptData[16, 7] + arrRptData[17, 7] + arrRptData[18, 7] + arrRptData[19, 7] + arrRptData[20, 7] + arrRptData[21, 7] + arrRptData[22, 7] + arrRptData[23, 7] + arrRptData[24, 7];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行8列7 =( 行9列7 + 行10列7 + 行11列7 + 行12列7 + 行13列7 + 行14列7 + 行15列7 + 行16列7 + 行17列7 + 行18列7 + 行19列7 + 行20列7 + 行21列7 + 行22列7 + 行23列7 + 行24列7 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        // Columns 8 to 15 form the first group whose row sum must equal column 3. If 行8列8 alone is
+        // wrong, this total fails and so does row 8's 8–15 split further down, so the same cell is
+        // reported twice.
+        XResult1 = arrRptData[8, 8];
+        XResult2 = arrRptData[9, 8] + arrRptData[10, 8] + arrRptData[11, 8] + arrRptData[12, 8] + arrRptData[13, 8] + arrRptData[14, 8] + arrRptData[15, 8] + arrRptData[16, 8] + arrRptData[17, 8] + arrRptData[18, 8] + arrRptData[19, 8] + arrRptData[20, 8] + arrRptData[21, 8] + arrRptData[22, 8] + arrRptData[23, 8] + arrRptData[24, 8];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行8列8 =( 行9列8 + 行10列8 + 行11列8 + 行12列8 + 行13列8 + 行14列8 + 行15列8 + 行16列8 + 行17列8 + 行18列8 + 行19列8 + 行20列8 + 行21列8 + 行22列8 + 行23列8 + 行24列8 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        // Column 9 is in every one of the column 7 bounds for rows 11 to 22. A wrong value in one
+        // of those sub-rows can fail this total and that row's bound together.
+        XResult1 = arrRptData[8, 9];
+        XResult2 = arrRptData[9, 9] + arrRptData[10, 9] + arrRptData[11, 9] + arrRptData[12, 9] + arrRptData[13, 9] + arrRptData[14, 9] + arrRptData[15, 9] + arrRptData[16, 9] + arrRptData[17, 9] + arrRptData[18, 9] + arrRptData[19, 9] + arrRptData[20, 9] + arrRptData[21, 9] + arrRptData[22, 9] + arrRptData[23, 9] + arrRptData[24, 9];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行8列9 =( 行9列9 + 行10列9 + 行11列9 + 行12列9 + 行13列9 + 行14列9 + 行15列9 + 行16列9 + 行17列9 + 行18列9 + 行19列9 + 行20列9 + 行21列9 + 行22列9 + 行23列9 + 行24列9 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        // Like column 9, column 10 is summed in every column 7 bound for rows 11 to 22.
+        XResult1 = arrRptData[8, 10];
+        XResult2 = arrRptData[9, 10] + arrRptData[10, 10] + arrRptData[11, 10] + arrRptData[12, 10] + arrRptData[13, 10] + arrRptData[14, 10] + arrRptData[15, 10] + arrRptData[16, 10] + arrRptData[17, 10] + arrRptData[18, 10] + arrRptData[19, 10] + arrRptData[20, 10] + arrRptData[21, 10] + arrRptData[22, 10] + arrRptData[23, 10] + arrRptData[24, 10];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行8列10 =( 行9列10 + 行10列10 + 行11列10 + 行12列10 + 行13列10 + 行14列10 + 行15列10 + 行16列10 + 行17列10 + 行18列10 + 行19列10 + 行20列10 + 行21列10 + 行22列10 + 行23列10 + 行24列10 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        // Column 11 is summed in the column 7 bounds for rows 12 to 14, 16 to 18 and 20 to 22, but
+        // not for rows 11, 15 or 19.
+        XResult1 = arrRptData[8, 11];
+        XResult2 = arrRptData[9, 11] + arrRptData[10, 11] + arrRptData[11, 11] + arrRptData[12, 11] + arrRptData[13, 11] + arrRptData[14, 11] + arrRptData[15, 11] + arrRptData[16, 11] + arrRptData[17, 11] + arrRptData[18, 11] + arrRptData[19, 11] + arrRptData[20, 11] + arrRptData[21, 11] + arrRptData[22, 11] + arrRptData[23, 11] + arrRptData[24, 11];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行8列11 =( 行9列11 + 行10列11 + 行11列11 + 行12列11 + 行13列11 + 行14列11 + 行15列11 + 行16列11 + 行17列11 + 行18列11 + 行19列11 + 行20列11 + 行21列11 + 行22列11 + 行23列11 + 行24列11 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        // Column 12 is summed in the column 7 bounds for rows 12, 14, 16 and 18 only.
+        XResult1 = arrRptData[8, 12];
+        XResult2 = arrRptData[9, 12] + arrRptData[10, 12] + arrRptData[11, 12] + arrRptData[12, 12] + arrRptData[13, 12] + arrRptData[14, 12] + arrRptData[15, 12] + arrRptData[16, 12] + arrRptData[17, 12] + arrRptData[18, 12] + arrRptData[19, 12] + arrRptData[20, 12] + arrRptData[21, 12] + arrRptData[22, 12] + arrRptData[23, 12] + arrRptData[24, 12];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行8列12 =( 行9列12 + 行10列12 + 行11列12 + 行12列12 + 行13列12 + 行14列12 + 行15列12 + 行16列12 + 行17列12 + 行18列12 + 行19列12 + 行20列12 + 行21列12 + 行22列12 + 行23列12 + 行24列12 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        // Column 13 is summed in the column 7 bounds for rows 12 and 14 only.
+        XResult1 = arrRptData[8, 13];
+        XResult2 = arrRptData[9, 13] + arrRptData[10, 13] + arrRptData[11, 13] + arrRptData[12, 13] + arrRptData[13, 13] + arrRptData[14, 13] + arrRptData[15, 13] + arrRptData[16, 13] + arrRptData[17, 13] + arrRptData[18, 13] + arrRptData[19, 13] + arrRptData[20, 13] + arrRptData[21, 13] + arrRptData[22, 13] + arrRptData[23, 13] + arrRptData[24, 13];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行8列13 =( 行9列13 + 行10列13 + 行11列13 + 行12列13 + 行13列13 + 行14列13 + 行15列13 + 行16列13 + 行17列13 + 行18列13 + 行19列13 + 行20列13 + 行21列13 + 行22列13 + 行23列13 + 行24列13 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        // Columns 14 and 15 belong only to the 8–15 group. No bound or running comparison uses
+        // them.
+        XResult1 = arrRptData[8, 14];
+        XResult2 = arrRptData[9, 14] + arrRptData[10, 14] + arrRptData[11, 14] + arrRptData[12, 14] + arrRptData[13, 14] + arrRptData[14, 14] + arrRptData[15, 14] + arrRptData[16, 14] + arrRptData[17, 14] + arrRptData[18, 14] + arrRptData[19, 14] + arrRptData[20, 14] + arrRptData[21, 14] + arrRptData[22, 14] + arrRptData[23, 14] + arrRptData[24, 14];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行8列14 =( 行9列14 + 行10列14 + 行11列14 + 行12列14 + 行13列14 + 行14列14 + 行15列14 + 行16列14 + 行17列14 + 行18列14 + 行19列14 + 行20列14 + 行21列14 + 行22列14 + 行23列14 + 行24列14 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[8, 15];
+        XResult2 = arrRptData[9, 15] + arrRptData[10, 15] + arrRptData[11, 15] + arrRptData[12, 15] + arrRptData[13, 15] + arrRptData[14, 15] + arrRptData[15, 15] + arrRptData[16, 15] + arrRptData[17, 15] + arrRptData[18, 15] + arrRptData[19, 15] + arrRptData[20, 15] + arrRptData[21, 15] + arrRptData[22, 15] + arrRptData[23, 15] + arrRptData[24, 15];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行8列15 =( 行9列15 + 行10列15 + 行11列15 + 行12列15 + 行13列15 + 行14列15 + 行15列15 + 行16列15 + 行17列15 + 行18列15 + 行19列15 + 行20列15 + 行21列15 + 行22列15 + 行23列15 + 行24列15 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        // Column 16 starts the 16–19 group. It is the left side of all three running comparisons
+        // against the 20–23 group, so a wrong value here can fail up to three of those lines in
+        // one row.
+        XResult1 = arrRptData[8, 16];
+        XResult2 = arrRptData[9, 16] + arrRptData[10, 16] + arrRptData[11, 16] + arrRptData[12, 16] + arrRptData[13, 16] + arrRptData[14, 16] + arrRptData[15, 16] + arrRptData[16, 16] + arrRptData[17, 16] + arrRptData[18, 16] + arrRptData[19, 16] + arrRptData[20, 16] + arrRptData[21, 16] + arrRptData[22, 16] + arrRptData[23, 16] + arrRptData[24, 16];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行8列16 =( 行9列16 + 行10列16 + 行11列16 + 行12列16 + 行13列16 + 行14列16 + 行15列16 + 行16列16 + 行17列16 + 行18列16 + 行19列16 + 行20列16 + 行21列16 + 行22列16 + 行23列16 + 行24列16 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        // Column 17 is summed in the two-column and three-column running comparisons.
+        XResult1 = arrRptData[8, 17];
+        XResult2 = arrRptData[9, 17] + arrRptData[10, 17] + arrRptData[11, 17] + arrRptData[12, 17] + arrRptData[13, 17] + arrRptData[14, 17] + arrRptData[15, 17] + arrRptData[16, 17] + arrRptData[17, 17] + arrRptData[18, 17] + arrRptData[19, 17] + arrRptData[20, 17] + arrRptData[21, 17] + arrRptData[22, 17] + arrRptData[23, 17] + arrRptData[24, 17];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行8列17 =( 行9列17 + 行10列17 + 行11列17 + 行12列17 + 行13列17 + 行14列17 + 行15列17 + 行16列17 + 行17列17 + 行18列17 + 行19列17 + 行20列17 + 行21列17 + 行22列17 + 行23列17 + 行24列17 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        // Column 18 is summed only in the three-column running comparison.
+        XResult1 = arrRptData[8, 18];
+        XResult2 = arrRptData[9, 18] + arrRptData[10, 18] + arrRptData[11, 18] + arrRptData[12, 18] + arrRptData[13, 18] + arrRptData[14, 18] + arrRptData[15, 18] + arrRptData[16, 18] + arrRptData[17, 18] + arrRptData[18, 18] + arrRptData[19, 18] + arrRptData[20, 18] + arrRptData[21, 18] + arrRptData[22, 18] + arrRptData[23, 18] + arrRptData[24, 18];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行8列18 =( 行9列18 + 行10列18 + 行11列18 + 行12列18 + 行13列18 + 行14列18 + 行15列18 + 行16列18 + 行17列18 + 行18列18 + 行19列18 + 行20列18 + 行21列18 + 行22列18 + 行23列18 + 行24列18 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        // Column 19 is in the 16–19 group but in no running comparison. It matters only through
+        // the group total.
+        XResult1 = arrRptData[8, 19];
+        XResult2 = arrRptData[9, 19] + arrRptData[10, 19] + arrRptData[11, 19] + arrRptData[12, 19] + arrRptData[13, 19] + arrRptData[14, 19] + arrRptData[15, 19] + arrRptData[16, 19] + arrRptData[17, 19] + arrRptData[18, 19] + arrRptData[19, 19] + arrRptData[20, 19] + arrRptData[21, 19] + arrRptData[22, 19] + arrRptData[23, 19] + arrRptData[24, 19];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行8列19 =( 行9列19 + 行10列19 + 行11列19 + 行12列19 + 行13列19 + 行14列19 + 行15列19 + 行16列19 + 行17列19 + 行18列19 + 行19列19 + 行20列19 + 行21列19 + 行22列19 + 行23列19 + 行24列19 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        // Column 20 starts the 20–23 group and is the right side of all three running comparisons.
+        // A larger value here makes those comparisons harder to pass.
+        XResult1 = arrRptData[8, 20];
+        XResult2 = arrRptData[9, 20] + arrRptData[10, 20] + arrRptData[11, 20] + arrRptData[12, 20] + arrRptData[13, 20] + arrRptData[14, 20] + arrRptData[15, 20] + arrRptData[16, 20] + arrRptData[17, 20] + arrRptData[18, 20] + arrRptData[19, 20] + arrRptData[20, 20] + arrRptData[21, 20] + arrRptData[22, 20] + arrRptData[23, 20] + arrRptData[24, 20];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行8列20 =( 行9列20 + 行10列20 + 行11列20 + 行12列20 + 行13列20 + 行14列20 + 行15列20 + 行16列20 + 行17列20 + 行18列20 + 行19列20 + 行20列20 + 行21列20 + 行22列20 + 行23列20 + 行24列20 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        // Column 21 is on the right side of the two-column and three-column running comparisons.
+        XResult1 = arrRptData[8, 21];
+        XResult2 = arrRptData[9, 21] + arrRptData[10, 21] + arrRptData[11, 21] + arrRptData[12, 21] + arrRptData[13, 21] + arrRptData[14, 21] + arrRptData[15, 21] + arrRptData[16, 21] + arrRptData[17, 21] + arrRptData[18, 21] + arrRptData[19, 21] + arrRptData[20, 21] + arrRptData[21, 21] + arrRptData[22, 21] + arrRptData[23, 21] + arrRptData[24, 21];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行8列21 =( 行9列21 + 行10列21 + 行11列21 + 行12列21 + 行13列21 + 行14列21 + 行15列21 + 行16列21 + 行17列21 + 行18列21 + 行19列21 + 行20列21 + 行21列21 + 行22列21 + 行23列21 + 行24列21 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        // Column 22 is on the right side of the three-column running comparison only.
+        XResult1 = arrRptData[8, 22];
+        XResult2 = arrRptData[9, 22] + arrRptData[10, 22] + arrRptData[11, 22] + arrRptData[12, 22] + arrRptData[13, 22] + arrRptData[14, 22] + arrRptData[15, 22] + arrRptData[16, 22] + arrRptData[17, 22] + arrRptData[18, 22] + arrRptData[19, 22] + arrRptData[20, 22] + arrRptData[21, 22] + arrRptData[22, 22] + arrRptData[23, 22] + arrRptData[24, 22];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行8列22 =( 行9列22 + 行10列22 + 行11列22 + 行12列22 + 行13列22 + 行14列22 + 行15列22 + 行16列22 + 行17列22 + 行18列22 + 行19列22 + 行20列22 + 行21列22 + 行22列22 + 行23列22 + 行24列22 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        // Column 23 is in the 20–23 group but in no running comparison.
+        XResult1 = arrRptData[8, 23];
+        XResult2 = arrRptData[9, 23] + arrRptData[10, 23] + arrRptData[11, 23] + arrRptData[12, 23] + arrRptData[13, 23] + arrRptData[14, 23] + arrRptData[15, 23] + arrRptData[16, 23] + arrRptData[17, 23] + arrRptData[18, 23] + arrRptData[19, 23] + arrRptData[20, 23] + arrRptData[21, 23] + arrRptData[22, 23] + arrRptData[23, 23] + arrRptData[24, 23];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行8列23 =( 行9列23 + 行10列23 + 行11列23 + 行12列23 + 行13列23 + 行14列23 + 行15列23 + 行16列23 + 行17列23 + 行18列23 + 行19列23 + 行20列23 + 行21列23 + 行22列23 + 行23列23 + 行24列23 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        // Columns 24 to 31 are used only in these vertical totals and in the fourth split of
+        // column 3. They carry no bounds.
+        XResult1 = arrRptData[8, 24];
+        XResult2 = arrRptData[9, 24] + arrRptData[10, 24] + arrRptData[11, 24] + arrRptData[12, 24] + arrRptData[13, 24] + arrRptData[14, 24] + arrRptData[15, 24] + arrRptData[16, 24] + arrRptData[17, 24] + arrRptData[18, 24] + arrRptData[19, 24] + arrRptData[20, 24] + arrRptData[21, 24] + arrRptData[22, 24] + arrRptData[23, 24] + arrRptData[24, 24];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行8列24 =( 行9列24 + 行10列24 + 行11列24 + 行12列24 + 行13列24 + 行14列24 + 行15列24 + 行16列24 + 行17列24 + 行18列24 + 行19列24 + 行20列24 + 行21列24 + 行22列24 + 行23列24 + 行24列24 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[8, 25];
+        XResult2 = arrRptData[9, 25] + arrRptData[10, 25] + arrRptData[11, 25] + arrRptData[12, 25] + arrRptData[13, 25] + arrRptData[14, 25] + arrRptData[15, 25] + arrRptData[16, 25] + arrRptData[17, 25] + arrRptData[18, 25] + arrRptData[19, 25] + arrRptData[20, 25] + arrRptData[21, 25] + arrRptData[22, 25] + arrRptData[23, 25] + arrRptData[24, 25];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行8列25 =( 行9列25 + 行10列25 + 行11列25 + 行12列25 + 行13列25 + 行14列25 + 行15列25 + 行16列25 + 行17列25 + 行18列25 + 行19列25 + 行20列25 + 行21列25 + 行22列25 + 行23列25 + 行24列25 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[8, 26];
+        XResult2 = arrRptData[9, 26] + arrRptData[10, 26] + arrRptData[11, 26] + arrRptData[12, 26] + arrRptData[13, 26] + arrRptData[14, 26] + arrRptData[15, 26] + arrRptData[16, 26] + arrRptData[17, 26] + arrRptData[18, 26] + arrRptData[19, 26] + arrRptData[20, 26] + arrRptData[21, 26] + arrRptData[22, 26] + arrRptData[23, 26] + arrRptData[24, 26];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行8列26 =( 行9列26 + 行10列26 + 行11列26 + 行12列26 + 行13列26 + 行14列26 + 行15列26 + 行16列26 + 行17列26 + 行18列26 + 行19列26 + 行20列26 + 行21列26 + 行22列26 + 行23列26 + 行24列26 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[8, 27];
+        XResult2 = arrRptData[9, 27] + arrRptData[10, 27] + arrRptData[11, 27] + arrRptData[12, 27] + arrRptData[13, 27] + arrRptData[14, 27] + arrRptData[15, 27] + arrRptData[16, 27] + arrRptData[17, 27] + arrRptData[18, 27] + arrRptData[19, 27] + arrRptData[20, 27] + arrRptData[21, 27] + arrRptData[22, 27] + arrRptData[23, 27] + arrRptData[24, 27];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行8列27 =( 行9列27 + 行10列27 + 行11列27 + 行12列27 + 行13列27 + 行14列27 + 行15列27 + 行16列27 + 行17列27 + 行18列27 + 行19列27 + 行20列27 + 行21列27 + 行22列27 + 行23列27 + 行24列27 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[8, 28];
+        XResult2 = arrRptData[9, 28] + arrRptData[10, 28] + arrRptData[11, 28] + arrRptData[12, 28] + arrRptData[13, 28] + arrRptData[14, 28] + arrRptData[15, 28] + arrRptData[16, 28] + arrRptData[17, 28] + arrRptData[18, 28] + arrRptData[19, 28] + arrRptData[20, 28] + arrRptData[21, 28] + arrRptData[22, 28] + arrRptData[23, 28] + arrRptData[24, 28];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行8列28 =( 行9列28 + 行10列28 + 行11列28 + 行12列28 + 行13列28 + 行14列28 + 行15列28 + 行16列28 + 行17列28 + 行18列28 + 行19列28 + 行20列28 + 行21列28 + 行22列28 + 行23列28 + 行24列28 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[8, 29];
+        XResult2 = arrRptData[9, 29] + arrRptData[10, 29] + arrRptData[11, 29] + arrRptData[12, 29] + arrRptData[13, 29] + arrRptData[14, 29] + arrRptData[15, 29] + arrRptData[16, 29] + arrRptData[17, 29] + arrRptData[18, 29] + arrRptData[19, 29] + arrRptData[20, 29] + arrRptData[21, 29] + arrRptData[22, 29] + arrRptData[23, 29] + arrRptData[24, 29];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行8列29 =( 行9列29 + 行10列29 + 行11列29 + 行12列29 + 行13列29 + 行14列29 + 行15列29 + 行16列29 + 行17列29 + 行18列29 + 行19列29 + 行20列29 + 行21列29 + 行22列29 + 行23列29 + 行24列29 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[8, 30];
+        XResult2 = arrRptData[9, 30] + arrRptData[10, 30] + arrRptData[11, 30] + arrRptData[12, 30] + arrRptData[13, 30] + arrRptData[14, 30] + arrRptData[15, 30] + arrRptData[16, 30] + arrRptData[17, 30] + arrRptData[18, 30] + arrRptData[19, 30] + arrRptData[20, 30] + arrRptData[21, 30] + arrRptData[22, 30] + arrRptData[23, 30] + arrRptData[24, 30];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行8列30 =( 行9列30 + 行10列30 + 行11列30 + 行12列30 + 行13列30 + 行14列30 + 行15列30 + 行16列30 + 行17列30 + 行18列30 + 行19列30 + 行20列30 + 行21列30 + 行22列30 + 行23列30 + 行24列30 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        // Column 31 is the highest second index read anywhere, which is why the second dimension
+        // must reach 31.
+        XResult1 = arrRptData[8, 31];
+        XResult2 = arrRptData[9, 31] + arrRptData[10, 31] + arrRptData[11, 31] + arrRptData[12, 31] + arrRptData[13, 31] + arrRptData[14, 31] + arrRptData[15, 31] + arrRptData[16, 31] + arrRptData[17, 31] + arrRptData[18, 31] + arrRptData[19, 31] + arrRptData[20, 31] + arrRptData[21, 31] + arrRptData[22, 31] + arrRptData[23, 31] + arrRptData[24, 31];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行8列31 =( 行9列31 + 行10列31 + 行11列31 + 行12列31 + 行13列31 + 行14列31 + 行15列31 + 行16列31 + 行17列31 + 行18列31 + 行19列31 + 行20列31 + 行21列31 + 行22列31 + 行23列31 + 行24列31 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        //行25(列3,4,5,6,7,8,9,10,11,12,13,14,15,16,17,18,19,20,21,22,23,24,25,26,27,28,29,30,31)不等於(行26(列3,4,5,6,7,8,9,10,11,12,13,14,15,16,17,18,19,20,21,22,23,24,25,26,27,28,29,30,31)+行27(列3,4,5,6,7,8,9,10,11,12,13,14,15,16,17,18,19,20,21,22,23,24,25,26,27,28,29,30,31)+行28(列3,4,5,6,7,8,9,10,11,12,13,14,15,16,17,18,19,20,21,22,23,24,25,26,27,28,29,30,31)+行29(列3,4,5,6,7,8,9,10,11,12,13,14,15,16,17,18,19,20,21,22,23,24,25,26,27,28,29,30,31)+行30(列3,4,5,6,7,8,9,10,11,12,13,14,15,16,17,18,19,20,21,22,23,24,25,26,27,28,29,30,31)+行31(列3,4,5,6,7,8,9,10,11,12,13,14,15,16,17,18,19,20,21,22,23,24,25,26,27,28,29,30,31)+行32(列3,4,5,6,7,8,9,10,11,12,13,14,15,16,17,18,19,20,21,22,23,24,25,26,27,28,29,30,31)+行33(列3,4,5,6,7,8,9,10,11,12,13,14,15,16,17,18,19,20,21,22,23,24,25,26,27,28,29,30,31)+行34(列3,4,5,6,7,8,9,10,11,12,13,14,15,16,17,18,19,20,21,22,23,24,25,26,27,28,29,30,31)+行35(列3,4,5,6,7,8,9,10,11,12,13,14,15,16,17,18,19,20,21,22,23,24,25,26,27,28,29,30,31)
+        XResult1 = arrRptData[25, 3];
+        // Row 25 is the second total row and covers the ten rows 26 to 35, again for columns 3 to
+        // 31. Example: if column 5 of rows 26 to 35 holds 1 through 10, 行25列5 must be 55. Nothing
+        // adds rows 8 and 25 together or compares either with row 7. Row 7 appears only in the
+        // per-row rules further down.
+        XResult2 = arrRptData[26, 3] + arrRptData[27, 3] + arrRptData[28, 3] + arrRptData[29, 3] + arrRptData[30, 3] + arrRptData[31, 3] + arrRptData[32, 3] + arrRptData[33, 3] + arrRptData[34, 3] + arrRptData[35, 3];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行25列3 =( 行26列3 + 行27列3 + 行28列3 + 行29列3 + 行30列3 + 行31列3 + 行32列3 + 行33列3 + 行34列3 + 行35列3 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        // Each column has the same other duties here as in the row 8 totals. Rows 8 and 25 never
+        // share a sub-row, so one wrong sub-row value affects only one of the two total checks.
+        XResult1 = arrRptData[25, 4];
+        XResult2 = arrRptData[26, 4] + arrRptData[27, 4] + arrRptData[28, 4] + arrRptData[29, 4] + arrRptData[30, 4] + arrRptData[31, 4] + arrRptData[32, 4] + arrRptData[33, 4] + arrRptData[34, 4] + arrRptData[35, 4];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行25列4 =( 行26列4 + 行27列4 + 行28列4 + 行29列4 + 行30列4 + 行31列4 + 行32列4 + 行33列4 + 行34列4 + 行35列4 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[25, 5];
+        XResult2 = arrRptData[26, 5] + arrRptData[27, 5] + arrRptData[28, 5] + arrRptData[29, 5] + arrRptData[30, 5] + arrRptData[31, 5] + arrRptData[32, 5] + arrRptData[33, 5] + arrRptData[34, 5] + arrRptData[35, 5];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行25列5 =( 行26列5 + 行27列5 + 行28列5 + 行29列5 + 行30列5 + 行31列5 + 行32列5 + 行33列5 + 行34列5 + 行35列5 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[25, 6];
+        XResult2 = arrRptData[26, 6] + arrRptData[27, 6] + arrRptData[28, 6] + arrRptData[29, 6] + arrRptData[30, 6] + arrRptData[31, 6] + arrRptData[32, 6] + arrRptData[33, 6] + arrRptData[34, 6] + arrRptData[35, 6];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行25列6 =( 行26列6 + 行27列6 + 行28列6 + 行29列6 + 行30列6 + 行31列6 + 行32列6 + 行33列6 + 行34列6 + 行35列6 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[25, 7];
+        XResult2 = arrRptData[26, 7] + arrRptData[27, 7] + arrRptData[28, 7] + arrRptData[29, 7] + arrRptData[30, 7] + arrRptData[31, 7] + arrRptData[32, 7] + arrRptData[33, 7] + arrRptData[34, 7] + arrRptData[35, 7];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行25列7 =( 行26列7 + 行27列7 + 行28列7 + 行29列7 + 行30列7 + 行31列7 + 行32列7 + 行33列7 + 行34列7 + 行35列7 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[25, 8];
+        XResult2 = arrRptData[26, 8] + arrRptData[27, 8] + arrRptData[28, 8] + arrRptData[29, 8] + arrRptData[30, 8] + arrRptData[31, 8] + arrRptData[32, 8] + arrRptData[33, 8] + arrRptData[34, 8] + arrRptData[35, 8];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行25列8 =( 行26列8 + 行27列8 + 行28列8 + 行29列8 + 行30列8 + 行31列8 + 行32列8 + 行33列8 + 行34列8 + 行35列8 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[25, 9];
+        XResult2 = arrRptData[26, 9] + arrRptData[27, 9] + arrRptData[28, 9] + arrRptData[29, 9] + arrRptData[30, 9] + arrRptData[31, 9] + arrRptData[32, 9] + arrRptData[33, 9] + arrRptData[34, 9] + arrRptData[35, 9];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行25列9 =( 行26列9 + 行27列9 + 行28列9 + 行29列9 + 行30列9 + 行31列9 + 行32列9 + 行33列9 + 行34列9 + 行35列9 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[25, 10];
+        XResult2 = arrRptData[26, 10] + arrRptData[27, 10] + arrRptData[28, 10] + arrRptData[29, 10] + arrRptData[30, 10] + arrRptData[31, 10] + arrRptData[32, 10] + arrRptData[33, 10] + arrRptData[34, 10] + arrRptData[35, 10];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行25列10 =( 行26列10 + 行27列10 + 行28列10 + 行29列10 + 行30列10 + 行31列10 + 行32列10 + 行33列10 + 行34列10 + 行35列10 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[25, 11];
+        XResult2 = arrRptData[26, 11] + arrRptData[27, 11] + arrRptData[28, 11] + arrRptData[29, 11] + arrRptData[30, 11] + arrRptData[31, 11] + arrRptData[32, 11] + arrRptData[33, 11] + arrRptData[34, 11] + arrRptData[35, 11];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行25列11 =( 行26列11 + 行27列11 + 行28列11 + 行29列11 + 行30列11 + 行31列11 + 行32列11 + 行33列11 + 行34列11 + 行35列11 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[25, 12];
+        XResult2 = arrRptData[26, 12] + arrRptData[27, 12] + arrRptData[28, 12] + arrRptData[29, 12] + arrRptData[30, 12] + arrRptData[31, 12] + arrRptData[32, 12] + arrRptData[33, 12] + arrRptData[34, 12] + arrRptData[35, 12];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行25列12 =( 行26列12 + 行27列12 + 行28列12 + 行29列12 + 行30列12 + 行31列12 + 行32列12 + 行33列12 + 行34列12 + 行35列12 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[25, 13];
+        XResult2 = arrRptData[26, 13] + arrRptData[27, 13] + arrRptData[28, 13] + arrRptData[29, 13] + arrRptData[30, 13] + arrRptData[31, 13] + arrRptData[32, 13] + arrRptData[33, 13] + arrRptData[34, 13] + arrRptData[35, 13];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行25列13 =( 行26列13 + 行27列13 + 行28列13 + 行29列13 + 行30列13 + 行31列13 + 行32列13 + 行33列13 + 行34列13 + 行35列13 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[25, 14];
+        XResult2 = arrRptData[26, 14] + arrRptData[27, 14] + arrRptData[28, 14] + arrRptData[29, 14] + arrRptData[30, 14] + arrRptData[31, 14] + arrRptData[32, 14] + arrRptData[33, 14] + arrRptData[34, 14] + arrRptData[35, 14];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行25列14 =( 行26列14 + 行27列14 + 行28列14 + 行29列14 + 行30列14 + 行31列14 + 行32列14 + 行33列14 + 行34列14 + 行35列14 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[25, 15];
+        XResult2 = arrRptData[26, 15] + arrRptData[27, 15] + arrRptData[28, 15] + arrRptData[29, 15] + arrRptData[30, 15] + arrRptData[31, 15] + arrRptData[32, 15] + arrRptData[33, 15] + arrRptData[34, 15] + arrRptData[35, 15];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行25列15 =( 行26列15 + 行27列15 + 行28列15 + 行29列15 + 行30列15 + 行31列15 + 行32列15 + 行33列15 + 行34列15 + 行35列15 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[25, 16];
+        XResult2 = arrRptData[26, 16] + arrRptData[27, 16] + arrRptData[28, 16] + arrRptData[29, 16] + arrRptData[30, 16] + arrRptData[31, 16] + arrRptData[32, 16] + arrRptData[33, 16] + arrRptData[34, 16] + arrRptData[35, 16];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行25列16 =( 行26列16 + 行27列16 + 行28列16 + 行29列16 + 行30列16 + 行31列16 + 行32列16 + 行33列16 + 行34列16 + 行35列16 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[25, 17];
+        XResult2 = arrRptData[26, 17] + arrRptData[27, 17] + arrRptData[28, 17] + arrRptData[29, 17] + arrRptData[30, 17] + arrRptData[31, 17] + arrRptData[32, 17] + arrRptData[33, 17] + arrRptData[34, 17] + arrRptData[35, 17];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行25列17 =( 行26列17 + 行27列17 + 行28列17 + 行29列17 + 行30列17 + 行31列17 + 行32列17 + 行33列17 + 行34列17 + 行35列17 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[25, 18];
+        XResult2 = arrRptData[26, 18] + arrRptData[27, 18] + arrRptData[28, 18] + arrRptData[29, 18] + arrRptData[30, 18] + arrRptData[31, 18] + arrRptData[32, 18] + arrRptData[33, 18] + arrRptData[34, 18] + arrRptData[35, 18];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行25列18 =( 行26列18 + 行27列18 + 行28列18 + 行29列18 + 行30列18 + 行31列18 + 行32列18 + 行33列18 + 行34列18 + 行35列18 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[25, 19];
+        XResult2 = arrRptData[26, 19] + arrRptData[27, 19] + arrRptData[28, 19] + arrRptData[29, 19] + arrRptData[30, 19] + arrRptData[31, 19] + arrRptData[32, 19] + arrRptData[33, 19] + arrRptData[34, 19] + arrRptData[35, 19];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行25列19 =( 行26列19 + 行27列19 + 行28列19 + 行29列19 + 行30列19 + 行31列19 + 行32列19 + 行33列19 + 行34列19 + 行35列19 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[25, 20];
+        XResult2 = arrRptData[26, 20] + arrRptData[27, 20] + arrRptData[28, 20] + arrRptData[29, 20] + arrRptData[30, 20] + arrRptData[31, 20] + arrRptData[32, 20] + arrRptData[33, 20] + arrRptData[34, 20] + arrRptData[35, 20];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行25列20 =( 行26列20 + 行27列20 + 行28列20 + 行29列20 + 行30列20 + 行31列20 + 行32列20 + 行33列20 + 行34列20 + 行35列20 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[25, 21];
+        XResult2 = arrRptData[26, 21] + arrRptData[27, 21] + arrRptData[28, 21] + arrRptData[29, 21] + arrRptData[30, 21] + arrRptData[31, 21] + arrRptData[32, 21] + arrRptData[33, 21] + arrRptData[34, 21] + arrRptData[35, 21];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行25列21 =( 行26列21 + 行27列21 + 行28列21 + 行29列21 + 行30列21 + 行31列21 + 行32列21 + 行33列21 + 行34列21 + 行35列21 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[25, 22];
+        XResult2 = arrRptData[26, 22] + arrRptData[27, 22] + arrRptData[28, 22] + arrRptData[29, 22] + arrRptData[30, 22] + arrRptData[31, 22] + arrRptData[32, 22] + arrRptData[33, 22] + arrRptData[34, 22] + arrRptData[35, 22];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行25列22 =( 行26列22 + 行27列22 + 行28列22 + 行29列22 + 行30列22 + 行31列22 + 行32列22 + 行33列22 + 行34列22 + 行35列22 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[25, 23];
+        XResult2 = arrRptData[26, 23] + arrRptData[27, 23] + arrRptData[28, 23] + arrRptData[29, 23] + arrRptData[30, 23] + arrRptData[31, 23] + arrRptData[32, 23] + arrRptData[33, 23] + arrRptData[34, 23] + arrRptData[35, 23];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行25列23 =( 行26列23 + 行27列23 + 行28列23 + 行29列23 + 行30列23 + 行31列23 + 行32列23 + 行33列23 + 行34列23 + 行35列23 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[25, 24];
+        XResult2 = arrRptData[26, 24] + arrRptData[27, 24] + arrRptData[28, 24] + arrRptData[29, 24] + arrRptData[30, 24] + arrRptData[31, 24] + arrRptData[32, 24] + arrRptData[33, 24] + arrRptData[34, 24] + arrRptData[35, 24];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行25列24 =( 行26列24 + 行27列24 + 行28列24 + 行29列24 + 行30列24 + 行31列24 + 行32列24 + 行33列24 + 行34列24 + 行35列24 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[25, 25];
+        XResult2 = arrRptData[26, 25] + arrRptData[27, 25] + arrRptData[28, 25] + arrRptData[29, 25] + arrRptData[30, 25] + arrRptData[31, 25] + arrRptData[32, 25] + arrRptData[33, 25] + arrRptData[34, 25] + arrRptData[35, 25];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行25列25 =( 行26列25 + 行27列25 + 行28列25 + 行29列25 + 行30列25 + 行31列25 + 行32列25 + 行33列25 + 行34列25 + 行35列25 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[25, 26];
+        XResult2 = arrRptData[26, 26] + arrRptData[27, 26] + arrRptData[28, 26] + arrRptData[29, 26] + arrRptData[30, 26] + arrRptData[31, 26] + arrRptData[32, 26] + arrRptData[33, 26] + arrRptData[34, 26] + arrRptData[35, 26];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行25列26 =( 行26列26 + 行27列26 + 行28列26 + 行29列26 + 行30列26 + 行31列26 + 行32列26 + 行33列26 + 行34列26 + 行35列26 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[25, 27];
+        XResult2 = arrRptData[26, 27] + arrRptData[27, 27] + arrRptData[28, 27] + arrRptData[29, 27] + arrRptData[30, 27] + arrRptData[31, 27] + arrRptData[32, 27] + arrRptData[33, 27] + arrRptData[34, 27] + arrRptData[35, 27];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行25列27 =( 行26列27 + 行27列27 + 行28列27 + 行29列27 + 行30列27 + 行31列27 + 行32列27 + 行33列27 + 行34列27 + 行35列27 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[25, 28];
+        XResult2 = arrRptData[26, 28] + arrRptData[27, 28] + arrRptData[28, 28] + arrRptData[29, 28] + arrRptData[30, 28] + arrRptData[31, 28] + arrRptData[32, 28] + arrRptData[33, 28] + arrRptData[34, 28] + arrRptData[35, 28];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行25列28 =( 行26列28 + 行27列28 + 行28列28 + 行29列28 + 行30列28 + 行31列28 + 行32列28 + 行33列28 + 行34列28 + 行35列28 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[25, 29];
+        XResult2 = arrRptData[26, 29] + arrRptData[27, 29] + arrRptData[28, 29] + arrRptData[29, 29] + arrRptData[30, 29] + arrRptData[31, 29] + arrRptData[32, 29] + arrRptData[33, 29] + arrRptData[34, 29] + arrRptData[35, 29];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行25列29 =( 行26列29 + 行27列29 + 行28列29 + 行29列29 + 行30列29 + 行31列29 + 行32列29 + 行33列29 + 行34列29 + 行35列29 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[25, 30];
+        XResult2 = arrRptData[26, 30] + arrRptData[27, 30] + arrRptData[28, 30] + arrRptData[29, 30] + arrRptData[30, 30] + arrRptData[31, 30] + arrRptData[32, 30] + arrRptData[33, 30] + arrRptData[34, 30] + arrRptData[35, 30];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行25列30 =( 行26列30 + 行27列30 + 行28列30 + 行29列30 + 行30列30 + 行31列30 + 行32列30 + 行33列30 + 行34列30 + 行35列30 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        // Row 35 is the highest first index read anywhere, so the grid needs at least 36 rows.
+        XResult1 = arrRptData[25, 31];
+        XResult2 = arrRptData[26, 31] + arrRptData[27, 31] + arrRptData[28, 31] + arrRptData[29, 31] + arrRptData[30, 31] + arrRptData[31, 31] + arrRptData[32, 31] + arrRptData[33, 31] + arrRptData[34, 31] + arrRptData[35, 31];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行25列31 =( 行26列31 + 行27列31 + 行28列31 + 行29列31 + 行30列31 + 行31列31 + 行32列31 + 行33列31 + 行34列31 + 行35列31 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+
+        #endregion
+
+        /*******************依行做加總檢核結束*******************/
+
+        /***********y軸檢核***********/
+        //列3要大於＝列4
+        XResult1 = arrRptData[7, 3];
+        // From here each rule runs once for every row from 7 to 35, so one rule can add up to 29
+        // lines. Column 3 must be at least column 4. Equal values pass because only a strict
+        // shortfall fails. Example: 行7列3 = 5 and 行7列4 = 7 append " 行7列3 >= 行7列4 (5>=7)". The
+        // message states the broken rule, followed by the two values.
+        XResult2 = arrRptData[7, 4];
+        // Negative values are not rejected anywhere. A column 3 of -1 fails against a column 4 of
+        // 0 but passes against -2. Decimal comparison ignores scale, so 3.0 against 3.00 passes.
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行7列3 >= 行7列4 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        // For rows 8 and 25 this bound also follows from the sub-rows. If every sub-row has column
+        // 3 at least column 4 and both vertical totals hold, the totals keep the order: rows with
+        // (4, 1) and (6, 2) give (10, 3). A failure here while all sub-rows pass points back at
+        // the vertical totals.
+        XResult1 = arrRptData[8, 3];
+        XResult2 = arrRptData[8, 4];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行8列3 >= 行8列4 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[9, 3];
+        XResult2 = arrRptData[9, 4];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行9列3 >= 行9列4 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[10, 3];
+        XResult2 = arrRptData[10, 4];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行10列3 >= 行10列4 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[11, 3];
+        XResult2 = arrRptData[11, 4];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行11列3 >= 行11列4 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[12, 3];
+        XResult2 = arrRptData[12, 4];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行12列3 >= 行12列4 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[13, 3];
+        XResult2 = arrRptData[13, 4];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行13列3 >= 行13列4 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[14, 3];
+        XResult2 = arrRptData[14, 4];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行14列3 >= 行14列4 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[15, 3];
+        XResult2 = arrRptData[15, 4];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行15列3 >= 行15列4 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[16, 3];
+        XResult2 = arrRptData[16, 4];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行16列3 >= 行16列4 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[17, 3];
+        XResult2 = arrRptData[17, 4];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行17列3 >= 行17列4 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[18, 3];
+        XResult2 = arrRptData[18, 4];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行18列3 >= 行18列4 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[19, 3];
+        XResult2 = arrRptData[19, 4];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行19列3 >= 行19列4 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[20, 3];
+        XResult2 = arrRptData[20, 4];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行20列3 >= 行20列4 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[21, 3];
+        XResult2 = arrRptData[21, 4];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行21列3 >= 行21列4 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[22, 3];
+        XResult2 = arrRptData[22, 4];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行22列3 >= 行22列4 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[23, 3];
+        XResult2 = arrRptData[23, 4];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行23列3 >= 行23列4 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[24, 3];
+        XResult2 = arrRptData[24, 4];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行24列3 >= 行24列4 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        // Row 25 gets the same inheritance from rows 26 to 35 that row 8 gets from rows 9 to 24.
+        XResult1 = arrRptData[25, 3];
+        XResult2 = arrRptData[25, 4];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行25列3 >= 行25列4 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[26, 3];
+        XResult2 = arrRptData[26, 4];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行26列3 >= 行26列4 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[27, 3];
+        XResult2 = arrRptData[27, 4];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行27列3 >= 行27列4 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[28, 3];
+        XResult2 = arrRptData[28, 4];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行28列3 >= 行28列4 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[29, 3];
+        XResult2 = arrRptData[29, 4];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行29列3 >= 行29列4 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[30, 3];
+        XResult2 = arrRptData[30, 4];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行30列3 >= 行30列4 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[31, 3];
+        XResult2 = arrRptData[31, 4];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行31列3 >= 行31列4 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[32, 3];
+        XResult2 = arrRptData[32, 4];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行32列3 >= 行32列4 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[33, 3];
+        XResult2 = arrRptData[33, 4];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行33列3 >= 行33列4 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[34, 3];
+        XResult2 = arrRptData[34, 4];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行34列3 >= 行34列4 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[35, 3];
+        XResult2 = arrRptData[35, 4];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行35列3 >= 行35列4 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        //列3要大於＝列5
+        XResult1 = arrRptData[7, 3];
+        // The bounds for columns 4, 5 and 6 are separate rules, so column 3 has to cover each
+        // column alone, not their sum. Column 3 = 10 passes against 6, 7 and 8 even though they
+        // add to 21.
+        XResult2 = arrRptData[7, 5];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行7列3 >= 行7列5 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[8, 3];
+        XResult2 = arrRptData[8, 5];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行8列3 >= 行8列5 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[9, 3];
+        XResult2 = arrRptData[9, 5];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行9列3 >= 行9列5 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[10, 3];
+        XResult2 = arrRptData[10, 5];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行10列3 >= 行10列5 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[11, 3];
+        XResult2 = arrRptData[11, 5];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行11列3 >= 行11列5 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[12, 3];
+        XResult2 = arrRptData[12, 5];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行12列3 >= 行12列5 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[13, 3];
+        XResult2 = arrRptData[13, 5];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行13列3 >= 行13列5 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[14, 3];
+        XResult2 = arrRptData[14, 5];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行14列3 >= 行14列5 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[15, 3];
+        XResult2 = arrRptData[15, 5];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行15列3 >= 行15列5 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[16, 3];
+        XResult2 = arrRptData[16, 5];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行16列3 >= 行16列5 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[17, 3];
+        XResult2 = arrRptData[17, 5];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行17列3 >= 行17列5 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[18, 3];
+        XResult2 = arrRptData[18, 5];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行18列3 >= 行18列5 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[19, 3];
+        XResult2 = arrRptData[19, 5];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行19列3 >= 行19列5 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[20, 3];
+        XResult2 = arrRptData[20, 5];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行20列3 >= 行20列5 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[21, 3];
+        XResult2 = arrRptData[21, 5];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行21列3 >= 行21列5 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[22, 3];
+        XResult2 = arrRptData[22, 5];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行22列3 >= 行22列5 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[23, 3];
+        XResult2 = arrRptData[23, 5];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行23列3 >= 行23列5 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[24, 3];
+        XResult2 = arrRptData[24, 5];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行24列3 >= 行24列5 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[25, 3];
+        XResult2 = arrRptData[25, 5];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行25列3 >= 行25列5 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[26, 3];
+        XResult2 = arrRptData[26, 5];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行26列3 >= 行26列5 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[27, 3];
+        XResult2 = arrRptData[27, 5];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行27列3 >= 行27列5 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[28, 3];
+        XResult2 = arrRptData[28, 5];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行28列3 >= 行28列5 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[29, 3];
+        XResult2 = arrRptData[29, 5];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行29列3 >= 行29列5 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[30, 3];
+        XResult2 = arrRptData[30, 5];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行30列3 >= 行30列5 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[31, 3];
+        XResult2 = arrRptData[31, 5];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行31列3 >= 行31列5 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[32, 3];
+        XResult2 = arrRptData[32, 5];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行32列3 >= 行32列5 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[33, 3];
+        XResult2 = arrRptData[33, 5];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行33列3 >= 行33列5 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[34, 3];
+        XResult2 = arrRptData[34, 5];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行34列3 >= 行34列5 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[35, 3];
+        XResult2 = arrRptData[35, 5];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行35列3 >= 行35列5 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        //列3要大於＝列6
+        XResult1 = arrRptData[7, 3];
+        // Column 6 is the third independent bound under column 3, checked row by row the same way
+        // as columns 4 and 5.
+        XResult2 = arrRptData[7, 6];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行7列3 >= 行7列6 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[8, 3];
+        XResult2 = arrRptData[8, 6];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行8列3 >= 行8列6 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[9, 3];
+        XResult2 = arrRptData[9, 6];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行9列3 >= 行9列6 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[10, 3];
+        XResult2 = arrRptData[10, 6];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行10列3 >= 行10列6 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[11, 3];
+        XResult2 = arrRptData[11, 6];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行11列3 >= 行11列6 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[12, 3];
+        XResult2 = arrRptData[12, 6];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行12列3 >= 行12列6 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[13, 3];
+        XResult2 = arrRptData[13, 6];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行13列3 >= 行13列6 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[14, 3];
+        XResult2 = arrRptData[14, 6];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行14列3 >= 行14列6 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[15, 3];
+        XResult2 = arrRptData[15, 6];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行15列3 >= 行15列6 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[16, 3];
+        XResult2 = arrRptData[16, 6];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行16列3 >= 行16列6 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[17, 3];
+        XResult2 = arrRptData[17, 6];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行17列3 >= 行17列6 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[18, 3];
+        XResult2 = arrRptData[18, 6];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行18列3 >= 行18列6 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[19, 3];
+        XResult2 = arrRptData[19, 6];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行19列3 >= 行19列6 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[20, 3];
+        XResult2 = arrRptData[20, 6];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行20列3 >= 行20列6 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[21, 3];
+        XResult2 = arrRptData[21, 6];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行21列3 >= 行21列6 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[22, 3];
+        XResult2 = arrRptData[22, 6];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行22列3 >= 行22列6 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[23, 3];
+        XResult2 = arrRptData[23, 6];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行23列3 >= 行23列6 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[24, 3];
+        XResult2 = arrRptData[24, 6];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行24列3 >= 行24列6 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[25, 3];
+        XResult2 = arrRptData[25, 6];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行25列3 >= 行25列6 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[26, 3];
+        XResult2 = arrRptData[26, 6];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行26列3 >= 行26列6 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[27, 3];
+        XResult2 = arrRptData[27, 6];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行27列3 >= 行27列6 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[28, 3];
+        XResult2 = arrRptData[28, 6];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行28列3 >= 行28列6 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[29, 3];
+        XResult2 = arrRptData[29, 6];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行29列3 >= 行29列6 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[30, 3];
+        XResult2 = arrRptData[30, 6];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行30列3 >= 行30列6 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[31, 3];
+        XResult2 = arrRptData[31, 6];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行31列3 >= 行31列6 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[32, 3];
+        XResult2 = arrRptData[32, 6];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行32列3 >= 行32列6 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[33, 3];
+        XResult2 = arrRptData[33, 6];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行33列3 >= 行33列6 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[34, 3];
+        XResult2 = arrRptData[34, 6];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行34列3 >= 行34列6 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[35, 3];
+        XResult2 = arrRptData[35, 6];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行35列3 >= 行35列6 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        //列3要大於＝列7
+        XResult1 = arrRptData[7, 3];
+        // Column 7 is bounded here by column 3 and bounds column 8 in the next rule. In a row that
+        // passes both, column 3 >= column 7 >= column 8, for example 9 >= 6 >= 4. A column 8 above
+        // column 3 therefore always breaks at least one of the two rules.
+        XResult2 = arrRptData[7, 7];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行7列3 >= 行7列7 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[8, 3];
+        XResult2 = arrRptData[8, 7];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行8列3 >= 行8列7 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[9, 3];
+        XResult2 = arrRptData[9, 7];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行9列3 >= 行9列7 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[10, 3];
+        XResult2 = arrRptData[10, 7];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行10列3 >= 行10列7 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[11, 3];
+        XResult2 = arrRptData[11, 7];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行11列3 >= 行11列7 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[12, 3];
+        XResult2 = arrRptData[12, 7];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行12列3 >= 行12列7 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[13, 3];
+        XResult2 = arrRptData[13, 7];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行13列3 >= 行13列7 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[14, 3];
+        XResult2 = arrRptData[14, 7];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行14列3 >= 行14列7 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[15, 3];
+        XResult2 = arrRptData[15, 7];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行15列3 >= 行15列7 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[16, 3];
+        XResult2 = arrRptData[16, 7];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行16列3 >= 行16列7 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[17, 3];
+        XResult2 = arrRptData[17, 7];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行17列3 >= 行17列7 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[18, 3];
+        XResult2 = arrRptData[18, 7];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行18列3 >= 行18列7 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[19, 3];
+        XResult2 = arrRptData[19, 7];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行19列3 >= 行19列7 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[20, 3];
+        XResult2 = arrRptData[20, 7];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行20列3 >= 行20列7 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[21, 3];
+        XResult2 = arrRptData[21, 7];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行21列3 >= 行21列7 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[22, 3];
+        XResult2 = arrRptData[22, 7];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行22列3 >= 行22列7 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[23, 3];
+        XResult2 = arrRptData[23, 7];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行23列3 >= 行23列7 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[24, 3];
+        XResult2 = arrRptData[24, 7];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行24列3 >= 行24列7 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[25, 3];
+        XResult2 = arrRptData[25, 7];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行25列3 >= 行25列7 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[26, 3];
+        XResult2 = arrRptData[26, 7];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行26列3 >= 行26列7 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[27, 3];
+        XResult2 = arrRptData[27, 7];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行27列3 >= 行27列7 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[28, 3];
+        XResult2 = arrRptData[28, 7];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行28列3 >= 行28列7 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[29, 3];
+        XResult2 = arrRptData[29, 7];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行29列3 >= 行29列7 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[30, 3];
+        XResult2 = arrRptData[30, 7];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行30列3 >= 行30列7 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[31, 3];
+        XResult2 = arrRptData[31, 7];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行31列3 >= 行31列7 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[32, 3];
+        XResult2 = arrRptData[32, 7];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行32列3 >= 行32列7 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[33, 3];
+        XResult2 = arrRptData[33, 7];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行33列3 >= 行33列7 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[34, 3];
+        XResult2 = arrRptData[34, 7];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行34列3 >= 行34列7 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[35, 3];
+        XResult2 = arrRptData[35, 7];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行35列3 >= 行35列7 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        //行7列7要大於＝行7列8
+        XResult1 = arrRptData[7, 7];
+        // Equal values pass: 列7 = 4 with 列8 = 4 adds nothing. This is the only rule that bounds
+        // column 8 by column 7, because the row 11 to 22 bounds at the end leave column 8 out of
+        // their sums.
+        XResult2 = arrRptData[7, 8];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行7列7 >= 行7列8 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[8, 7];
+        XResult2 = arrRptData[8, 8];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行8列7 >= 行8列8 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[9, 7];
+        XResult2 = arrRptData[9, 8];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行9列7 >= 行9列8 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[10, 7];
+        XResult2 = arrRptData[10, 8];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行10列7 >= 行10列8 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[11, 7];
+        XResult2 = arrRptData[11, 8];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行11列7 >= 行11列8 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[12, 7];
+        XResult2 = arrRptData[12, 8];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行12列7 >= 行12列8 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[13, 7];
+        XResult2 = arrRptData[13, 8];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行13列7 >= 行13列8 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[14, 7];
+        XResult2 = arrRptData[14, 8];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行14列7 >= 行14列8 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[15, 7];
+        XResult2 = arrRptData[15, 8];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行15列7 >= 行15列8 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[16, 7];
+        XResult2 = arrRptData[16, 8];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行16列7 >= 行16列8 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[17, 7];
+        XResult2 = arrRptData[17, 8];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行17列7 >= 行17列8 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[18, 7];
+        XResult2 = arrRptData[18, 8];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行18列7 >= 行18列8 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[19, 7];
+        XResult2 = arrRptData[19, 8];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行19列7 >= 行19列8 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[20, 7];
+        XResult2 = arrRptData[20, 8];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行20列7 >= 行20列8 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[21, 7];
+        XResult2 = arrRptData[21, 8];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行21列7 >= 行21列8 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[22, 7];
+        XResult2 = arrRptData[22, 8];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行22列7 >= 行22列8 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[23, 7];
+        XResult2 = arrRptData[23, 8];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行23列7 >= 行23列8 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[24, 7];
+        XResult2 = arrRptData[24, 8];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行24列7 >= 行24列8 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[25, 7];
+        XResult2 = arrRptData[25, 8];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行25列7 >= 行25列8 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[26, 7];
+        XResult2 = arrRptData[26, 8];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行26列7 >= 行26列8 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[27, 7];
+        XResult2 = arrRptData[27, 8];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行27列7 >= 行27列8 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[28, 7];
+        XResult2 = arrRptData[28, 8];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行28列7 >= 行28列8 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[29, 7];
+        XResult2 = arrRptData[29, 8];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行29列7 >= 行29列8 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[30, 7];
+        XResult2 = arrRptData[30, 8];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行30列7 >= 行30列8 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[31, 7];
+        XResult2 = arrRptData[31, 8];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行31列7 >= 行31列8 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[32, 7];
+        XResult2 = arrRptData[32, 8];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行32列7 >= 行32列8 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[33, 7];
+        XResult2 = arrRptData[33, 8];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行33列7 >= 行33列8 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[34, 7];
+        XResult2 = arrRptData[34, 8];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行34列7 >= 行34列8 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[35, 7];
+        XResult2 = arrRptData[35, 8];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行35列7 >= 行35列8 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        //行7(列3)=行7(列8+列9+列10+列11+列12+列13+列14+列15)
+        XResult1 = arrRptData[7, 3];
+        // Column 3 must equal the sum of columns 8 to 15 in every row from 7 to 35. With the three
+        // rules that follow, column 3 is split four separate ways: 8–15, 16–19, 20–23 and 24–31.
+        // Each of the four groups must carry the full column 3 value, so a row with 行7列3 = 20
+        // needs every group to sum to 20. A group summing to 19 adds one line ending in (20==19),
+        // and the other groups are still checked.
+        XResult2 = arrRptData[7, 8] + arrRptData[7, 9] + arrRptData[7, 10] + arrRptData[7, 11] + arrRptData[7, 12] + arrRptData[7, 13] + arrRptData[7, 14] + arrRptData[7, 15];
+        // There is no rounding tolerance, so a difference of 0.01 fails. A sum beyond decimal's
+        // range throws OverflowException. That ends the whole call, and the lines already
+        // collected are lost.
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行7列3 =( 行7列8 + 行7列9 + 行7列10 + 行7列11 + 行7列12 + 行7列13 + 行7列14 + 行7列15 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[8, 3];
+        // Row 8's split follows from its sub-rows. If rows 9 to 24 all balance here, and the
+        // vertical totals for column 3 and columns 8 to 15 hold, row 8 balances as well. Example
+        // with only 列8 and 列9 in use: row 9 has 3 = 1 + 2 and row 10 has 5 = 4 + 1, so row 8 holds
+        // 8 = 5 + 3. If row 8 fails while every sub-row passes, one of the row 8 vertical totals
+        // is off.
+        XResult2 = arrRptData[8, 8] + arrRptData[8, 9] + arrRptData[8, 10] + arrRptData[8, 11] + arrRptData[8, 12] + arrRptData[8, 13] + arrRptData[8, 14] + arrRptData[8, 15];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行8列3 =( 行8列8 + 行8列9 + 行8列10 + 行8列11 + 行8列12 + 行8列13 + 行8列14 + 行8列15 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[9, 3];
+        // Each sub-row must balance on its own. A surplus in one row is not offset by a shortfall
+        // in another, even when row 8 balances overall.
+        XResult2 = arrRptData[9, 8] + arrRptData[9, 9] + arrRptData[9, 10] + arrRptData[9, 11] + arrRptData[9, 12] + arrRptData[9, 13] + arrRptData[9, 14] + arrRptData[9, 15];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行9列3 =( 行9列8 + 行9列9 + 行9列10 + 行9列11 + 行9列12 + 行9列13 + 行9列14 + 行9列15 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[10, 3];
+        XResult2 = arrRptData[10, 8] + arrRptData[10, 9] + arrRptData[10, 10] + arrRptData[10, 11] + arrRptData[10, 12] + arrRptData[10, 13] + arrRptData[10, 14] + arrRptData[10, 15];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行10列3 =( 行10列8 + 行10列9 + 行10列10 + 行10列11 + 行10列12 + 行10列13 + 行10列14 + 行10列15 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[11, 3];
+        XResult2 = arrRptData[11, 8] + arrRptData[11, 9] + arrRptData[11, 10] + arrRptData[11, 11] + arrRptData[11, 12] + arrRptData[11, 13] + arrRptData[11, 14] + arrRptData[11, 15];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行11列3 =( 行11列8 + 行11列9 + 行11列10 + 行11列11 + 行11列12 + 行11列13 + 行11列14 + 行11列15 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[12, 3];
+        XResult2 = arrRptData[12, 8] + arrRptData[12, 9] + arrRptData[12, 10] + arrRptData[12, 11] + arrRptData[12, 12] + arrRptData[12, 13] + arrRptData[12, 14] + arrRptData[12, 15];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行12列3 =( 行12列8 + 行12列9 + 行12列10 + 行12列11 + 行12列12 + 行12列13 + 行12列14 + 行12列15 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[13, 3];
+        XResult2 = arrRptData[13, 8] + arrRptData[13, 9] + arrRptData[13, 10] + arrRptData[13, 11] + arrRptData[13, 12] + arrRptData[13, 13] + arrRptData[13, 14] + arrRptData[13, 15];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行13列3 =( 行13列8 + 行13列9 + 行13列10 + 行13列11 + 行13列12 + 行13列13 + 行13列14 + 行13列15 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[14, 3];
+        XResult2 = arrRptData[14, 8] + arrRptData[14, 9] + arrRptData[14, 10] + arrRptData[14, 11] + arrRptData[14, 12] + arrRptData[14, 13] + arrRptData[14, 14] + arrRptData[14, 15];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行14列3 =( 行14列8 + 行14列9 + 行14列10 + 行14列11 + 行14列12 + 行14列13 + 行14列14 + 行14列15 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[15, 3];
+        XResult2 = arrRptData[15, 8] + arrRptData[15, 9] + arrRptData[15, 10] + arrRptData[15, 11] + arrRptData[15, 12] + arrRptData[15, 13] + arrRptData[15, 14] + arrRptData[15, 15];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行15列3 =( 行15列8 + 行15列9 + 行15列10 + 行15列11 + 行15列12 + 行15列13 + 行15列14 + 行15列15 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[16, 3];
+        XResult2 = arrRptData[16, 8] + arrRptData[16, 9] + arrRptData[16, 10] + arrRptData[16, 11] + arrRptData[16, 12] + arrRptData[16, 13] + arrRptData[16, 14] + arrRptData[16, 15];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行16列3 =( 行16列8 + 行16列9 + 行16列10 + 行16列11 + 行16列12 + 行16列13 + 行16列14 + 行16列15 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[17, 3];
+        XResult2 = arrRptData[17, 8] + arrRptData[17, 9] + arrRptData[17, 10] + arrRptData[17, 11] + arrRptData[17, 12] + arrRptData[17, 13] + arrRptData[17, 14] + arrRptData[17, 15];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行17列3 =( 行17列8 + 行17列9 + 行17列10 + 行17列11 + 行17列12 + 行17列13 + 行17列14 + 行17列15 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[18, 3];
+        XResult2 = arrRptData[18, 8] + arrRptData[18, 9] + arrRptData[18, 10] + arrRptData[18, 11] + arrRptData[18, 12] + arrRptData[18, 13] + arrRptData[18, 14] + arrRptData[18, 15];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行18列3 =( 行18列8 + 行18列9 + 行18列10 + 行18列11 + 行18列12 + 行18列13 + 行18列14 + 行18列15 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[19, 3];
+        XResult2 = arrRptData[19, 8] + arrRptData[19, 9] + arrRptData[19, 10] + arrRptData[19, 11] + arrRptData[19, 12] + arrRptData[19, 13] + arrRptData[19, 14] + arrRptData[19, 15];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行19列3 =( 行19列8 + 行19列9 + 行19列10 + 行19列11 + 行19列12 + 行19列13 + 行19列14 + 行19列15 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[20, 3];
+        XResult2 = arrRptData[20, 8] + arrRptData[20, 9] + arrRptData[20, 10] + arrRptData[20, 11] + arrRptData[20, 12] + arrRptData[20, 13] + arrRptData[20, 14] + arrRptData[20, 15];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行20列3 =( 行20列8 + 行20列9 + 行20列10 + 行20列11 + 行20列12 + 行20列13 + 行20列14 + 行20列15 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[21, 3];
+        XResult2 = arrRptData[21, 8] + arrRptData[21, 9] + arrRptData[21, 10] + arrRptData[21, 11] + arrRptData[21, 12] + arrRptData[21, 13] + arrRptData[21, 14] + arrRptData[21, 15];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行21列3 =( 行21列8 + 行21列9 + 行21列10 + 行21列11 + 行21列12 + 行21列13 + 行21列14 + 行21列15 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[22, 3];
+        XResult2 = arrRptData[22, 8] + arrRptData[22, 9] + arrRptData[22, 10] + arrRptData[22, 11] + arrRptData[22, 12] + arrRptData[22, 13] + arrRptData[22, 14] + arrRptData[22, 15];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行22列3 =( 行22列8 + 行22列9 + 行22列10 + 行22列11 + 行22列12 + 行22列13 + 行22列14 + 行22列15 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[23, 3];
+        XResult2 = arrRptData[23, 8] + arrRptData[23, 9] + arrRptData[23, 10] + arrRptData[23, 11] + arrRptData[23, 12] + arrRptData[23, 13] + arrRptData[23, 14] + arrRptData[23, 15];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行23列3 =( 行23列8 + 行23列9 + 行23列10 + 行23列11 + 行23列12 + 行23列13 + 行23列14 + 行23列15 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[24, 3];
+        XResult2 = arrRptData[24, 8] + arrRptData[24, 9] + arrRptData[24, 10] + arrRptData[24, 11] + arrRptData[24, 12] + arrRptData[24, 13] + arrRptData[24, 14] + arrRptData[24, 15];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行24列3 =( 行24列8 + 行24列9 + 行24列10 + 行24列11 + 行24列12 + 行24列13 + 行24列14 + 行24列15 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[25, 3];
+        // Row 25 relates to rows 26 to 35 the same way row 8 relates to rows 9 to 24. If its
+        // sub-rows pass, a failure here points at the row 25 vertical totals.
+        XResult2 = arrRptData[25, 8] + arrRptData[25, 9] + arrRptData[25, 10] + arrRptData[25, 11] + arrRptData[25, 12] + arrRptData[25, 13] + arrRptData[25, 14] + arrRptData[25, 15];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行25列3 =( 行25列8 + 行25列9 + 行25列10 + 行25列11 + 行25列12 + 行25列13 + 行25列14 + 行25列15 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[26, 3];
+        XResult2 = arrRptData[26, 8] + arrRptData[26, 9] + arrRptData[26, 10] + arrRptData[26, 11] + arrRptData[26, 12] + arrRptData[26, 13] + arrRptData[26, 14] + arrRptData[26, 15];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行26列3 =( 行26列8 + 行26列9 + 行26列10 + 行26列11 + 行26列12 + 行26列13 + 行26列14 + 行26列15 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[27, 3];
+        XResult2 = arrRptData[27, 8] + arrRptData[27, 9] + arrRptData[27, 10] + arrRptData[27, 11] + arrRptData[27, 12] + arrRptData[27, 13] + arrRptData[27, 14] + arrRptData[27, 15];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行27列3 =( 行27列8 + 行27列9 + 行27列10 + 行27列11 + 行27列12 + 行27列13 + 行27列14 + 行27列15 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[28, 3];
+        XResult2 = arrRptData[28, 8] + arrRptData[28, 9] + arrRptData[28, 10] + arrRptData[28, 11] + arrRptData[28, 12] + arrRptData[28, 13] + arrRptData[28, 14] + arrRptData[28, 15];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行28列3 =( 行28列8 + 行28列9 + 行28列10 + 行28列11 + 行28列12 + 行28列13 + 行28列14 + 行28列15 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[29, 3];
+        XResult2 = arrRptData[29, 8] + arrRptData[29, 9] + arrRptData[29, 10] + arrRptData[29, 11] + arrRptData[29, 12] + arrRptData[29, 13] + arrRptData[29, 14] + arrRptData[29, 15];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行29列3 =( 行29列8 + 行29列9 + 行29列10 + 行29列11 + 行29列12 + 行29列13 + 行29列14 + 行29列15 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[30, 3];
+        XResult2 = arrRptData[30, 8] + arrRptData[30, 9] + arrRptData[30, 10] + arrRptData[30, 11] + arrRptData[30, 12] + arrRptData[30, 13] + arrRptData[30, 14] + arrRptData[30, 15];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行30列3 =( 行30列8 + 行30列9 + 行30列10 + 行30列11 + 行30列12 + 行30列13 + 行30列14 + 行30列15 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[31, 3];
+        XResult2 = arrRptData[31, 8] + arrRptData[31, 9] + arrRptData[31, 10] + arrRptData[31, 11] + arrRptData[31, 12] + arrRptData[31, 13] + arrRptData[31, 14] + arrRptData[31, 15];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行31列3 =( 行31列8 + 行31列9 + 行31列10 + 行31列11 + 行31列12 + 行31列13 + 行31列14 + 行31列15 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[32, 3];
+        XResult2 = arrRptData[32, 8] + arrRptData[32, 9] + arrRptData[32, 10] + arrRptData[32, 11] + arrRptData[32, 12] + arrRptData[32, 13] + arrRptData[32, 14] + arrRptData[32, 15];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行32列3 =( 行32列8 + 行32列9 + 行32列10 + 行32列11 + 行32列12 + 行32列13 + 行32列14 + 行32列15 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[33, 3];
+        XResult2 = arrRptData[33, 8] + arrRptData[33, 9] + arrRptData[33, 10] + arrRptData[33, 11] + arrRptData[33, 12] + arrRptData[33, 13] + arrRptData[33, 14] + arrRptData[33, 15];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行33列3 =( 行33列8 + 行33列9 + 行33列10 + 行33列11 + 行33列12 + 行33列13 + 行33列14 + 行33列15 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[34, 3];
+        XResult2 = arrRptData[34, 8] + arrRptData[34, 9] + arrRptData[34, 10] + arrRptData[34, 11] + arrRptData[34, 12] + arrRptData[34, 13] + arrRptData[34, 14] + arrRptData[34, 15];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行34列3 =( 行34列8 + 行34列9 + 行34列10 + 行34列11 + 行34列12 + 行34列13 + 行34列14 + 行34列15 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[35, 3];
+        XResult2 = arrRptData[35, 8] + arrRptData[35, 9] + arrRptData[35, 10] + arrRptData[35, 11] + arrRptData[35, 12] + arrRptData[35, 13] + arrRptData[35, 14] + arrRptData[35, 15];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行35列3 =( 行35列8 + 行35列9 + 行35列10 + 行35列11 + 行35列12 + 行35列13 + 行35列14 + 行35列15 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        //行7(列3)=行7(列16+列17+列18+列19)
+        XResult1 = arrRptData[7, 3];
+        // This is the second split of column 3. Its four columns are also the left side of the
+        // running comparisons further down. When this rule and the next both hold, groups 16–19
+        // and 20–23 have equal full totals, so only their partial sums can differ.
+        XResult2 = arrRptData[7, 16] + arrRptData[7, 17] + arrRptData[7, 18] + arrRptData[7, 19];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行7列3 =( 行7列16 + 行7列17 + 行7列18 + 行7列19 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[8, 3];
+        // Like the first split, row 8's 16–19 split follows from rows 9 to 24 once the vertical
+        // totals for columns 3 and 16 to 19 hold.
+        XResult2 = arrRptData[8, 16] + arrRptData[8, 17] + arrRptData[8, 18] + arrRptData[8, 19];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行8列3 =( 行8列16 + 行8列17 + 行8列18 + 行8列19 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[9, 3];
+        XResult2 = arrRptData[9, 16] + arrRptData[9, 17] + arrRptData[9, 18] + arrRptData[9, 19];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行9列3 =( 行9列16 + 行9列17 + 行9列18 + 行9列19 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[10, 3];
+        XResult2 = arrRptData[10, 16] + arrRptData[10, 17] + arrRptData[10, 18] + arrRptData[10, 19];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行10列3 =( 行10列16 + 行10列17 + 行10列18 + 行10列19 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[11, 3];
+        XResult2 = arrRptData[11, 16] + arrRptData[11, 17] + arrRptData[11, 18] + arrRptData[11, 19];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行11列3 =( 行11列16 + 行11列17 + 行11列18 + 行11列19 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[12, 3];
+        XResult2 = arrRptData[12, 16] + arrRptData[12, 17] + arrRptData[12, 18] + arrRptData[12, 19];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行12列3 =( 行12列16 + 行12列17 + 行12列18 + 行12列19 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[13, 3];
+        XResult2 = arrRptData[13, 16] + arrRptData[13, 17] + arrRptData[13, 18] + arrRptData[13, 19];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行13列3 =( 行13列16 + 行13列17 + 行13列18 + 行13列19 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[14, 3];
+        XResult2 = arrRptData[14, 16] + arrRptData[14, 17] + arrRptData[14, 18] + arrRptData[14, 19];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行14列3 =( 行14列16 + 行14列17 + 行14列18 + 行14列19 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[15, 3];
+        XResult2 = arrRptData[15, 16] + arrRptData[15, 17] + arrRptData[15, 18] + arrRptData[15, 19];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行15列3 =( 行15列16 + 行15列17 + 行15列18 + 行15列19 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[16, 3];
+        XResult2 = arrRptData[16, 16] + arrRptData[16, 17] + arrRptData[16, 18] + arrRptData[16, 19];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行16列3 =( 行16列16 + 行16列17 + 行16列18 + 行16列19 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[17, 3];
+        XResult2 = arrRptData[17, 16] + arrRptData[17, 17] + arrRptData[17, 18] + arrRptData[17, 19];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行17列3 =( 行17列16 + 行17列17 + 行17列18 + 行17列19 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[18, 3];
+        XResult2 = arrRptData[18, 16] + arrRptData[18, 17] + arrRptData[18, 18] + arrRptData[18, 19];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行18列3 =( 行18列16 + 行18列17 + 行18列18 + 行18列19 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[19, 3];
+        XResult2 = arrRptData[19, 16] + arrRptData[19, 17] + arrRptData[19, 18] + arrRptData[19, 19];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行19列3 =( 行19列16 + 行19列17 + 行19列18 + 行19列19 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[20, 3];
+        XResult2 = arrRptData[20, 16] + arrRptData[20, 17] + arrRptData[20, 18] + arrRptData[20, 19];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行20列3 =( 行20列16 + 行20列17 + 行20列18 + 行20列19 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[21, 3];
+        XResult2 = arrRptData[21, 16] + arrRptData[21, 17] + arrRptData[21, 18] + arrRptData[21, 19];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行21列3 =( 行21列16 + 行21列17 + 行21列18 + 行21列19 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[22, 3];
+        XResult2 = arrRptData[22, 16] + arrRptData[22, 17] + arrRptData[22, 18] + arrRptData[22, 19];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行22列3 =( 行22列16 + 行22列17 + 行22列18 + 行22列19 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[23, 3];
+        XResult2 = arrRptData[23, 16] + arrRptData[23, 17] + arrRptData[23, 18] + arrRptData[23, 19];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行23列3 =( 行23列16 + 行23列17 + 行23列18 + 行23列19 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[24, 3];
+        XResult2 = arrRptData[24, 16] + arrRptData[24, 17] + arrRptData[24, 18] + arrRptData[24, 19];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行24列3 =( 行24列16 + 行24列17 + 行24列18 + 行24列19 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[25, 3];
+        XResult2 = arrRptData[25, 16] + arrRptData[25, 17] + arrRptData[25, 18] + arrRptData[25, 19];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行25列3 =( 行25列16 + 行25列17 + 行25列18 + 行25列19 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[26, 3];
+        XResult2 = arrRptData[26, 16] + arrRptData[26, 17] + arrRptData[26, 18] + arrRptData[26, 19];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行26列3 =( 行26列16 + 行26列17 + 行26列18 + 行26列19 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[27, 3];
+        XResult2 = arrRptData[27, 16] + arrRptData[27, 17] + arrRptData[27, 18] + arrRptData[27, 19];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行27列3 =( 行27列16 + 行27列17 + 行27列18 + 行27列19 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[28, 3];
+        XResult2 = arrRptData[28, 16] + arrRptData[28, 17] + arrRptData[28, 18] + arrRptData[28, 19];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行28列3 =( 行28列16 + 行28列17 + 行28列18 + 行28列19 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[29, 3];
+        XResult2 = arrRptData[29, 16] + arrRptData[29, 17] + arrRptData[29, 18] + arrRptData[29, 19];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行29列3 =( 行29列16 + 行29列17 + 行29列18 + 行29列19 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[30, 3];
+        XResult2 = arrRptData[30, 16] + arrRptData[30, 17] + arrRptData[30, 18] + arrRptData[30, 19];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行30列3 =( 行30列16 + 行30列17 + 行30列18 + 行30列19 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[31, 3];
+        XResult2 = arrRptData[31, 16] + arrRptData[31, 17] + arrRptData[31, 18] + arrRptData[31, 19];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行31列3 =( 行31列16 + 行31列17 + 行31列18 + 行31列19 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[32, 3];
+        XResult2 = arrRptData[32, 16] + arrRptData[32, 17] + arrRptData[32, 18] + arrRptData[32, 19];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行32列3 =( 行32列16 + 行32列17 + 行32列18 + 行32列19 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[33, 3];
+        XResult2 = arrRptData[33, 16] + arrRptData[33, 17] + arrRptData[33, 18] + arrRptData[33, 19];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行33列3 =( 行33列16 + 行33列17 + 行33列18 + 行33列19 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[34, 3];
+        XResult2 = arrRptData[34, 16] + arrRptData[34, 17] + arrRptData[34, 18] + arrRptData[34, 19];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行34列3 =( 行34列16 + 行34列17 + 行34列18 + 行34列19 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[35, 3];
+        XResult2 = arrRptData[35, 16] + arrRptData[35, 17] + arrRptData[35, 18] + arrRptData[35, 19];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行35列3 =( 行35列16 + 行35列17 + 行35列18 + 行35列19 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        //行7(列3)=行7(列20+列21+列22+列23)
+        XResult1 = arrRptData[7, 3];
+        // This is the third split of column 3. Its columns are the right side of the running
+        // comparisons against 16–19.
+        XResult2 = arrRptData[7, 20] + arrRptData[7, 21] + arrRptData[7, 22] + arrRptData[7, 23];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行7列3 =( 行7列20 + 行7列21 + 行7列22 + 行7列23 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[8, 3];
+        XResult2 = arrRptData[8, 20] + arrRptData[8, 21] + arrRptData[8, 22] + arrRptData[8, 23];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行8列3 =( 行8列20 + 行8列21 + 行8列22 + 行8列23 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[9, 3];
+        XResult2 = arrRptData[9, 20] + arrRptData[9, 21] + arrRptData[9, 22] + arrRptData[9, 23];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行9列3 =( 行9列20 + 行9列21 + 行9列22 + 行9列23 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[10, 3];
+        XResult2 = arrRptData[10, 20] + arrRptData[10, 21] + arrRptData[10, 22] + arrRptData[10, 23];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行10列3 =( 行10列20 + 行10列21 + 行10列22 + 行10列23 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[11, 3];
+        XResult2 = arrRptData[11, 20] + arrRptData[11, 21] + arrRptData[11, 22] + arrRptData[11, 23];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行11列3 =( 行11列20 + 行11列21 + 行11列22 + 行11列23 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[12, 3];
+        XResult2 = arrRptData[12, 20] + arrRptData[12, 21] + arrRptData[12, 22] + arrRptData[12, 23];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行12列3 =( 行12列20 + 行12列21 + 行12列22 + 行12列23 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[13, 3];
+        XResult2 = arrRptData[13, 20] + arrRptData[13, 21] + arrRptData[13, 22] + arrRptData[13, 23];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行13列3 =( 行13列20 + 行13列21 + 行13列22 + 行13列23 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[14, 3];
+        XResult2 = arrRptData[14, 20] + arrRptData[14, 21] + arrRptData[14, 22] + arrRptData[14, 23];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行14列3 =( 行14列20 + 行14列21 + 行14列22 + 行14列23 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[15, 3];
+        XResult2 = arrRptData[15, 20] + arrRptData[15, 21] + arrRptData[15, 22] + arrRptData[15, 23];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行15列3 =( 行15列20 + 行15列21 + 行15列22 + 行15列23 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[16, 3];
+        XResult2 = arrRptData[16, 20] + arrRptData[16, 21] + arrRptData[16, 22] + arrRptData[16, 23];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行16列3 =( 行16列20 + 行16列21 + 行16列22 + 行16列23 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[17, 3];
+        XResult2 = arrRptData[17, 20] + arrRptData[17, 21] + arrRptData[17, 22] + arrRptData[17, 23];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行17列3 =( 行17列20 + 行17列21 + 行17列22 + 行17列23 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[18, 3];
+        XResult2 = arrRptData[18, 20] + arrRptData[18, 21] + arrRptData[18, 22] + arrRptData[18, 23];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行18列3 =( 行18列20 + 行18列21 + 行18列22 + 行18列23 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[19, 3];
+        XResult2 = arrRptData[19, 20] + arrRptData[19, 21] + arrRptData[19, 22] + arrRptData[19, 23];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行19列3 =( 行19列20 + 行19列21 + 行19列22 + 行19列23 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[20, 3];
+        XResult2 = arrRptData[20, 20] + arrRptData[20, 21] + arrRptData[20, 22] + arrRptData[20, 23];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行20列3 =( 行20列20 + 行20列21 + 行20列22 + 行20列23 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[21, 3];
+        XResult2 = arrRptData[21, 20] + arrRptData[21, 21] + arrRptData[21, 22] + arrRptData[21, 23];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行21列3 =( 行21列20 + 行21列21 + 行21列22 + 行21列23 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[22, 3];
+        XResult2 = arrRptData[22, 20] + arrRptData[22, 21] + arrRptData[22, 22] + arrRptData[22, 23];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行22列3 =( 行22列20 + 行22列21 + 行22列22 + 行22列23 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[23, 3];
+        XResult2 = arrRptData[23, 20] + arrRptData[23, 21] + arrRptData[23, 22] + arrRptData[23, 23];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行23列3 =( 行23列20 + 行23列21 + 行23列22 + 行23列23 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[24, 3];
+        XResult2 = arrRptData[24, 20] + arrRptData[24, 21] + arrRptData[24, 22] + arrRptData[24, 23];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行24列3 =( 行24列20 + 行24列21 + 行24列22 + 行24列23 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[25, 3];
+        XResult2 = arrRptData[25, 20] + arrRptData[25, 21] + arrRptData[25, 22] + arrRptData[25, 23];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行25列3 =( 行25列20 + 行25列21 + 行25列22 + 行25列23 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[26, 3];
+        XResult2 = arrRptData[26, 20] + arrRptData[26, 21] + arrRptData[26, 22] + arrRptData[26, 23];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行26列3 =( 行26列20 + 行26列21 + 行26列22 + 行26列23 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[27, 3];
+        XResult2 = arrRptData[27, 20] + arrRptData[27, 21] + arrRptData[27, 22] + arrRptData[27, 23];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行27列3 =( 行27列20 + 行27列21 + 行27列22 + 行27列23 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[28, 3];
+        XResult2 = arrRptData[28, 20] + arrRptData[28, 21] + arrRptData[28, 22] + arrRptData[28, 23];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行28列3 =( 行28列20 + 行28列21 + 行28列22 + 行28列23 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[29, 3];
+        XResult2 = arrRptData[29, 20] + arrRptData[29, 21] + arrRptData[29, 22] + arrRptData[29, 23];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行29列3 =( 行29列20 + 行29列21 + 行29列22 + 行29列23 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[30, 3];
+        XResult2 = arrRptData[30, 20] + arrRptData[30, 21] + arrRptData[30, 22] + arrRptData[30, 23];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行30列3 =( 行30列20 + 行30列21 + 行30列22 + 行30列23 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[31, 3];
+        XResult2 = arrRptData[31, 20] + arrRptData[31, 21] + arrRptData[31, 22] + arrRptData[31, 23];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行31列3 =( 行31列20 + 行31列21 + 行31列22 + 行31列23 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[32, 3];
+        XResult2 = arrRptData[32, 20] + arrRptData[32, 21] + arrRptData[32, 22] + arrRptData[32, 23];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行32列3 =( 行32列20 + 行32列21 + 行32列22 + 行32列23 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[33, 3];
+        XResult2 = arrRptData[33, 20] + arrRptData[33, 21] + arrRptData[33, 22] + arrRptData[33, 23];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行33列3 =( 行33列20 + 行33列21 + 行33列22 + 行33列23 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[34, 3];
+        XResult2 = arrRptData[34, 20] + arrRptData[34, 21] + arrRptData[34, 22] + arrRptData[34, 23];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行34列3 =( 行34列20 + 行34列21 + 行34列22 + 行34列23 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[35, 3];
+        XResult2 = arrRptData[35, 20] + arrRptData[35, 21] + arrRptData[35, 22] + arrRptData[35, 23];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行35列3 =( 行35列20 + 行35列21 + 行35列22 + 行35列23 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        //行7(列3)=行7(列24+列25+列26+列27+列28+列29+列30+列31)
+        XResult1 = arrRptData[7, 3];
+        // This is the fourth split, over eight columns. Example: 行7列3 = 8 with each of 列24..31 = 1
+        // passes, but a single 列31 = 2 makes the sum 9 and fails.
+        XResult2 = arrRptData[7, 24] + arrRptData[7, 25] + arrRptData[7, 26] + arrRptData[7, 27] + arrRptData[7, 28] + arrRptData[7, 29] + arrRptData[7, 30] + arrRptData[7, 31];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行7列3 =( 行7列24 + 行7列25 + 行7列26 + 行7列27 + 行7列28 + 行7列29 + 行7列30 + 行7列31 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[8, 3];
+        XResult2 = arrRptData[8, 24] + arrRptData[8, 25] + arrRptData[8, 26] + arrRptData[8, 27] + arrRptData[8, 28] + arrRptData[8, 29] + arrRptData[8, 30] + arrRptData[8, 31];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行8列3 =( 行8列24 + 行8列25 + 行8列26 + 行8列27 + 行8列28 + 行8列29 + 行8列30 + 行8列31 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[9, 3];
+        XResult2 = arrRptData[9, 24] + arrRptData[9, 25] + arrRptData[9, 26] + arrRptData[9, 27] + arrRptData[9, 28] + arrRptData[9, 29] + arrRptData[9, 30] + arrRptData[9, 31];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行9列3 =( 行9列24 + 行9列25 + 行9列26 + 行9列27 + 行9列28 + 行9列29 + 行9列30 + 行9列31 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[10, 3];
+        XResult2 = arrRptData[10, 24] + arrRptData[10, 25] + arrRptData[10, 26] + arrRptData[10, 27] + arrRptData[10, 28] + arrRptData[10, 29] + arrRptData[10, 30] + arrRptData[10, 31];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行10列3 =( 行10列24 + 行10列25 + 行10列26 + 行10列27 + 行10列28 + 行10列29 + 行10列30 + 行10列31 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[11, 3];
+        XResult2 = arrRptData[11, 24] + arrRptData[11, 25] + arrRptData[11, 26] + arrRptData[11, 27] + arrRptData[11, 28] + arrRptData[11, 29] + arrRptData[11, 30] + arrRptData[11, 31];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行11列3 =( 行11列24 + 行11列25 + 行11列26 + 行11列27 + 行11列28 + 行11列29 + 行11列30 + 行11列31 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[12, 3];
+        XResult2 = arrRptData[12, 24] + arrRptData[12, 25] + arrRptData[12, 26] + arrRptData[12, 27] + arrRptData[12, 28] + arrRptData[12, 29] + arrRptData[12, 30] + arrRptData[12, 31];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行12列3 =( 行12列24 + 行12列25 + 行12列26 + 行12列27 + 行12列28 + 行12列29 + 行12列30 + 行12列31 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[13, 3];
+        XResult2 = arrRptData[13, 24] + arrRptData[13, 25] + arrRptData[13, 26] + arrRptData[13, 27] + arrRptData[13, 28] + arrRptData[13, 29] + arrRptData[13, 30] + arrRptData[13, 31];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行13列3 =( 行13列24 + 行13列25 + 行13列26 + 行13列27 + 行13列28 + 行13列29 + 行13列30 + 行13列31 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[14, 3];
+        XResult2 = arrRptData[14, 24] + arrRptData[14, 25] + arrRptData[14, 26] + arrRptData[14, 27] + arrRptData[14, 28] + arrRptData[14, 29] + arrRptData[14, 30] + arrRptData[14, 31];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行14列3 =( 行14列24 + 行14列25 + 行14列26 + 行14列27 + 行14列28 + 行14列29 + 行14列30 + 行14列31 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[15, 3];
+        XResult2 = arrRptData[15, 24] + arrRptData[15, 25] + arrRptData[15, 26] + arrRptData[15, 27] + arrRptData[15, 28] + arrRptData[15, 29] + arrRptData[15, 30] + arrRptData[15, 31];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行15列3 =( 行15列24 + 行15列25 + 行15列26 + 行15列27 + 行15列28 + 行15列29 + 行15列30 + 行15列31 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[16, 3];
+        XResult2 = arrRptData[16, 24] + arrRptData[16, 25] + arrRptData[16, 26] + arrRptData[16, 27] + arrRptData[16, 28] + arrRptData[16, 29] + arrRptData[16, 30] + arrRptData[16, 31];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行16列3 =( 行16列24 + 行16列25 + 行16列26 + 行16列27 + 行16列28 + 行16列29 + 行16列30 + 行16列31 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[17, 3];
+        XResult2 = arrRptData[17, 24] + arrRptData[17, 25] + arrRptData[17, 26] + arrRptData[17, 27] + arrRptData[17, 28] + arrRptData[17, 29] + arrRptData[17, 30] + arrRptData[17, 31];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行17列3 =( 行17列24 + 行17列25 + 行17列26 + 行17列27 + 行17列28 + 行17列29 + 行17列30 + 行17列31 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[18, 3];
+        XResult2 = arrRptData[18, 24] + arrRptData[18, 25] + arrRptData[18, 26] + arrRptData[18, 27] + arrRptData[18, 28] + arrRptData[18, 29] + arrRptData[18, 30] + arrRptData[18, 31];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行18列3 =( 行18列24 + 行18列25 + 行18列26 + 行18列27 + 行18列28 + 行18列29 + 行18列30 + 行18列31 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[19, 3];
+        XResult2 = arrRptData[19, 24] + arrRptData[19, 25] + arrRptData[19, 26] + arrRptData[19, 27] + arrRptData[19, 28] + arrRptData[19, 29] + arrRptData[19, 30] + arrRptData[19, 31];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行19列3 =( 行19列24 + 行19列25 + 行19列26 + 行19列27 + 行19列28 + 行19列29 + 行19列30 + 行19列31 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[20, 3];
+        XResult2 = arrRptData[20, 24] + arrRptData[20, 25] + arrRptData[20, 26] + arrRptData[20, 27] + arrRptData[20, 28] + arrRptData[20, 29] + arrRptData[20, 30] + arrRptData[20, 31];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行20列3 =( 行20列24 + 行20列25 + 行20列26 + 行20列27 + 行20列28 + 行20列29 + 行20列30 + 行20列31 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[21, 3];
+        XResult2 = arrRptData[21, 24] + arrRptData[21, 25] + arrRptData[21, 26] + arrRptData[21, 27] + arrRptData[21, 28] + arrRptData[21, 29] + arrRptData[21, 30] + arrRptData[21, 31];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行21列3 =( 行21列24 + 行21列25 + 行21列26 + 行21列27 + 行21列28 + 行21列29 + 行21列30 + 行21列31 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[22, 3];
+        XResult2 = arrRptData[22, 24] + arrRptData[22, 25] + arrRptData[22, 26] + arrRptData[22, 27] + arrRptData[22, 28] + arrRptData[22, 29] + arrRptData[22, 30] + arrRptData[22, 31];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行22列3 =( 行22列24 + 行22列25 + 行22列26 + 行22列27 + 行22列28 + 行22列29 + 行22列30 + 行22列31 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[23, 3];
+        XResult2 = arrRptData[23, 24] + arrRptData[23, 25] + arrRptData[23, 26] + arrRptData[23, 27] + arrRptData[23, 28] + arrRptData[23, 29] + arrRptData[23, 30] + arrRptData[23, 31];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行23列3 =( 行23列24 + 行23列25 + 行23列26 + 行23列27 + 行23列28 + 行23列29 + 行23列30 + 行23列31 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[24, 3];
+        XResult2 = arrRptData[24, 24] + arrRptData[24, 25] + arrRptData[24, 26] + arrRptData[24, 27] + arrRptData[24, 28] + arrRptData[24, 29] + arrRptData[24, 30] + arrRptData[24, 31];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行24列3 =( 行24列24 + 行24列25 + 行24列26 + 行24列27 + 行24列28 + 行24列29 + 行24列30 + 行24列31 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[25, 3];
+        XResult2 = arrRptData[25, 24] + arrRptData[25, 25] + arrRptData[25, 26] + arrRptData[25, 27] + arrRptData[25, 28] + arrRptData[25, 29] + arrRptData[25, 30] + arrRptData[25, 31];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行25列3 =( 行25列24 + 行25列25 + 行25列26 + 行25列27 + 行25列28 + 行25列29 + 行25列30 + 行25列31 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[26, 3];
+        XResult2 = arrRptData[26, 24] + arrRptData[26, 25] + arrRptData[26, 26] + arrRptData[26, 27] + arrRptData[26, 28] + arrRptData[26, 29] + arrRptData[26, 30] + arrRptData[26, 31];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行26列3 =( 行26列24 + 行26列25 + 行26列26 + 行26列27 + 行26列28 + 行26列29 + 行26列30 + 行26列31 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[27, 3];
+        XResult2 = arrRptData[27, 24] + arrRptData[27, 25] + arrRptData[27, 26] + arrRptData[27, 27] + arrRptData[27, 28] + arrRptData[27, 29] + arrRptData[27, 30] + arrRptData[27, 31];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行27列3 =( 行27列24 + 行27列25 + 行27列26 + 行27列27 + 行27列28 + 行27列29 + 行27列30 + 行27列31 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[28, 3];
+        XResult2 = arrRptData[28, 24] + arrRptData[28, 25] + arrRptData[28, 26] + arrRptData[28, 27] + arrRptData[28, 28] + arrRptData[28, 29] + arrRptData[28, 30] + arrRptData[28, 31];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行28列3 =( 行28列24 + 行28列25 + 行28列26 + 行28列27 + 行28列28 + 行28列29 + 行28列30 + 行28列31 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[29, 3];
+        XResult2 = arrRptData[29, 24] + arrRptData[29, 25] + arrRptData[29, 26] + arrRptData[29, 27] + arrRptData[29, 28] + arrRptData[29, 29] + arrRptData[29, 30] + arrRptData[29, 31];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行29列3 =( 行29列24 + 行29列25 + 行29列26 + 行29列27 + 行29列28 + 行29列29 + 行29列30 + 行29列31 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[30, 3];
+        XResult2 = arrRptData[30, 24] + arrRptData[30, 25] + arrRptData[30, 26] + arrRptData[30, 27] + arrRptData[30, 28] + arrRptData[30, 29] + arrRptData[30, 30] + arrRptData[30, 31];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行30列3 =( 行30列24 + 行30列25 + 行30列26 + 行30列27 + 行30列28 + 行30列29 + 行30列30 + 行30列31 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[31, 3];
+        XResult2 = arrRptData[31, 24] + arrRptData[31, 25] + arrRptData[31, 26] + arrRptData[31, 27] + arrRptData[31, 28] + arrRptData[31, 29] + arrRptData[31, 30] + arrRptData[31, 31];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行31列3 =( 行31列24 + 行31列25 + 行31列26 + 行31列27 + 行31列28 + 行31列29 + 行31列30 + 行31列31 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[32, 3];
+        XResult2 = arrRptData[32, 24] + arrRptData[32, 25] + arrRptData[32, 26] + arrRptData[32, 27] + arrRptData[32, 28] + arrRptData[32, 29] + arrRptData[32, 30] + arrRptData[32, 31];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行32列3 =( 行32列24 + 行32列25 + 行32列26 + 行32列27 + 行32列28 + 行32列29 + 行32列30 + 行32列31 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[33, 3];
+        XResult2 = arrRptData[33, 24] + arrRptData[33, 25] + arrRptData[33, 26] + arrRptData[33, 27] + arrRptData[33, 28] + arrRptData[33, 29] + arrRptData[33, 30] + arrRptData[33, 31];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行33列3 =( 行33列24 + 行33列25 + 行33列26 + 行33列27 + 行33列28 + 行33列29 + 行33列30 + 行33列31 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[34, 3];
+        XResult2 = arrRptData[34, 24] + arrRptData[34, 25] + arrRptData[34, 26] + arrRptData[34, 27] + arrRptData[34, 28] + arrRptData[34, 29] + arrRptData[34, 30] + arrRptData[34, 31];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行34列3 =( 行34列24 + 行34列25 + 行34列26 + 行34列27 + 行34列28 + 行34列29 + 行34列30 + 行34列31 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[35, 3];
+        XResult2 = arrRptData[35, 24] + arrRptData[35, 25] + arrRptData[35, 26] + arrRptData[35, 27] + arrRptData[35, 28] + arrRptData[35, 29] + arrRptData[35, 30] + arrRptData[35, 31];
+        if (XResult1 != XResult2)
+        {
+            returnData = returnData + " 行35列3 =( 行35列24 + 行35列25 + 行35列26 + 行35列27 + 行35列28 + 行35列29 + 行35列30 + 行35列31 )(" + XResult1.ToString() + "==" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        //行7(列16)要大於＝行7(列20)
+        XResult1 = arrRptData[7, 16];
+        // This is the first of three running comparisons between groups 16–19 and 20–23. The first
+        // one, then two, then three columns of the left group must total at least the same number
+        // of columns of the right group. No four-column step exists, because the equality rules
+        // above already require both groups to total column 3. Example: 列16..19 = 10, 5, 3, 2 and
+        // 列20..23 = 8, 8, 2, 2 both sum to 20. The one-column step gives 10 >= 8 and passes, the
+        // two-column step gives 15 >= 16 and fails, and the three-column step gives 18 >= 18 and
+        // passes.
+        XResult2 = arrRptData[7, 20];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行7列16 >= 行7列20 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[8, 16];
+        // For row 8 this bound also follows from rows 9 to 24 once the vertical totals for columns
+        // 16 and 20 hold.
+        XResult2 = arrRptData[8, 20];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行8列16 >= 行8列20 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[9, 16];
+        XResult2 = arrRptData[9, 20];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行9列16 >= 行9列20 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[10, 16];
+        XResult2 = arrRptData[10, 20];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行10列16 >= 行10列20 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[11, 16];
+        XResult2 = arrRptData[11, 20];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行11列16 >= 行11列20 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[12, 16];
+        XResult2 = arrRptData[12, 20];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行12列16 >= 行12列20 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[13, 16];
+        XResult2 = arrRptData[13, 20];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行13列16 >= 行13列20 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[14, 16];
+        XResult2 = arrRptData[14, 20];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行14列16 >= 行14列20 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[15, 16];
+        XResult2 = arrRptData[15, 20];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行15列16 >= 行15列20 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[16, 16];
+        XResult2 = arrRptData[16, 20];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行16列16 >= 行16列20 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[17, 16];
+        XResult2 = arrRptData[17, 20];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行17列16 >= 行17列20 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[18, 16];
+        XResult2 = arrRptData[18, 20];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行18列16 >= 行18列20 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[19, 16];
+        XResult2 = arrRptData[19, 20];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行19列16 >= 行19列20 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[20, 16];
+        XResult2 = arrRptData[20, 20];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行20列16 >= 行20列20 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[21, 16];
+        XResult2 = arrRptData[21, 20];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行21列16 >= 行21列20 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[22, 16];
+        XResult2 = arrRptData[22, 20];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行22列16 >= 行22列20 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[23, 16];
+        XResult2 = arrRptData[23, 20];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行23列16 >= 行23列20 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[24, 16];
+        XResult2 = arrRptData[24, 20];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行24列16 >= 行24列20 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[25, 16];
+        XResult2 = arrRptData[25, 20];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行25列16 >= 行25列20 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[26, 16];
+        XResult2 = arrRptData[26, 20];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行26列16 >= 行26列20 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[27, 16];
+        XResult2 = arrRptData[27, 20];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行27列16 >= 行27列20 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[28, 16];
+        XResult2 = arrRptData[28, 20];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行28列16 >= 行28列20 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[29, 16];
+        XResult2 = arrRptData[29, 20];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行29列16 >= 行29列20 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[30, 16];
+        XResult2 = arrRptData[30, 20];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行30列16 >= 行30列20 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[31, 16];
+        XResult2 = arrRptData[31, 20];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行31列16 >= 行31列20 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[32, 16];
+        XResult2 = arrRptData[32, 20];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行32列16 >= 行32列20 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[33, 16];
+        XResult2 = arrRptData[33, 20];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行33列16 >= 行33列20 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[34, 16];
+        XResult2 = arrRptData[34, 20];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行34列16 >= 行34列20 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[35, 16];
+        XResult2 = arrRptData[35, 20];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行35列16 >= 行35列20 (" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        //行7(列16,17)要大於＝行7(列20,21)
+        XResult1 = arrRptData[7, 16] + arrRptData[7, 17];
+        // This is the two-column step. Lines from the running comparisons start with "(" instead
+        // of the leading space that every other failure line carries. Equal sums pass; only a
+        // strict shortfall adds a line.
+        XResult2 = arrRptData[7, 20] + arrRptData[7, 21];
+        // Example: 列16 + 列17 = 15 against 列20 + 列21 = 16 appends "( 行7列16 + 行7列17 )>=( 行7列20 +
+        // 行7列21 )(15>=16)" for row 7.
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + "( 行7列16 + 行7列17 )>=( 行7列20 + 行7列21 )(" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[8, 16] + arrRptData[8, 17];
+        XResult2 = arrRptData[8, 20] + arrRptData[8, 21];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + "( 行8列16 + 行8列17 )>=( 行8列20 + 行8列21 )(" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[9, 16] + arrRptData[9, 17];
+        XResult2 = arrRptData[9, 20] + arrRptData[9, 21];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + "( 行9列16 + 行9列17 )>=( 行9列20 + 行9列21 )(" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[10, 16] + arrRptData[10, 17];
+        XResult2 = arrRptData[10, 20] + arrRptData[10, 21];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + "( 行10列16 + 行10列17 )>=( 行10列20 + 行10列21 )(" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[11, 16] + arrRptData[11, 17];
+        XResult2 = arrRptData[11, 20] + arrRptData[11, 21];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + "( 行11列16 + 行11列17 )>=( 行11列20 + 行11列21 )(" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[12, 16] + arrRptData[12, 17];
+        XResult2 = arrRptData[12, 20] + arrRptData[12, 21];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + "( 行12列16 + 行12列17 )>=( 行12列20 + 行12列21 )(" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[13, 16] + arrRptData[13, 17];
+        XResult2 = arrRptData[13, 20] + arrRptData[13, 21];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + "( 行13列16 + 行13列17 )>=( 行13列20 + 行13列21 )(" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[14, 16] + arrRptData[14, 17];
+        XResult2 = arrRptData[14, 20] + arrRptData[14, 21];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + "( 行14列16 + 行14列17 )>=( 行14列20 + 行14列21 )(" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[15, 16] + arrRptData[15, 17];
+        XResult2 = arrRptData[15, 20] + arrRptData[15, 21];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + "( 行15列16 + 行15列17 )>=( 行15列20 + 行15列21 )(" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[16, 16] + arrRptData[16, 17];
+        XResult2 = arrRptData[16, 20] + arrRptData[16, 21];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + "( 行16列16 + 行16列17 )>=( 行16列20 + 行16列21 )(" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[17, 16] + arrRptData[17, 17];
+        XResult2 = arrRptData[17, 20] + arrRptData[17, 21];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + "( 行17列16 + 行17列17 )>=( 行17列20 + 行17列21 )(" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[18, 16] + arrRptData[18, 17];
+        XResult2 = arrRptData[18, 20] + arrRptData[18, 21];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + "( 行18列16 + 行18列17 )>=( 行18列20 + 行18列21 )(" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[19, 16] + arrRptData[19, 17];
+        XResult2 = arrRptData[19, 20] + arrRptData[19, 21];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + "( 行19列16 + 行19列17 )>=( 行19列20 + 行19列21 )(" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[20, 16] + arrRptData[20, 17];
+        XResult2 = arrRptData[20, 20] + arrRptData[20, 21];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + "( 行20列16 + 行20列17 )>=( 行20列20 + 行20列21 )(" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[21, 16] + arrRptData[21, 17];
+        XResult2 = arrRptData[21, 20] + arrRptData[21, 21];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + "( 行21列16 + 行21列17 )>=( 行21列20 + 行21列21 )(" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[22, 16] + arrRptData[22, 17];
+        XResult2 = arrRptData[22, 20] + arrRptData[22, 21];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + "( 行22列16 + 行22列17 )>=( 行22列20 + 行22列21 )(" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[23, 16] + arrRptData[23, 17];
+        XResult2 = arrRptData[23, 20] + arrRptData[23, 21];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + "( 行23列16 + 行23列17 )>=( 行23列20 + 行23列21 )(" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[24, 16] + arrRptData[24, 17];
+        XResult2 = arrRptData[24, 20] + arrRptData[24, 21];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + "( 行24列16 + 行24列17 )>=( 行24列20 + 行24列21 )(" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[25, 16] + arrRptData[25, 17];
+        XResult2 = arrRptData[25, 20] + arrRptData[25, 21];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + "( 行25列16 + 行25列17 )>=( 行25列20 + 行25列21 )(" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[26, 16] + arrRptData[26, 17];
+        XResult2 = arrRptData[26, 20] + arrRptData[26, 21];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + "( 行26列16 + 行26列17 )>=( 行26列20 + 行26列21 )(" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[27, 16] + arrRptData[27, 17];
+        XResult2 = arrRptData[27, 20] + arrRptData[27, 21];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + "( 行27列16 + 行27列17 )>=( 行27列20 + 行27列21 )(" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[28, 16] + arrRptData[28, 17];
+        XResult2 = arrRptData[28, 20] + arrRptData[28, 21];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + "( 行28列16 + 行28列17 )>=( 行28列20 + 行28列21 )(" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[29, 16] + arrRptData[29, 17];
+        XResult2 = arrRptData[29, 20] + arrRptData[29, 21];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + "( 行29列16 + 行29列17 )>=( 行29列20 + 行29列21 )(" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[30, 16] + arrRptData[30, 17];
+        XResult2 = arrRptData[30, 20] + arrRptData[30, 21];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + "( 行30列16 + 行30列17 )>=( 行30列20 + 行30列21 )(" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[31, 16] + arrRptData[31, 17];
+        XResult2 = arrRptData[31, 20] + arrRptData[31, 21];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + "( 行31列16 + 行31列17 )>=( 行31列20 + 行31列21 )(" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[32, 16] + arrRptData[32, 17];
+        XResult2 = arrRptData[32, 20] + arrRptData[32, 21];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + "( 行32列16 + 行32列17 )>=( 行32列20 + 行32列21 )(" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[33, 16] + arrRptData[33, 17];
+        XResult2 = arrRptData[33, 20] + arrRptData[33, 21];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + "( 行33列16 + 行33列17 )>=( 行33列20 + 行33列21 )(" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[34, 16] + arrRptData[34, 17];
+        XResult2 = arrRptData[34, 20] + arrRptData[34, 21];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + "( 行34列16 + 行34列17 )>=( 行34列20 + 行34列21 )(" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[35, 16] + arrRptData[35, 17];
+        XResult2 = arrRptData[35, 20] + arrRptData[35, 21];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + "( 行35列16 + 行35列17 )>=( 行35列20 + 行35列21 )(" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        //行7(列16,17,18)要大於＝行7(列20,21,22)
+        XResult1 = arrRptData[7, 16] + arrRptData[7, 17] + arrRptData[7, 18];
+        // This three-column step is the last of the running comparisons. The equality rules above
+        // already force 16–19 and 20–23 to the same total, so when those hold, this step amounts
+        // to requiring 列19 to be no larger than 列23. Example: left 10, 5, 3, 2 against right 8, 8,
+        // 2, 2 gives 18 >= 18, which passes, and 2 <= 2.
+        XResult2 = arrRptData[7, 20] + arrRptData[7, 21] + arrRptData[7, 22];
+        // Equal sums pass here, as in every running step.
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + "( 行7列16 + 行7列17 + 行7列18 )>=( 行7列20 + 行7列21 + 行7列22 )(" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[8, 16] + arrRptData[8, 17] + arrRptData[8, 18];
+        XResult2 = arrRptData[8, 20] + arrRptData[8, 21] + arrRptData[8, 22];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + "( 行8列16 + 行8列17 + 行8列18 )>=( 行8列20 + 行8列21 + 行8列22 )(" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[9, 16] + arrRptData[9, 17] + arrRptData[9, 18];
+        XResult2 = arrRptData[9, 20] + arrRptData[9, 21] + arrRptData[9, 22];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + "( 行9列16 + 行9列17 + 行9列18 )>=( 行9列20 + 行9列21 + 行9列22 )(" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[10, 16] + arrRptData[10, 17] + arrRptData[10, 18];
+        XResult2 = arrRptData[10, 20] + arrRptData[10, 21] + arrRptData[10, 22];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + "( 行10列16 + 行10列17 + 行10列18 )>=( 行10列20 + 行10列21 + 行10列22 )(" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[11, 16] + arrRptData[11, 17] + arrRptData[11, 18];
+        XResult2 = arrRptData[11, 20] + arrRptData[11, 21] + arrRptData[11, 22];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + "( 行11列16 + 行11列17 + 行11列18 )>=( 行11列20 + 行11列21 + 行11列22 )(" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[12, 16] + arrRptData[12, 17] + arrRptData[12, 18];
+        XResult2 = arrRptData[12, 20] + arrRptData[12, 21] + arrRptData[12, 22];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + "( 行12列16 + 行12列17 + 行12列18 )>=( 行12列20 + 行12列21 + 行12列22 )(" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[13, 16] + arrRptData[13, 17] + arrRptData[13, 18];
+        XResult2 = arrRptData[13, 20] + arrRptData[13, 21] + arrRptData[13, 22];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + "( 行13列16 + 行13列17 + 行13列18 )>=( 行13列20 + 行13列21 + 行13列22 )(" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[14, 16] + arrRptData[14, 17] + arrRptData[14, 18];
+        XResult2 = arrRptData[14, 20] + arrRptData[14, 21] + arrRptData[14, 22];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + "( 行14列16 + 行14列17 + 行14列18 )>=( 行14列20 + 行14列21 + 行14列22 )(" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[15, 16] + arrRptData[15, 17] + arrRptData[15, 18];
+        XResult2 = arrRptData[15, 20] + arrRptData[15, 21] + arrRptData[15, 22];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + "( 行15列16 + 行15列17 + 行15列18 )>=( 行15列20 + 行15列21 + 行15列22 )(" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[16, 16] + arrRptData[16, 17] + arrRptData[16, 18];
+        XResult2 = arrRptData[16, 20] + arrRptData[16, 21] + arrRptData[16, 22];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + "( 行16列16 + 行16列17 + 行16列18 )>=( 行16列20 + 行16列21 + 行16列22 )(" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[17, 16] + arrRptData[17, 17] + arrRptData[17, 18];
+        XResult2 = arrRptData[17, 20] + arrRptData[17, 21] + arrRptData[17, 22];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + "( 行17列16 + 行17列17 + 行17列18 )>=( 行17列20 + 行17列21 + 行17列22 )(" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[18, 16] + arrRptData[18, 17] + arrRptData[18, 18];
+        XResult2 = arrRptData[18, 20] + arrRptData[18, 21] + arrRptData[18, 22];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + "( 行18列16 + 行18列17 + 行18列18 )>=( 行18列20 + 行18列21 + 行18列22 )(" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[19, 16] + arrRptData[19, 17] + arrRptData[19, 18];
+        XResult2 = arrRptData[19, 20] + arrRptData[19, 21] + arrRptData[19, 22];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + "( 行19列16 + 行19列17 + 行19列18 )>=( 行19列20 + 行19列21 + 行19列22 )(" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[20, 16] + arrRptData[20, 17] + arrRptData[20, 18];
+        XResult2 = arrRptData[20, 20] + arrRptData[20, 21] + arrRptData[20, 22];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + "( 行20列16 + 行20列17 + 行20列18 )>=( 行20列20 + 行20列21 + 行20列22 )(" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[21, 16] + arrRptData[21, 17] + arrRptData[21, 18];
+        XResult2 = arrRptData[21, 20] + arrRptData[21, 21] + arrRptData[21, 22];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + "( 行21列16 + 行21列17 + 行21列18 )>=( 行21列20 + 行21列21 + 行21列22 )(" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[22, 16] + arrRptData[22, 17] + arrRptData[22, 18];
+        XResult2 = arrRptData[22, 20] + arrRptData[22, 21] + arrRptData[22, 22];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + "( 行22列16 + 行22列17 + 行22列18 )>=( 行22列20 + 行22列21 + 行22列22 )(" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[23, 16] + arrRptData[23, 17] + arrRptData[23, 18];
+        XResult2 = arrRptData[23, 20] + arrRptData[23, 21] + arrRptData[23, 22];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + "( 行23列16 + 行23列17 + 行23列18 )>=( 行23列20 + 行23列21 + 行23列22 )(" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[24, 16] + arrRptData[24, 17] + arrRptData[24, 18];
+        XResult2 = arrRptData[24, 20] + arrRptData[24, 21] + arrRptData[24, 22];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + "( 行24列16 + 行24列17 + 行24列18 )>=( 行24列20 + 行24列21 + 行24列22 )(" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[25, 16] + arrRptData[25, 17] + arrRptData[25, 18];
+        XResult2 = arrRptData[25, 20] + arrRptData[25, 21] + arrRptData[25, 22];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + "( 行25列16 + 行25列17 + 行25列18 )>=( 行25列20 + 行25列21 + 行25列22 )(" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[26, 16] + arrRptData[26, 17] + arrRptData[26, 18];
+        XResult2 = arrRptData[26, 20] + arrRptData[26, 21] + arrRptData[26, 22];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + "( 行26列16 + 行26列17 + 行26列18 )>=( 行26列20 + 行26列21 + 行26列22 )(" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[27, 16] + arrRptData[27, 17] + arrRptData[27, 18];
+        XResult2 = arrRptData[27, 20] + arrRptData[27, 21] + arrRptData[27, 22];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + "( 行27列16 + 行27列17 + 行27列18 )>=( 行27列20 + 行27列21 + 行27列22 )(" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[28, 16] + arrRptData[28, 17] + arrRptData[28, 18];
+        XResult2 = arrRptData[28, 20] + arrRptData[28, 21] + arrRptData[28, 22];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + "( 行28列16 + 行28列17 + 行28列18 )>=( 行28列20 + 行28列21 + 行28列22 )(" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[29, 16] + arrRptData[29, 17] + arrRptData[29, 18];
+        XResult2 = arrRptData[29, 20] + arrRptData[29, 21] + arrRptData[29, 22];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + "( 行29列16 + 行29列17 + 行29列18 )>=( 行29列20 + 行29列21 + 行29列22 )(" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[30, 16] + arrRptData[30, 17] + arrRptData[30, 18];
+        XResult2 = arrRptData[30, 20] + arrRptData[30, 21] + arrRptData[30, 22];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + "( 行30列16 + 行30列17 + 行30列18 )>=( 行30列20 + 行30列21 + 行30列22 )(" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[31, 16] + arrRptData[31, 17] + arrRptData[31, 18];
+        XResult2 = arrRptData[31, 20] + arrRptData[31, 21] + arrRptData[31, 22];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + "( 行31列16 + 行31列17 + 行31列18 )>=( 行31列20 + 行31列21 + 行31列22 )(" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[32, 16] + arrRptData[32, 17] + arrRptData[32, 18];
+        XResult2 = arrRptData[32, 20] + arrRptData[32, 21] + arrRptData[32, 22];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + "( 行32列16 + 行32列17 + 行32列18 )>=( 行32列20 + 行32列21 + 行32列22 )(" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[33, 16] + arrRptData[33, 17] + arrRptData[33, 18];
+        XResult2 = arrRptData[33, 20] + arrRptData[33, 21] + arrRptData[33, 22];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + "( 行33列16 + 行33列17 + 行33列18 )>=( 行33列20 + 行33列21 + 行33列22 )(" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[34, 16] + arrRptData[34, 17] + arrRptData[34, 18];
+        XResult2 = arrRptData[34, 20] + arrRptData[34, 21] + arrRptData[34, 22];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + "( 行34列16 + 行34列17 + 行34列18 )>=( 行34列20 + 行34列21 + 行34列22 )(" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        XResult1 = arrRptData[35, 16] + arrRptData[35, 17] + arrRptData[35, 18];
+        XResult2 = arrRptData[35, 20] + arrRptData[35, 21] + arrRptData[35, 22];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + "( 行35列16 + 行35列17 + 行35列18 )>=( 行35列20 + 行35列21 + 行35列22 )(" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        //行11列7要大於＝行11列9+行11列10
+        XResult1 = arrRptData[11, 7];
+        // From here each rule covers one row only. Rows 11 to 22 each bound column 7 with their
+        // own set of columns, always starting at column 9. Rows 11, 15 and 19 use columns 9 to 10.
+        // Rows 13, 17, 20, 21 and 22 use 9 to 11. Rows 16 and 18 use 9 to 12. Rows 12 and 14 use 9
+        // to 13. Rows 7 to 10 and 23 to 35, which include both total rows, have no such rule, and
+        // column 8 is never part of these sums. Example: 行11列7 = 5 with 列9 = 3 and 列10 = 3 appends
+        // " 行11列7 >=( 行11列9 + 行11列10 )(5>=6)".
+        XResult2 = arrRptData[11, 9] + arrRptData[11, 10];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行11列7 >=( 行11列9 + 行11列10 )(" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        //行12列7要大於＝行12列9+行12列10+行12列11+行12列12+行12列13
+        XResult1 = arrRptData[12, 7];
+        // Row 12 uses five columns, as does row 14. Example: 列7 = 20 passes against 4 + 4 + 4 + 4
+        // + 4 = 20 and fails against 4 + 4 + 4 + 4 + 5 = 21.
+        XResult2 = arrRptData[12, 9] + arrRptData[12, 10] + arrRptData[12, 11] + arrRptData[12, 12] + arrRptData[12, 13];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行12列7 >=( 行12列9 + 行12列10 + 行12列11 + 行12列12 + 行12列13 )(" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        //行13列7要大於＝行13列9+行13列10+行13列11
+        XResult1 = arrRptData[13, 7];
+        // Row 13 stops at column 11, so 列12 and 列13 of this row are not bounded by column 7.
+        XResult2 = arrRptData[13, 9] + arrRptData[13, 10] + arrRptData[13, 11];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行13列7 >=( 行13列9 + 行13列10 + 行13列11 )(" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        //行14列7要大於＝行14列9+行14列10+行14列11+行14列12+行14列13
+        XResult1 = arrRptData[14, 7];
+        // Row 14 has the same five-column set as row 12, but is checked only on its own values.
+        XResult2 = arrRptData[14, 9] + arrRptData[14, 10] + arrRptData[14, 11] + arrRptData[14, 12] + arrRptData[14, 13];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行14列7 >=( 行14列9 + 行14列10 + 行14列11 + 行14列12 + 行14列13 )(" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        //行15列7要大於＝行15列9+行15列10
+        XResult1 = arrRptData[15, 7];
+        // Row 15 uses two columns, like rows 11 and 19.
+        XResult2 = arrRptData[15, 9] + arrRptData[15, 10];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行15列7 >=( 行15列9 + 行15列10 )(" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        //行16列7要大於＝行16列9+行16列10+行16列11+行16列12
+        XResult1 = arrRptData[16, 7];
+        // Row 16 uses four columns ending at 12, like row 18. Its 列13 is not bounded by column 7.
+        XResult2 = arrRptData[16, 9] + arrRptData[16, 10] + arrRptData[16, 11] + arrRptData[16, 12];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行16列7 >=( 行16列9 + 行16列10 + 行16列11 + 行16列12 )(" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        //行17列7要大於＝行17列9+行17列10+行17列11
+        XResult1 = arrRptData[17, 7];
+        // Row 17 uses three columns, like rows 13 and 20 to 22.
+        XResult2 = arrRptData[17, 9] + arrRptData[17, 10] + arrRptData[17, 11];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行17列7 >=( 行17列9 + 行17列10 + 行17列11 )(" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        //行18列7要大於＝行18列9+行18列10+行18列11+行18列12
+        XResult1 = arrRptData[18, 7];
+        // Row 18 uses four columns ending at 12, like row 16.
+        XResult2 = arrRptData[18, 9] + arrRptData[18, 10] + arrRptData[18, 11] + arrRptData[18, 12];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行18列7 >=( 行18列9 + 行18列10 + 行18列11 + 行18列12 )(" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        //行19列7要大於＝行19列9+行19列10
+        XResult1 = arrRptData[19, 7];
+        // Row 19 uses two columns, like rows 11 and 15.
+        XResult2 = arrRptData[19, 9] + arrRptData[19, 10];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行19列7 >=( 行19列9 + 行19列10 )(" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        //行20列7要大於＝行20列9+行20列10+行20列11
+        XResult1 = arrRptData[20, 7];
+        // Rows 20, 21 and 22 share the three-column set, but each row is still checked on its own
+        // numbers.
+        XResult2 = arrRptData[20, 9] + arrRptData[20, 10] + arrRptData[20, 11];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行20列7 >=( 行20列9 + 行20列10 + 行20列11 )(" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        //行21列7要大於＝行21列9+行21列10+行21列11
+        XResult1 = arrRptData[21, 7];
+        XResult2 = arrRptData[21, 9] + arrRptData[21, 10] + arrRptData[21, 11];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行21列7 >=( 行21列9 + 行21列10 + 行21列11 )(" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        //行22列7要大於＝行22列9+行22列10+行22列11
+        XResult1 = arrRptData[22, 7];
+        XResult2 = arrRptData[22, 9] + arrRptData[22, 10] + arrRptData[22, 11];
+        if (XResult1 < XResult2)
+        {
+            returnData = returnData + " 行22列7 >=( 行22列9 + 行22列10 + 行22列11 )(" + XResult1.ToString() + ">=" + XResult2.ToString() + ")" + Environment.NewLine;
+        }
+        // The result is empty when nothing failed. Otherwise every line ends in
+        // Environment.NewLine, the last one included, so splitting on it yields a trailing empty
+        // entry unless empty entries are removed.
+        return returnData;
+    }
+}

@@ -1,0 +1,1668 @@
+/// <summary>
+/// Holds the relation checks for report grids. The shown method reads only the grid passed in and
+/// keeps no state between calls, so one instance can check any number of grids in turn.
+/// </summary>
+public class formulaClac
+{
+    #region STEP 3 검증 체계 추가
+    #region N2133 관계검증
+    /// <summary>
+    /// Runs every relation rule for the N2133 table against arrRptData and returns the failures as
+    /// text. Cells are read by the same indices that appear in the messages, so 行7列3 is
+    /// arrRptData[7, 3]. Rows 0 to 6 and columns 0 to 2 are never read. The grid needs at least 34
+    /// rows and 32 columns, because the highest cell read is [33, 31]. A smaller grid throws
+    /// IndexOutOfRangeException and a null grid throws NullReferenceException, and neither returns
+    /// a partial result. There is no early return: every rule runs, so one wrong cell can produce
+    /// several lines from different rules. A grid left at its default zeros passes every rule,
+    /// since 0 == 0 and 0 &gt;= 0, and so returns string.Empty. Negative amounts are not rejected;
+    /// they enter sums and comparisons as signed values.
+    /// </summary>
+    public string checkN2133(decimal[,] arrRptData)
+    {
+        // Collects the failure lines. Each line ends with a carriage return and a line feed, the
+        // last one included, so splitting the result on CRLF leaves an empty trailing entry.
+        // Success is signalled only by string.Empty, so callers should test for that rather than
+        // count lines.
+        string rtnVal = string.Empty;
+
+        // Check Start
+
+        decimal vs = new decimal(0);
+        // vs holds the left side and vv the right side of the rule being checked. Both are
+        // overwritten before each comparison, so their starting zero never reaches a message.
+        decimal vv = new decimal(0);
+
+        // First vertical block: row 7 must equal the sum of rows 8 to 18, column by column, for
+        // columns 3 to 31. That covers column 3 too, so the total column is summed down like every
+        // other column. Eleven detail rows feed this subtotal; row 19 and the rows after it are
+        // outside it.
+        vs = arrRptData[7, 3];
+        // The offsets 7+1 through 7+11 name the same rows 8 to 18 that the following columns write
+        // as literals. Decimal addition of these amounts is exact for ordinary inputs, so 0.1 +
+        // 0.2 equals 0.3 and no tolerance is used. A sum beyond the decimal range throws
+        // OverflowException and ends the whole check with no result string.
+        vv = arrRptData[7 + 1, 3] + arrRptData[7 + 2, 3] + arrRptData[7 + 3, 3] + arrRptData[7 + 4, 3] + arrRptData[7 + 5, 3] + arrRptData[7 + 6, 3] + arrRptData[7 + 7, 3] + arrRptData[7 + 8, 3] + arrRptData[7 + 9, 3] + arrRptData[7 + 10, 3] + arrRptData[7 + 11, 3];
+        // Message layout: a leading space, the rule written with row and column labels, then the
+        // two actual values in parentheses joined by "==". The "==" states the required relation,
+        // not the outcome. With row 7 column 3 at 120 and rows 8 to 18 summing to 118, the text
+        // ends "(120==118)". Decimal values are turned into text with the current culture, so the
+        // decimal separator follows the machine's settings. A value keeps its stored scale, so
+        // 2.50 prints as 2.50 while 2.5 prints as 2.5, yet the two compare as equal. The labels
+        // are literal text, so changing an index means changing its label to match, or the message
+        // names the wrong cell.
+        if (vs != vv) rtnVal = rtnVal + " 行7列3 =( 行8列3 + 行9列3 + 行10列3 + 行11列3 + 行12列3 + 行13列3 + 行14列3 + 行15列3 + 行16列3 + 行17列3 + 行18列3 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        // The same rule repeats for each column up to 31, and each column is compared on its own.
+        // One wrong detail cell therefore yields exactly one line from this block, for that cell's
+        // column.
+        vs = arrRptData[7, 4];
+        vv = arrRptData[8, 4] + arrRptData[9, 4] + arrRptData[10, 4] + arrRptData[11, 4] + arrRptData[12, 4] + arrRptData[13, 4] + arrRptData[14, 4] + arrRptData[15, 4] + arrRptData[16, 4] + arrRptData[17, 4] + arrRptData[18, 4];
+        if (vs != vv) rtnVal = rtnVal + " 行7列4 =( 行8列4 + 行9列4 + 行10列4 + 行11列4 + 行12列4 + 行13列4 + 行14列4 + 行15列4 + 行16列4 + 行17列4 + 行18列4 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[7, 5];
+        vv = arrRptData[8, 5] + arrRptData[9, 5] + arrRptData[10, 5] + arrRptData[11, 5] + arrRptData[12, 5] + arrRptData[13, 5] + arrRptData[14, 5] + arrRptData[15, 5] + arrRptData[16, 5] + arrRptData[17, 5] + arrRptData[18, 5];
+        if (vs != vv) rtnVal = rtnVal + " 行7列5 =( 行8列5 + 行9列5 + 行10列5 + 行11列5 + 行12列5 + 行13列5 + 行14列5 + 行15列5 + 行16列5 + 行17列5 + 行18列5 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[7, 6];
+        vv = arrRptData[8, 6] + arrRptData[9, 6] + arrRptData[10, 6] + arrRptData[11, 6] + arrRptData[12, 6] + arrRptData[13, 6] + arrRptData[14, 6] + arrRptData[15, 6] + arrRptData[16, 6] + arrRptData[17, 6] + arrRptData[18, 6];
+        if (vs != vv) rtnVal = rtnVal + " 行7列6 =( 行8列6 + 行9列6 + 行10列6 + 行11列6 + 行12列6 + 行13列6 + 行14列6 + 行15列6 + 行16列6 + 行17列6 + 行18列6 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[7, 7];
+        vv = arrRptData[8, 7] + arrRptData[9, 7] + arrRptData[10, 7] + arrRptData[11, 7] + arrRptData[12, 7] + arrRptData[13, 7] + arrRptData[14, 7] + arrRptData[15, 7] + arrRptData[16, 7] + arrRptData[17, 7] + arrRptData[18, 7];
+        if (vs != vv) rtnVal = rtnVal + " 行7列7 =( 行8列7 + 行9列7 + 行10列7 + 行11列7 + 行12列7 + 行13列7 + 行14列7 + 行15列7 + 行16列7 + 行17列7 + 行18列7 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[7, 8];
+        vv = arrRptData[8, 8] + arrRptData[9, 8] + arrRptData[10, 8] + arrRptData[11, 8] + arrRptData[12, 8] + arrRptData[13, 8] + arrRptData[14, 8] + arrRptData[15, 8] + arrRptData[16, 8] + arrRptData[17, 8] + arrRptData[18, 8];
+        if (vs != vv) rtnVal = rtnVal + " 行7列8 =( 行8列8 + 行9列8 + 行10列8 + 行11列8 + 行12列8 + 行13列8 + 行14列8 + 行15列8 + 行16列8 + 行17列8 + 行18列8 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[7, 9];
+        vv = arrRptData[8, 9] + arrRptData[9, 9] + arrRptData[10, 9] + arrRptData[11, 9] + arrRptData[12, 9] + arrRptData[13, 9] + arrRptData[14, 9] + arrRptData[15, 9] + arrRptData[16, 9] + arrRptData[17, 9] + arrRptData[18, 9];
+        if (vs != vv) rtnVal = rtnVal + " 行7列9 =( 行8列9 + 行9列9 + 行10列9 + 行11列9 + 行12列9 + 行13列9 + 行14列9 + 行15列9 + 行16列9 + 行17列9 + 行18列9 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[7, 10];
+        vv = arrRptData[8, 10] + arrRptData[9, 10] + arrRptData[10, 10] + arrRptData[11, 10] + arrRptData[12, 10] + arrRptData[13, 10] + arrRptData[14, 10] + arrRptData[15, 10] + arrRptData[16, 10] + arrRptData[17, 10] + arrRptData[18, 10];
+        if (vs != vv) rtnVal = rtnVal + " 行7列10 =( 行8列10 + 行9列10 + 行10列10 + 行11列10 + 行12列10 + 行13列10 + 行14列10 + 行15列10 + 行16列10 + 行17列10 + 行18列10 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[7, 11];
+        vv = arrRptData[8, 11] + arrRptData[9, 11] + arrRptData[10, 11] + arrRptData[11, 11] + arrRptData[12, 11] + arrRptData[13, 11] + arrRptData[14, 11] + arrRptData[15, 11] + arrRptData[16, 11] + arrRptData[17, 11] + arrRptData[18, 11];
+        if (vs != vv) rtnVal = rtnVal + " 行7列11 =( 行8列11 + 行9列11 + 行10列11 + 行11列11 + 行12列11 + 行13列11 + 行14列11 + 行15列11 + 行16列11 + 行17列11 + 行18列11 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[7, 12];
+        vv = arrRptData[8, 12] + arrRptData[9, 12] + arrRptData[10, 12] + arrRptData[11, 12] + arrRptData[12, 12] + arrRptData[13, 12] + arrRptData[14, 12] + arrRptData[15, 12] + arrRptData[16, 12] + arrRptData[17, 12] + arrRptData[18, 12];
+        if (vs != vv) rtnVal = rtnVal + " 行7列12 =( 行8列12 + 行9列12 + 行10列12 + 行11列12 + 行12列12 + 行13列12 + 行14列12 + 行15列12 + 行16列12 + 行17列12 + 行18列12 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[7, 13];
+        vv = arrRptData[8, 13] + arrRptData[9, 13] + arrRptData[10, 13] + arrRptData[11, 13] + arrRptData[12, 13] + arrRptData[13, 13] + arrRptData[14, 13] + arrRptData[15, 13] + arrRptData[16, 13] + arrRptData[17, 13] + arrRptData[18, 13];
+        if (vs != vv) rtnVal = rtnVal + " 行7列13 =( 行8列13 + 行9列13 + 行10列13 + 行11列13 + 行12列13 + 行13列13 + 行14列13 + 行15列13 + 行16列13 + 行17列13 + 行18列13 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[7, 14];
+        vv = arrRptData[8, 14] + arrRptData[9, 14] + arrRptData[10, 14] + arrRptData[11, 14] + arrRptData[12, 14] + arrRptData[13, 14] + arrRptData[14, 14] + arrRptData[15, 14] + arrRptData[16, 14] + arrRptData[17, 14] + arrRptData[18, 14];
+        if (vs != vv) rtnVal = rtnVal + " 行7列14 =( 行8列14 + 行9列14 + 行10列14 + 行11列14 + 行12列14 + 行13列14 + 行14列14 + 行15列14 + 行16列14 + 行17列14 + 行18列14 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[7, 15];
+        vv = arrRptData[8, 15] + arrRptData[9, 15] + arrRptData[10, 15] + arrRptData[11, 15] + arrRptData[12, 15] + arrRptData[13, 15] + arrRptData[14, 15] + arrRptData[15, 15] + arrRptData[16, 15] + arrRptData[17, 15] + arrRptData[18, 15];
+        if (vs != vv) rtnVal = rtnVal + " 行7列15 =( 行8列15 + 行9列15 + 行10列15 + 行11列15 + 行12列15 + 行13列15 + 行14列15 + 行15列15 + 行16列15 + 行17列15 + 行18列15 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[7, 16];
+        vv = arrRptData[8, 16] + arrRptData[9, 16] + arrRptData[10, 16] + arrRptData[11, 16] + arrRptData[12, 16] + arrRptData[13, 16] + arrRptData[14, 16] + arrRptData[15, 16] + arrRptData[16, 16] + arrRptData[17, 16] + arrRptData[18, 16];
+        if (vs != vv) rtnVal = rtnVal + " 行7列16 =( 行8列16 + 行9列16 + 行10列16 + 行11列16 + 行12列16 + 行13列16 + 行14列16 + 行15列16 + 行16列16 + 行17列16 + 行18列16 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[7, 17];
+        vv = arrRptData[8, 17] + arrRptData[9, 17] + arrRptData[10, 17] + arrRptData[11, 17] + arrRptData[12, 17] + arrRptData[13, 17] + arrRptData[14, 17] + arrRptData[15, 17] + arrRptData[16, 17] + arrRptData[17, 17] + arrRptData[18, 17];
+        if (vs != vv) rtnVal = rtnVal + " 行7列17 =( 行8列17 + 行9列17 + 行10列17 + 行11列17 + 行12列17 + 行13列17 + 行14列17 + 行15列17 + 行16列17 + 行17列17 + 行18列17 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[7, 18];
+        vv = arrRptData[8, 18] + arrRptData[9, 18] + arrRptData[10, 18] + arrRptData[11, 18] + arrRptData[12, 18] + arrRptData[13, 18] + arrRptData[14, 18] + arrRptData[15, 18] + arrRptData[16, 18] + arrRptData[17, 18] + arrRptData[18, 18];
+        if (vs != vv) rtnVal = rtnVal + " 行7列18 =( 行8列18 + 行9列18 + 行10列18 + 行11列18 + 行12列18 + 行13列18 + 行14列18 + 行15列18 + 行16列18 + 行17列18 + 行18列18 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[7, 19];
+        vv = arrRptData[8, 19] + arrRptData[9, 19] + arrRptData[10, 19] + arrRptData[11, 19] + arrRptData[12, 19] + arrRptData[13, 19] + arrRptData[14, 19] + arrRptData[15, 19] + arrRptData[16, 19] + arrRptData[17, 19] + arrRptData[18, 19];
+        if (vs != vv) rtnVal = rtnVal + " 行7列19 =( 行8列19 + 行9列19 + 行10列19 + 行11列19 + 行12列19 + 行13列19 + 行14列19 + 行15列19 + 行16列19 + 行17列19 + 行18列19 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[7, 20];
+        vv = arrRptData[8, 20] + arrRptData[9, 20] + arrRptData[10, 20] + arrRptData[11, 20] + arrRptData[12, 20] + arrRptData[13, 20] + arrRptData[14, 20] + arrRptData[15, 20] + arrRptData[16, 20] + arrRptData[17, 20] + arrRptData[18, 20];
+        if (vs != vv) rtnVal = rtnVal + " 行7列20 =( 行8列20 + 行9列20 + 行10列20 + 行11列20 + 行12列20 + 行13列20 + 行14列20 + 行15列20 + 行16列20 + 行17列20 + 行18列20 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[7, 21];
+        vv = arrRptData[8, 21] + arrRptData[9, 21] + arrRptData[10, 21] + arrRptData[11, 21] + arrRptData[12, 21] + arrRptData[13, 21] + arrRptData[14, 21] + arrRptData[15, 21] + arrRptData[16, 21] + arrRptData[17, 21] + arrRptData[18, 21];
+        if (vs != vv) rtnVal = rtnVal + " 行7列21 =( 行8列21 + 行9列21 + 行10列21 + 行11列21 + 行12列21 + 行13列21 + 行14列21 + 行15列21 + 行16列21 + 行17列21 + 行18列21 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[7, 22];
+        vv = arrRptData[8, 22] + arrRptData[9, 22] + arrRptData[10, 22] + arrRptData[11, 22] + arrRptData[12, 22] + arrRptData[13, 22] + arrRptData[14, 22] + arrRptData[15, 22] + arrRptData[16, 22] + arrRptData[17, 22] + arrRptData[18, 22];
+        if (vs != vv) rtnVal = rtnVal + " 行7列22 =( 行8列22 + 行9列22 + 行10列22 + 行11列22 + 行12列22 + 行13列22 + 行14列22 + 行15列22 + 行16列22 + 行17列22 + 行18列22 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[7, 23];
+        vv = arrRptData[8, 23] + arrRptData[9, 23] + arrRptData[10, 23] + arrRptData[11, 23] + arrRptData[12, 23] + arrRptData[13, 23] + arrRptData[14, 23] + arrRptData[15, 23] + arrRptData[16, 23] + arrRptData[17, 23] + arrRptData[18, 23];
+        if (vs != vv) rtnVal = rtnVal + " 行7列23 =( 行8列23 + 行9列23 + 行10列23 + 行11列23 + 行12列23 + 行13列23 + 行14列23 + 行15列23 + 行16列23 + 行17列23 + 行18列23 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[7, 24];
+        vv = arrRptData[8, 24] + arrRptData[9, 24] + arrRptData[10, 24] + arrRptData[11, 24] + arrRptData[12, 24] + arrRptData[13, 24] + arrRptData[14, 24] + arrRptData[15, 24] + arrRptData[16, 24] + arrRptData[17, 24] + arrRptData[18, 24];
+        if (vs != vv) rtnVal = rtnVal + " 行7列24 =( 行8列24 + 行9列24 + 行10列24 + 行11列24 + 行12列24 + 行13列24 + 行14列24 + 行15列24 + 行16列24 + 行17列24 + 行18列24 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[7, 25];
+        vv = arrRptData[8, 25] + arrRptData[9, 25] + arrRptData[10, 25] + arrRptData[11, 25] + arrRptData[12, 25] + arrRptData[13, 25] + arrRptData[14, 25] + arrRptData[15, 25] + arrRptData[16, 25] + arrRptData[17, 25] + arrRptData[18, 25];
+        if (vs != vv) rtnVal = rtnVal + " 行7列25 =( 行8列25 + 行9列25 + 行10列25 + 行11列25 + 行12列25 + 行13列25 + 行14列25 + 行15列25 + 行16列25 + 行17列25 + 行18列25 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[7, 26];
+        vv = arrRptData[8, 26] + arrRptData[9, 26] + arrRptData[10, 26] + arrRptData[11, 26] + arrRptData[12, 26] + arrRptData[13, 26] + arrRptData[14, 26] + arrRptData[15, 26] + arrRptData[16, 26] + arrRptData[17, 26] + arrRptData[18, 26];
+        if (vs != vv) rtnVal = rtnVal + " 行7列26 =( 行8列26 + 行9列26 + 行10列26 + 行11列26 + 行12列26 + 行13列26 + 行14列26 + 行15列26 + 行16列26 + 行17列26 + 行18列26 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[7, 27];
+        vv = arrRptData[8, 27] + arrRptData[9, 27] + arrRptData[10, 27] + arrRptData[11, 27] + arrRptData[12, 27] + arrRptData[13, 27] + arrRptData[14, 27] + arrRptData[15, 27] + arrRptData[16, 27] + arrRptData[17, 27] + arrRptData[18, 27];
+        if (vs != vv) rtnVal = rtnVal + " 行7列27 =( 行8列27 + 行9列27 + 行10列27 + 行11列27 + 行12列27 + 行13列27 + 行14列27 + 行15列27 + 行16列27 + 行17列27 + 行18列27 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[7, 28];
+        vv = arrRptData[8, 28] + arrRptData[9, 28] + arrRptData[10, 28] + arrRptData[11, 28] + arrRptData[12, 28] + arrRptData[13, 28] + arrRptData[14, 28] + arrRptData[15, 28] + arrRptData[16, 28] + arrRptData[17, 28] + arrRptData[18, 28];
+        if (vs != vv) rtnVal = rtnVal + " 行7列28 =( 行8列28 + 行9列28 + 行10列28 + 行11列28 + 行12列28 + 行13列28 + 行14列28 + 行15列28 + 行16列28 + 行17列28 + 行18列28 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[7, 29];
+        vv = arrRptData[8, 29] + arrRptData[9, 29] + arrRptData[10, 29] + arrRptData[11, 29] + arrRptData[12, 29] + arrRptData[13, 29] + arrRptData[14, 29] + arrRptData[15, 29] + arrRptData[16, 29] + arrRptData[17, 29] + arrRptData[18, 29];
+        if (vs != vv) rtnVal = rtnVal + " 行7列29 =( 行8列29 + 行9列29 + 行10列29 + 行11列29 + 行12列29 + 行13列29 + 行14列29 + 行15列29 + 行16列29 + 行17列29 + 行18列29 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[7, 30];
+        vv = arrRptData[8, 30] + arrRptData[9, 30] + arrRptData[10, 30] + arrRptData[11, 30] + arrRptData[12, 30] + arrRptData[13, 30] + arrRptData[14, 30] + arrRptData[15, 30] + arrRptData[16, 30] + arrRptData[17, 30] + arrRptData[18, 30];
+        if (vs != vv) rtnVal = rtnVal + " 行7列30 =( 行8列30 + 行9列30 + 行10列30 + 行11列30 + 行12列30 + 行13列30 + 行14列30 + 行15列30 + 行16列30 + 行17列30 + 行18列30 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        // Column 31 is the highest column read anywhere in the method, which is where the minimum
+        // of 32 columns comes from.
+        vs = arrRptData[7, 31];
+        vv = arrRptData[8, 31] + arrRptData[9, 31] + arrRptData[10, 31] + arrRptData[11, 31] + arrRptData[12, 31] + arrRptData[13, 31] + arrRptData[14, 31] + arrRptData[15, 31] + arrRptData[16, 31] + arrRptData[17, 31] + arrRptData[18, 31];
+        if (vs != vv) rtnVal = rtnVal + " 行7列31 =( 行8列31 + 行9列31 + 行10列31 + 行11列31 + 行12列31 + 行13列31 + 行14列31 + 行15列31 + 行16列31 + 行17列31 + 行18列31 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        // Second vertical block: row 19 must equal the sum of rows 20 to 29, for columns 3 to 31.
+        // Ten detail rows feed this subtotal. Rows 7 and 19 are separate subtotals, and no rule
+        // here relates one to the other. Rows 30 to 33 belong to neither vertical sum and are
+        // tested only by the row-wise rules below.
+        vs = arrRptData[19, 3];
+        vv = arrRptData[20, 3] + arrRptData[21, 3] + arrRptData[22, 3] + arrRptData[23, 3] + arrRptData[24, 3] + arrRptData[25, 3] + arrRptData[26, 3] + arrRptData[27, 3] + arrRptData[28, 3] + arrRptData[29, 3];
+        // Example: row 19 column 3 at 50 with rows 20 to 29 at 5 each gives 50, and no line is
+        // added. If row 24 held 6 instead, the sum is 51 and the line ends "(50==51)".
+        if (vs != vv) rtnVal = rtnVal + " 行19列3 =( 行20列3 + 行21列3 + 行22列3 + 行23列3 + 行24列3 + 行25列3 + 行26列3 + 行27列3 + 行28列3 + 行29列3 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[19, 4];
+        vv = arrRptData[20, 4] + arrRptData[21, 4] + arrRptData[22, 4] + arrRptData[23, 4] + arrRptData[24, 4] + arrRptData[25, 4] + arrRptData[26, 4] + arrRptData[27, 4] + arrRptData[28, 4] + arrRptData[29, 4];
+        if (vs != vv) rtnVal = rtnVal + " 行19列4 =( 行20列4 + 行21列4 + 行22列4 + 行23列4 + 行24列4 + 行25列4 + 行26列4 + 行27列4 + 行28列4 + 行29列4 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[19, 5];
+        vv = arrRptData[20, 5] + arrRptData[21, 5] + arrRptData[22, 5] + arrRptData[23, 5] + arrRptData[24, 5] + arrRptData[25, 5] + arrRptData[26, 5] + arrRptData[27, 5] + arrRptData[28, 5] + arrRptData[29, 5];
+        if (vs != vv) rtnVal = rtnVal + " 行19列5 =( 行20列5 + 行21列5 + 行22列5 + 行23列5 + 行24列5 + 行25列5 + 行26列5 + 行27列5 + 行28列5 + 行29列5 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[19, 6];
+        vv = arrRptData[20, 6] + arrRptData[21, 6] + arrRptData[22, 6] + arrRptData[23, 6] + arrRptData[24, 6] + arrRptData[25, 6] + arrRptData[26, 6] + arrRptData[27, 6] + arrRptData[28, 6] + arrRptData[29, 6];
+        if (vs != vv) rtnVal = rtnVal + " 行19列6 =( 行20列6 + 行21列6 + 行22列6 + 行23列6 + 行24列6 + 行25列6 + 行26列6 + 行27列6 + 行28列6 + 行29列6 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[19, 7];
+        vv = arrRptData[20, 7] + arrRptData[21, 7] + arrRptData[22, 7] + arrRptData[23, 7] + arrRptData[24, 7] + arrRptData[25, 7] + arrRptData[26, 7] + arrRptData[27, 7] + arrRptData[28, 7] + arrRptData[29, 7];
+        if (vs != vv) rtnVal = rtnVal + " 行19列7 =( 行20列7 + 行21列7 + 行22列7 + 行23列7 + 行24列7 + 行25列7 + 行26列7 + 行27列7 + 行28列7 + 行29列7 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[19, 8];
+        vv = arrRptData[20, 8] + arrRptData[21, 8] + arrRptData[22, 8] + arrRptData[23, 8] + arrRptData[24, 8] + arrRptData[25, 8] + arrRptData[26, 8] + arrRptData[27, 8] + arrRptData[28, 8] + arrRptData[29, 8];
+        if (vs != vv) rtnVal = rtnVal + " 行19列8 =( 行20列8 + 行21列8 + 行22列8 + 行23列8 + 行24列8 + 行25列8 + 行26列8 + 行27列8 + 行28列8 + 行29列8 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[19, 9];
+        vv = arrRptData[20, 9] + arrRptData[21, 9] + arrRptData[22, 9] + arrRptData[23, 9] + arrRptData[24, 9] + arrRptData[25, 9] + arrRptData[26, 9] + arrRptData[27, 9] + arrRptData[28, 9] + arrRptData[29, 9];
+        if (vs != vv) rtnVal = rtnVal + " 行19列9 =( 行20列9 + 行21列9 + 行22列9 + 行23列9 + 行24列9 + 行25列9 + 行26列9 + 行27列9 + 行28列9 + 行29列9 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[19, 10];
+        vv = arrRptData[20, 10] + arrRptData[21, 10] + arrRptData[22, 10] + arrRptData[23, 10] + arrRptData[24, 10] + arrRptData[25, 10] + arrRptData[26, 10] + arrRptData[27, 10] + arrRptData[28, 10] + arrRptData[29, 10];
+        if (vs != vv) rtnVal = rtnVal + " 行19列10 =( 行20列10 + 行21列10 + 行22列10 + 行23列10 + 行24列10 + 行25列10 + 行26列10 + 行27列10 + 行28列10 + 行29列10 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[19, 11];
+        vv = arrRptData[20, 11] + arrRptData[21, 11] + arrRptData[22, 11] + arrRptData[23, 11] + arrRptData[24, 11] + arrRptData[25, 11] + arrRptData[26, 11] + arrRptData[27, 11] + arrRptData[28, 11] + arrRptData[29, 11];
+        if (vs != vv) rtnVal = rtnVal + " 行19列11 =( 行20列11 + 行21列11 + 行22列11 + 行23列11 + 行24列11 + 行25列11 + 行26列11 + 行27列11 + 行28列11 + 行29列11 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[19, 12];
+        vv = arrRptData[20, 12] + arrRptData[21, 12] + arrRptData[22, 12] + arrRptData[23, 12] + arrRptData[24, 12] + arrRptData[25, 12] + arrRptData[26, 12] + arrRptData[27, 12] + arrRptData[28, 12] + arrRptData[29, 12];
+        if (vs != vv) rtnVal = rtnVal + " 行19列12 =( 行20列12 + 行21列12 + 行22列12 + 行23列12 + 行24列12 + 行25列12 + 行26列12 + 行27列12 + 行28列12 + 行29列12 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[19, 13];
+        vv = arrRptData[20, 13] + arrRptData[21, 13] + arrRptData[22, 13] + arrRptData[23, 13] + arrRptData[24, 13] + arrRptData[25, 13] + arrRptData[26, 13] + arrRptData[27, 13] + arrRptData[28, 13] + arrRptData[29, 13];
+        if (vs != vv) rtnVal = rtnVal + " 行19列13 =( 行20列13 + 行21列13 + 行22列13 + 行23列13 + 行24列13 + 行25列13 + 行26列13 + 行27列13 + 行28列13 + 行29列13 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[19, 14];
+        vv = arrRptData[20, 14] + arrRptData[21, 14] + arrRptData[22, 14] + arrRptData[23, 14] + arrRptData[24, 14] + arrRptData[25, 14] + arrRptData[26, 14] + arrRptData[27, 14] + arrRptData[28, 14] + arrRptData[29, 14];
+        if (vs != vv) rtnVal = rtnVal + " 行19列14 =( 行20列14 + 行21列14 + 行22列14 + 行23列14 + 行24列14 + 行25列14 + 行26列14 + 行27列14 + 行28列14 + 行29列14 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[19, 15];
+        vv = arrRptData[20, 15] + arrRptData[21, 15] + arrRptData[22, 15] + arrRptData[23, 15] + arrRptData[24, 15] + arrRptData[25, 15] + arrRptData[26, 15] + arrRptData[27, 15] + arrRptData[28, 15] + arrRptData[29, 15];
+        if (vs != vv) rtnVal = rtnVal + " 行19列15 =( 行20列15 + 行21列15 + 行22列15 + 行23列15 + 行24列15 + 行25列15 + 行26列15 + 行27列15 + 行28列15 + 行29列15 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[19, 16];
+        vv = arrRptData[20, 16] + arrRptData[21, 16] + arrRptData[22, 16] + arrRptData[23, 16] + arrRptData[24, 16] + arrRptData[25, 16] + arrRptData[26, 16] + arrRptData[27, 16] + arrRptData[28, 16] + arrRptData[29, 16];
+        if (vs != vv) rtnVal = rtnVal + " 行19列16 =( 行20列16 + 行21列16 + 行22列16 + 行23列16 + 行24列16 + 行25列16 + 行26列16 + 行27列16 + 行28列16 + 行29列16 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[19, 17];
+        vv = arrRptData[20, 17] + arrRptData[21, 17] + arrRptData[22, 17] + arrRptData[23, 17] + arrRptData[24, 17] + arrRptData[25, 17] + arrRptData[26, 17] + arrRptData[27, 17] + arrRptData[28, 17] + arrRptData[29, 17];
+        if (vs != vv) rtnVal = rtnVal + " 行19列17 =( 行20列17 + 行21列17 + 行22列17 + 行23列17 + 行24列17 + 行25列17 + 行26列17 + 行27列17 + 行28列17 + 行29列17 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[19, 18];
+        vv = arrRptData[20, 18] + arrRptData[21, 18] + arrRptData[22, 18] + arrRptData[23, 18] + arrRptData[24, 18] + arrRptData[25, 18] + arrRptData[26, 18] + arrRptData[27, 18] + arrRptData[28, 18] + arrRptData[29, 18];
+        if (vs != vv) rtnVal = rtnVal + " 行19列18 =( 行20列18 + 行21列18 + 行22列18 + 行23列18 + 行24列18 + 行25列18 + 行26列18 + 行27列18 + 行28列18 + 行29列18 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[19, 19];
+        vv = arrRptData[20, 19] + arrRptData[21, 19] + arrRptData[22, 19] + arrRptData[23, 19] + arrRptData[24, 19] + arrRptData[25, 19] + arrRptData[26, 19] + arrRptData[27, 19] + arrRptData[28, 19] + arrRptData[29, 19];
+        if (vs != vv) rtnVal = rtnVal + " 行19列19 =( 行20列19 + 行21列19 + 行22列19 + 行23列19 + 行24列19 + 行25列19 + 行26列19 + 行27列19 + 行28列19 + 行29列19 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[19, 20];
+        vv = arrRptData[20, 20] + arrRptData[21, 20] + arrRptData[22, 20] + arrRptData[23, 20] + arrRptData[24, 20] + arrRptData[25, 20] + arrRptData[26, 20] + arrRptData[27, 20] + arrRptData[28, 20] + arrRptData[29, 20];
+        if (vs != vv) rtnVal = rtnVal + " 行19列20 =( 行20列20 + 行21列20 + 行22列20 + 行23列20 + 行24列20 + 行25列20 + 行26列20 + 行27列20 + 行28列20 + 行29列20 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[19, 21];
+        vv = arrRptData[20, 21] + arrRptData[21, 21] + arrRptData[22, 21] + arrRptData[23, 21] + arrRptData[24, 21] + arrRptData[25, 21] + arrRptData[26, 21] + arrRptData[27, 21] + arrRptData[28, 21] + arrRptData[29, 21];
+        if (vs != vv) rtnVal = rtnVal + " 行19列21 =( 行20列21 + 行21列21 + 行22列21 + 行23列21 + 行24列21 + 行25列21 + 行26列21 + 行27列21 + 行28列21 + 行29列21 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[19, 22];
+        vv = arrRptData[20, 22] + arrRptData[21, 22] + arrRptData[22, 22] + arrRptData[23, 22] + arrRptData[24, 22] + arrRptData[25, 22] + arrRptData[26, 22] + arrRptData[27, 22] + arrRptData[28, 22] + arrRptData[29, 22];
+        if (vs != vv) rtnVal = rtnVal + " 行19列22 =( 行20列22 + 行21列22 + 行22列22 + 行23列22 + 行24列22 + 行25列22 + 行26列22 + 行27列22 + 行28列22 + 行29列22 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[19, 23];
+        vv = arrRptData[20, 23] + arrRptData[21, 23] + arrRptData[22, 23] + arrRptData[23, 23] + arrRptData[24, 23] + arrRptData[25, 23] + arrRptData[26, 23] + arrRptData[27, 23] + arrRptData[28, 23] + arrRptData[29, 23];
+        if (vs != vv) rtnVal = rtnVal + " 行19列23 =( 行20列23 + 行21列23 + 行22列23 + 行23列23 + 行24列23 + 行25列23 + 行26列23 + 行27列23 + 行28列23 + 行29列23 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[19, 24];
+        vv = arrRptData[20, 24] + arrRptData[21, 24] + arrRptData[22, 24] + arrRptData[23, 24] + arrRptData[24, 24] + arrRptData[25, 24] + arrRptData[26, 24] + arrRptData[27, 24] + arrRptData[28, 24] + arrRptData[29, 24];
+        if (vs != vv) rtnVal = rtnVal + " 行19列24 =( 行20列24 + 行21列24 + 行22列24 + 行23列24 + 行24列24 + 行25列24 + 行26列24 + 行27列24 + 行28列24 + 行29列24 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[19, 25];
+        vv = arrRptData[20, 25] + arrRptData[21, 25] + arrRptData[22, 25] + arrRptData[23, 25] + arrRptData[24, 25] + arrRptData[25, 25] + arrRptData[26, 25] + arrRptData[27, 25] + arrRptData[28, 25] + arrRptData[29, 25];
+        if (vs != vv) rtnVal = rtnVal + " 行19列25 =( 行20列25 + 行21列25 + 行22列25 + 行23列25 + 行24列25 + 行25列25 + 行26列25 + 行27列25 + 行28列25 + 行29列25 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[19, 26];
+        vv = arrRptData[20, 26] + arrRptData[21, 26] + arrRptData[22, 26] + arrRptData[23, 26] + arrRptData[24, 26] + arrRptData[25, 26] + arrRptData[26, 26] + arrRptData[27, 26] + arrRptData[28, 26] + arrRptData[29, 26];
+        if (vs != vv) rtnVal = rtnVal + " 行19列26 =( 行20列26 + 行21列26 + 行22列26 + 行23列26 + 行24列26 + 行25列26 + 行26列26 + 行27列26 + 行28列26 + 行29列26 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[19, 27];
+        vv = arrRptData[20, 27] + arrRptData[21, 27] + arrRptData[22, 27] + arrRptData[23, 27] + arrRptData[24, 27] + arrRptData[25, 27] + arrRptData[26, 27] + arrRptData[27, 27] + arrRptData[28, 27] + arrRptData[29, 27];
+        if (vs != vv) rtnVal = rtnVal + " 行19列27 =( 行20列27 + 行21列27 + 行22列27 + 行23列27 + 行24列27 + 行25列27 + 行26列27 + 行27列27 + 行28列27 + 行29列27 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[19, 28];
+        vv = arrRptData[20, 28] + arrRptData[21, 28] + arrRptData[22, 28] + arrRptData[23, 28] + arrRptData[24, 28] + arrRptData[25, 28] + arrRptData[26, 28] + arrRptData[27, 28] + arrRptData[28, 28] + arrRptData[29, 28];
+        if (vs != vv) rtnVal = rtnVal + " 行19列28 =( 行20列28 + 行21列28 + 行22列28 + 行23列28 + 行24列28 + 行25列28 + 行26列28 + 行27列28 + 行28列28 + 行29列28 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[19, 29];
+        vv = arrRptData[20, 29] + arrRptData[21, 29] + arrRptData[22, 29] + arrRptData[23, 29] + arrRptData[24, 29] + arrRptData[25, 29] + arrRptData[26, 29] + arrRptData[27, 29] + arrRptData[28, 29] + arrRptData[29, 29];
+        if (vs != vv) rtnVal = rtnVal + " 行19列29 =( 行20列29 + 行21列29 + 行22列29 + 行23列29 + 行24列29 + 行25列29 + 行26列29 + 行27列29 + 行28列29 + 行29列29 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[19, 30];
+        vv = arrRptData[20, 30] + arrRptData[21, 30] + arrRptData[22, 30] + arrRptData[23, 30] + arrRptData[24, 30] + arrRptData[25, 30] + arrRptData[26, 30] + arrRptData[27, 30] + arrRptData[28, 30] + arrRptData[29, 30];
+        if (vs != vv) rtnVal = rtnVal + " 行19列30 =( 行20列30 + 行21列30 + 行22列30 + 行23列30 + 行24列30 + 行25列30 + 行26列30 + 行27列30 + 行28列30 + 行29列30 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[19, 31];
+        vv = arrRptData[20, 31] + arrRptData[21, 31] + arrRptData[22, 31] + arrRptData[23, 31] + arrRptData[24, 31] + arrRptData[25, 31] + arrRptData[26, 31] + arrRptData[27, 31] + arrRptData[28, 31] + arrRptData[29, 31];
+        if (vs != vv) rtnVal = rtnVal + " 行19列31 =( 行20列31 + 行21列31 + 行22列31 + 行23列31 + 行24列31 + 行25列31 + 行26列31 + 行27列31 + 行28列31 + 行29列31 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        // From here on, each rule compares cells within one row, for every row from 7 through 33.
+        // That covers the subtotal rows 7 and 19 and also rows 30 to 33, which no vertical sum
+        // includes. Column 3 must be at least column 4. Only a strict shortfall fails, so equal
+        // values pass: 40 against 40 adds nothing, while 40 against 41 adds "(40>=41)". If every
+        // detail row 8 to 18 passes and the row 7 vertical sums hold, row 7 passes as well, since
+        // adding inequalities row by row keeps their direction.
+        vs = arrRptData[7, 3];
+        vv = arrRptData[7, 4];
+        // Here the ">=" between the values states the requirement. The line is written only when
+        // the requirement is broken, showing the left side first.
+        if (vs < vv) rtnVal = rtnVal + " 行7列3 >= 行7列4 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[8, 3];
+        vv = arrRptData[8, 4];
+        if (vs < vv) rtnVal = rtnVal + " 行8列3 >= 行8列4 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[9, 3];
+        vv = arrRptData[9, 4];
+        if (vs < vv) rtnVal = rtnVal + " 行9列3 >= 行9列4 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[10, 3];
+        vv = arrRptData[10, 4];
+        if (vs < vv) rtnVal = rtnVal + " 行10列3 >= 行10列4 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[11, 3];
+        vv = arrRptData[11, 4];
+        if (vs < vv) rtnVal = rtnVal + " 行11列3 >= 行11列4 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[12, 3];
+        vv = arrRptData[12, 4];
+        if (vs < vv) rtnVal = rtnVal + " 行12列3 >= 行12列4 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[13, 3];
+        vv = arrRptData[13, 4];
+        if (vs < vv) rtnVal = rtnVal + " 行13列3 >= 行13列4 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[14, 3];
+        vv = arrRptData[14, 4];
+        if (vs < vv) rtnVal = rtnVal + " 行14列3 >= 行14列4 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[15, 3];
+        vv = arrRptData[15, 4];
+        if (vs < vv) rtnVal = rtnVal + " 行15列3 >= 行15列4 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[16, 3];
+        vv = arrRptData[16, 4];
+        if (vs < vv) rtnVal = rtnVal + " 行16列3 >= 行16列4 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[17, 3];
+        vv = arrRptData[17, 4];
+        if (vs < vv) rtnVal = rtnVal + " 行17列3 >= 行17列4 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[18, 3];
+        vv = arrRptData[18, 4];
+        if (vs < vv) rtnVal = rtnVal + " 行18列3 >= 行18列4 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        // Row 19 is held to this rule on the same terms as the detail rows, although it is itself
+        // a subtotal of rows 20 to 29.
+        vs = arrRptData[19, 3];
+        vv = arrRptData[19, 4];
+        if (vs < vv) rtnVal = rtnVal + " 行19列3 >= 行19列4 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[20, 3];
+        vv = arrRptData[20, 4];
+        if (vs < vv) rtnVal = rtnVal + " 行20列3 >= 行20列4 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[21, 3];
+        vv = arrRptData[21, 4];
+        if (vs < vv) rtnVal = rtnVal + " 行21列3 >= 行21列4 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[22, 3];
+        vv = arrRptData[22, 4];
+        if (vs < vv) rtnVal = rtnVal + " 行22列3 >= 行22列4 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[23, 3];
+        vv = arrRptData[23, 4];
+        if (vs < vv) rtnVal = rtnVal + " 行23列3 >= 行23列4 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[24, 3];
+        vv = arrRptData[24, 4];
+        if (vs < vv) rtnVal = rtnVal + " 行24列3 >= 行24列4 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[25, 3];
+        vv = arrRptData[25, 4];
+        if (vs < vv) rtnVal = rtnVal + " 行25列3 >= 行25列4 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[26, 3];
+        vv = arrRptData[26, 4];
+        if (vs < vv) rtnVal = rtnVal + " 行26列3 >= 行26列4 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[27, 3];
+        vv = arrRptData[27, 4];
+        if (vs < vv) rtnVal = rtnVal + " 行27列3 >= 行27列4 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[28, 3];
+        vv = arrRptData[28, 4];
+        if (vs < vv) rtnVal = rtnVal + " 行28列3 >= 行28列4 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[29, 3];
+        vv = arrRptData[29, 4];
+        if (vs < vv) rtnVal = rtnVal + " 行29列3 >= 行29列4 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        // Rows 30 to 33 are never summed into a subtotal. Row-wise rules like this one are the
+        // only checks on them, so a wrong amount there surfaces only as a row-wise failure.
+        vs = arrRptData[30, 3];
+        vv = arrRptData[30, 4];
+        if (vs < vv) rtnVal = rtnVal + " 行30列3 >= 行30列4 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[31, 3];
+        vv = arrRptData[31, 4];
+        if (vs < vv) rtnVal = rtnVal + " 行31列3 >= 行31列4 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[32, 3];
+        vv = arrRptData[32, 4];
+        if (vs < vv) rtnVal = rtnVal + " 行32列3 >= 行32列4 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        // Row 33 is the highest row read anywhere in the method, which is where the minimum of 34
+        // rows comes from.
+        vs = arrRptData[33, 3];
+        vv = arrRptData[33, 4];
+        if (vs < vv) rtnVal = rtnVal + " 行33列3 >= 行33列4 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+        //< col3 >= col4
+
+        vs = arrRptData[7, 3];
+        // Column 3 must be at least column 5, for rows 7 to 33. This rule is independent of the
+        // column 4 rule. A row where column 3 is below both columns 4 and 5 gets one line from
+        // each group, listed far apart in the output because the groups run one after another over
+        // all rows.
+        vv = arrRptData[7, 5];
+        if (vs < vv) rtnVal = rtnVal + " 行7列3 >= 行7列5 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[8, 3];
+        vv = arrRptData[8, 5];
+        if (vs < vv) rtnVal = rtnVal + " 行8列3 >= 行8列5 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[9, 3];
+        vv = arrRptData[9, 5];
+        if (vs < vv) rtnVal = rtnVal + " 行9列3 >= 行9列5 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[10, 3];
+        vv = arrRptData[10, 5];
+        if (vs < vv) rtnVal = rtnVal + " 行10列3 >= 行10列5 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[11, 3];
+        vv = arrRptData[11, 5];
+        if (vs < vv) rtnVal = rtnVal + " 行11列3 >= 行11列5 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[12, 3];
+        vv = arrRptData[12, 5];
+        if (vs < vv) rtnVal = rtnVal + " 行12列3 >= 行12列5 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[13, 3];
+        vv = arrRptData[13, 5];
+        if (vs < vv) rtnVal = rtnVal + " 行13列3 >= 行13列5 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[14, 3];
+        vv = arrRptData[14, 5];
+        if (vs < vv) rtnVal = rtnVal + " 行14列3 >= 行14列5 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[15, 3];
+        vv = arrRptData[15, 5];
+        if (vs < vv) rtnVal = rtnVal + " 行15列3 >= 行15列5 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[16, 3];
+        vv = arrRptData[16, 5];
+        if (vs < vv) rtnVal = rtnVal + " 行16列3 >= 行16列5 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[17, 3];
+        vv = arrRptData[17, 5];
+        if (vs < vv) rtnVal = rtnVal + " 行17列3 >= 行17列5 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[18, 3];
+        vv = arrRptData[18, 5];
+        if (vs < vv) rtnVal = rtnVal + " 行18列3 >= 行18列5 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[19, 3];
+        vv = arrRptData[19, 5];
+        if (vs < vv) rtnVal = rtnVal + " 行19列3 >= 行19列5 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[20, 3];
+        vv = arrRptData[20, 5];
+        if (vs < vv) rtnVal = rtnVal + " 行20列3 >= 行20列5 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[21, 3];
+        vv = arrRptData[21, 5];
+        if (vs < vv) rtnVal = rtnVal + " 行21列3 >= 行21列5 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[22, 3];
+        vv = arrRptData[22, 5];
+        if (vs < vv) rtnVal = rtnVal + " 行22列3 >= 行22列5 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[23, 3];
+        vv = arrRptData[23, 5];
+        if (vs < vv) rtnVal = rtnVal + " 行23列3 >= 行23列5 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[24, 3];
+        vv = arrRptData[24, 5];
+        if (vs < vv) rtnVal = rtnVal + " 行24列3 >= 行24列5 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[25, 3];
+        vv = arrRptData[25, 5];
+        if (vs < vv) rtnVal = rtnVal + " 行25列3 >= 行25列5 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[26, 3];
+        vv = arrRptData[26, 5];
+        if (vs < vv) rtnVal = rtnVal + " 行26列3 >= 行26列5 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[27, 3];
+        vv = arrRptData[27, 5];
+        if (vs < vv) rtnVal = rtnVal + " 行27列3 >= 行27列5 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[28, 3];
+        vv = arrRptData[28, 5];
+        if (vs < vv) rtnVal = rtnVal + " 行28列3 >= 行28列5 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[29, 3];
+        vv = arrRptData[29, 5];
+        if (vs < vv) rtnVal = rtnVal + " 行29列3 >= 行29列5 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[30, 3];
+        vv = arrRptData[30, 5];
+        if (vs < vv) rtnVal = rtnVal + " 行30列3 >= 行30列5 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[31, 3];
+        vv = arrRptData[31, 5];
+        if (vs < vv) rtnVal = rtnVal + " 行31列3 >= 行31列5 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[32, 3];
+        vv = arrRptData[32, 5];
+        if (vs < vv) rtnVal = rtnVal + " 行32列3 >= 行32列5 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[33, 3];
+        vv = arrRptData[33, 5];
+        if (vs < vv) rtnVal = rtnVal + " 行33列3 >= 行33列5 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+        //< col3 >= col5
+
+        vs = arrRptData[7, 3];
+        // Column 3 must be at least column 6, for rows 7 to 33. Only values below column 6 fail;
+        // equal amounts pass.
+        vv = arrRptData[7, 6];
+        if (vs < vv) rtnVal = rtnVal + " 行7列3 >= 行7列6 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[8, 3];
+        vv = arrRptData[8, 6];
+        if (vs < vv) rtnVal = rtnVal + " 行8列3 >= 行8列6 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[9, 3];
+        vv = arrRptData[9, 6];
+        if (vs < vv) rtnVal = rtnVal + " 行9列3 >= 行9列6 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[10, 3];
+        vv = arrRptData[10, 6];
+        if (vs < vv) rtnVal = rtnVal + " 行10列3 >= 行10列6 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[11, 3];
+        vv = arrRptData[11, 6];
+        if (vs < vv) rtnVal = rtnVal + " 行11列3 >= 行11列6 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[12, 3];
+        vv = arrRptData[12, 6];
+        if (vs < vv) rtnVal = rtnVal + " 行12列3 >= 行12列6 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[13, 3];
+        vv = arrRptData[13, 6];
+        if (vs < vv) rtnVal = rtnVal + " 行13列3 >= 行13列6 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[14, 3];
+        vv = arrRptData[14, 6];
+        if (vs < vv) rtnVal = rtnVal + " 行14列3 >= 行14列6 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[15, 3];
+        vv = arrRptData[15, 6];
+        if (vs < vv) rtnVal = rtnVal + " 行15列3 >= 行15列6 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[16, 3];
+        vv = arrRptData[16, 6];
+        if (vs < vv) rtnVal = rtnVal + " 行16列3 >= 行16列6 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[17, 3];
+        vv = arrRptData[17, 6];
+        if (vs < vv) rtnVal = rtnVal + " 行17列3 >= 行17列6 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[18, 3];
+        vv = arrRptData[18, 6];
+        if (vs < vv) rtnVal = rtnVal + " 行18列3 >= 行18列6 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[19, 3];
+        vv = arrRptData[19, 6];
+        if (vs < vv) rtnVal = rtnVal + " 行19列3 >= 行19列6 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[20, 3];
+        vv = arrRptData[20, 6];
+        if (vs < vv) rtnVal = rtnVal + " 行20列3 >= 行20列6 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[21, 3];
+        vv = arrRptData[21, 6];
+        if (vs < vv) rtnVal = rtnVal + " 行21列3 >= 行21列6 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[22, 3];
+        vv = arrRptData[22, 6];
+        if (vs < vv) rtnVal = rtnVal + " 行22列3 >= 行22列6 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[23, 3];
+        vv = arrRptData[23, 6];
+        if (vs < vv) rtnVal = rtnVal + " 行23列3 >= 行23列6 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[24, 3];
+        vv = arrRptData[24, 6];
+        if (vs < vv) rtnVal = rtnVal + " 行24列3 >= 行24列6 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[25, 3];
+        vv = arrRptData[25, 6];
+        if (vs < vv) rtnVal = rtnVal + " 行25列3 >= 行25列6 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[26, 3];
+        vv = arrRptData[26, 6];
+        if (vs < vv) rtnVal = rtnVal + " 行26列3 >= 行26列6 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[27, 3];
+        vv = arrRptData[27, 6];
+        if (vs < vv) rtnVal = rtnVal + " 行27列3 >= 行27列6 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[28, 3];
+        vv = arrRptData[28, 6];
+        if (vs < vv) rtnVal = rtnVal + " 行28列3 >= 行28列6 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[29, 3];
+        vv = arrRptData[29, 6];
+        if (vs < vv) rtnVal = rtnVal + " 行29列3 >= 行29列6 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[30, 3];
+        vv = arrRptData[30, 6];
+        if (vs < vv) rtnVal = rtnVal + " 行30列3 >= 行30列6 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[31, 3];
+        vv = arrRptData[31, 6];
+        if (vs < vv) rtnVal = rtnVal + " 行31列3 >= 行31列6 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[32, 3];
+        vv = arrRptData[32, 6];
+        if (vs < vv) rtnVal = rtnVal + " 行32列3 >= 行32列6 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[33, 3];
+        vv = arrRptData[33, 6];
+        if (vs < vv) rtnVal = rtnVal + " 行33列3 >= 行33列6 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        // Column 3 must be at least column 7, for rows 7 to 33. With the next group this forms a
+        // chain: column 3 at least column 7, and column 7 at least column 8. Each link is reported
+        // separately. A row with column 3 at 30, column 7 at 35 and column 8 at 50 yields one line
+        // from each group.
+        vs = arrRptData[7, 3];
+        vv = arrRptData[7, 7];
+        if (vs < vv) rtnVal = rtnVal + " 行7列3 >= 行7列7 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[8, 3];
+        vv = arrRptData[8, 7];
+        if (vs < vv) rtnVal = rtnVal + " 行8列3 >= 行8列7 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[9, 3];
+        vv = arrRptData[9, 7];
+        if (vs < vv) rtnVal = rtnVal + " 行9列3 >= 行9列7 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[10, 3];
+        vv = arrRptData[10, 7];
+        if (vs < vv) rtnVal = rtnVal + " 行10列3 >= 行10列7 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[11, 3];
+        vv = arrRptData[11, 7];
+        if (vs < vv) rtnVal = rtnVal + " 行11列3 >= 行11列7 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[12, 3];
+        vv = arrRptData[12, 7];
+        if (vs < vv) rtnVal = rtnVal + " 行12列3 >= 行12列7 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[13, 3];
+        vv = arrRptData[13, 7];
+        if (vs < vv) rtnVal = rtnVal + " 行13列3 >= 行13列7 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[14, 3];
+        vv = arrRptData[14, 7];
+        if (vs < vv) rtnVal = rtnVal + " 行14列3 >= 行14列7 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[15, 3];
+        vv = arrRptData[15, 7];
+        if (vs < vv) rtnVal = rtnVal + " 行15列3 >= 行15列7 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[16, 3];
+        vv = arrRptData[16, 7];
+        if (vs < vv) rtnVal = rtnVal + " 行16列3 >= 行16列7 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[17, 3];
+        vv = arrRptData[17, 7];
+        if (vs < vv) rtnVal = rtnVal + " 行17列3 >= 行17列7 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[18, 3];
+        vv = arrRptData[18, 7];
+        if (vs < vv) rtnVal = rtnVal + " 行18列3 >= 行18列7 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[19, 3];
+        vv = arrRptData[19, 7];
+        if (vs < vv) rtnVal = rtnVal + " 行19列3 >= 行19列7 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[20, 3];
+        vv = arrRptData[20, 7];
+        if (vs < vv) rtnVal = rtnVal + " 行20列3 >= 行20列7 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[21, 3];
+        vv = arrRptData[21, 7];
+        if (vs < vv) rtnVal = rtnVal + " 行21列3 >= 行21列7 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[22, 3];
+        vv = arrRptData[22, 7];
+        if (vs < vv) rtnVal = rtnVal + " 行22列3 >= 行22列7 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[23, 3];
+        vv = arrRptData[23, 7];
+        if (vs < vv) rtnVal = rtnVal + " 行23列3 >= 行23列7 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[24, 3];
+        vv = arrRptData[24, 7];
+        if (vs < vv) rtnVal = rtnVal + " 行24列3 >= 行24列7 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[25, 3];
+        vv = arrRptData[25, 7];
+        if (vs < vv) rtnVal = rtnVal + " 行25列3 >= 行25列7 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[26, 3];
+        vv = arrRptData[26, 7];
+        if (vs < vv) rtnVal = rtnVal + " 行26列3 >= 行26列7 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[27, 3];
+        vv = arrRptData[27, 7];
+        if (vs < vv) rtnVal = rtnVal + " 行27列3 >= 行27列7 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[28, 3];
+        vv = arrRptData[28, 7];
+        if (vs < vv) rtnVal = rtnVal + " 行28列3 >= 行28列7 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[29, 3];
+        vv = arrRptData[29, 7];
+        if (vs < vv) rtnVal = rtnVal + " 行29列3 >= 行29列7 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[30, 3];
+        vv = arrRptData[30, 7];
+        if (vs < vv) rtnVal = rtnVal + " 行30列3 >= 行30列7 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[31, 3];
+        vv = arrRptData[31, 7];
+        if (vs < vv) rtnVal = rtnVal + " 行31列3 >= 行31列7 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[32, 3];
+        vv = arrRptData[32, 7];
+        if (vs < vv) rtnVal = rtnVal + " 行32列3 >= 行32列7 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[33, 3];
+        vv = arrRptData[33, 7];
+        if (vs < vv) rtnVal = rtnVal + " 行33列3 >= 行33列7 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        // Column 7 must be at least column 8, for rows 7 to 33. Column 8 is also the first term of
+        // the column 8 to 15 breakdown above. These are separate rules, each reporting on its own.
+        // Example: column 7 at 40 and column 8 at 45 adds "(40>=45)" here, whatever the breakdown
+        // rule says about that row.
+        vs = arrRptData[7, 7];
+        vv = arrRptData[7, 8];
+        if (vs < vv) rtnVal = rtnVal + " 行7列7 >= 行7列8 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[8, 7];
+        vv = arrRptData[8, 8];
+        if (vs < vv) rtnVal = rtnVal + " 行8列7 >= 行8列8 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[9, 7];
+        vv = arrRptData[9, 8];
+        if (vs < vv) rtnVal = rtnVal + " 行9列7 >= 行9列8 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[10, 7];
+        vv = arrRptData[10, 8];
+        if (vs < vv) rtnVal = rtnVal + " 行10列7 >= 行10列8 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[11, 7];
+        vv = arrRptData[11, 8];
+        if (vs < vv) rtnVal = rtnVal + " 行11列7 >= 行11列8 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[12, 7];
+        vv = arrRptData[12, 8];
+        if (vs < vv) rtnVal = rtnVal + " 行12列7 >= 行12列8 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[13, 7];
+        vv = arrRptData[13, 8];
+        if (vs < vv) rtnVal = rtnVal + " 行13列7 >= 行13列8 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[14, 7];
+        vv = arrRptData[14, 8];
+        if (vs < vv) rtnVal = rtnVal + " 行14列7 >= 行14列8 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[15, 7];
+        vv = arrRptData[15, 8];
+        if (vs < vv) rtnVal = rtnVal + " 行15列7 >= 行15列8 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[16, 7];
+        vv = arrRptData[16, 8];
+        if (vs < vv) rtnVal = rtnVal + " 行16列7 >= 行16列8 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[17, 7];
+        vv = arrRptData[17, 8];
+        if (vs < vv) rtnVal = rtnVal + " 行17列7 >= 行17列8 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[18, 7];
+        vv = arrRptData[18, 8];
+        if (vs < vv) rtnVal = rtnVal + " 行18列7 >= 行18列8 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[19, 7];
+        vv = arrRptData[19, 8];
+        if (vs < vv) rtnVal = rtnVal + " 行19列7 >= 行19列8 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[20, 7];
+        vv = arrRptData[20, 8];
+        if (vs < vv) rtnVal = rtnVal + " 行20列7 >= 行20列8 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[21, 7];
+        vv = arrRptData[21, 8];
+        if (vs < vv) rtnVal = rtnVal + " 行21列7 >= 行21列8 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[22, 7];
+        vv = arrRptData[22, 8];
+        if (vs < vv) rtnVal = rtnVal + " 行22列7 >= 行22列8 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[23, 7];
+        vv = arrRptData[23, 8];
+        if (vs < vv) rtnVal = rtnVal + " 行23列7 >= 行23列8 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[24, 7];
+        vv = arrRptData[24, 8];
+        if (vs < vv) rtnVal = rtnVal + " 行24列7 >= 行24列8 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[25, 7];
+        vv = arrRptData[25, 8];
+        if (vs < vv) rtnVal = rtnVal + " 行25列7 >= 行25列8 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[26, 7];
+        vv = arrRptData[26, 8];
+        if (vs < vv) rtnVal = rtnVal + " 行26列7 >= 行26列8 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[27, 7];
+        vv = arrRptData[27, 8];
+        if (vs < vv) rtnVal = rtnVal + " 行27列7 >= 行27列8 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[28, 7];
+        vv = arrRptData[28, 8];
+        if (vs < vv) rtnVal = rtnVal + " 行28列7 >= 行28列8 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[29, 7];
+        vv = arrRptData[29, 8];
+        if (vs < vv) rtnVal = rtnVal + " 行29列7 >= 行29列8 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[30, 7];
+        vv = arrRptData[30, 8];
+        if (vs < vv) rtnVal = rtnVal + " 行30列7 >= 行30列8 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[31, 7];
+        vv = arrRptData[31, 8];
+        if (vs < vv) rtnVal = rtnVal + " 行31列7 >= 行31列8 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[32, 7];
+        vv = arrRptData[32, 8];
+        if (vs < vv) rtnVal = rtnVal + " 行32列7 >= 行32列8 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[33, 7];
+        vv = arrRptData[33, 8];
+        if (vs < vv) rtnVal = rtnVal + " 行33列7 >= 行33列8 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        // Column 3 must equal the sum of columns 8 to 15 in each row from 7 to 33. This is the
+        // first of four separate breakdowns of column 3: 8 to 15, 16 to 19, 20 to 23 and 24 to 31.
+        // Each must total column 3 on its own, so one wrong column 3 value usually yields four
+        // lines for that row. Example: column 3 at 100 with columns 8 to 15 at 30, 20, 10, 10, 10,
+        // 10, 5 and 5 sums to 100 and passes. Rows 7 and 19 are checked here as well. When rows 8
+        // to 18 pass this rule and the row 7 vertical block passes for every column, row 7 passes
+        // too, because both sides add up column by column. A failure on row 7 alone therefore
+        // points back to the vertical block or to a detail row, and the same holds for row 19 with
+        // rows 20 to 29.
+        vs = arrRptData[7, 3];
+        vv = arrRptData[7, 8] + arrRptData[7, 9] + arrRptData[7, 10] + arrRptData[7, 11] + arrRptData[7, 12] + arrRptData[7, 13] + arrRptData[7, 14] + arrRptData[7, 15];
+        if (vs != vv) rtnVal = rtnVal + " 行7列3 =( 行7列8 + 行7列9 + 行7列10 + 行7列11 + 行7列12 + 行7列13 + 行7列14 + 行7列15 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[8, 3];
+        vv = arrRptData[8, 8] + arrRptData[8, 9] + arrRptData[8, 10] + arrRptData[8, 11] + arrRptData[8, 12] + arrRptData[8, 13] + arrRptData[8, 14] + arrRptData[8, 15];
+        if (vs != vv) rtnVal = rtnVal + " 行8列3 =( 行8列8 + 行8列9 + 行8列10 + 行8列11 + 行8列12 + 行8列13 + 行8列14 + 行8列15 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[9, 3];
+        vv = arrRptData[9, 8] + arrRptData[9, 9] + arrRptData[9, 10] + arrRptData[9, 11] + arrRptData[9, 12] + arrRptData[9, 13] + arrRptData[9, 14] + arrRptData[9, 15];
+        if (vs != vv) rtnVal = rtnVal + " 行9列3 =( 行9列8 + 行9列9 + 行9列10 + 行9列11 + 行9列12 + 行9列13 + 行9列14 + 行9列15 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[10, 3];
+        vv = arrRptData[10, 8] + arrRptData[10, 9] + arrRptData[10, 10] + arrRptData[10, 11] + arrRptData[10, 12] + arrRptData[10, 13] + arrRptData[10, 14] + arrRptData[10, 15];
+        if (vs != vv) rtnVal = rtnVal + " 行10列3 =( 行10列8 + 行10列9 + 行10列10 + 行10列11 + 行10列12 + 行10列13 + 行10列14 + 行10列15 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[11, 3];
+        vv = arrRptData[11, 8] + arrRptData[11, 9] + arrRptData[11, 10] + arrRptData[11, 11] + arrRptData[11, 12] + arrRptData[11, 13] + arrRptData[11, 14] + arrRptData[11, 15];
+        if (vs != vv) rtnVal = rtnVal + " 行11列3 =( 行11列8 + 行11列9 + 行11列10 + 行11列11 + 行11列12 + 行11列13 + 行11列14 + 行11列15 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[12, 3];
+        vv = arrRptData[12, 8] + arrRptData[12, 9] + arrRptData[12, 10] + arrRptData[12, 11] + arrRptData[12, 12] + arrRptData[12, 13] + arrRptData[12, 14] + arrRptData[12, 15];
+        if (vs != vv) rtnVal = rtnVal + " 行12列3 =( 行12列8 + 行12列9 + 行12列10 + 行12列11 + 行12列12 + 行12列13 + 行12列14 + 行12列15 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[13, 3];
+        vv = arrRptData[13, 8] + arrRptData[13, 9] + arrRptData[13, 10] + arrRptData[13, 11] + arrRptData[13, 12] + arrRptData[13, 13] + arrRptData[13, 14] + arrRptData[13, 15];
+        if (vs != vv) rtnVal = rtnVal + " 行13列3 =( 行13列8 + 行13列9 + 行13列10 + 行13列11 + 行13列12 + 行13列13 + 行13列14 + 行13列15 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[14, 3];
+        vv = arrRptData[14, 8] + arrRptData[14, 9] + arrRptData[14, 10] + arrRptData[14, 11] + arrRptData[14, 12] + arrRptData[14, 13] + arrRptData[14, 14] + arrRptData[14, 15];
+        if (vs != vv) rtnVal = rtnVal + " 行14列3 =( 行14列8 + 行14列9 + 行14列10 + 行14列11 + 行14列12 + 行14列13 + 行14列14 + 行14列15 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[15, 3];
+        vv = arrRptData[15, 8] + arrRptData[15, 9] + arrRptData[15, 10] + arrRptData[15, 11] + arrRptData[15, 12] + arrRptData[15, 13] + arrRptData[15, 14] + arrRptData[15, 15];
+        if (vs != vv) rtnVal = rtnVal + " 行15列3 =( 行15列8 + 行15列9 + 行15列10 + 行15列11 + 行15列12 + 行15列13 + 行15列14 + 行15列15 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[16, 3];
+        vv = arrRptData[16, 8] + arrRptData[16, 9] + arrRptData[16, 10] + arrRptData[16, 11] + arrRptData[16, 12] + arrRptData[16, 13] + arrRptData[16, 14] + arrRptData[16, 15];
+        if (vs != vv) rtnVal = rtnVal + " 行16列3 =( 行16列8 + 行16列9 + 行16列10 + 行16列11 + 行16列12 + 行16列13 + 行16列14 + 行16列15 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[17, 3];
+        vv = arrRptData[17, 8] + arrRptData[17, 9] + arrRptData[17, 10] + arrRptData[17, 11] + arrRptData[17, 12] + arrRptData[17, 13] + arrRptData[17, 14] + arrRptData[17, 15];
+        if (vs != vv) rtnVal = rtnVal + " 行17列3 =( 行17列8 + 行17列9 + 行17列10 + 行17列11 + 行17列12 + 行17列13 + 行17列14 + 行17列15 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[18, 3];
+        vv = arrRptData[18, 8] + arrRptData[18, 9] + arrRptData[18, 10] + arrRptData[18, 11] + arrRptData[18, 12] + arrRptData[18, 13] + arrRptData[18, 14] + arrRptData[18, 15];
+        if (vs != vv) rtnVal = rtnVal + " 行18列3 =( 行18列8 + 行18列9 + 行18列10 + 行18列11 + 行18列12 + 行18列13 + 行18列14 + 行18列15 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[19, 3];
+        vv = arrRptData[19, 8] + arrRptData[19, 9] + arrRptData[19, 10] + arrRptData[19, 11] + arrRptData[19, 12] + arrRptData[19, 13] + arrRptData[19, 14] + arrRptData[19, 15];
+        if (vs != vv) rtnVal = rtnVal + " 行19列3 =( 行19列8 + 行19列9 + 行19列10 + 行19列11 + 行19列12 + 行19列13 + 行19列14 + 行19列15 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[20, 3];
+        vv = arrRptData[20, 8] + arrRptData[20, 9] + arrRptData[20, 10] + arrRptData[20, 11] + arrRptData[20, 12] + arrRptData[20, 13] + arrRptData[20, 14] + arrRptData[20, 15];
+        if (vs != vv) rtnVal = rtnVal + " 行20列3 =( 行20列8 + 行20列9 + 行20列10 + 行20列11 + 行20列12 + 行20列13 + 行20列14 + 行20列15 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[21, 3];
+        vv = arrRptData[21, 8] + arrRptData[21, 9] + arrRptData[21, 10] + arrRptData[21, 11] + arrRptData[21, 12] + arrRptData[21, 13] + arrRptData[21, 14] + arrRptData[21, 15];
+        if (vs != vv) rtnVal = rtnVal + " 行21列3 =( 行21列8 + 行21列9 + 行21列10 + 行21列11 + 行21列12 + 行21列13 + 行21列14 + 行21列15 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[22, 3];
+        vv = arrRptData[22, 8] + arrRptData[22, 9] + arrRptData[22, 10] + arrRptData[22, 11] + arrRptData[22, 12] + arrRptData[22, 13] + arrRptData[22, 14] + arrRptData[22, 15];
+        if (vs != vv) rtnVal = rtnVal + " 行22列3 =( 行22列8 + 行22列9 + 行22列10 + 行22列11 + 行22列12 + 行22列13 + 行22列14 + 行22列15 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[23, 3];
+        vv = arrRptData[23, 8] + arrRptData[23, 9] + arrRptData[23, 10] + arrRptData[23, 11] + arrRptData[23, 12] + arrRptData[23, 13] + arrRptData[23, 14] + arrRptData[23, 15];
+        if (vs != vv) rtnVal = rtnVal + " 行23列3 =( 行23列8 + 行23列9 + 行23列10 + 行23列11 + 行23列12 + 行23列13 + 行23列14 + 行23列15 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[24, 3];
+        vv = arrRptData[24, 8] + arrRptData[24, 9] + arrRptData[24, 10] + arrRptData[24, 11] + arrRptData[24, 12] + arrRptData[24, 13] + arrRptData[24, 14] + arrRptData[24, 15];
+        if (vs != vv) rtnVal = rtnVal + " 行24列3 =( 行24列8 + 行24列9 + 行24列10 + 行24列11 + 行24列12 + 行24列13 + 行24列14 + 行24列15 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[25, 3];
+        vv = arrRptData[25, 8] + arrRptData[25, 9] + arrRptData[25, 10] + arrRptData[25, 11] + arrRptData[25, 12] + arrRptData[25, 13] + arrRptData[25, 14] + arrRptData[25, 15];
+        if (vs != vv) rtnVal = rtnVal + " 行25列3 =( 行25列8 + 行25列9 + 行25列10 + 行25列11 + 行25列12 + 行25列13 + 行25列14 + 行25列15 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[26, 3];
+        vv = arrRptData[26, 8] + arrRptData[26, 9] + arrRptData[26, 10] + arrRptData[26, 11] + arrRptData[26, 12] + arrRptData[26, 13] + arrRptData[26, 14] + arrRptData[26, 15];
+        if (vs != vv) rtnVal = rtnVal + " 行26列3 =( 行26列8 + 行26列9 + 行26列10 + 行26列11 + 行26列12 + 行26列13 + 行26列14 + 行26列15 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[27, 3];
+        vv = arrRptData[27, 8] + arrRptData[27, 9] + arrRptData[27, 10] + arrRptData[27, 11] + arrRptData[27, 12] + arrRptData[27, 13] + arrRptData[27, 14] + arrRptData[27, 15];
+        if (vs != vv) rtnVal = rtnVal + " 行27列3 =( 行27列8 + 行27列9 + 行27列10 + 行27列11 + 行27列12 + 行27列13 + 行27列14 + 行27列15 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[28, 3];
+        vv = arrRptData[28, 8] + arrRptData[28, 9] + arrRptData[28, 10] + arrRptData[28, 11] + arrRptData[28, 12] + arrRptData[28, 13] + arrRptData[28, 14] + arrRptData[28, 15];
+        if (vs != vv) rtnVal = rtnVal + " 行28列3 =( 行28列8 + 行28列9 + 行28列10 + 行28列11 + 行28列12 + 行28列13 + 行28列14 + 行28列15 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[29, 3];
+        vv = arrRptData[29, 8] + arrRptData[29, 9] + arrRptData[29, 10] + arrRptData[29, 11] + arrRptData[29, 12] + arrRptData[29, 13] + arrRptData[29, 14] + arrRptData[29, 15];
+        if (vs != vv) rtnVal = rtnVal + " 行29列3 =( 行29列8 + 行29列9 + 行29列10 + 行29列11 + 行29列12 + 行29列13 + 行29列14 + 行29列15 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[30, 3];
+        vv = arrRptData[30, 8] + arrRptData[30, 9] + arrRptData[30, 10] + arrRptData[30, 11] + arrRptData[30, 12] + arrRptData[30, 13] + arrRptData[30, 14] + arrRptData[30, 15];
+        if (vs != vv) rtnVal = rtnVal + " 行30列3 =( 行30列8 + 行30列9 + 行30列10 + 行30列11 + 行30列12 + 行30列13 + 行30列14 + 行30列15 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[31, 3];
+        vv = arrRptData[31, 8] + arrRptData[31, 9] + arrRptData[31, 10] + arrRptData[31, 11] + arrRptData[31, 12] + arrRptData[31, 13] + arrRptData[31, 14] + arrRptData[31, 15];
+        if (vs != vv) rtnVal = rtnVal + " 行31列3 =( 行31列8 + 行31列9 + 行31列10 + 行31列11 + 行31列12 + 行31列13 + 行31列14 + 行31列15 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[32, 3];
+        vv = arrRptData[32, 8] + arrRptData[32, 9] + arrRptData[32, 10] + arrRptData[32, 11] + arrRptData[32, 12] + arrRptData[32, 13] + arrRptData[32, 14] + arrRptData[32, 15];
+        if (vs != vv) rtnVal = rtnVal + " 行32列3 =( 行32列8 + 行32列9 + 行32列10 + 行32列11 + 行32列12 + 行32列13 + 行32列14 + 行32列15 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[33, 3];
+        vv = arrRptData[33, 8] + arrRptData[33, 9] + arrRptData[33, 10] + arrRptData[33, 11] + arrRptData[33, 12] + arrRptData[33, 13] + arrRptData[33, 14] + arrRptData[33, 15];
+        if (vs != vv) rtnVal = rtnVal + " 行33列3 =( 行33列8 + 行33列9 + 行33列10 + 行33列11 + 行33列12 + 行33列13 + 行33列14 + 行33列15 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        // Second breakdown: column 3 must equal columns 16 to 19, for rows 7 to 33. These four
+        // columns are also compared against columns 20 to 23 in the running-total rules further
+        // down. A wrong cell in this range can therefore appear both here and there, and the lines
+        // should be read together.
+        vs = arrRptData[7, 3];
+        vv = arrRptData[7, 16] + arrRptData[7, 17] + arrRptData[7, 18] + arrRptData[7, 19];
+        if (vs != vv) rtnVal = rtnVal + " 行7列3 =( 行7列16 + 行7列17 + 行7列18 + 行7列19 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[8, 3];
+        vv = arrRptData[8, 16] + arrRptData[8, 17] + arrRptData[8, 18] + arrRptData[8, 19];
+        if (vs != vv) rtnVal = rtnVal + " 行8列3 =( 行8列16 + 行8列17 + 行8列18 + 行8列19 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[9, 3];
+        vv = arrRptData[9, 16] + arrRptData[9, 17] + arrRptData[9, 18] + arrRptData[9, 19];
+        if (vs != vv) rtnVal = rtnVal + " 行9列3 =( 行9列16 + 行9列17 + 行9列18 + 行9列19 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[10, 3];
+        vv = arrRptData[10, 16] + arrRptData[10, 17] + arrRptData[10, 18] + arrRptData[10, 19];
+        if (vs != vv) rtnVal = rtnVal + " 行10列3 =( 行10列16 + 行10列17 + 行10列18 + 行10列19 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[11, 3];
+        vv = arrRptData[11, 16] + arrRptData[11, 17] + arrRptData[11, 18] + arrRptData[11, 19];
+        if (vs != vv) rtnVal = rtnVal + " 行11列3 =( 行11列16 + 行11列17 + 行11列18 + 行11列19 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[12, 3];
+        vv = arrRptData[12, 16] + arrRptData[12, 17] + arrRptData[12, 18] + arrRptData[12, 19];
+        if (vs != vv) rtnVal = rtnVal + " 行12列3 =( 行12列16 + 行12列17 + 行12列18 + 行12列19 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[13, 3];
+        vv = arrRptData[13, 16] + arrRptData[13, 17] + arrRptData[13, 18] + arrRptData[13, 19];
+        if (vs != vv) rtnVal = rtnVal + " 行13列3 =( 行13列16 + 行13列17 + 行13列18 + 行13列19 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[14, 3];
+        vv = arrRptData[14, 16] + arrRptData[14, 17] + arrRptData[14, 18] + arrRptData[14, 19];
+        if (vs != vv) rtnVal = rtnVal + " 行14列3 =( 行14列16 + 行14列17 + 行14列18 + 行14列19 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[15, 3];
+        vv = arrRptData[15, 16] + arrRptData[15, 17] + arrRptData[15, 18] + arrRptData[15, 19];
+        if (vs != vv) rtnVal = rtnVal + " 行15列3 =( 行15列16 + 行15列17 + 行15列18 + 行15列19 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[16, 3];
+        vv = arrRptData[16, 16] + arrRptData[16, 17] + arrRptData[16, 18] + arrRptData[16, 19];
+        if (vs != vv) rtnVal = rtnVal + " 行16列3 =( 行16列16 + 行16列17 + 行16列18 + 行16列19 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[17, 3];
+        vv = arrRptData[17, 16] + arrRptData[17, 17] + arrRptData[17, 18] + arrRptData[17, 19];
+        if (vs != vv) rtnVal = rtnVal + " 行17列3 =( 行17列16 + 行17列17 + 行17列18 + 行17列19 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[18, 3];
+        vv = arrRptData[18, 16] + arrRptData[18, 17] + arrRptData[18, 18] + arrRptData[18, 19];
+        if (vs != vv) rtnVal = rtnVal + " 行18列3 =( 行18列16 + 行18列17 + 行18列18 + 行18列19 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[19, 3];
+        vv = arrRptData[19, 16] + arrRptData[19, 17] + arrRptData[19, 18] + arrRptData[19, 19];
+        if (vs != vv) rtnVal = rtnVal + " 行19列3 =( 行19列16 + 行19列17 + 行19列18 + 行19列19 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[20, 3];
+        vv = arrRptData[20, 16] + arrRptData[20, 17] + arrRptData[20, 18] + arrRptData[20, 19];
+        if (vs != vv) rtnVal = rtnVal + " 行20列3 =( 行20列16 + 行20列17 + 行20列18 + 行20列19 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[21, 3];
+        vv = arrRptData[21, 16] + arrRptData[21, 17] + arrRptData[21, 18] + arrRptData[21, 19];
+        if (vs != vv) rtnVal = rtnVal + " 行21列3 =( 行21列16 + 行21列17 + 行21列18 + 行21列19 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[22, 3];
+        vv = arrRptData[22, 16] + arrRptData[22, 17] + arrRptData[22, 18] + arrRptData[22, 19];
+        if (vs != vv) rtnVal = rtnVal + " 行22列3 =( 行22列16 + 行22列17 + 行22列18 + 行22列19 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[23, 3];
+        vv = arrRptData[23, 16] + arrRptData[23, 17] + arrRptData[23, 18] + arrRptData[23, 19];
+        if (vs != vv) rtnVal = rtnVal + " 行23列3 =( 行23列16 + 行23列17 + 行23列18 + 行23列19 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[24, 3];
+        vv = arrRptData[24, 16] + arrRptData[24, 17] + arrRptData[24, 18] + arrRptData[24, 19];
+        if (vs != vv) rtnVal = rtnVal + " 行24列3 =( 行24列16 + 行24列17 + 行24列18 + 行24列19 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[25, 3];
+        vv = arrRptData[25, 16] + arrRptData[25, 17] + arrRptData[25, 18] + arrRptData[25, 19];
+        if (vs != vv) rtnVal = rtnVal + " 行25列3 =( 行25列16 + 行25列17 + 行25列18 + 行25列19 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[26, 3];
+        vv = arrRptData[26, 16] + arrRptData[26, 17] + arrRptData[26, 18] + arrRptData[26, 19];
+        if (vs != vv) rtnVal = rtnVal + " 行26列3 =( 行26列16 + 行26列17 + 行26列18 + 行26列19 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[27, 3];
+        vv = arrRptData[27, 16] + arrRptData[27, 17] + arrRptData[27, 18] + arrRptData[27, 19];
+        if (vs != vv) rtnVal = rtnVal + " 行27列3 =( 行27列16 + 行27列17 + 行27列18 + 行27列19 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[28, 3];
+        vv = arrRptData[28, 16] + arrRptData[28, 17] + arrRptData[28, 18] + arrRptData[28, 19];
+        if (vs != vv) rtnVal = rtnVal + " 行28列3 =( 行28列16 + 行28列17 + 行28列18 + 行28列19 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[29, 3];
+        vv = arrRptData[29, 16] + arrRptData[29, 17] + arrRptData[29, 18] + arrRptData[29, 19];
+        if (vs != vv) rtnVal = rtnVal + " 行29列3 =( 行29列16 + 行29列17 + 行29列18 + 行29列19 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[30, 3];
+        vv = arrRptData[30, 16] + arrRptData[30, 17] + arrRptData[30, 18] + arrRptData[30, 19];
+        if (vs != vv) rtnVal = rtnVal + " 行30列3 =( 行30列16 + 行30列17 + 行30列18 + 行30列19 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[31, 3];
+        vv = arrRptData[31, 16] + arrRptData[31, 17] + arrRptData[31, 18] + arrRptData[31, 19];
+        if (vs != vv) rtnVal = rtnVal + " 行31列3 =( 行31列16 + 行31列17 + 行31列18 + 行31列19 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[32, 3];
+        vv = arrRptData[32, 16] + arrRptData[32, 17] + arrRptData[32, 18] + arrRptData[32, 19];
+        if (vs != vv) rtnVal = rtnVal + " 行32列3 =( 行32列16 + 行32列17 + 行32列18 + 行32列19 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[33, 3];
+        vv = arrRptData[33, 16] + arrRptData[33, 17] + arrRptData[33, 18] + arrRptData[33, 19];
+        if (vs != vv) rtnVal = rtnVal + " 行33列3 =( 行33列16 + 行33列17 + 行33列18 + 行33列19 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        // Third breakdown: column 3 must equal columns 20 to 23, for rows 7 to 33. If this holds
+        // and the 16 to 19 breakdown holds, the two four-column ranges have equal totals in that
+        // row, which the running-total rules below rely on.
+        vs = arrRptData[7, 3];
+        vv = arrRptData[7, 20] + arrRptData[7, 21] + arrRptData[7, 22] + arrRptData[7, 23];
+        if (vs != vv) rtnVal = rtnVal + " 行7列3 =( 行7列20 + 行7列21 + 行7列22 + 行7列23 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[8, 3];
+        vv = arrRptData[8, 20] + arrRptData[8, 21] + arrRptData[8, 22] + arrRptData[8, 23];
+        if (vs != vv) rtnVal = rtnVal + " 行8列3 =( 行8列20 + 行8列21 + 行8列22 + 行8列23 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[9, 3];
+        vv = arrRptData[9, 20] + arrRptData[9, 21] + arrRptData[9, 22] + arrRptData[9, 23];
+        if (vs != vv) rtnVal = rtnVal + " 行9列3 =( 行9列20 + 行9列21 + 行9列22 + 行9列23 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[10, 3];
+        vv = arrRptData[10, 20] + arrRptData[10, 21] + arrRptData[10, 22] + arrRptData[10, 23];
+        if (vs != vv) rtnVal = rtnVal + " 行10列3 =( 行10列20 + 行10列21 + 行10列22 + 行10列23 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[11, 3];
+        vv = arrRptData[11, 20] + arrRptData[11, 21] + arrRptData[11, 22] + arrRptData[11, 23];
+        if (vs != vv) rtnVal = rtnVal + " 行11列3 =( 行11列20 + 行11列21 + 行11列22 + 行11列23 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[12, 3];
+        vv = arrRptData[12, 20] + arrRptData[12, 21] + arrRptData[12, 22] + arrRptData[12, 23];
+        if (vs != vv) rtnVal = rtnVal + " 行12列3 =( 行12列20 + 行12列21 + 行12列22 + 行12列23 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[13, 3];
+        vv = arrRptData[13, 20] + arrRptData[13, 21] + arrRptData[13, 22] + arrRptData[13, 23];
+        if (vs != vv) rtnVal = rtnVal + " 行13列3 =( 行13列20 + 行13列21 + 行13列22 + 行13列23 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[14, 3];
+        vv = arrRptData[14, 20] + arrRptData[14, 21] + arrRptData[14, 22] + arrRptData[14, 23];
+        if (vs != vv) rtnVal = rtnVal + " 行14列3 =( 行14列20 + 行14列21 + 行14列22 + 行14列23 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[15, 3];
+        vv = arrRptData[15, 20] + arrRptData[15, 21] + arrRptData[15, 22] + arrRptData[15, 23];
+        if (vs != vv) rtnVal = rtnVal + " 行15列3 =( 行15列20 + 行15列21 + 行15列22 + 行15列23 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[16, 3];
+        vv = arrRptData[16, 20] + arrRptData[16, 21] + arrRptData[16, 22] + arrRptData[16, 23];
+        if (vs != vv) rtnVal = rtnVal + " 行16列3 =( 行16列20 + 行16列21 + 行16列22 + 行16列23 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[17, 3];
+        vv = arrRptData[17, 20] + arrRptData[17, 21] + arrRptData[17, 22] + arrRptData[17, 23];
+        if (vs != vv) rtnVal = rtnVal + " 行17列3 =( 行17列20 + 行17列21 + 行17列22 + 行17列23 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[18, 3];
+        vv = arrRptData[18, 20] + arrRptData[18, 21] + arrRptData[18, 22] + arrRptData[18, 23];
+        if (vs != vv) rtnVal = rtnVal + " 行18列3 =( 行18列20 + 行18列21 + 行18列22 + 行18列23 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[19, 3];
+        vv = arrRptData[19, 20] + arrRptData[19, 21] + arrRptData[19, 22] + arrRptData[19, 23];
+        if (vs != vv) rtnVal = rtnVal + " 行19列3 =( 行19列20 + 行19列21 + 行19列22 + 行19列23 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[20, 3];
+        vv = arrRptData[20, 20] + arrRptData[20, 21] + arrRptData[20, 22] + arrRptData[20, 23];
+        if (vs != vv) rtnVal = rtnVal + " 行20列3 =( 行20列20 + 行20列21 + 行20列22 + 行20列23 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[21, 3];
+        vv = arrRptData[21, 20] + arrRptData[21, 21] + arrRptData[21, 22] + arrRptData[21, 23];
+        if (vs != vv) rtnVal = rtnVal + " 行21列3 =( 行21列20 + 行21列21 + 行21列22 + 行21列23 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[22, 3];
+        vv = arrRptData[22, 20] + arrRptData[22, 21] + arrRptData[22, 22] + arrRptData[22, 23];
+        if (vs != vv) rtnVal = rtnVal + " 行22列3 =( 行22列20 + 行22列21 + 行22列22 + 行22列23 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[23, 3];
+        vv = arrRptData[23, 20] + arrRptData[23, 21] + arrRptData[23, 22] + arrRptData[23, 23];
+        if (vs != vv) rtnVal = rtnVal + " 行23列3 =( 行23列20 + 行23列21 + 行23列22 + 行23列23 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[24, 3];
+        vv = arrRptData[24, 20] + arrRptData[24, 21] + arrRptData[24, 22] + arrRptData[24, 23];
+        if (vs != vv) rtnVal = rtnVal + " 行24列3 =( 行24列20 + 行24列21 + 行24列22 + 行24列23 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[25, 3];
+        vv = arrRptData[25, 20] + arrRptData[25, 21] + arrRptData[25, 22] + arrRptData[25, 23];
+        if (vs != vv) rtnVal = rtnVal + " 行25列3 =( 行25列20 + 行25列21 + 行25列22 + 行25列23 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[26, 3];
+        vv = arrRptData[26, 20] + arrRptData[26, 21] + arrRptData[26, 22] + arrRptData[26, 23];
+        if (vs != vv) rtnVal = rtnVal + " 行26列3 =( 行26列20 + 行26列21 + 行26列22 + 行26列23 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[27, 3];
+        vv = arrRptData[27, 20] + arrRptData[27, 21] + arrRptData[27, 22] + arrRptData[27, 23];
+        if (vs != vv) rtnVal = rtnVal + " 行27列3 =( 行27列20 + 行27列21 + 行27列22 + 行27列23 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[28, 3];
+        vv = arrRptData[28, 20] + arrRptData[28, 21] + arrRptData[28, 22] + arrRptData[28, 23];
+        if (vs != vv) rtnVal = rtnVal + " 行28列3 =( 行28列20 + 行28列21 + 行28列22 + 行28列23 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[29, 3];
+        vv = arrRptData[29, 20] + arrRptData[29, 21] + arrRptData[29, 22] + arrRptData[29, 23];
+        if (vs != vv) rtnVal = rtnVal + " 行29列3 =( 行29列20 + 行29列21 + 行29列22 + 行29列23 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[30, 3];
+        vv = arrRptData[30, 20] + arrRptData[30, 21] + arrRptData[30, 22] + arrRptData[30, 23];
+        if (vs != vv) rtnVal = rtnVal + " 行30列3 =( 行30列20 + 行30列21 + 行30列22 + 行30列23 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[31, 3];
+        vv = arrRptData[31, 20] + arrRptData[31, 21] + arrRptData[31, 22] + arrRptData[31, 23];
+        if (vs != vv) rtnVal = rtnVal + " 行31列3 =( 行31列20 + 行31列21 + 行31列22 + 行31列23 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[32, 3];
+        vv = arrRptData[32, 20] + arrRptData[32, 21] + arrRptData[32, 22] + arrRptData[32, 23];
+        if (vs != vv) rtnVal = rtnVal + " 行32列3 =( 行32列20 + 行32列21 + 行32列22 + 行32列23 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[33, 3];
+        vv = arrRptData[33, 20] + arrRptData[33, 21] + arrRptData[33, 22] + arrRptData[33, 23];
+        if (vs != vv) rtnVal = rtnVal + " 行33列3 =( 行33列20 + 行33列21 + 行33列22 + 行33列23 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        // Fourth breakdown: column 3 must equal the sum of the eight columns 24 to 31, for rows 7
+        // to 33. Column 31 is also the last column covered by the vertical blocks, so the whole
+        // breakdown is summed downward as well.
+        vs = arrRptData[7, 3];
+        vv = arrRptData[7, 24] + arrRptData[7, 25] + arrRptData[7, 26] + arrRptData[7, 27] + arrRptData[7, 28] + arrRptData[7, 29] + arrRptData[7, 30] + arrRptData[7, 31];
+        if (vs != vv) rtnVal = rtnVal + " 行7列3 =( 行7列24 + 行7列25 + 行7列26 + 行7列27 + 行7列28 + 行7列29 + 行7列30 + 行7列31 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[8, 3];
+        vv = arrRptData[8, 24] + arrRptData[8, 25] + arrRptData[8, 26] + arrRptData[8, 27] + arrRptData[8, 28] + arrRptData[8, 29] + arrRptData[8, 30] + arrRptData[8, 31];
+        if (vs != vv) rtnVal = rtnVal + " 行8列3 =( 行8列24 + 行8列25 + 行8列26 + 行8列27 + 行8列28 + 行8列29 + 行8列30 + 行8列31 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[9, 3];
+        vv = arrRptData[9, 24] + arrRptData[9, 25] + arrRptData[9, 26] + arrRptData[9, 27] + arrRptData[9, 28] + arrRptData[9, 29] + arrRptData[9, 30] + arrRptData[9, 31];
+        if (vs != vv) rtnVal = rtnVal + " 行9列3 =( 行9列24 + 行9列25 + 行9列26 + 行9列27 + 行9列28 + 行9列29 + 行9列30 + 行9列31 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[10, 3];
+        vv = arrRptData[10, 24] + arrRptData[10, 25] + arrRptData[10, 26] + arrRptData[10, 27] + arrRptData[10, 28] + arrRptData[10, 29] + arrRptData[10, 30] + arrRptData[10, 31];
+        if (vs != vv) rtnVal = rtnVal + " 行10列3 =( 行10列24 + 行10列25 + 行10列26 + 行10列27 + 行10列28 + 行10列29 + 行10列30 + 行10列31 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[11, 3];
+        vv = arrRptData[11, 24] + arrRptData[11, 25] + arrRptData[11, 26] + arrRptData[11, 27] + arrRptData[11, 28] + arrRptData[11, 29] + arrRptData[11, 30] + arrRptData[11, 31];
+        if (vs != vv) rtnVal = rtnVal + " 行11列3 =( 行11列24 + 行11列25 + 行11列26 + 行11列27 + 行11列28 + 行11列29 + 行11列30 + 行11列31 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[12, 3];
+        vv = arrRptData[12, 24] + arrRptData[12, 25] + arrRptData[12, 26] + arrRptData[12, 27] + arrRptData[12, 28] + arrRptData[12, 29] + arrRptData[12, 30] + arrRptData[12, 31];
+        if (vs != vv) rtnVal = rtnVal + " 行12列3 =( 行12列24 + 行12列25 + 行12列26 + 行12列27 + 行12列28 + 行12列29 + 行12列30 + 行12列31 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[13, 3];
+        vv = arrRptData[13, 24] + arrRptData[13, 25] + arrRptData[13, 26] + arrRptData[13, 27] + arrRptData[13, 28] + arrRptData[13, 29] + arrRptData[13, 30] + arrRptData[13, 31];
+        if (vs != vv) rtnVal = rtnVal + " 行13列3 =( 行13列24 + 行13列25 + 行13列26 + 行13列27 + 行13列28 + 行13列29 + 行13列30 + 行13列31 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[14, 3];
+        vv = arrRptData[14, 24] + arrRptData[14, 25] + arrRptData[14, 26] + arrRptData[14, 27] + arrRptData[14, 28] + arrRptData[14, 29] + arrRptData[14, 30] + arrRptData[14, 31];
+        if (vs != vv) rtnVal = rtnVal + " 行14列3 =( 行14列24 + 行14列25 + 行14列26 + 行14列27 + 行14列28 + 行14列29 + 行14列30 + 行14列31 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[15, 3];
+        vv = arrRptData[15, 24] + arrRptData[15, 25] + arrRptData[15, 26] + arrRptData[15, 27] + arrRptData[15, 28] + arrRptData[15, 29] + arrRptData[15, 30] + arrRptData[15, 31];
+        if (vs != vv) rtnVal = rtnVal + " 行15列3 =( 行15列24 + 行15列25 + 行15列26 + 行15列27 + 行15列28 + 行15列29 + 行15列30 + 行15列31 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[16, 3];
+        vv = arrRptData[16, 24] + arrRptData[16, 25] + arrRptData[16, 26] + arrRptData[16, 27] + arrRptData[16, 28] + arrRptData[16, 29] + arrRptData[16, 30] + arrRptData[16, 31];
+        if (vs != vv) rtnVal = rtnVal + " 行16列3 =( 行16列24 + 行16列25 + 行16列26 + 行16列27 + 行16列28 + 行16列29 + 行16列30 + 行16列31 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[17, 3];
+        vv = arrRptData[17, 24] + arrRptData[17, 25] + arrRptData[17, 26] + arrRptData[17, 27] + arrRptData[17, 28] + arrRptData[17, 29] + arrRptData[17, 30] + arrRptData[17, 31];
+        if (vs != vv) rtnVal = rtnVal + " 行17列3 =( 行17列24 + 行17列25 + 行17列26 + 行17列27 + 行17列28 + 行17列29 + 行17列30 + 行17列31 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[18, 3];
+        vv = arrRptData[18, 24] + arrRptData[18, 25] + arrRptData[18, 26] + arrRptData[18, 27] + arrRptData[18, 28] + arrRptData[18, 29] + arrRptData[18, 30] + arrRptData[18, 31];
+        if (vs != vv) rtnVal = rtnVal + " 行18列3 =( 行18列24 + 行18列25 + 行18列26 + 行18列27 + 行18列28 + 行18列29 + 行18列30 + 行18列31 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[19, 3];
+        vv = arrRptData[19, 24] + arrRptData[19, 25] + arrRptData[19, 26] + arrRptData[19, 27] + arrRptData[19, 28] + arrRptData[19, 29] + arrRptData[19, 30] + arrRptData[19, 31];
+        if (vs != vv) rtnVal = rtnVal + " 行19列3 =( 行19列24 + 行19列25 + 行19列26 + 行19列27 + 行19列28 + 行19列29 + 行19列30 + 行19列31 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[20, 3];
+        vv = arrRptData[20, 24] + arrRptData[20, 25] + arrRptData[20, 26] + arrRptData[20, 27] + arrRptData[20, 28] + arrRptData[20, 29] + arrRptData[20, 30] + arrRptData[20, 31];
+        if (vs != vv) rtnVal = rtnVal + " 行20列3 =( 行20列24 + 行20列25 + 行20列26 + 行20列27 + 行20列28 + 行20列29 + 行20列30 + 行20列31 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[21, 3];
+        vv = arrRptData[21, 24] + arrRptData[21, 25] + arrRptData[21, 26] + arrRptData[21, 27] + arrRptData[21, 28] + arrRptData[21, 29] + arrRptData[21, 30] + arrRptData[21, 31];
+        if (vs != vv) rtnVal = rtnVal + " 行21列3 =( 行21列24 + 行21列25 + 行21列26 + 行21列27 + 行21列28 + 行21列29 + 行21列30 + 行21列31 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[22, 3];
+        vv = arrRptData[22, 24] + arrRptData[22, 25] + arrRptData[22, 26] + arrRptData[22, 27] + arrRptData[22, 28] + arrRptData[22, 29] + arrRptData[22, 30] + arrRptData[22, 31];
+        if (vs != vv) rtnVal = rtnVal + " 行22列3 =( 行22列24 + 行22列25 + 行22列26 + 行22列27 + 行22列28 + 行22列29 + 行22列30 + 行22列31 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[23, 3];
+        vv = arrRptData[23, 24] + arrRptData[23, 25] + arrRptData[23, 26] + arrRptData[23, 27] + arrRptData[23, 28] + arrRptData[23, 29] + arrRptData[23, 30] + arrRptData[23, 31];
+        if (vs != vv) rtnVal = rtnVal + " 行23列3 =( 行23列24 + 行23列25 + 行23列26 + 行23列27 + 行23列28 + 行23列29 + 行23列30 + 行23列31 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[24, 3];
+        vv = arrRptData[24, 24] + arrRptData[24, 25] + arrRptData[24, 26] + arrRptData[24, 27] + arrRptData[24, 28] + arrRptData[24, 29] + arrRptData[24, 30] + arrRptData[24, 31];
+        if (vs != vv) rtnVal = rtnVal + " 行24列3 =( 行24列24 + 行24列25 + 行24列26 + 行24列27 + 行24列28 + 行24列29 + 行24列30 + 行24列31 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[25, 3];
+        vv = arrRptData[25, 24] + arrRptData[25, 25] + arrRptData[25, 26] + arrRptData[25, 27] + arrRptData[25, 28] + arrRptData[25, 29] + arrRptData[25, 30] + arrRptData[25, 31];
+        if (vs != vv) rtnVal = rtnVal + " 行25列3 =( 行25列24 + 行25列25 + 行25列26 + 行25列27 + 行25列28 + 行25列29 + 行25列30 + 行25列31 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[26, 3];
+        vv = arrRptData[26, 24] + arrRptData[26, 25] + arrRptData[26, 26] + arrRptData[26, 27] + arrRptData[26, 28] + arrRptData[26, 29] + arrRptData[26, 30] + arrRptData[26, 31];
+        if (vs != vv) rtnVal = rtnVal + " 行26列3 =( 行26列24 + 行26列25 + 行26列26 + 行26列27 + 行26列28 + 行26列29 + 行26列30 + 行26列31 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[27, 3];
+        vv = arrRptData[27, 24] + arrRptData[27, 25] + arrRptData[27, 26] + arrRptData[27, 27] + arrRptData[27, 28] + arrRptData[27, 29] + arrRptData[27, 30] + arrRptData[27, 31];
+        if (vs != vv) rtnVal = rtnVal + " 行27列3 =( 行27列24 + 行27列25 + 行27列26 + 行27列27 + 行27列28 + 行27列29 + 行27列30 + 行27列31 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[28, 3];
+        vv = arrRptData[28, 24] + arrRptData[28, 25] + arrRptData[28, 26] + arrRptData[28, 27] + arrRptData[28, 28] + arrRptData[28, 29] + arrRptData[28, 30] + arrRptData[28, 31];
+        if (vs != vv) rtnVal = rtnVal + " 行28列3 =( 行28列24 + 行28列25 + 行28列26 + 行28列27 + 行28列28 + 行28列29 + 行28列30 + 行28列31 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[29, 3];
+        vv = arrRptData[29, 24] + arrRptData[29, 25] + arrRptData[29, 26] + arrRptData[29, 27] + arrRptData[29, 28] + arrRptData[29, 29] + arrRptData[29, 30] + arrRptData[29, 31];
+        if (vs != vv) rtnVal = rtnVal + " 行29列3 =( 行29列24 + 行29列25 + 行29列26 + 行29列27 + 行29列28 + 行29列29 + 行29列30 + 行29列31 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[30, 3];
+        vv = arrRptData[30, 24] + arrRptData[30, 25] + arrRptData[30, 26] + arrRptData[30, 27] + arrRptData[30, 28] + arrRptData[30, 29] + arrRptData[30, 30] + arrRptData[30, 31];
+        if (vs != vv) rtnVal = rtnVal + " 行30列3 =( 行30列24 + 行30列25 + 行30列26 + 行30列27 + 行30列28 + 行30列29 + 行30列30 + 行30列31 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[31, 3];
+        vv = arrRptData[31, 24] + arrRptData[31, 25] + arrRptData[31, 26] + arrRptData[31, 27] + arrRptData[31, 28] + arrRptData[31, 29] + arrRptData[31, 30] + arrRptData[31, 31];
+        if (vs != vv) rtnVal = rtnVal + " 行31列3 =( 行31列24 + 行31列25 + 行31列26 + 行31列27 + 行31列28 + 行31列29 + 行31列30 + 行31列31 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[32, 3];
+        vv = arrRptData[32, 24] + arrRptData[32, 25] + arrRptData[32, 26] + arrRptData[32, 27] + arrRptData[32, 28] + arrRptData[32, 29] + arrRptData[32, 30] + arrRptData[32, 31];
+        if (vs != vv) rtnVal = rtnVal + " 行32列3 =( 行32列24 + 行32列25 + 行32列26 + 行32列27 + 行32列28 + 行32列29 + 行32列30 + 行32列31 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[33, 3];
+        vv = arrRptData[33, 24] + arrRptData[33, 25] + arrRptData[33, 26] + arrRptData[33, 27] + arrRptData[33, 28] + arrRptData[33, 29] + arrRptData[33, 30] + arrRptData[33, 31];
+        if (vs != vv) rtnVal = rtnVal + " 行33列3 =( 行33列24 + 行33列25 + 行33列26 + 行33列27 + 行33列28 + 行33列29 + 行33列30 + 行33列31 )(" + vs + "==" + vv + ")" + ((char)13) + ((char)10);
+
+        // Column 16 must be at least column 20 for rows 7 to 33. Together with the next two groups
+        // this forms running totals: the first one, two and three columns of the 16 to 19 range
+        // must each be at least the same number of columns from the 20 to 23 range.
+        vs = arrRptData[7, 16];
+        vv = arrRptData[7, 20];
+        // Example: column 16 at 12 and column 20 at 15 in row 7 writes " 行7列16 >= 行7列20 (12>=15)".
+        if (vs < vv) rtnVal = rtnVal + " 行7列16 >= 行7列20 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[8, 16];
+        vv = arrRptData[8, 20];
+        if (vs < vv) rtnVal = rtnVal + " 行8列16 >= 行8列20 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[9, 16];
+        vv = arrRptData[9, 20];
+        if (vs < vv) rtnVal = rtnVal + " 行9列16 >= 行9列20 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[10, 16];
+        vv = arrRptData[10, 20];
+        if (vs < vv) rtnVal = rtnVal + " 行10列16 >= 行10列20 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[11, 16];
+        vv = arrRptData[11, 20];
+        if (vs < vv) rtnVal = rtnVal + " 行11列16 >= 行11列20 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[12, 16];
+        vv = arrRptData[12, 20];
+        if (vs < vv) rtnVal = rtnVal + " 行12列16 >= 行12列20 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[13, 16];
+        vv = arrRptData[13, 20];
+        if (vs < vv) rtnVal = rtnVal + " 行13列16 >= 行13列20 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[14, 16];
+        vv = arrRptData[14, 20];
+        if (vs < vv) rtnVal = rtnVal + " 行14列16 >= 行14列20 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[15, 16];
+        vv = arrRptData[15, 20];
+        if (vs < vv) rtnVal = rtnVal + " 行15列16 >= 行15列20 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[16, 16];
+        vv = arrRptData[16, 20];
+        if (vs < vv) rtnVal = rtnVal + " 行16列16 >= 行16列20 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[17, 16];
+        vv = arrRptData[17, 20];
+        if (vs < vv) rtnVal = rtnVal + " 行17列16 >= 行17列20 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[18, 16];
+        vv = arrRptData[18, 20];
+        if (vs < vv) rtnVal = rtnVal + " 行18列16 >= 行18列20 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[19, 16];
+        vv = arrRptData[19, 20];
+        if (vs < vv) rtnVal = rtnVal + " 行19列16 >= 行19列20 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[20, 16];
+        vv = arrRptData[20, 20];
+        if (vs < vv) rtnVal = rtnVal + " 行20列16 >= 行20列20 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[21, 16];
+        vv = arrRptData[21, 20];
+        if (vs < vv) rtnVal = rtnVal + " 行21列16 >= 行21列20 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[22, 16];
+        vv = arrRptData[22, 20];
+        if (vs < vv) rtnVal = rtnVal + " 行22列16 >= 行22列20 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[23, 16];
+        vv = arrRptData[23, 20];
+        if (vs < vv) rtnVal = rtnVal + " 行23列16 >= 行23列20 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[24, 16];
+        vv = arrRptData[24, 20];
+        if (vs < vv) rtnVal = rtnVal + " 行24列16 >= 行24列20 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[25, 16];
+        vv = arrRptData[25, 20];
+        if (vs < vv) rtnVal = rtnVal + " 行25列16 >= 行25列20 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[26, 16];
+        vv = arrRptData[26, 20];
+        if (vs < vv) rtnVal = rtnVal + " 行26列16 >= 行26列20 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[27, 16];
+        vv = arrRptData[27, 20];
+        if (vs < vv) rtnVal = rtnVal + " 行27列16 >= 行27列20 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[28, 16];
+        vv = arrRptData[28, 20];
+        if (vs < vv) rtnVal = rtnVal + " 行28列16 >= 行28列20 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[29, 16];
+        vv = arrRptData[29, 20];
+        if (vs < vv) rtnVal = rtnVal + " 行29列16 >= 行29列20 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[30, 16];
+        vv = arrRptData[30, 20];
+        if (vs < vv) rtnVal = rtnVal + " 行30列16 >= 行30列20 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[31,16];
+        vv = arrRptData[31, 20];
+        if (vs < vv) rtnVal = rtnVal + " 行31列16 >= 行31列20 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[32, 16];
+        vv = arrRptData[32, 20];
+        if (vs < vv) rtnVal = rtnVal + " 行32列16 >= 行32列20 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[33, 16];
+        vv = arrRptData[33, 20];
+        if (vs < vv) rtnVal = rtnVal + " 行33列16 >= 行33列20 (" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        // Running total of two: columns 16 and 17 together must be at least columns 20 and 21
+        // together, for rows 7 to 33. This is tested apart from the single-column rule above, so a
+        // row can pass one and fail the other. Example: columns 16 and 17 at 10 and 5 give 15, and
+        // columns 20 and 21 at 8 and 9 give 17. That fails and prints "(15>=17)", although column
+        // 16 alone (10) passes against column 20 (8). The reverse also happens: 6 against 8 fails
+        // the single rule, while 6 + 9 = 15 against 8 + 2 = 10 passes this one.
+        vs = arrRptData[7, 16] + arrRptData[7, 17];
+        vv = arrRptData[7, 20] + arrRptData[7, 21];
+        // Lines from the running-total rules begin with "(" instead of the leading space used by
+        // the single-cell rules. Code that parses the result by its first character must allow for
+        // both forms.
+        if (vs < vv) rtnVal = rtnVal + "( 行7列16 + 行7列17 )>=( 行7列20 + 行7列21 )(" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[8, 16] + arrRptData[8, 17];
+        vv = arrRptData[8, 20] + arrRptData[8, 21];
+        if (vs < vv) rtnVal = rtnVal + "( 行8列16 + 行8列17 )>=( 行8列20 + 行8列21 )(" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[9, 16] + arrRptData[9, 17];
+        vv = arrRptData[9, 20] + arrRptData[9, 21];
+        if (vs < vv) rtnVal = rtnVal + "( 行9列16 + 行9列17 )>=( 行9列20 + 行9列21 )(" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[10, 16] + arrRptData[10, 17];
+        vv = arrRptData[10, 20] + arrRptData[10, 21];
+        if (vs < vv) rtnVal = rtnVal + "( 行10列16 + 行10列17 )>=( 行10列20 + 行10列21 )(" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[11, 16] + arrRptData[11, 17];
+        vv = arrRptData[11, 20] + arrRptData[11, 21];
+        if (vs < vv) rtnVal = rtnVal + "( 行11列16 + 行11列17 )>=( 行11列20 + 行11列21 )(" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[12, 16] + arrRptData[12, 17];
+        vv = arrRptData[12, 20] + arrRptData[12, 21];
+        if (vs < vv) rtnVal = rtnVal + "( 行12列16 + 行12列17 )>=( 行12列20 + 行12列21 )(" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[13, 16] + arrRptData[13, 17];
+        vv = arrRptData[13, 20] + arrRptData[13, 21];
+        if (vs < vv) rtnVal = rtnVal + "( 行13列16 + 行13列17 )>=( 行13列20 + 行13列21 )(" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[14, 16] + arrRptData[14, 17];
+        vv = arrRptData[14, 20] + arrRptData[14, 21];
+        if (vs < vv) rtnVal = rtnVal + "( 行14列16 + 行14列17 )>=( 行14列20 + 行14列21 )(" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[15, 16] + arrRptData[15, 17];
+        vv = arrRptData[15, 20] + arrRptData[15, 21];
+        if (vs < vv) rtnVal = rtnVal + "( 行15列16 + 行15列17 )>=( 行15列20 + 行15列21 )(" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[16, 16] + arrRptData[16, 17];
+        vv = arrRptData[16, 20] + arrRptData[16, 21];
+        if (vs < vv) rtnVal = rtnVal + "( 行16列16 + 行16列17 )>=( 行16列20 + 行16列21 )(" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[17, 16] + arrRptData[17, 17];
+        vv = arrRptData[17, 20] + arrRptData[17, 21];
+        if (vs < vv) rtnVal = rtnVal + "( 行17列16 + 行17列17 )>=( 行17列20 + 行17列21 )(" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[18, 16] + arrRptData[18, 17];
+        vv = arrRptData[18, 20] + arrRptData[18, 21];
+        if (vs < vv) rtnVal = rtnVal + "( 行18列16 + 行18列17 )>=( 行18列20 + 行18列21 )(" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[19, 16] + arrRptData[19, 17];
+        vv = arrRptData[19, 20] + arrRptData[19, 21];
+        if (vs < vv) rtnVal = rtnVal + "( 行19列16 + 行19列17 )>=( 行19列20 + 行19列21 )(" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[20, 16] + arrRptData[20, 17];
+        vv = arrRptData[20, 20] + arrRptData[20, 21];
+        if (vs < vv) rtnVal = rtnVal + "( 行20列16 + 行20列17 )>=( 行20列20 + 行20列21 )(" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[21, 16] + arrRptData[21, 17];
+        vv = arrRptData[21, 20] + arrRptData[21, 21];
+        if (vs < vv) rtnVal = rtnVal + "( 行21列16 + 行21列17 )>=( 行21列20 + 行21列21 )(" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[22, 16] + arrRptData[22, 17];
+        vv = arrRptData[22, 20] + arrRptData[22, 21];
+        if (vs < vv) rtnVal = rtnVal + "( 行22列16 + 行22列17 )>=( 行22列20 + 行22列21 )(" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[23, 16] + arrRptData[23, 17];
+        vv = arrRptData[23, 20] + arrRptData[23, 21];
+        if (vs < vv) rtnVal = rtnVal + "( 行23列16 + 行23列17 )>=( 行23列20 + 行23列21 )(" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[24, 16] + arrRptData[24, 17];
+        vv = arrRptData[24, 20] + arrRptData[24, 21];
+        if (vs < vv) rtnVal = rtnVal + "( 行24列16 + 行24列17 )>=( 行24列20 + 行24列21 )(" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[25, 16] + arrRptData[25, 17];
+        vv = arrRptData[25, 20] + arrRptData[25, 21];
+        if (vs < vv) rtnVal = rtnVal + "( 行25列16 + 行25列17 )>=( 行25列20 + 行25列21 )(" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[26, 16] + arrRptData[26, 17];
+        vv = arrRptData[26, 20] + arrRptData[26, 21];
+        if (vs < vv) rtnVal = rtnVal + "( 行26列16 + 行26列17 )>=( 行26列20 + 行26列21 )(" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[27, 16] + arrRptData[27, 17];
+        vv = arrRptData[27, 20] + arrRptData[27, 21];
+        if (vs < vv) rtnVal = rtnVal + "( 行27列16 + 行27列17 )>=( 行27列20 + 行27列21 )(" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[28, 16] + arrRptData[28, 17];
+        vv = arrRptData[28, 20] + arrRptData[28, 21];
+        if (vs < vv) rtnVal = rtnVal + "( 行28列16 + 行28列17 )>=( 行28列20 + 行28列21 )(" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[29, 16] + arrRptData[29, 17];
+        vv = arrRptData[29, 20] + arrRptData[29, 21];
+        if (vs < vv) rtnVal = rtnVal + "( 行29列16 + 行29列17 )>=( 行29列20 + 行29列21 )(" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[30, 16] + arrRptData[30, 17];
+        vv = arrRptData[30, 20] + arrRptData[30, 21];
+        if (vs < vv) rtnVal = rtnVal + "( 行30列16 + 行30列17 )>=( 行30列20 + 行30列21 )(" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[31, 16] + arrRptData[31, 17];
+        vv = arrRptData[31, 20] + arrRptData[31, 21];
+        if (vs < vv) rtnVal = rtnVal + "( 行31列16 + 行31列17 )>=( 行31列20 + 行31列21 )(" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[32, 16] + arrRptData[32, 17];
+        vv = arrRptData[32, 20] + arrRptData[32, 21];
+        if (vs < vv) rtnVal = rtnVal + "( 行32列16 + 行32列17 )>=( 行32列20 + 行32列21 )(" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[33, 16] + arrRptData[33, 17];
+        vv = arrRptData[33, 20] + arrRptData[33, 21];
+        if (vs < vv) rtnVal = rtnVal + "( 行33列16 + 行33列17 )>=( 行33列20 + 行33列21 )(" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        // Running total of three: columns 16 to 18 together must be at least columns 20 to 22
+        // together, for rows 7 to 33. There is no four-column step. When the 16 to 19 and the 20
+        // to 23 breakdowns both equal column 3, their full sums are equal, so a fourth step could
+        // only fail alongside one of those equality rules. With the full sums equal, the three
+        // running totals also mean, read from the right, that column 19 is at most column 23, that
+        // columns 18 and 19 are at most columns 22 and 23, and so on.
+        vs = arrRptData[7, 16] + arrRptData[7, 17] + arrRptData[7, 18];
+        vv = arrRptData[7, 20] + arrRptData[7, 21] + arrRptData[7, 22];
+        // Example: 10 + 5 + 4 = 19 against 8 + 9 + 3 = 20 writes "(19>=20)". With 10 + 5 + 6 = 21
+        // on the left, the line is not written.
+        if (vs < vv) rtnVal = rtnVal + "( 行7列16 + 行7列17 + 行7列18 )>=( 行7列20 + 行7列21 + 行7列22 )(" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[8, 16] + arrRptData[8, 17] + arrRptData[8, 18];
+        vv = arrRptData[8, 20] + arrRptData[8, 21] + arrRptData[8, 22];
+        if (vs < vv) rtnVal = rtnVal + "( 行8列16 + 行8列17 + 行8列18 )>=( 行8列20 + 行8列21 + 行8列22 )(" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[9, 16] + arrRptData[9, 17] + arrRptData[9, 18];
+        vv = arrRptData[9, 20] + arrRptData[9, 21] + arrRptData[9, 22];
+        if (vs < vv) rtnVal = rtnVal + "( 行9列16 + 行9列17 + 行9列18 )>=( 行9列20 + 行9列21 + 行9列22 )(" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[10, 16] + arrRptData[10, 17] + arrRptData[10, 18];
+        vv = arrRptData[10, 20] + arrRptData[10, 21] + arrRptData[10, 22];
+        if (vs < vv) rtnVal = rtnVal + "( 行10列16 + 行10列17 + 行10列18 )>=( 行10列20 + 行10列21 + 行10列22 )(" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[11, 16] + arrRptData[11, 17] + arrRptData[11, 18];
+        vv = arrRptData[11, 20] + arrRptData[11, 21] + arrRptData[11, 22];
+        if (vs < vv) rtnVal = rtnVal + "( 行11列16 + 行11列17 + 行11列18 )>=( 行11列20 + 行11列21 + 行11列22 )(" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[12, 16] + arrRptData[12, 17] + arrRptData[12, 18];
+        vv = arrRptData[12, 20] + arrRptData[12, 21] + arrRptData[12, 22];
+        if (vs < vv) rtnVal = rtnVal + "( 行12列16 + 行12列17 + 行12列18 )>=( 行12列20 + 行12列21 + 行12列22 )(" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[13, 16] + arrRptData[13, 17] + arrRptData[13, 18];
+        vv = arrRptData[13, 20] + arrRptData[13, 21] + arrRptData[13, 22];
+        if (vs < vv) rtnVal = rtnVal + "( 行13列16 + 行13列17 + 行13列18 )>=( 行13列20 + 行13列21 + 行13列22 )(" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[14, 16] + arrRptData[14, 17] + arrRptData[14, 18];
+        vv = arrRptData[14, 20] + arrRptData[14, 21] + arrRptData[14, 22];
+        if (vs < vv) rtnVal = rtnVal + "( 行14列16 + 行14列17 + 行14列18 )>=( 行14列20 + 行14列21 + 行14列22 )(" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[15, 16] + arrRptData[15, 17] + arrRptData[15, 18];
+        vv = arrRptData[15, 20] + arrRptData[15, 21] + arrRptData[15, 22];
+        if (vs < vv) rtnVal = rtnVal + "( 行15列16 + 行15列17 + 行15列18 )>=( 行15列20 + 行15列21 + 行15列22 )(" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[16, 16] + arrRptData[16, 17] + arrRptData[16, 18];
+        vv = arrRptData[16, 20] + arrRptData[16, 21] + arrRptData[16, 22];
+        if (vs < vv) rtnVal = rtnVal + "( 行16列16 + 行16列17 + 行16列18 )>=( 行16列20 + 行16列21 + 行16列22 )(" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[17, 16] + arrRptData[17, 17] + arrRptData[17, 18];
+        vv = arrRptData[17, 20] + arrRptData[17, 21] + arrRptData[17, 22];
+        if (vs < vv) rtnVal = rtnVal + "( 行17列16 + 行17列17 + 行17列18 )>=( 行17列20 + 行17列21 + 行17列22 )(" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[18, 16] + arrRptData[18, 17] + arrRptData[18, 18];
+        vv = arrRptData[18, 20] + arrRptData[18, 21] + arrRptData[18, 22];
+        if (vs < vv) rtnVal = rtnVal + "( 行18列16 + 行18列17 + 行18列18 )>=( 行18列20 + 行18列21 + 行18列22 )(" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[19, 16] + arrRptData[19, 17] + arrRptData[19, 18];
+        vv = arrRptData[19, 20] + arrRptData[19, 21] + arrRptData[19, 22];
+        if (vs < vv) rtnVal = rtnVal + "( 行19列16 + 行19列17 + 行19列18 )>=( 行19列20 + 行19列21 + 行19列22 )(" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[20, 16] + arrRptData[20, 17] + arrRptData[20, 18];
+        vv = arrRptData[20, 20] + arrRptData[20, 21] + arrRptData[20, 22];
+        if (vs < vv) rtnVal = rtnVal + "( 行20列16 + 行20列17 + 行20列18 )>=( 行20列20 + 行20列21 + 行20列22 )(" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[21, 16] + arrRptData[21, 17] + arrRptData[21, 18];
+        vv = arrRptData[21, 20] + arrRptData[21, 21] + arrRptData[21, 22];
+        if (vs < vv) rtnVal = rtnVal + "( 行21列16 + 行21列17 + 行21列18 )>=( 行21列20 + 行21列21 + 行21列22 )(" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[22, 16] + arrRptData[22, 17] + arrRptData[22, 18];
+        vv = arrRptData[22, 20] + arrRptData[22, 21] + arrRptData[22, 22];
+        if (vs < vv) rtnVal = rtnVal + "( 行22列16 + 行22列17 + 行22列18 )>=( 行22列20 + 行22列21 + 行22列22 )(" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[23, 16] + arrRptData[23, 17] + arrRptData[23, 18];
+        vv = arrRptData[23, 20] + arrRptData[23, 21] + arrRptData[23, 22];
+        if (vs < vv) rtnVal = rtnVal + "( 行23列16 + 行23列17 + 行23列18 )>=( 行23列20 + 行23列21 + 行23列22 )(" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[24, 16] + arrRptData[24, 17] + arrRptData[24, 18];
+        vv = arrRptData[24, 20] + arrRptData[24, 21] + arrRptData[24, 22];
+        if (vs < vv) rtnVal = rtnVal + "( 行24列16 + 行24列17 + 行24列18 )>=( 行24列20 + 行24列21 + 行24列22 )(" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[25, 16] + arrRptData[25, 17] + arrRptData[25, 18];
+        vv = arrRptData[25, 20] + arrRptData[25, 21] + arrRptData[25, 22];
+        if (vs < vv) rtnVal = rtnVal + "( 行25列16 + 行25列17 + 行25列18 )>=( 行25列20 + 行25列21 + 行25列22 )(" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[26, 16] + arrRptData[26, 17] + arrRptData[26, 18];
+        vv = arrRptData[26, 20] + arrRptData[26, 21] + arrRptData[26, 22];
+        if (vs < vv) rtnVal = rtnVal + "( 行26列16 + 行26列17 + 行26列18 )>=( 行26列20 + 行26列21 + 行26列22 )(" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[27, 16] + arrRptData[27, 17] + arrRptData[27, 18];
+        vv = arrRptData[27, 20] + arrRptData[27, 21] + arrRptData[27, 22];
+        if (vs < vv) rtnVal = rtnVal + "( 行27列16 + 行27列17 + 行27列18 )>=( 行27列20 + 行27列21 + 行27列22 )(" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[28, 16] + arrRptData[28, 17] + arrRptData[28, 18];
+        vv = arrRptData[28, 20] + arrRptData[28, 21] + arrRptData[28, 22];
+        if (vs < vv) rtnVal = rtnVal + "( 行28列16 + 行28列17 + 行28列18 )>=( 行28列20 + 行28列21 + 行28列22 )(" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[29, 16] + arrRptData[29, 17] + arrRptData[29, 18];
+        vv = arrRptData[29, 20] + arrRptData[29, 21] + arrRptData[29, 22];
+        if (vs < vv) rtnVal = rtnVal + "( 行29列16 + 行29列17 + 行29列18 )>=( 行29列20 + 行29列21 + 行29列22 )(" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[30, 16] + arrRptData[30, 17] + arrRptData[30, 18];
+        vv = arrRptData[30, 20] + arrRptData[30, 21] + arrRptData[30, 22];
+        if (vs < vv) rtnVal = rtnVal + "( 行30列16 + 行30列17 + 行30列18 )>=( 行30列20 + 行30列21 + 行30列22 )(" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[31, 16] + arrRptData[31, 17] + arrRptData[31, 18];
+        vv = arrRptData[31, 20] + arrRptData[31, 21] + arrRptData[31, 22];
+        if (vs < vv) rtnVal = rtnVal + "( 行31列16 + 行31列17 + 行31列18 )>=( 行31列20 + 行31列21 + 行31列22 )(" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[32, 16] + arrRptData[32, 17] + arrRptData[32, 18];
+        vv = arrRptData[32, 20] + arrRptData[32, 21] + arrRptData[32, 22];
+        if (vs < vv) rtnVal = rtnVal + "( 行32列16 + 行32列17 + 行32列18 )>=( 行32列20 + 行32列21 + 行32列22 )(" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        vs = arrRptData[33, 16] + arrRptData[33, 17] + arrRptData[33, 18];
+        vv = arrRptData[33, 20] + arrRptData[33, 21] + arrRptData[33, 22];
+        if (vs < vv) rtnVal = rtnVal + "( 行33列16 + 行33列17 + 行33列18 )>=( 行33列20 + 行33列21 + 行33列22 )(" + vs + ">=" + vv + ")" + ((char)13) + ((char)10);
+
+        // Check End
+
+        return rtnVal;
+    }
+
+    #endregion
+
+    #endregion
+}

@@ -1,0 +1,15 @@
+public partial class formulaClac
+{
+    public decimal[,] ComputeN2059(decimal[,] arrRptData)
+    {
+        // Returns the caller's own array, not a copy; changes affect both.
+        decimal[,] outN2059 = arrRptData;
+        return outN2059;
+    }
+
+    public string ComputeNExcel2059()
+    {
+        string strNExcel = "";
+        return strNExcel;
+    }
+}

@@ -1,0 +1,20 @@
+using System.Web;
+using System.Web.Script.Serialization;
+
+public partial class formulaClac
+{
+
+    public decimal[,] ComputeN2031(decimal[,] arrRptData)
+    {
+        // Same array reference is returned, so caller edits affect the input data.
+        decimal[,] rtn = arrRptData;
+        return rtn;
+    }
+
+    public string ComputeNExcel2031()
+    {
+        // Always empty; no export file is produced.
+        string soneFile = "";
+        return soneFile;
+    }
+}

@@ -1,0 +1,14 @@
+public partial class formulaClac {
+    /// <summary>
+    /// Always returns an empty string; takes no input and has no side effects.
+    /// </summary>
+    public string ComputeNExcel2272() {
+        // Declaration
+        string ParamsVar;
+
+        // Init
+        ParamsVar = "";
+
+        return ParamsVar;
+    }
+}

@@ -1,0 +1,12 @@
+public partial class formulaClac
+{       
+
+
+    /// <summary>
+    /// Returns the same array instance, so caller edits affect the input.
+    /// </summary>
+    public decimal[,] ComputeN2235(decimal[,] arrRptData)
+    {
+        return arrRptData;
+    }
+}

@@ -1,0 +1,2093 @@
+/// <summary>
+/// Holds the check for one report form. It keeps no fields, so each call depends only on the array
+/// passed in, and separate calls share nothing.
+/// </summary>
+public class formulaClac
+{
+    /// <summary>
+    /// Checks one report table and returns one CRLF-terminated line per broken rule, or an empty
+    /// string when every rule holds. It reads only rows 6 to 25 and columns 3 to 29. The first
+    /// dimension must reach index 25 and the second index 29, so [26, 30] is the smallest array
+    /// that works. A smaller array throws IndexOutOfRangeException at the first cell out of range,
+    /// and a null array throws NullReferenceException at the first read. Rows 0 to 5 and columns 0
+    /// to 2 are never read, so whatever the caller stores there has no effect. At most 327 lines
+    /// can come back: 27 column-total lines plus 15 row rules times 20 rows.
+    /// </summary>
+    public string checkN2226(decimal[,] arrRptData)
+    {
+        // Collects messages in the order the checks run, and no check stops the others. A single
+        // wrong cell can add several lines. For example, a wrong row 7 column 3 can break the
+        // column 3 total and all three column 3 splits for row 7.
+        string strErr = string.Empty;
+
+        // larg holds the left-hand side of each rule and lret the right-hand side. Every block
+        // assigns both before comparing. A block that set only one would compare against the value
+        // left from the block before. The zero starting values are never compared.
+        decimal larg = 0;
+        decimal lret = 0;
+        // Column totals: for each of columns 3 to 29, row 6 must equal the sum of rows 7 to 25,
+        // which are the 19 detail rows. Row 6 is the total and is not part of its own sum. The
+        // test is exact decimal equality with no tolerance, so a total of 100.00 against details
+        // adding to 99.99 is reported. Scale does not affect the comparison, so 5.0 and 5.00 count
+        // as equal.
+        larg = arrRptData[6, 3];
+        // Example: if rows 7, 8 and 9 of column 3 hold 40, 35 and 25 and the other detail rows are
+        // zero, lret is 100. A row 6 value of 98 then makes the line end (98==100). Decimal
+        // addition throws OverflowException past about 7.9 × 10^28 instead of wrapping. Nothing
+        // here catches it, so such a table ends the call with an exception and no partial message
+        // list.
+        lret = arrRptData[7, 3] + arrRptData[8, 3] + arrRptData[9, 3] + arrRptData[10, 3] + arrRptData[11, 3] + arrRptData[12, 3] + arrRptData[13, 3] + arrRptData[14, 3] + arrRptData[15, 3] + arrRptData[16, 3] + arrRptData[17, 3] + arrRptData[18, 3] + arrRptData[19, 3] + arrRptData[20, 3] + arrRptData[21, 3] + arrRptData[22, 3] + arrRptData[23, 3] + arrRptData[24, 3] + arrRptData[25, 3];
+        // A mismatch in either direction is reported the same way; only the two values show which
+        // side is larger.
+        if (larg != lret)
+        {
+            // Message layout for every rule: a leading space, the rule written with cell labels,
+            // then the two compared values in parentheses. The labels use the same row and column
+            // numbers as the array indices, so 行7列3 names arrRptData[7, 3]. Between the two
+            // values, "==" or ">=" restates the rule that was broken; it does not mean the values
+            // met it. The chars '\r' and '\n' join as text only because a string already sits to
+            // their left. If they were moved to the front of the expression, the two chars would
+            // add as numbers (13 + 10 = 23) and the digits 23 would appear in the message.
+            // decimal.ToString() with no arguments uses the current culture, so the decimal
+            // separator in the printed values can change with the thread's culture. It also keeps
+            // the stored scale, so a value entered as 5.00 prints as 5.00.
+            strErr += " 行6列3 =( 行7列3 + 行8列3 + 行9列3 + 行10列3 + 行11列3 + 行12列3 + 行13列3 + 行14列3 + 行15列3 + 行16列3 + 行17列3 + 行18列3 + 行19列3 + 行20列3 + 行21列3 + 行22列3 + 行23列3 + 行24列3 + 行25列3 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        // Same total rule for column 4. The blocks run through columns 3 to 29 in order, so
+        // total-row messages come out sorted by column, ahead of every row rule.
+        larg = arrRptData[6, 4];
+        lret = arrRptData[7, 4] + arrRptData[8, 4] + arrRptData[9, 4] + arrRptData[10, 4] + arrRptData[11, 4] + arrRptData[12, 4] + arrRptData[13, 4] + arrRptData[14, 4] + arrRptData[15, 4] + arrRptData[16, 4] + arrRptData[17, 4] + arrRptData[18, 4] + arrRptData[19, 4] + arrRptData[20, 4] + arrRptData[21, 4] + arrRptData[22, 4] + arrRptData[23, 4] + arrRptData[24, 4] + arrRptData[25, 4];
+        if (larg != lret)
+        {
+            strErr += " 行6列4 =( 行7列4 + 行8列4 + 行9列4 + 行10列4 + 行11列4 + 行12列4 + 行13列4 + 行14列4 + 行15列4 + 行16列4 + 行17列4 + 行18列4 + 行19列4 + 行20列4 + 行21列4 + 行22列4 + 行23列4 + 行24列4 + 行25列4 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[6, 5];
+        lret = arrRptData[7, 5] + arrRptData[8, 5] + arrRptData[9, 5] + arrRptData[10, 5] + arrRptData[11, 5] + arrRptData[12, 5] + arrRptData[13, 5] + arrRptData[14, 5] + arrRptData[15, 5] + arrRptData[16, 5] + arrRptData[17, 5] + arrRptData[18, 5] + arrRptData[19, 5] + arrRptData[20, 5] + arrRptData[21, 5] + arrRptData[22, 5] + arrRptData[23, 5] + arrRptData[24, 5] + arrRptData[25, 5];
+        if (larg != lret)
+        {
+            strErr += " 行6列5 =( 行7列5 + 行8列5 + 行9列5 + 行10列5 + 行11列5 + 行12列5 + 行13列5 + 行14列5 + 行15列5 + 行16列5 + 行17列5 + 行18列5 + 行19列5 + 行20列5 + 行21列5 + 行22列5 + 行23列5 + 行24列5 + 行25列5 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[6, 6];
+        lret = arrRptData[7, 6] + arrRptData[8, 6] + arrRptData[9, 6] + arrRptData[10, 6] + arrRptData[11, 6] + arrRptData[12, 6] + arrRptData[13, 6] + arrRptData[14, 6] + arrRptData[15, 6] + arrRptData[16, 6] + arrRptData[17, 6] + arrRptData[18, 6] + arrRptData[19, 6] + arrRptData[20, 6] + arrRptData[21, 6] + arrRptData[22, 6] + arrRptData[23, 6] + arrRptData[24, 6] + arrRptData[25, 6];
+        if (larg != lret)
+        {
+            strErr += " 行6列6 =( 行7列6 + 行8列6 + 行9列6 + 行10列6 + 行11列6 + 行12列6 + 行13列6 + 行14列6 + 行15列6 + 行16列6 + 行17列6 + 行18列6 + 行19列6 + 行20列6 + 行21列6 + 行22列6 + 行23列6 + 行24列6 + 行25列6 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[6, 7];
+        lret = arrRptData[7, 7] + arrRptData[8, 7] + arrRptData[9, 7] + arrRptData[10, 7] + arrRptData[11, 7] + arrRptData[12, 7] + arrRptData[13, 7] + arrRptData[14, 7] + arrRptData[15, 7] + arrRptData[16, 7] + arrRptData[17, 7] + arrRptData[18, 7] + arrRptData[19, 7] + arrRptData[20, 7] + arrRptData[21, 7] + arrRptData[22, 7] + arrRptData[23, 7] + arrRptData[24, 7] + arrRptData[25, 7];
+        if (larg != lret)
+        {
+            strErr += " 行6列7 =( 行7列7 + 行8列7 + 行9列7 + 行10列7 + 行11列7 + 行12列7 + 行13列7 + 行14列7 + 行15列7 + 行16列7 + 行17列7 + 行18列7 + 行19列7 + 行20列7 + 行21列7 + 行22列7 + 行23列7 + 行24列7 + 行25列7 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[6, 8];
+        lret = arrRptData[7, 8] + arrRptData[8, 8] + arrRptData[9, 8] + arrRptData[10, 8] + arrRptData[11, 8] + arrRptData[12, 8] + arrRptData[13, 8] + arrRptData[14, 8] + arrRptData[15, 8] + arrRptData[16, 8] + arrRptData[17, 8] + arrRptData[18, 8] + arrRptData[19, 8] + arrRptData[20, 8] + arrRptData[21, 8] + arrRptData[22, 8] + arrRptData[23, 8] + arrRptData[24, 8] + arrRptData[25, 8];
+        if (larg != lret)
+        {
+            strErr += " 行6列8 =( 行7列8 + 行8列8 + 行9列8 + 行10列8 + 行11列8 + 行12列8 + 行13列8 + 行14列8 + 行15列8 + 行16列8 + 行17列8 + 行18列8 + 行19列8 + 行20列8 + 行21列8 + 行22列8 + 行23列8 + 行24列8 + 行25列8 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[6, 9];
+        lret = arrRptData[7, 9] + arrRptData[8, 9] + arrRptData[9, 9] + arrRptData[10, 9] + arrRptData[11, 9] + arrRptData[12, 9] + arrRptData[13, 9] + arrRptData[14, 9] + arrRptData[15, 9] + arrRptData[16, 9] + arrRptData[17, 9] + arrRptData[18, 9] + arrRptData[19, 9] + arrRptData[20, 9] + arrRptData[21, 9] + arrRptData[22, 9] + arrRptData[23, 9] + arrRptData[24, 9] + arrRptData[25, 9];
+        if (larg != lret)
+        {
+            strErr += " 行6列9 =( 行7列9 + 行8列9 + 行9列9 + 行10列9 + 行11列9 + 行12列9 + 行13列9 + 行14列9 + 行15列9 + 行16列9 + 行17列9 + 行18列9 + 行19列9 + 行20列9 + 行21列9 + 行22列9 + 行23列9 + 行24列9 + 行25列9 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[6, 10];
+        lret = arrRptData[7, 10] + arrRptData[8, 10] + arrRptData[9, 10] + arrRptData[10, 10] + arrRptData[11, 10] + arrRptData[12, 10] + arrRptData[13, 10] + arrRptData[14, 10] + arrRptData[15, 10] + arrRptData[16, 10] + arrRptData[17, 10] + arrRptData[18, 10] + arrRptData[19, 10] + arrRptData[20, 10] + arrRptData[21, 10] + arrRptData[22, 10] + arrRptData[23, 10] + arrRptData[24, 10] + arrRptData[25, 10];
+        if (larg != lret)
+        {
+            strErr += " 行6列10 =( 行7列10 + 行8列10 + 行9列10 + 行10列10 + 行11列10 + 行12列10 + 行13列10 + 行14列10 + 行15列10 + 行16列10 + 行17列10 + 行18列10 + 行19列10 + 行20列10 + 行21列10 + 行22列10 + 行23列10 + 行24列10 + 行25列10 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[6, 11];
+        lret = arrRptData[7, 11] + arrRptData[8, 11] + arrRptData[9, 11] + arrRptData[10, 11] + arrRptData[11, 11] + arrRptData[12, 11] + arrRptData[13, 11] + arrRptData[14, 11] + arrRptData[15, 11] + arrRptData[16, 11] + arrRptData[17, 11] + arrRptData[18, 11] + arrRptData[19, 11] + arrRptData[20, 11] + arrRptData[21, 11] + arrRptData[22, 11] + arrRptData[23, 11] + arrRptData[24, 11] + arrRptData[25, 11];
+        if (larg != lret)
+        {
+            strErr += " 行6列11 =( 行7列11 + 行8列11 + 行9列11 + 行10列11 + 行11列11 + 行12列11 + 行13列11 + 行14列11 + 行15列11 + 行16列11 + 行17列11 + 行18列11 + 行19列11 + 行20列11 + 行21列11 + 行22列11 + 行23列11 + 行24列11 + 行25列11 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[6, 12];
+        lret = arrRptData[7, 12] + arrRptData[8, 12] + arrRptData[9, 12] + arrRptData[10, 12] + arrRptData[11, 12] + arrRptData[12, 12] + arrRptData[13, 12] + arrRptData[14, 12] + arrRptData[15, 12] + arrRptData[16, 12] + arrRptData[17, 12] + arrRptData[18, 12] + arrRptData[19, 12] + arrRptData[20, 12] + arrRptData[21, 12] + arrRptData[22, 12] + arrRptData[23, 12] + arrRptData[24, 12] + arrRptData[25, 12];
+        if (larg != lret)
+        {
+            strErr += " 行6列12 =( 行7列12 + 行8列12 + 行9列12 + 行10列12 + 行11列12 + 行12列12 + 行13列12 + 行14列12 + 行15列12 + 行16列12 + 行17列12 + 行18列12 + 行19列12 + 行20列12 + 行21列12 + 行22列12 + 行23列12 + 行24列12 + 行25列12 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[6, 13];
+        lret = arrRptData[7, 13] + arrRptData[8, 13] + arrRptData[9, 13] + arrRptData[10, 13] + arrRptData[11, 13] + arrRptData[12, 13] + arrRptData[13, 13] + arrRptData[14, 13] + arrRptData[15, 13] + arrRptData[16, 13] + arrRptData[17, 13] + arrRptData[18, 13] + arrRptData[19, 13] + arrRptData[20, 13] + arrRptData[21, 13] + arrRptData[22, 13] + arrRptData[23, 13] + arrRptData[24, 13] + arrRptData[25, 13];
+        if (larg != lret)
+        {
+            strErr += " 行6列13 =( 行7列13 + 行8列13 + 行9列13 + 行10列13 + 行11列13 + 行12列13 + 行13列13 + 行14列13 + 行15列13 + 行16列13 + 行17列13 + 行18列13 + 行19列13 + 行20列13 + 行21列13 + 行22列13 + 行23列13 + 行24列13 + 行25列13 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[6, 14];
+        lret = arrRptData[7, 14] + arrRptData[8, 14] + arrRptData[9, 14] + arrRptData[10, 14] + arrRptData[11, 14] + arrRptData[12, 14] + arrRptData[13, 14] + arrRptData[14, 14] + arrRptData[15, 14] + arrRptData[16, 14] + arrRptData[17, 14] + arrRptData[18, 14] + arrRptData[19, 14] + arrRptData[20, 14] + arrRptData[21, 14] + arrRptData[22, 14] + arrRptData[23, 14] + arrRptData[24, 14] + arrRptData[25, 14];
+        if (larg != lret)
+        {
+            strErr += " 行6列14 =( 行7列14 + 行8列14 + 行9列14 + 行10列14 + 行11列14 + 行12列14 + 行13列14 + 行14列14 + 行15列14 + 行16列14 + 行17列14 + 行18列14 + 行19列14 + 行20列14 + 行21列14 + 行22列14 + 行23列14 + 行24列14 + 行25列14 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[6, 15];
+        lret = arrRptData[7, 15] + arrRptData[8, 15] + arrRptData[9, 15] + arrRptData[10, 15] + arrRptData[11, 15] + arrRptData[12, 15] + arrRptData[13, 15] + arrRptData[14, 15] + arrRptData[15, 15] + arrRptData[16, 15] + arrRptData[17, 15] + arrRptData[18, 15] + arrRptData[19, 15] + arrRptData[20, 15] + arrRptData[21, 15] + arrRptData[22, 15] + arrRptData[23, 15] + arrRptData[24, 15] + arrRptData[25, 15];
+        if (larg != lret)
+        {
+            strErr += " 行6列15 =( 行7列15 + 行8列15 + 行9列15 + 行10列15 + 行11列15 + 行12列15 + 行13列15 + 行14列15 + 行15列15 + 行16列15 + 行17列15 + 行18列15 + 行19列15 + 行20列15 + 行21列15 + 行22列15 + 行23列15 + 行24列15 + 行25列15 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[6, 16];
+        lret = arrRptData[7, 16] + arrRptData[8, 16] + arrRptData[9, 16] + arrRptData[10, 16] + arrRptData[11, 16] + arrRptData[12, 16] + arrRptData[13, 16] + arrRptData[14, 16] + arrRptData[15, 16] + arrRptData[16, 16] + arrRptData[17, 16] + arrRptData[18, 16] + arrRptData[19, 16] + arrRptData[20, 16] + arrRptData[21, 16] + arrRptData[22, 16] + arrRptData[23, 16] + arrRptData[24, 16] + arrRptData[25, 16];
+        if (larg != lret)
+        {
+            strErr += " 行6列16 =( 行7列16 + 行8列16 + 行9列16 + 行10列16 + 行11列16 + 行12列16 + 行13列16 + 行14列16 + 行15列16 + 行16列16 + 行17列16 + 行18列16 + 行19列16 + 行20列16 + 行21列16 + 行22列16 + 行23列16 + 行24列16 + 行25列16 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[6, 17];
+        lret = arrRptData[7, 17] + arrRptData[8, 17] + arrRptData[9, 17] + arrRptData[10, 17] + arrRptData[11, 17] + arrRptData[12, 17] + arrRptData[13, 17] + arrRptData[14, 17] + arrRptData[15, 17] + arrRptData[16, 17] + arrRptData[17, 17] + arrRptData[18, 17] + arrRptData[19, 17] + arrRptData[20, 17] + arrRptData[21, 17] + arrRptData[22, 17] + arrRptData[23, 17] + arrRptData[24, 17] + arrRptData[25, 17];
+        if (larg != lret)
+        {
+            strErr += " 行6列17 =( 行7列17 + 行8列17 + 行9列17 + 行10列17 + 行11列17 + 行12列17 + 行13列17 + 行14列17 + 行15列17 + 行16列17 + 行17列17 + 行18列17 + 行19列17 + 行20列17 + 行21列17 + 行22列17 + 行23列17 + 行24列17 + 行25列17 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[6, 18];
+        lret = arrRptData[7, 18] + arrRptData[8, 18] + arrRptData[9, 18] + arrRptData[10, 18] + arrRptData[11, 18] + arrRptData[12, 18] + arrRptData[13, 18] + arrRptData[14, 18] + arrRptData[15, 18] + arrRptData[16, 18] + arrRptData[17, 18] + arrRptData[18, 18] + arrRptData[19, 18] + arrRptData[20, 18] + arrRptData[21, 18] + arrRptData[22, 18] + arrRptData[23, 18] + arrRptData[24, 18] + arrRptData[25, 18];
+        if (larg != lret)
+        {
+            strErr += " 行6列18 =( 行7列18 + 行8列18 + 行9列18 + 行10列18 + 行11列18 + 行12列18 + 行13列18 + 行14列18 + 行15列18 + 行16列18 + 行17列18 + 行18列18 + 行19列18 + 行20列18 + 行21列18 + 行22列18 + 行23列18 + 行24列18 + 行25列18 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[6, 19];
+        lret = arrRptData[7, 19] + arrRptData[8, 19] + arrRptData[9, 19] + arrRptData[10, 19] + arrRptData[11, 19] + arrRptData[12, 19] + arrRptData[13, 19] + arrRptData[14, 19] + arrRptData[15, 19] + arrRptData[16, 19] + arrRptData[17, 19] + arrRptData[18, 19] + arrRptData[19, 19] + arrRptData[20, 19] + arrRptData[21, 19] + arrRptData[22, 19] + arrRptData[23, 19] + arrRptData[24, 19] + arrRptData[25, 19];
+        if (larg != lret)
+        {
+            strErr += " 行6列19 =( 行7列19 + 行8列19 + 行9列19 + 行10列19 + 行11列19 + 行12列19 + 行13列19 + 行14列19 + 行15列19 + 行16列19 + 行17列19 + 行18列19 + 行19列19 + 行20列19 + 行21列19 + 行22列19 + 行23列19 + 行24列19 + 行25列19 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[6, 20];
+        lret = arrRptData[7, 20] + arrRptData[8, 20] + arrRptData[9, 20] + arrRptData[10, 20] + arrRptData[11, 20] + arrRptData[12, 20] + arrRptData[13, 20] + arrRptData[14, 20] + arrRptData[15, 20] + arrRptData[16, 20] + arrRptData[17, 20] + arrRptData[18, 20] + arrRptData[19, 20] + arrRptData[20, 20] + arrRptData[21, 20] + arrRptData[22, 20] + arrRptData[23, 20] + arrRptData[24, 20] + arrRptData[25, 20];
+        if (larg != lret)
+        {
+            strErr += " 行6列20 =( 行7列20 + 行8列20 + 行9列20 + 行10列20 + 行11列20 + 行12列20 + 行13列20 + 行14列20 + 行15列20 + 行16列20 + 行17列20 + 行18列20 + 行19列20 + 行20列20 + 行21列20 + 行22列20 + 行23列20 + 行24列20 + 行25列20 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[6, 21];
+        lret = arrRptData[7, 21] + arrRptData[8, 21] + arrRptData[9, 21] + arrRptData[10, 21] + arrRptData[11, 21] + arrRptData[12, 21] + arrRptData[13, 21] + arrRptData[14, 21] + arrRptData[15, 21] + arrRptData[16, 21] + arrRptData[17, 21] + arrRptData[18, 21] + arrRptData[19, 21] + arrRptData[20, 21] + arrRptData[21, 21] + arrRptData[22, 21] + arrRptData[23, 21] + arrRptData[24, 21] + arrRptData[25, 21];
+        if (larg != lret)
+        {
+            strErr += " 行6列21 =( 行7列21 + 行8列21 + 行9列21 + 行10列21 + 行11列21 + 行12列21 + 行13列21 + 行14列21 + 行15列21 + 行16列21 + 行17列21 + 行18列21 + 行19列21 + 行20列21 + 行21列21 + 行22列21 + 行23列21 + 行24列21 + 行25列21 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[6, 22];
+        lret = arrRptData[7, 22] + arrRptData[8, 22] + arrRptData[9, 22] + arrRptData[10, 22] + arrRptData[11, 22] + arrRptData[12, 22] + arrRptData[13, 22] + arrRptData[14, 22] + arrRptData[15, 22] + arrRptData[16, 22] + arrRptData[17, 22] + arrRptData[18, 22] + arrRptData[19, 22] + arrRptData[20, 22] + arrRptData[21, 22] + arrRptData[22, 22] + arrRptData[23, 22] + arrRptData[24, 22] + arrRptData[25, 22];
+        if (larg != lret)
+        {
+            strErr += " 行6列22 =( 行7列22 + 行8列22 + 行9列22 + 行10列22 + 行11列22 + 行12列22 + 行13列22 + 行14列22 + 行15列22 + 行16列22 + 行17列22 + 行18列22 + 行19列22 + 行20列22 + 行21列22 + 行22列22 + 行23列22 + 行24列22 + 行25列22 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[6, 23];
+        lret = arrRptData[7, 23] + arrRptData[8, 23] + arrRptData[9, 23] + arrRptData[10, 23] + arrRptData[11, 23] + arrRptData[12, 23] + arrRptData[13, 23] + arrRptData[14, 23] + arrRptData[15, 23] + arrRptData[16, 23] + arrRptData[17, 23] + arrRptData[18, 23] + arrRptData[19, 23] + arrRptData[20, 23] + arrRptData[21, 23] + arrRptData[22, 23] + arrRptData[23, 23] + arrRptData[24, 23] + arrRptData[25, 23];
+        if (larg != lret)
+        {
+            strErr += " 行6列23 =( 行7列23 + 行8列23 + 行9列23 + 行10列23 + 行11列23 + 行12列23 + 行13列23 + 行14列23 + 行15列23 + 行16列23 + 行17列23 + 行18列23 + 行19列23 + 行20列23 + 行21列23 + 行22列23 + 行23列23 + 行24列23 + 行25列23 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[6, 24];
+        lret = arrRptData[7, 24] + arrRptData[8, 24] + arrRptData[9, 24] + arrRptData[10, 24] + arrRptData[11, 24] + arrRptData[12, 24] + arrRptData[13, 24] + arrRptData[14, 24] + arrRptData[15, 24] + arrRptData[16, 24] + arrRptData[17, 24] + arrRptData[18, 24] + arrRptData[19, 24] + arrRptData[20, 24] + arrRptData[21, 24] + arrRptData[22, 24] + arrRptData[23, 24] + arrRptData[24, 24] + arrRptData[25, 24];
+        if (larg != lret)
+        {
+            strErr += " 行6列24 =( 行7列24 + 行8列24 + 行9列24 + 行10列24 + 行11列24 + 行12列24 + 行13列24 + 行14列24 + 行15列24 + 行16列24 + 行17列24 + 行18列24 + 行19列24 + 行20列24 + 行21列24 + 行22列24 + 行23列24 + 行24列24 + 行25列24 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[6, 25];
+        lret = arrRptData[7, 25] + arrRptData[8, 25] + arrRptData[9, 25] + arrRptData[10, 25] + arrRptData[11, 25] + arrRptData[12, 25] + arrRptData[13, 25] + arrRptData[14, 25] + arrRptData[15, 25] + arrRptData[16, 25] + arrRptData[17, 25] + arrRptData[18, 25] + arrRptData[19, 25] + arrRptData[20, 25] + arrRptData[21, 25] + arrRptData[22, 25] + arrRptData[23, 25] + arrRptData[24, 25] + arrRptData[25, 25];
+        if (larg != lret)
+        {
+            strErr += " 行6列25 =( 行7列25 + 行8列25 + 行9列25 + 行10列25 + 行11列25 + 行12列25 + 行13列25 + 行14列25 + 行15列25 + 行16列25 + 行17列25 + 行18列25 + 行19列25 + 行20列25 + 行21列25 + 行22列25 + 行23列25 + 行24列25 + 行25列25 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[6, 26];
+        lret = arrRptData[7, 26] + arrRptData[8, 26] + arrRptData[9, 26] + arrRptData[10, 26] + arrRptData[11, 26] + arrRptData[12, 26] + arrRptData[13, 26] + arrRptData[14, 26] + arrRptData[15, 26] + arrRptData[16, 26] + arrRptData[17, 26] + arrRptData[18, 26] + arrRptData[19, 26] + arrRptData[20, 26] + arrRptData[21, 26] + arrRptData[22, 26] + arrRptData[23, 26] + arrRptData[24, 26] + arrRptData[25, 26];
+        if (larg != lret)
+        {
+            strErr += " 行6列26 =( 行7列26 + 行8列26 + 行9列26 + 行10列26 + 行11列26 + 行12列26 + 行13列26 + 行14列26 + 行15列26 + 行16列26 + 行17列26 + 行18列26 + 行19列26 + 行20列26 + 行21列26 + 行22列26 + 行23列26 + 行24列26 + 行25列26 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[6, 27];
+        lret = arrRptData[7, 27] + arrRptData[8, 27] + arrRptData[9, 27] + arrRptData[10, 27] + arrRptData[11, 27] + arrRptData[12, 27] + arrRptData[13, 27] + arrRptData[14, 27] + arrRptData[15, 27] + arrRptData[16, 27] + arrRptData[17, 27] + arrRptData[18, 27] + arrRptData[19, 27] + arrRptData[20, 27] + arrRptData[21, 27] + arrRptData[22, 27] + arrRptData[23, 27] + arrRptData[24, 27] + arrRptData[25, 27];
+        if (larg != lret)
+        {
+            strErr += " 行6列27 =( 行7列27 + 行8列27 + 行9列27 + 行10列27 + 行11列27 + 行12列27 + 行13列27 + 行14列27 + 行15列27 + 行16列27 + 行17列27 + 行18列27 + 行19列27 + 行20列27 + 行21列27 + 行22列27 + 行23列27 + 行24列27 + 行25列27 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[6, 28];
+        lret = arrRptData[7, 28] + arrRptData[8, 28] + arrRptData[9, 28] + arrRptData[10, 28] + arrRptData[11, 28] + arrRptData[12, 28] + arrRptData[13, 28] + arrRptData[14, 28] + arrRptData[15, 28] + arrRptData[16, 28] + arrRptData[17, 28] + arrRptData[18, 28] + arrRptData[19, 28] + arrRptData[20, 28] + arrRptData[21, 28] + arrRptData[22, 28] + arrRptData[23, 28] + arrRptData[24, 28] + arrRptData[25, 28];
+        if (larg != lret)
+        {
+            strErr += " 行6列28 =( 行7列28 + 行8列28 + 行9列28 + 行10列28 + 行11列28 + 行12列28 + 行13列28 + 行14列28 + 行15列28 + 行16列28 + 行17列28 + 行18列28 + 行19列28 + 行20列28 + 行21列28 + 行22列28 + 行23列28 + 行24列28 + 行25列28 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        // Column 29 is the highest column read anywhere in the method, which is why the second
+        // dimension must be at least 30.
+        larg = arrRptData[6, 29];
+        lret = arrRptData[7, 29] + arrRptData[8, 29] + arrRptData[9, 29] + arrRptData[10, 29] + arrRptData[11, 29] + arrRptData[12, 29] + arrRptData[13, 29] + arrRptData[14, 29] + arrRptData[15, 29] + arrRptData[16, 29] + arrRptData[17, 29] + arrRptData[18, 29] + arrRptData[19, 29] + arrRptData[20, 29] + arrRptData[21, 29] + arrRptData[22, 29] + arrRptData[23, 29] + arrRptData[24, 29] + arrRptData[25, 29];
+        if (larg != lret)
+        {
+            strErr += " 行6列29 =( 行7列29 + 行8列29 + 行9列29 + 行10列29 + 行11列29 + 行12列29 + 行13列29 + 行14列29 + 行15列29 + 行16列29 + 行17列29 + 行18列29 + 行19列29 + 行20列29 + 行21列29 + 行22列29 + 行23列29 + 行24列29 + 行25列29 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        // Ceiling rules: for each row from 6 to 25, column 3 must be at least column 4, and the
+        // same pattern repeats for columns 5 to 11. The test is larg < lret, so equal values pass
+        // and only a larger right-hand cell is reported. Row 6 is included. When the column totals
+        // at the top hold and every detail row passes, row 6 passes too, so a failure on row 6
+        // alone points at a total that does not add up.
+        larg = arrRptData[6, 3];
+        lret = arrRptData[6, 4];
+        // Example: row 6 with column 3 at 50 and column 4 at 60 adds " 行6列3 >= 行6列4 (50>=60)".
+        // With 50 against 50 nothing is added. Negative cells are not rejected here, so a negative
+        // column 4 passes against any column 3 that is not smaller.
+        if (larg < lret)
+        {
+            // Within these ceiling blocks the left printed number is the column 3 cell and the
+            // right is the cell it caps.
+            strErr += " 行6列3 >= 行6列4 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[7, 3];
+        lret = arrRptData[7, 4];
+        if (larg < lret)
+        {
+            strErr += " 行7列3 >= 行7列4 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[8, 3];
+        lret = arrRptData[8, 4];
+        if (larg < lret)
+        {
+            strErr += " 行8列3 >= 行8列4 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[9, 3];
+        lret = arrRptData[9, 4];
+        if (larg < lret)
+        {
+            strErr += " 行9列3 >= 行9列4 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[10, 3];
+        lret = arrRptData[10, 4];
+        if (larg < lret)
+        {
+            strErr += " 行10列3 >= 行10列4 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[11, 3];
+        lret = arrRptData[11, 4];
+        if (larg < lret)
+        {
+            strErr += " 行11列3 >= 行11列4 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[12, 3];
+        lret = arrRptData[12, 4];
+        if (larg < lret)
+        {
+            strErr += " 行12列3 >= 行12列4 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[13, 3];
+        lret = arrRptData[13, 4];
+        if (larg < lret)
+        {
+            strErr += " 行13列3 >= 行13列4 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[14, 3];
+        lret = arrRptData[14, 4];
+        if (larg < lret)
+        {
+            strErr += " 行14列3 >= 行14列4 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[15, 3];
+        lret = arrRptData[15, 4];
+        if (larg < lret)
+        {
+            strErr += " 行15列3 >= 行15列4 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[16, 3];
+        lret = arrRptData[16, 4];
+        if (larg < lret)
+        {
+            strErr += " 行16列3 >= 行16列4 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[17, 3];
+        lret = arrRptData[17, 4];
+        if (larg < lret)
+        {
+            strErr += " 行17列3 >= 行17列4 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[18, 3];
+        lret = arrRptData[18, 4];
+        if (larg < lret)
+        {
+            strErr += " 行18列3 >= 行18列4 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[19, 3];
+        lret = arrRptData[19, 4];
+        if (larg < lret)
+        {
+            strErr += " 行19列3 >= 行19列4 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[20, 3];
+        lret = arrRptData[20, 4];
+        if (larg < lret)
+        {
+            strErr += " 行20列3 >= 行20列4 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[21, 3];
+        lret = arrRptData[21, 4];
+        if (larg < lret)
+        {
+            strErr += " 行21列3 >= 行21列4 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[22, 3];
+        lret = arrRptData[22, 4];
+        if (larg < lret)
+        {
+            strErr += " 行22列3 >= 行22列4 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[23, 3];
+        lret = arrRptData[23, 4];
+        if (larg < lret)
+        {
+            strErr += " 行23列3 >= 行23列4 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[24, 3];
+        lret = arrRptData[24, 4];
+        if (larg < lret)
+        {
+            strErr += " 行24列3 >= 行24列4 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[25, 3];
+        lret = arrRptData[25, 4];
+        if (larg < lret)
+        {
+            // Row 25 is the last row read. Every row rule runs over rows 6 to 25, twenty rows
+            // each, in ascending order.
+            strErr += " 行25列3 >= 行25列4 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        // Ceiling for column 5. Messages stay grouped by rule: all column 4 failures for rows 6 to
+        // 25 come first, then all column 5 failures, and so on through column 11.
+        larg = arrRptData[6, 3];
+        lret = arrRptData[6, 5];
+        if (larg < lret)
+        {
+            strErr += " 行6列3 >= 行6列5 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[7, 3];
+        lret = arrRptData[7, 5];
+        if (larg < lret)
+        {
+            strErr += " 行7列3 >= 行7列5 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[8, 3];
+        lret = arrRptData[8, 5];
+        if (larg < lret)
+        {
+            strErr += " 行8列3 >= 行8列5 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[9, 3];
+        lret = arrRptData[9, 5];
+        if (larg < lret)
+        {
+            strErr += " 行9列3 >= 行9列5 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[10, 3];
+        lret = arrRptData[10, 5];
+        if (larg < lret)
+        {
+            strErr += " 行10列3 >= 行10列5 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[11, 3];
+        lret = arrRptData[11, 5];
+        if (larg < lret)
+        {
+            strErr += " 行11列3 >= 行11列5 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[12, 3];
+        lret = arrRptData[12, 5];
+        if (larg < lret)
+        {
+            strErr += " 行12列3 >= 行12列5 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[13, 3];
+        lret = arrRptData[13, 5];
+        if (larg < lret)
+        {
+            strErr += " 行13列3 >= 行13列5 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[14, 3];
+        lret = arrRptData[14, 5];
+        if (larg < lret)
+        {
+            strErr += " 行14列3 >= 行14列5 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[15, 3];
+        lret = arrRptData[15, 5];
+        if (larg < lret)
+        {
+            strErr += " 行15列3 >= 行15列5 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[16, 3];
+        lret = arrRptData[16, 5];
+        if (larg < lret)
+        {
+            strErr += " 行16列3 >= 行16列5 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[17, 3];
+        lret = arrRptData[17, 5];
+        if (larg < lret)
+        {
+            strErr += " 行17列3 >= 行17列5 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[18, 3];
+        lret = arrRptData[18, 5];
+        if (larg < lret)
+        {
+            strErr += " 行18列3 >= 行18列5 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[19, 3];
+        lret = arrRptData[19, 5];
+        if (larg < lret)
+        {
+            strErr += " 行19列3 >= 行19列5 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[20, 3];
+        lret = arrRptData[20, 5];
+        if (larg < lret)
+        {
+            strErr += " 行20列3 >= 行20列5 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[21, 3];
+        lret = arrRptData[21, 5];
+        if (larg < lret)
+        {
+            strErr += " 行21列3 >= 行21列5 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[22, 3];
+        lret = arrRptData[22, 5];
+        if (larg < lret)
+        {
+            strErr += " 行22列3 >= 行22列5 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[23, 3];
+        lret = arrRptData[23, 5];
+        if (larg < lret)
+        {
+            strErr += " 行23列3 >= 行23列5 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[24, 3];
+        lret = arrRptData[24, 5];
+        if (larg < lret)
+        {
+            strErr += " 行24列3 >= 行24列5 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[25, 3];
+        lret = arrRptData[25, 5];
+        if (larg < lret)
+        {
+            strErr += " 行25列3 >= 行25列5 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        // Ceiling for column 6, over the same twenty rows.
+        larg = arrRptData[6, 3];
+        lret = arrRptData[6, 6];
+        if (larg < lret)
+        {
+            strErr += " 行6列3 >= 行6列6 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[7, 3];
+        lret = arrRptData[7, 6];
+        if (larg < lret)
+        {
+            strErr += " 行7列3 >= 行7列6 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[8, 3];
+        lret = arrRptData[8, 6];
+        if (larg < lret)
+        {
+            strErr += " 行8列3 >= 行8列6 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[9, 3];
+        lret = arrRptData[9, 6];
+        if (larg < lret)
+        {
+            strErr += " 行9列3 >= 行9列6 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[10, 3];
+        lret = arrRptData[10, 6];
+        if (larg < lret)
+        {
+            strErr += " 行10列3 >= 行10列6 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[11, 3];
+        lret = arrRptData[11, 6];
+        if (larg < lret)
+        {
+            strErr += " 行11列3 >= 行11列6 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[12, 3];
+        lret = arrRptData[12, 6];
+        if (larg < lret)
+        {
+            strErr += " 行12列3 >= 行12列6 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[13, 3];
+        lret = arrRptData[13, 6];
+        if (larg < lret)
+        {
+            strErr += " 行13列3 >= 行13列6 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[14, 3];
+        lret = arrRptData[14, 6];
+        if (larg < lret)
+        {
+            strErr += " 行14列3 >= 行14列6 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[15, 3];
+        lret = arrRptData[15, 6];
+        if (larg < lret)
+        {
+            strErr += " 行15列3 >= 行15列6 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[16, 3];
+        lret = arrRptData[16, 6];
+        if (larg < lret)
+        {
+            strErr += " 行16列3 >= 行16列6 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[17, 3];
+        lret = arrRptData[17, 6];
+        if (larg < lret)
+        {
+            strErr += " 行17列3 >= 行17列6 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[18, 3];
+        lret = arrRptData[18, 6];
+        if (larg < lret)
+        {
+            strErr += " 行18列3 >= 行18列6 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[19, 3];
+        lret = arrRptData[19, 6];
+        if (larg < lret)
+        {
+            strErr += " 行19列3 >= 行19列6 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[20, 3];
+        lret = arrRptData[20, 6];
+        if (larg < lret)
+        {
+            strErr += " 行20列3 >= 行20列6 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[21, 3];
+        lret = arrRptData[21, 6];
+        if (larg < lret)
+        {
+            strErr += " 行21列3 >= 行21列6 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[22, 3];
+        lret = arrRptData[22, 6];
+        if (larg < lret)
+        {
+            strErr += " 行22列3 >= 行22列6 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[23, 3];
+        lret = arrRptData[23, 6];
+        if (larg < lret)
+        {
+            strErr += " 行23列3 >= 行23列6 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[24, 3];
+        lret = arrRptData[24, 6];
+        if (larg < lret)
+        {
+            strErr += " 行24列3 >= 行24列6 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[25, 3];
+        lret = arrRptData[25, 6];
+        if (larg < lret)
+        {
+            strErr += " 行25列3 >= 行25列6 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        // Ceiling for column 7. Columns 7, 8 and 9 are also capped together by the combined rule
+        // further down. With nonnegative values, any row that fails here also fails that combined
+        // rule, so one oversized cell in these columns yields two lines for the same row.
+        larg = arrRptData[6, 3];
+        lret = arrRptData[6, 7];
+        if (larg < lret)
+        {
+            strErr += " 行6列3 >= 行6列7 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[7, 3];
+        lret = arrRptData[7, 7];
+        if (larg < lret)
+        {
+            strErr += " 行7列3 >= 行7列7 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[8, 3];
+        lret = arrRptData[8, 7];
+        if (larg < lret)
+        {
+            strErr += " 行8列3 >= 行8列7 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[9, 3];
+        lret = arrRptData[9, 7];
+        if (larg < lret)
+        {
+            strErr += " 行9列3 >= 行9列7 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[10, 3];
+        lret = arrRptData[10, 7];
+        if (larg < lret)
+        {
+            strErr += " 行10列3 >= 行10列7 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[11, 3];
+        lret = arrRptData[11, 7];
+        if (larg < lret)
+        {
+            strErr += " 行11列3 >= 行11列7 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[12, 3];
+        lret = arrRptData[12, 7];
+        if (larg < lret)
+        {
+            strErr += " 行12列3 >= 行12列7 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[13, 3];
+        lret = arrRptData[13, 7];
+        if (larg < lret)
+        {
+            strErr += " 行13列3 >= 行13列7 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[14, 3];
+        lret = arrRptData[14, 7];
+        if (larg < lret)
+        {
+            strErr += " 行14列3 >= 行14列7 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[15, 3];
+        lret = arrRptData[15, 7];
+        if (larg < lret)
+        {
+            strErr += " 行15列3 >= 行15列7 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[16, 3];
+        lret = arrRptData[16, 7];
+        if (larg < lret)
+        {
+            strErr += " 行16列3 >= 行16列7 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[17, 3];
+        lret = arrRptData[17, 7];
+        if (larg < lret)
+        {
+            strErr += " 行17列3 >= 行17列7 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[18, 3];
+        lret = arrRptData[18, 7];
+        if (larg < lret)
+        {
+            strErr += " 行18列3 >= 行18列7 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[19, 3];
+        lret = arrRptData[19, 7];
+        if (larg < lret)
+        {
+            strErr += " 行19列3 >= 行19列7 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[20, 3];
+        lret = arrRptData[20, 7];
+        if (larg < lret)
+        {
+            strErr += " 行20列3 >= 行20列7 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[21, 3];
+        lret = arrRptData[21, 7];
+        if (larg < lret)
+        {
+            strErr += " 行21列3 >= 行21列7 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[22, 3];
+        lret = arrRptData[22, 7];
+        if (larg < lret)
+        {
+            strErr += " 行22列3 >= 行22列7 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[23, 3];
+        lret = arrRptData[23, 7];
+        if (larg < lret)
+        {
+            strErr += " 行23列3 >= 行23列7 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[24, 3];
+        lret = arrRptData[24, 7];
+        if (larg < lret)
+        {
+            strErr += " 行24列3 >= 行24列7 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[25, 3];
+        lret = arrRptData[25, 7];
+        if (larg < lret)
+        {
+            strErr += " 行25列3 >= 行25列7 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        // Ceiling for column 8; a failure here also trips the combined ceiling on columns 7 to 9
+        // when the other two cells are not negative.
+        larg = arrRptData[6, 3];
+        lret = arrRptData[6, 8];
+        if (larg < lret)
+        {
+            strErr += " 行6列3 >= 行6列8 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[7, 3];
+        lret = arrRptData[7, 8];
+        if (larg < lret)
+        {
+            strErr += " 行7列3 >= 行7列8 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[8, 3];
+        lret = arrRptData[8, 8];
+        if (larg < lret)
+        {
+            strErr += " 行8列3 >= 行8列8 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[9, 3];
+        lret = arrRptData[9, 8];
+        if (larg < lret)
+        {
+            strErr += " 行9列3 >= 行9列8 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[10, 3];
+        lret = arrRptData[10, 8];
+        if (larg < lret)
+        {
+            strErr += " 行10列3 >= 行10列8 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[11, 3];
+        lret = arrRptData[11, 8];
+        if (larg < lret)
+        {
+            strErr += " 行11列3 >= 行11列8 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[12, 3];
+        lret = arrRptData[12, 8];
+        if (larg < lret)
+        {
+            strErr += " 行12列3 >= 行12列8 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[13, 3];
+        lret = arrRptData[13, 8];
+        if (larg < lret)
+        {
+            strErr += " 行13列3 >= 行13列8 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[14, 3];
+        lret = arrRptData[14, 8];
+        if (larg < lret)
+        {
+            strErr += " 行14列3 >= 行14列8 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[15, 3];
+        lret = arrRptData[15, 8];
+        if (larg < lret)
+        {
+            strErr += " 行15列3 >= 行15列8 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[16, 3];
+        lret = arrRptData[16, 8];
+        if (larg < lret)
+        {
+            strErr += " 行16列3 >= 行16列8 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[17, 3];
+        lret = arrRptData[17, 8];
+        if (larg < lret)
+        {
+            strErr += " 行17列3 >= 行17列8 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[18, 3];
+        lret = arrRptData[18, 8];
+        if (larg < lret)
+        {
+            strErr += " 行18列3 >= 行18列8 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[19, 3];
+        lret = arrRptData[19, 8];
+        if (larg < lret)
+        {
+            strErr += " 行19列3 >= 行19列8 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[20, 3];
+        lret = arrRptData[20, 8];
+        if (larg < lret)
+        {
+            strErr += " 行20列3 >= 行20列8 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[21, 3];
+        lret = arrRptData[21, 8];
+        if (larg < lret)
+        {
+            strErr += " 行21列3 >= 行21列8 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[22, 3];
+        lret = arrRptData[22, 8];
+        if (larg < lret)
+        {
+            strErr += " 行22列3 >= 行22列8 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[23, 3];
+        lret = arrRptData[23, 8];
+        if (larg < lret)
+        {
+            strErr += " 行23列3 >= 行23列8 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[24, 3];
+        lret = arrRptData[24, 8];
+        if (larg < lret)
+        {
+            strErr += " 行24列3 >= 行24列8 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[25, 3];
+        lret = arrRptData[25, 8];
+        if (larg < lret)
+        {
+            strErr += " 行25列3 >= 行25列8 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        // Ceiling for column 9, the last of the three that are also capped together below.
+        larg = arrRptData[6, 3];
+        lret = arrRptData[6, 9];
+        if (larg < lret)
+        {
+            strErr += " 行6列3 >= 行6列9 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[7, 3];
+        lret = arrRptData[7, 9];
+        if (larg < lret)
+        {
+            strErr += " 行7列3 >= 行7列9 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[8, 3];
+        lret = arrRptData[8, 9];
+        if (larg < lret)
+        {
+            strErr += " 行8列3 >= 行8列9 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[9, 3];
+        lret = arrRptData[9, 9];
+        if (larg < lret)
+        {
+            strErr += " 行9列3 >= 行9列9 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[10, 3];
+        lret = arrRptData[10, 9];
+        if (larg < lret)
+        {
+            strErr += " 行10列3 >= 行10列9 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[11, 3];
+        lret = arrRptData[11, 9];
+        if (larg < lret)
+        {
+            strErr += " 行11列3 >= 行11列9 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[12, 3];
+        lret = arrRptData[12, 9];
+        if (larg < lret)
+        {
+            strErr += " 行12列3 >= 行12列9 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[13, 3];
+        lret = arrRptData[13, 9];
+        if (larg < lret)
+        {
+            strErr += " 行13列3 >= 行13列9 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[14, 3];
+        lret = arrRptData[14, 9];
+        if (larg < lret)
+        {
+            strErr += " 行14列3 >= 行14列9 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[15, 3];
+        lret = arrRptData[15, 9];
+        if (larg < lret)
+        {
+            strErr += " 行15列3 >= 行15列9 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[16, 3];
+        lret = arrRptData[16, 9];
+        if (larg < lret)
+        {
+            strErr += " 行16列3 >= 行16列9 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[17, 3];
+        lret = arrRptData[17, 9];
+        if (larg < lret)
+        {
+            strErr += " 行17列3 >= 行17列9 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[18, 3];
+        lret = arrRptData[18, 9];
+        if (larg < lret)
+        {
+            strErr += " 行18列3 >= 行18列9 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[19, 3];
+        lret = arrRptData[19, 9];
+        if (larg < lret)
+        {
+            strErr += " 行19列3 >= 行19列9 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[20, 3];
+        lret = arrRptData[20, 9];
+        if (larg < lret)
+        {
+            strErr += " 行20列3 >= 行20列9 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[21, 3];
+        lret = arrRptData[21, 9];
+        if (larg < lret)
+        {
+            strErr += " 行21列3 >= 行21列9 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[22, 3];
+        lret = arrRptData[22, 9];
+        if (larg < lret)
+        {
+            strErr += " 行22列3 >= 行22列9 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[23, 3];
+        lret = arrRptData[23, 9];
+        if (larg < lret)
+        {
+            strErr += " 行23列3 >= 行23列9 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[24, 3];
+        lret = arrRptData[24, 9];
+        if (larg < lret)
+        {
+            strErr += " 行24列3 >= 行24列9 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[25, 3];
+        lret = arrRptData[25, 9];
+        if (larg < lret)
+        {
+            strErr += " 行25列3 >= 行25列9 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        // Ceiling for column 10. This column belongs to no other rule, so this ceiling and its
+        // column total are the only checks it gets.
+        larg = arrRptData[6, 3];
+        lret = arrRptData[6, 10];
+        if (larg < lret)
+        {
+            strErr += " 行6列3 >= 行6列10 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[7, 3];
+        lret = arrRptData[7, 10];
+        if (larg < lret)
+        {
+            strErr += " 行7列3 >= 行7列10 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[8, 3];
+        lret = arrRptData[8, 10];
+        if (larg < lret)
+        {
+            strErr += " 行8列3 >= 行8列10 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[9, 3];
+        lret = arrRptData[9, 10];
+        if (larg < lret)
+        {
+            strErr += " 行9列3 >= 行9列10 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[10, 3];
+        lret = arrRptData[10, 10];
+        if (larg < lret)
+        {
+            strErr += " 行10列3 >= 行10列10 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[11, 3];
+        lret = arrRptData[11, 10];
+        if (larg < lret)
+        {
+            strErr += " 行11列3 >= 行11列10 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[12, 3];
+        lret = arrRptData[12, 10];
+        if (larg < lret)
+        {
+            strErr += " 行12列3 >= 行12列10 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[13, 3];
+        lret = arrRptData[13, 10];
+        if (larg < lret)
+        {
+            strErr += " 行13列3 >= 行13列10 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[14, 3];
+        lret = arrRptData[14, 10];
+        if (larg < lret)
+        {
+            strErr += " 行14列3 >= 行14列10 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[15, 3];
+        lret = arrRptData[15, 10];
+        if (larg < lret)
+        {
+            strErr += " 行15列3 >= 行15列10 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[16, 3];
+        lret = arrRptData[16, 10];
+        if (larg < lret)
+        {
+            strErr += " 行16列3 >= 行16列10 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[17, 3];
+        lret = arrRptData[17, 10];
+        if (larg < lret)
+        {
+            strErr += " 行17列3 >= 行17列10 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[18, 3];
+        lret = arrRptData[18, 10];
+        if (larg < lret)
+        {
+            strErr += " 行18列3 >= 行18列10 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[19, 3];
+        lret = arrRptData[19, 10];
+        if (larg < lret)
+        {
+            strErr += " 行19列3 >= 行19列10 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[20, 3];
+        lret = arrRptData[20, 10];
+        if (larg < lret)
+        {
+            strErr += " 行20列3 >= 行20列10 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[21, 3];
+        lret = arrRptData[21, 10];
+        if (larg < lret)
+        {
+            strErr += " 行21列3 >= 行21列10 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[22, 3];
+        lret = arrRptData[22, 10];
+        if (larg < lret)
+        {
+            strErr += " 行22列3 >= 行22列10 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[23, 3];
+        lret = arrRptData[23, 10];
+        if (larg < lret)
+        {
+            strErr += " 行23列3 >= 行23列10 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[24, 3];
+        lret = arrRptData[24, 10];
+        if (larg < lret)
+        {
+            strErr += " 行24列3 >= 行24列10 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[25, 3];
+        lret = arrRptData[25, 10];
+        if (larg < lret)
+        {
+            strErr += " 行25列3 >= 行25列10 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        // Ceiling for column 11, the last single-column cap. Columns 12 to 29 are never compared
+        // one by one with column 3. With nonnegative values, the split rules below still keep each
+        // of them no larger than column 3.
+        larg = arrRptData[6, 3];
+        lret = arrRptData[6, 11];
+        if (larg < lret)
+        {
+            strErr += " 行6列3 >= 行6列11 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[7, 3];
+        lret = arrRptData[7, 11];
+        if (larg < lret)
+        {
+            strErr += " 行7列3 >= 行7列11 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[8, 3];
+        lret = arrRptData[8, 11];
+        if (larg < lret)
+        {
+            strErr += " 行8列3 >= 行8列11 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[9, 3];
+        lret = arrRptData[9, 11];
+        if (larg < lret)
+        {
+            strErr += " 行9列3 >= 行9列11 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[10, 3];
+        lret = arrRptData[10, 11];
+        if (larg < lret)
+        {
+            strErr += " 行10列3 >= 行10列11 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[11, 3];
+        lret = arrRptData[11, 11];
+        if (larg < lret)
+        {
+            strErr += " 行11列3 >= 行11列11 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[12, 3];
+        lret = arrRptData[12, 11];
+        if (larg < lret)
+        {
+            strErr += " 行12列3 >= 行12列11 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[13, 3];
+        lret = arrRptData[13, 11];
+        if (larg < lret)
+        {
+            strErr += " 行13列3 >= 行13列11 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[14, 3];
+        lret = arrRptData[14, 11];
+        if (larg < lret)
+        {
+            strErr += " 行14列3 >= 行14列11 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[15, 3];
+        lret = arrRptData[15, 11];
+        if (larg < lret)
+        {
+            strErr += " 行15列3 >= 行15列11 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[16, 3];
+        lret = arrRptData[16, 11];
+        if (larg < lret)
+        {
+            strErr += " 行16列3 >= 行16列11 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[17, 3];
+        lret = arrRptData[17, 11];
+        if (larg < lret)
+        {
+            strErr += " 行17列3 >= 行17列11 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[18, 3];
+        lret = arrRptData[18, 11];
+        if (larg < lret)
+        {
+            strErr += " 行18列3 >= 行18列11 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[19, 3];
+        lret = arrRptData[19, 11];
+        if (larg < lret)
+        {
+            strErr += " 行19列3 >= 行19列11 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[20, 3];
+        lret = arrRptData[20, 11];
+        if (larg < lret)
+        {
+            strErr += " 行20列3 >= 行20列11 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[21, 3];
+        lret = arrRptData[21, 11];
+        if (larg < lret)
+        {
+            strErr += " 行21列3 >= 行21列11 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[22, 3];
+        lret = arrRptData[22, 11];
+        if (larg < lret)
+        {
+            strErr += " 行22列3 >= 行22列11 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[23, 3];
+        lret = arrRptData[23, 11];
+        if (larg < lret)
+        {
+            strErr += " 行23列3 >= 行23列11 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[24, 3];
+        lret = arrRptData[24, 11];
+        if (larg < lret)
+        {
+            strErr += " 行24列3 >= 行24列11 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[25, 3];
+        lret = arrRptData[25, 11];
+        if (larg < lret)
+        {
+            strErr += " 行25列3 >= 行25列11 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        // Combined ceiling: columns 7, 8 and 9 together must not exceed column 3 in each row. Only
+        // the sum is limited here; how it divides among the three columns is not checked.
+        larg = arrRptData[6, 3];
+        // Example: column 3 at 100 with 30, 40 and 35 gives 105, and the line ends (100>=105).
+        // With 30, 40 and 30 the sum is exactly 100, which passes.
+        lret = arrRptData[6, 7] + arrRptData[6, 8] + arrRptData[6, 9];
+        if (larg < lret)
+        {
+            strErr += " 行6列3 >=( 行6列7 + 行6列8 + 行6列9 )(" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[7, 3];
+        lret = arrRptData[7, 7] + arrRptData[7, 8] + arrRptData[7, 9];
+        if (larg < lret)
+        {
+            strErr += " 行7列3 >=( 行7列7 + 行7列8 + 行7列9 )(" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[8, 3];
+        lret = arrRptData[8, 7] + arrRptData[8, 8] + arrRptData[8, 9];
+        if (larg < lret)
+        {
+            strErr += " 行8列3 >=( 行8列7 + 行8列8 + 行8列9 )(" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[9, 3];
+        lret = arrRptData[9, 7] + arrRptData[9, 8] + arrRptData[9, 9];
+        if (larg < lret)
+        {
+            strErr += " 行9列3 >=( 行9列7 + 行9列8 + 行9列9 )(" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[10, 3];
+        lret = arrRptData[10, 7] + arrRptData[10, 8] + arrRptData[10, 9];
+        if (larg < lret)
+        {
+            strErr += " 行10列3 >=( 行10列7 + 行10列8 + 行10列9 )(" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[11, 3];
+        lret = arrRptData[11, 7] + arrRptData[11, 8] + arrRptData[11, 9];
+        if (larg < lret)
+        {
+            strErr += " 行11列3 >=( 行11列7 + 行11列8 + 行11列9 )(" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[12, 3];
+        lret = arrRptData[12, 7] + arrRptData[12, 8] + arrRptData[12, 9];
+        if (larg < lret)
+        {
+            strErr += " 行12列3 >=( 行12列7 + 行12列8 + 行12列9 )(" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[13, 3];
+        lret = arrRptData[13, 7] + arrRptData[13, 8] + arrRptData[13, 9];
+        if (larg < lret)
+        {
+            strErr += " 行13列3 >=( 行13列7 + 行13列8 + 行13列9 )(" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[14, 3];
+        lret = arrRptData[14, 7] + arrRptData[14, 8] + arrRptData[14, 9];
+        if (larg < lret)
+        {
+            strErr += " 行14列3 >=( 行14列7 + 行14列8 + 行14列9 )(" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[15, 3];
+        lret = arrRptData[15, 7] + arrRptData[15, 8] + arrRptData[15, 9];
+        if (larg < lret)
+        {
+            strErr += " 行15列3 >=( 行15列7 + 行15列8 + 行15列9 )(" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[16, 3];
+        lret = arrRptData[16, 7] + arrRptData[16, 8] + arrRptData[16, 9];
+        if (larg < lret)
+        {
+            strErr += " 行16列3 >=( 行16列7 + 行16列8 + 行16列9 )(" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[17, 3];
+        lret = arrRptData[17, 7] + arrRptData[17, 8] + arrRptData[17, 9];
+        if (larg < lret)
+        {
+            strErr += " 行17列3 >=( 行17列7 + 行17列8 + 行17列9 )(" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[18, 3];
+        lret = arrRptData[18, 7] + arrRptData[18, 8] + arrRptData[18, 9];
+        if (larg < lret)
+        {
+            strErr += " 行18列3 >=( 行18列7 + 行18列8 + 行18列9 )(" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[19, 3];
+        lret = arrRptData[19, 7] + arrRptData[19, 8] + arrRptData[19, 9];
+        if (larg < lret)
+        {
+            strErr += " 行19列3 >=( 行19列7 + 行19列8 + 行19列9 )(" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[20, 3];
+        lret = arrRptData[20, 7] + arrRptData[20, 8] + arrRptData[20, 9];
+        if (larg < lret)
+        {
+            strErr += " 行20列3 >=( 行20列7 + 行20列8 + 行20列9 )(" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[21, 3];
+        lret = arrRptData[21, 7] + arrRptData[21, 8] + arrRptData[21, 9];
+        if (larg < lret)
+        {
+            strErr += " 行21列3 >=( 行21列7 + 行21列8 + 行21列9 )(" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[22, 3];
+        lret = arrRptData[22, 7] + arrRptData[22, 8] + arrRptData[22, 9];
+        if (larg < lret)
+        {
+            strErr += " 行22列3 >=( 行22列7 + 行22列8 + 行22列9 )(" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[23, 3];
+        lret = arrRptData[23, 7] + arrRptData[23, 8] + arrRptData[23, 9];
+        if (larg < lret)
+        {
+            strErr += " 行23列3 >=( 行23列7 + 行23列8 + 行23列9 )(" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[24, 3];
+        lret = arrRptData[24, 7] + arrRptData[24, 8] + arrRptData[24, 9];
+        if (larg < lret)
+        {
+            strErr += " 行24列3 >=( 行24列7 + 行24列8 + 行24列9 )(" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[25, 3];
+        lret = arrRptData[25, 7] + arrRptData[25, 8] + arrRptData[25, 9];
+        if (larg < lret)
+        {
+            // Row 25 closes the combined ceiling; the split rules that follow start again at row
+            // 6.
+            strErr += " 行25列3 >=( 行25列7 + 行25列8 + 行25列9 )(" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        // First of three split rules. Column 3 must equal the sum of columns 12 to 15 in every
+        // row, with nothing left over. Together with the next two groups, column 3 is divided
+        // three separate ways: 12 to 15, 16 to 19 and 20 to 29. Each division must add back to the
+        // same figure. Because the rule is a plain sum, row 6 passes automatically when every
+        // detail row passes and all the column totals hold.
+        larg = arrRptData[6, 3];
+        // Example: column 3 at 80 with 20, 30, 10 and 15 gives 75, and the line ends (80==75). A
+        // shortfall or an excess of any size, even 0.01, is reported.
+        lret = arrRptData[6, 12] + arrRptData[6, 13] + arrRptData[6, 14] + arrRptData[6, 15];
+        if (larg != lret)
+        {
+            // For the split rules the left printed value is column 3 and the right is the sum of
+            // the split.
+            strErr += " 行6列3 =( 行6列12 + 行6列13 + 行6列14 + 行6列15 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[7, 3];
+        lret = arrRptData[7, 12] + arrRptData[7, 13] + arrRptData[7, 14] + arrRptData[7, 15];
+        if (larg != lret)
+        {
+            strErr += " 行7列3 =( 行7列12 + 行7列13 + 行7列14 + 行7列15 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[8, 3];
+        lret = arrRptData[8, 12] + arrRptData[8, 13] + arrRptData[8, 14] + arrRptData[8, 15];
+        if (larg != lret)
+        {
+            strErr += " 行8列3 =( 行8列12 + 行8列13 + 行8列14 + 行8列15 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[9, 3];
+        lret = arrRptData[9, 12] + arrRptData[9, 13] + arrRptData[9, 14] + arrRptData[9, 15];
+        if (larg != lret)
+        {
+            strErr += " 行9列3 =( 行9列12 + 行9列13 + 行9列14 + 行9列15 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[10, 3];
+        lret = arrRptData[10, 12] + arrRptData[10, 13] + arrRptData[10, 14] + arrRptData[10, 15];
+        if (larg != lret)
+        {
+            strErr += " 行10列3 =( 行10列12 + 行10列13 + 行10列14 + 行10列15 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[11, 3];
+        lret = arrRptData[11, 12] + arrRptData[11, 13] + arrRptData[11, 14] + arrRptData[11, 15];
+        if (larg != lret)
+        {
+            strErr += " 行11列3 =( 行11列12 + 行11列13 + 行11列14 + 行11列15 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[12, 3];
+        lret = arrRptData[12, 12] + arrRptData[12, 13] + arrRptData[12, 14] + arrRptData[12, 15];
+        if (larg != lret)
+        {
+            strErr += " 行12列3 =( 行12列12 + 行12列13 + 行12列14 + 行12列15 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[13, 3];
+        lret = arrRptData[13, 12] + arrRptData[13, 13] + arrRptData[13, 14] + arrRptData[13, 15];
+        if (larg != lret)
+        {
+            strErr += " 行13列3 =( 行13列12 + 行13列13 + 行13列14 + 行13列15 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[14, 3];
+        lret = arrRptData[14, 12] + arrRptData[14, 13] + arrRptData[14, 14] + arrRptData[14, 15];
+        if (larg != lret)
+        {
+            strErr += " 行14列3 =( 行14列12 + 行14列13 + 行14列14 + 行14列15 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[15, 3];
+        lret = arrRptData[15, 12] + arrRptData[15, 13] + arrRptData[15, 14] + arrRptData[15, 15];
+        if (larg != lret)
+        {
+            strErr += " 行15列3 =( 行15列12 + 行15列13 + 行15列14 + 行15列15 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[16, 3];
+        lret = arrRptData[16, 12] + arrRptData[16, 13] + arrRptData[16, 14] + arrRptData[16, 15];
+        if (larg != lret)
+        {
+            strErr += " 行16列3 =( 行16列12 + 行16列13 + 行16列14 + 行16列15 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[17, 3];
+        lret = arrRptData[17, 12] + arrRptData[17, 13] + arrRptData[17, 14] + arrRptData[17, 15];
+        if (larg != lret)
+        {
+            strErr += " 行17列3 =( 行17列12 + 行17列13 + 行17列14 + 行17列15 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[18, 3];
+        lret = arrRptData[18, 12] + arrRptData[18, 13] + arrRptData[18, 14] + arrRptData[18, 15];
+        if (larg != lret)
+        {
+            strErr += " 行18列3 =( 行18列12 + 行18列13 + 行18列14 + 行18列15 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[19, 3];
+        lret = arrRptData[19, 12] + arrRptData[19, 13] + arrRptData[19, 14] + arrRptData[19, 15];
+        if (larg != lret)
+        {
+            strErr += " 行19列3 =( 行19列12 + 行19列13 + 行19列14 + 行19列15 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[20, 3];
+        lret = arrRptData[20, 12] + arrRptData[20, 13] + arrRptData[20, 14] + arrRptData[20, 15];
+        if (larg != lret)
+        {
+            strErr += " 行20列3 =( 行20列12 + 行20列13 + 行20列14 + 行20列15 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[21, 3];
+        lret = arrRptData[21, 12] + arrRptData[21, 13] + arrRptData[21, 14] + arrRptData[21, 15];
+        if (larg != lret)
+        {
+            strErr += " 行21列3 =( 行21列12 + 行21列13 + 行21列14 + 行21列15 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[22, 3];
+        lret = arrRptData[22, 12] + arrRptData[22, 13] + arrRptData[22, 14] + arrRptData[22, 15];
+        if (larg != lret)
+        {
+            strErr += " 行22列3 =( 行22列12 + 行22列13 + 行22列14 + 行22列15 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[23, 3];
+        lret = arrRptData[23, 12] + arrRptData[23, 13] + arrRptData[23, 14] + arrRptData[23, 15];
+        if (larg != lret)
+        {
+            strErr += " 行23列3 =( 行23列12 + 行23列13 + 行23列14 + 行23列15 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[24, 3];
+        lret = arrRptData[24, 12] + arrRptData[24, 13] + arrRptData[24, 14] + arrRptData[24, 15];
+        if (larg != lret)
+        {
+            strErr += " 行24列3 =( 行24列12 + 行24列13 + 行24列14 + 行24列15 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[25, 3];
+        lret = arrRptData[25, 12] + arrRptData[25, 13] + arrRptData[25, 14] + arrRptData[25, 15];
+        if (larg != lret)
+        {
+            strErr += " 行25列3 =( 行25列12 + 行25列13 + 行25列14 + 行25列15 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        // Second split of column 3, across columns 16 to 19. When this group and the one above
+        // both pass for a row, the sum of 12 to 15 equals the sum of 16 to 19. The cumulative
+        // rules at the end compare those two sets of columns step by step.
+        larg = arrRptData[6, 3];
+        lret = arrRptData[6, 16] + arrRptData[6, 17] + arrRptData[6, 18] + arrRptData[6, 19];
+        if (larg != lret)
+        {
+            strErr += " 行6列3 =( 行6列16 + 行6列17 + 行6列18 + 行6列19 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[7, 3];
+        lret = arrRptData[7, 16] + arrRptData[7, 17] + arrRptData[7, 18] + arrRptData[7, 19];
+        if (larg != lret)
+        {
+            strErr += " 行7列3 =( 行7列16 + 行7列17 + 行7列18 + 行7列19 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[8, 3];
+        lret = arrRptData[8, 16] + arrRptData[8, 17] + arrRptData[8, 18] + arrRptData[8, 19];
+        if (larg != lret)
+        {
+            strErr += " 行8列3 =( 行8列16 + 行8列17 + 行8列18 + 行8列19 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[9, 3];
+        lret = arrRptData[9, 16] + arrRptData[9, 17] + arrRptData[9, 18] + arrRptData[9, 19];
+        if (larg != lret)
+        {
+            strErr += " 行9列3 =( 行9列16 + 行9列17 + 行9列18 + 行9列19 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[10, 3];
+        lret = arrRptData[10, 16] + arrRptData[10, 17] + arrRptData[10, 18] + arrRptData[10, 19];
+        if (larg != lret)
+        {
+            strErr += " 行10列3 =( 行10列16 + 行10列17 + 行10列18 + 行10列19 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[11, 3];
+        lret = arrRptData[11, 16] + arrRptData[11, 17] + arrRptData[11, 18] + arrRptData[11, 19];
+        if (larg != lret)
+        {
+            strErr += " 行11列3 =( 行11列16 + 行11列17 + 行11列18 + 行11列19 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[12, 3];
+        lret = arrRptData[12, 16] + arrRptData[12, 17] + arrRptData[12, 18] + arrRptData[12, 19];
+        if (larg != lret)
+        {
+            strErr += " 行12列3 =( 行12列16 + 行12列17 + 行12列18 + 行12列19 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[13, 3];
+        lret = arrRptData[13, 16] + arrRptData[13, 17] + arrRptData[13, 18] + arrRptData[13, 19];
+        if (larg != lret)
+        {
+            strErr += " 行13列3 =( 行13列16 + 行13列17 + 行13列18 + 行13列19 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[14, 3];
+        lret = arrRptData[14, 16] + arrRptData[14, 17] + arrRptData[14, 18] + arrRptData[14, 19];
+        if (larg != lret)
+        {
+            strErr += " 行14列3 =( 行14列16 + 行14列17 + 行14列18 + 行14列19 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[15, 3];
+        lret = arrRptData[15, 16] + arrRptData[15, 17] + arrRptData[15, 18] + arrRptData[15, 19];
+        if (larg != lret)
+        {
+            strErr += " 行15列3 =( 行15列16 + 行15列17 + 行15列18 + 行15列19 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[16, 3];
+        lret = arrRptData[16, 16] + arrRptData[16, 17] + arrRptData[16, 18] + arrRptData[16, 19];
+        if (larg != lret)
+        {
+            strErr += " 行16列3 =( 行16列16 + 行16列17 + 行16列18 + 行16列19 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[17, 3];
+        lret = arrRptData[17, 16] + arrRptData[17, 17] + arrRptData[17, 18] + arrRptData[17, 19];
+        if (larg != lret)
+        {
+            strErr += " 行17列3 =( 行17列16 + 行17列17 + 行17列18 + 行17列19 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[18, 3];
+        lret = arrRptData[18, 16] + arrRptData[18, 17] + arrRptData[18, 18] + arrRptData[18, 19];
+        if (larg != lret)
+        {
+            strErr += " 行18列3 =( 行18列16 + 行18列17 + 行18列18 + 行18列19 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[19, 3];
+        lret = arrRptData[19, 16] + arrRptData[19, 17] + arrRptData[19, 18] + arrRptData[19, 19];
+        if (larg != lret)
+        {
+            strErr += " 行19列3 =( 行19列16 + 行19列17 + 行19列18 + 行19列19 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[20, 3];
+        lret = arrRptData[20, 16] + arrRptData[20, 17] + arrRptData[20, 18] + arrRptData[20, 19];
+        if (larg != lret)
+        {
+            strErr += " 行20列3 =( 行20列16 + 行20列17 + 行20列18 + 行20列19 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[21, 3];
+        lret = arrRptData[21, 16] + arrRptData[21, 17] + arrRptData[21, 18] + arrRptData[21, 19];
+        if (larg != lret)
+        {
+            strErr += " 行21列3 =( 行21列16 + 行21列17 + 行21列18 + 行21列19 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[22, 3];
+        lret = arrRptData[22, 16] + arrRptData[22, 17] + arrRptData[22, 18] + arrRptData[22, 19];
+        if (larg != lret)
+        {
+            strErr += " 行22列3 =( 行22列16 + 行22列17 + 行22列18 + 行22列19 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[23, 3];
+        lret = arrRptData[23, 16] + arrRptData[23, 17] + arrRptData[23, 18] + arrRptData[23, 19];
+        if (larg != lret)
+        {
+            strErr += " 行23列3 =( 行23列16 + 行23列17 + 行23列18 + 行23列19 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[24, 3];
+        lret = arrRptData[24, 16] + arrRptData[24, 17] + arrRptData[24, 18] + arrRptData[24, 19];
+        if (larg != lret)
+        {
+            strErr += " 行24列3 =( 行24列16 + 行24列17 + 行24列18 + 行24列19 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[25, 3];
+        lret = arrRptData[25, 16] + arrRptData[25, 17] + arrRptData[25, 18] + arrRptData[25, 19];
+        if (larg != lret)
+        {
+            strErr += " 行25列3 =( 行25列16 + 行25列17 + 行25列18 + 行25列19 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        // Third split of column 3, across the ten columns 20 to 29. Example: column 3 at 60,
+        // column 20 at 50 and column 29 at 10, with the rest zero, passes. Any further amount in
+        // columns 21 to 28 makes the sum exceed 60 and is reported.
+        larg = arrRptData[6, 3];
+        lret = arrRptData[6, 20] + arrRptData[6, 21] + arrRptData[6, 22] + arrRptData[6, 23] + arrRptData[6, 24] + arrRptData[6, 25] + arrRptData[6, 26] + arrRptData[6, 27] + arrRptData[6, 28] + arrRptData[6, 29];
+        if (larg != lret)
+        {
+            // The right-hand value in this message is the ten-column sum, so locating the wrong
+            // cell means rereading columns 20 to 29 of the named row.
+            strErr += " 行6列3 =( 行6列20 + 行6列21 + 行6列22 + 行6列23 + 行6列24 + 行6列25 + 行6列26 + 行6列27 + 行6列28 + 行6列29 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[7, 3];
+        lret = arrRptData[7, 20] + arrRptData[7, 21] + arrRptData[7, 22] + arrRptData[7, 23] + arrRptData[7, 24] + arrRptData[7, 25] + arrRptData[7, 26] + arrRptData[7, 27] + arrRptData[7, 28] + arrRptData[7, 29];
+        if (larg != lret)
+        {
+            strErr += " 行7列3 =( 行7列20 + 行7列21 + 行7列22 + 行7列23 + 行7列24 + 行7列25 + 行7列26 + 行7列27 + 行7列28 + 行7列29 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[8, 3];
+        lret = arrRptData[8, 20] + arrRptData[8, 21] + arrRptData[8, 22] + arrRptData[8, 23] + arrRptData[8, 24] + arrRptData[8, 25] + arrRptData[8, 26] + arrRptData[8, 27] + arrRptData[8, 28] + arrRptData[8, 29];
+        if (larg != lret)
+        {
+            strErr += " 行8列3 =( 行8列20 + 行8列21 + 行8列22 + 行8列23 + 行8列24 + 行8列25 + 行8列26 + 行8列27 + 行8列28 + 行8列29 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[9, 3];
+        lret = arrRptData[9, 20] + arrRptData[9, 21] + arrRptData[9, 22] + arrRptData[9, 23] + arrRptData[9, 24] + arrRptData[9, 25] + arrRptData[9, 26] + arrRptData[9, 27] + arrRptData[9, 28] + arrRptData[9, 29];
+        if (larg != lret)
+        {
+            strErr += " 行9列3 =( 行9列20 + 行9列21 + 行9列22 + 行9列23 + 行9列24 + 行9列25 + 行9列26 + 行9列27 + 行9列28 + 行9列29 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[10, 3];
+        lret = arrRptData[10, 20] + arrRptData[10, 21] + arrRptData[10, 22] + arrRptData[10, 23] + arrRptData[10, 24] + arrRptData[10, 25] + arrRptData[10, 26] + arrRptData[10, 27] + arrRptData[10, 28] + arrRptData[10, 29];
+        if (larg != lret)
+        {
+            strErr += " 行10列3 =( 行10列20 + 行10列21 + 行10列22 + 行10列23 + 行10列24 + 行10列25 + 行10列26 + 行10列27 + 行10列28 + 行10列29 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[11, 3];
+        lret = arrRptData[11, 20] + arrRptData[11, 21] + arrRptData[11, 22] + arrRptData[11, 23] + arrRptData[11, 24] + arrRptData[11, 25] + arrRptData[11, 26] + arrRptData[11, 27] + arrRptData[11, 28] + arrRptData[11, 29];
+        if (larg != lret)
+        {
+            strErr += " 行11列3 =( 行11列20 + 行11列21 + 行11列22 + 行11列23 + 行11列24 + 行11列25 + 行11列26 + 行11列27 + 行11列28 + 行11列29 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[12, 3];
+        lret = arrRptData[12, 20] + arrRptData[12, 21] + arrRptData[12, 22] + arrRptData[12, 23] + arrRptData[12, 24] + arrRptData[12, 25] + arrRptData[12, 26] + arrRptData[12, 27] + arrRptData[12, 28] + arrRptData[12, 29];
+        if (larg != lret)
+        {
+            strErr += " 行12列3 =( 行12列20 + 行12列21 + 行12列22 + 行12列23 + 行12列24 + 行12列25 + 行12列26 + 行12列27 + 行12列28 + 行12列29 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[13, 3];
+        lret = arrRptData[13, 20] + arrRptData[13, 21] + arrRptData[13, 22] + arrRptData[13, 23] + arrRptData[13, 24] + arrRptData[13, 25] + arrRptData[13, 26] + arrRptData[13, 27] + arrRptData[13, 28] + arrRptData[13, 29];
+        if (larg != lret)
+        {
+            strErr += " 行13列3 =( 行13列20 + 行13列21 + 行13列22 + 行13列23 + 行13列24 + 行13列25 + 行13列26 + 行13列27 + 行13列28 + 行13列29 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[14, 3];
+        lret = arrRptData[14, 20] + arrRptData[14, 21] + arrRptData[14, 22] + arrRptData[14, 23] + arrRptData[14, 24] + arrRptData[14, 25] + arrRptData[14, 26] + arrRptData[14, 27] + arrRptData[14, 28] + arrRptData[14, 29];
+        if (larg != lret)
+        {
+            strErr += " 行14列3 =( 行14列20 + 行14列21 + 行14列22 + 行14列23 + 行14列24 + 行14列25 + 行14列26 + 行14列27 + 行14列28 + 行14列29 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[15, 3];
+        lret = arrRptData[15, 20] + arrRptData[15, 21] + arrRptData[15, 22] + arrRptData[15, 23] + arrRptData[15, 24] + arrRptData[15, 25] + arrRptData[15, 26] + arrRptData[15, 27] + arrRptData[15, 28] + arrRptData[15, 29];
+        if (larg != lret)
+        {
+            strErr += " 行15列3 =( 行15列20 + 行15列21 + 行15列22 + 行15列23 + 行15列24 + 行15列25 + 行15列26 + 行15列27 + 行15列28 + 行15列29 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[16, 3];
+        lret = arrRptData[16, 20] + arrRptData[16, 21] + arrRptData[16, 22] + arrRptData[16, 23] + arrRptData[16, 24] + arrRptData[16, 25] + arrRptData[16, 26] + arrRptData[16, 27] + arrRptData[16, 28] + arrRptData[16, 29];
+        if (larg != lret)
+        {
+            strErr += " 行16列3 =( 行16列20 + 行16列21 + 行16列22 + 行16列23 + 行16列24 + 行16列25 + 行16列26 + 行16列27 + 行16列28 + 行16列29 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[17, 3];
+        lret = arrRptData[17, 20] + arrRptData[17, 21] + arrRptData[17, 22] + arrRptData[17, 23] + arrRptData[17, 24] + arrRptData[17, 25] + arrRptData[17, 26] + arrRptData[17, 27] + arrRptData[17, 28] + arrRptData[17, 29];
+        if (larg != lret)
+        {
+            strErr += " 行17列3 =( 行17列20 + 行17列21 + 行17列22 + 行17列23 + 行17列24 + 行17列25 + 行17列26 + 行17列27 + 行17列28 + 行17列29 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[18, 3];
+        lret = arrRptData[18, 20] + arrRptData[18, 21] + arrRptData[18, 22] + arrRptData[18, 23] + arrRptData[18, 24] + arrRptData[18, 25] + arrRptData[18, 26] + arrRptData[18, 27] + arrRptData[18, 28] + arrRptData[18, 29];
+        if (larg != lret)
+        {
+            strErr += " 行18列3 =( 行18列20 + 行18列21 + 行18列22 + 行18列23 + 行18列24 + 行18列25 + 行18列26 + 行18列27 + 行18列28 + 行18列29 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[19, 3];
+        lret = arrRptData[19, 20] + arrRptData[19, 21] + arrRptData[19, 22] + arrRptData[19, 23] + arrRptData[19, 24] + arrRptData[19, 25] + arrRptData[19, 26] + arrRptData[19, 27] + arrRptData[19, 28] + arrRptData[19, 29];
+        if (larg != lret)
+        {
+            strErr += " 行19列3 =( 行19列20 + 行19列21 + 行19列22 + 行19列23 + 行19列24 + 行19列25 + 行19列26 + 行19列27 + 行19列28 + 行19列29 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[20, 3];
+        lret = arrRptData[20, 20] + arrRptData[20, 21] + arrRptData[20, 22] + arrRptData[20, 23] + arrRptData[20, 24] + arrRptData[20, 25] + arrRptData[20, 26] + arrRptData[20, 27] + arrRptData[20, 28] + arrRptData[20, 29];
+        if (larg != lret)
+        {
+            strErr += " 行20列3 =( 行20列20 + 行20列21 + 行20列22 + 行20列23 + 行20列24 + 行20列25 + 行20列26 + 行20列27 + 行20列28 + 行20列29 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[21, 3];
+        lret = arrRptData[21, 20] + arrRptData[21, 21] + arrRptData[21, 22] + arrRptData[21, 23] + arrRptData[21, 24] + arrRptData[21, 25] + arrRptData[21, 26] + arrRptData[21, 27] + arrRptData[21, 28] + arrRptData[21, 29];
+        if (larg != lret)
+        {
+            strErr += " 行21列3 =( 行21列20 + 行21列21 + 行21列22 + 行21列23 + 行21列24 + 行21列25 + 行21列26 + 行21列27 + 行21列28 + 行21列29 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[22, 3];
+        lret = arrRptData[22, 20] + arrRptData[22, 21] + arrRptData[22, 22] + arrRptData[22, 23] + arrRptData[22, 24] + arrRptData[22, 25] + arrRptData[22, 26] + arrRptData[22, 27] + arrRptData[22, 28] + arrRptData[22, 29];
+        if (larg != lret)
+        {
+            strErr += " 行22列3 =( 行22列20 + 行22列21 + 行22列22 + 行22列23 + 行22列24 + 行22列25 + 行22列26 + 行22列27 + 行22列28 + 行22列29 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[23, 3];
+        lret = arrRptData[23, 20] + arrRptData[23, 21] + arrRptData[23, 22] + arrRptData[23, 23] + arrRptData[23, 24] + arrRptData[23, 25] + arrRptData[23, 26] + arrRptData[23, 27] + arrRptData[23, 28] + arrRptData[23, 29];
+        if (larg != lret)
+        {
+            strErr += " 行23列3 =( 行23列20 + 行23列21 + 行23列22 + 行23列23 + 行23列24 + 行23列25 + 行23列26 + 行23列27 + 行23列28 + 行23列29 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[24, 3];
+        lret = arrRptData[24, 20] + arrRptData[24, 21] + arrRptData[24, 22] + arrRptData[24, 23] + arrRptData[24, 24] + arrRptData[24, 25] + arrRptData[24, 26] + arrRptData[24, 27] + arrRptData[24, 28] + arrRptData[24, 29];
+        if (larg != lret)
+        {
+            strErr += " 行24列3 =( 行24列20 + 行24列21 + 行24列22 + 行24列23 + 行24列24 + 行24列25 + 行24列26 + 行24列27 + 行24列28 + 行24列29 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[25, 3];
+        lret = arrRptData[25, 20] + arrRptData[25, 21] + arrRptData[25, 22] + arrRptData[25, 23] + arrRptData[25, 24] + arrRptData[25, 25] + arrRptData[25, 26] + arrRptData[25, 27] + arrRptData[25, 28] + arrRptData[25, 29];
+        if (larg != lret)
+        {
+            strErr += " 行25列3 =( 行25列20 + 行25列21 + 行25列22 + 行25列23 + 行25列24 + 行25列25 + 行25列26 + 行25列27 + 行25列28 + 行25列29 )(" + larg.ToString() + "==" + lret.ToString() + ")" + '\r' + '\n';
+        }
+
+        // First of three cumulative rules that pair column 12 with 16, 13 with 17 and 14 with 18.
+        // At each step, the running sum from column 12 must be at least the running sum from
+        // column 16. This first step compares the two leading columns on their own. As with the
+        // other ">=" rules, equal values pass.
+        larg = arrRptData[6, 12];
+        // Example: column 12 at 30 and column 16 at 35 reports (30>=35) for that row. This happens
+        // even when later columns bring both four-column sums back to the same figure, because
+        // every step is tested on its own.
+        lret = arrRptData[6, 16];
+        if (larg < lret)
+        {
+            // The printed values are the single cells from columns 12 and 16 of the named row.
+            strErr += " 行6列12 >= 行6列16 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[7, 12];
+        lret = arrRptData[7, 16];
+        if (larg < lret)
+        {
+            strErr += " 行7列12 >= 行7列16 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[8, 12];
+        lret = arrRptData[8, 16];
+        if (larg < lret)
+        {
+            strErr += " 行8列12 >= 行8列16 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[9, 12];
+        lret = arrRptData[9, 16];
+        if (larg < lret)
+        {
+            strErr += " 行9列12 >= 行9列16 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[10, 12];
+        lret = arrRptData[10, 16];
+        if (larg < lret)
+        {
+            strErr += " 行10列12 >= 行10列16 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[11, 12];
+        lret = arrRptData[11, 16];
+        if (larg < lret)
+        {
+            strErr += " 行11列12 >= 行11列16 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[12, 12];
+        lret = arrRptData[12, 16];
+        if (larg < lret)
+        {
+            strErr += " 行12列12 >= 行12列16 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[13, 12];
+        lret = arrRptData[13, 16];
+        if (larg < lret)
+        {
+            strErr += " 行13列12 >= 行13列16 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[14, 12];
+        lret = arrRptData[14, 16];
+        if (larg < lret)
+        {
+            strErr += " 行14列12 >= 行14列16 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[15, 12];
+        lret = arrRptData[15, 16];
+        if (larg < lret)
+        {
+            strErr += " 行15列12 >= 行15列16 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[16, 12];
+        lret = arrRptData[16, 16];
+        if (larg < lret)
+        {
+            strErr += " 行16列12 >= 行16列16 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[17, 12];
+        lret = arrRptData[17, 16];
+        if (larg < lret)
+        {
+            strErr += " 行17列12 >= 行17列16 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[18, 12];
+        lret = arrRptData[18, 16];
+        if (larg < lret)
+        {
+            strErr += " 行18列12 >= 行18列16 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[19, 12];
+        lret = arrRptData[19, 16];
+        if (larg < lret)
+        {
+            strErr += " 行19列12 >= 行19列16 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[20, 12];
+        lret = arrRptData[20, 16];
+        if (larg < lret)
+        {
+            strErr += " 行20列12 >= 行20列16 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[21, 12];
+        lret = arrRptData[21, 16];
+        if (larg < lret)
+        {
+            strErr += " 行21列12 >= 行21列16 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[22, 12];
+        lret = arrRptData[22, 16];
+        if (larg < lret)
+        {
+            strErr += " 行22列12 >= 行22列16 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[23, 12];
+        lret = arrRptData[23, 16];
+        if (larg < lret)
+        {
+            strErr += " 行23列12 >= 行23列16 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[24, 12];
+        lret = arrRptData[24, 16];
+        if (larg < lret)
+        {
+            strErr += " 行24列12 >= 行24列16 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[25, 12];
+        lret = arrRptData[25, 16];
+        if (larg < lret)
+        {
+            strErr += " 行25列12 >= 行25列16 (" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        // Second cumulative step: columns 12 and 13 against 16 and 17. A row can pass the first
+        // step and still fail here. For example, 30 and 5 against 25 and 20 passes step one (30
+        // against 25) but gives 35 against 45 here.
+        larg = arrRptData[6, 12] + arrRptData[6, 13];
+        lret = arrRptData[6, 16] + arrRptData[6, 17];
+        if (larg < lret)
+        {
+            // The printed values are the two sums, not the individual cells. The message for 30 +
+            // 5 against 25 + 20 ends with (35>=45).
+            strErr += "( 行6列12 + 行6列13 )>=( 行6列16 + 行6列17 )(" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[7, 12] + arrRptData[7, 13];
+        lret = arrRptData[7, 16] + arrRptData[7, 17];
+        if (larg < lret)
+        {
+            strErr += "( 行7列12 + 行7列13 )>=( 行7列16 + 行7列17 )(" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[8, 12] + arrRptData[8, 13];
+        lret = arrRptData[8, 16] + arrRptData[8, 17];
+        if (larg < lret)
+        {
+            strErr += "( 行8列12 + 行8列13 )>=( 行8列16 + 行8列17 )(" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[9, 12] + arrRptData[9, 13];
+        lret = arrRptData[9, 16] + arrRptData[9, 17];
+        if (larg < lret)
+        {
+            strErr += "( 行9列12 + 行9列13 )>=( 行9列16 + 行9列17 )(" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[10, 12] + arrRptData[10, 13];
+        lret = arrRptData[10, 16] + arrRptData[10, 17];
+        if (larg < lret)
+        {
+            strErr += "( 行10列12 + 行10列13 )>=( 行10列16 + 行10列17 )(" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[11, 12] + arrRptData[11, 13];
+        lret = arrRptData[11, 16] + arrRptData[11, 17];
+        if (larg < lret)
+        {
+            strErr += "( 行11列12 + 行11列13 )>=( 行11列16 + 行11列17 )(" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[12, 12] + arrRptData[12, 13];
+        lret = arrRptData[12, 16] + arrRptData[12, 17];
+        if (larg < lret)
+        {
+            strErr += "( 行12列12 + 行12列13 )>=( 行12列16 + 行12列17 )(" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[13, 12] + arrRptData[13, 13];
+        lret = arrRptData[13, 16] + arrRptData[13, 17];
+        if (larg < lret)
+        {
+            strErr += "( 行13列12 + 行13列13 )>=( 行13列16 + 行13列17 )(" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[14, 12] + arrRptData[14, 13];
+        lret = arrRptData[14, 16] + arrRptData[14, 17];
+        if (larg < lret)
+        {
+            strErr += "( 行14列12 + 行14列13 )>=( 行14列16 + 行14列17 )(" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[15, 12] + arrRptData[15, 13];
+        lret = arrRptData[15, 16] + arrRptData[15, 17];
+        if (larg < lret)
+        {
+            strErr += "( 行15列12 + 行15列13 )>=( 行15列16 + 行15列17 )(" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[16, 12] + arrRptData[16, 13];
+        lret = arrRptData[16, 16] + arrRptData[16, 17];
+        if (larg < lret)
+        {
+            strErr += "( 行16列12 + 行16列13 )>=( 行16列16 + 行16列17 )(" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[17, 12] + arrRptData[17, 13];
+        lret = arrRptData[17, 16] + arrRptData[17, 17];
+        if (larg < lret)
+        {
+            strErr += "( 行17列12 + 行17列13 )>=( 行17列16 + 行17列17 )(" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[18, 12] + arrRptData[18, 13];
+        lret = arrRptData[18, 16] + arrRptData[18, 17];
+        if (larg < lret)
+        {
+            strErr += "( 行18列12 + 行18列13 )>=( 行18列16 + 行18列17 )(" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[19, 12] + arrRptData[19, 13];
+        lret = arrRptData[19, 16] + arrRptData[19, 17];
+        if (larg < lret)
+        {
+            strErr += "( 行19列12 + 行19列13 )>=( 行19列16 + 行19列17 )(" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[20, 12] + arrRptData[20, 13];
+        lret = arrRptData[20, 16] + arrRptData[20, 17];
+        if (larg < lret)
+        {
+            strErr += "( 行20列12 + 行20列13 )>=( 行20列16 + 行20列17 )(" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[21, 12] + arrRptData[21, 13];
+        lret = arrRptData[21, 16] + arrRptData[21, 17];
+        if (larg < lret)
+        {
+            strErr += "( 行21列12 + 行21列13 )>=( 行21列16 + 行21列17 )(" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[22, 12] + arrRptData[22, 13];
+        lret = arrRptData[22, 16] + arrRptData[22, 17];
+        if (larg < lret)
+        {
+            strErr += "( 行22列12 + 行22列13 )>=( 行22列16 + 行22列17 )(" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[23, 12] + arrRptData[23, 13];
+        lret = arrRptData[23, 16] + arrRptData[23, 17];
+        if (larg < lret)
+        {
+            strErr += "( 行23列12 + 行23列13 )>=( 行23列16 + 行23列17 )(" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[24, 12] + arrRptData[24, 13];
+        lret = arrRptData[24, 16] + arrRptData[24, 17];
+        if (larg < lret)
+        {
+            strErr += "( 行24列12 + 行24列13 )>=( 行24列16 + 行24列17 )(" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[25, 12] + arrRptData[25, 13];
+        lret = arrRptData[25, 16] + arrRptData[25, 17];
+        if (larg < lret)
+        {
+            strErr += "( 行25列12 + 行25列13 )>=( 行25列16 + 行25列17 )(" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        // Third cumulative step: columns 12, 13 and 14 against 16, 17 and 18. No fourth step over
+        // all four columns is needed. When the two column 3 splits above both pass for a row, the
+        // four-column sums each equal column 3 and so equal each other. Example: 30, 5 and 20
+        // against 25, 10 and 15 gives 55 against 50, which passes.
+        larg = arrRptData[6, 12] + arrRptData[6, 13] + arrRptData[6, 14];
+        lret = arrRptData[6, 16] + arrRptData[6, 17] + arrRptData[6, 18];
+        if (larg < lret)
+        {
+            // Both printed values are three-column sums. If steps one and two passed for this row
+            // but this step failed, column 14 is below column 18: 12+13 is already at least 16+17,
+            // so the shortfall must come from the third pair. In the same way, a step-two failure
+            // after a step-one pass means column 13 is below column 17.
+            strErr += "( 行6列12 + 行6列13 + 行6列14 )>=( 行6列16 + 行6列17 + 行6列18 )(" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[7, 12] + arrRptData[7, 13] + arrRptData[7, 14];
+        lret = arrRptData[7, 16] + arrRptData[7, 17] + arrRptData[7, 18];
+        if (larg < lret)
+        {
+            strErr += "( 行7列12 + 行7列13 + 行7列14 )>=( 行7列16 + 行7列17 + 行7列18 )(" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[8, 12] + arrRptData[8, 13] + arrRptData[8, 14];
+        lret = arrRptData[8, 16] + arrRptData[8, 17] + arrRptData[8, 18];
+        if (larg < lret)
+        {
+            strErr += "( 行8列12 + 行8列13 + 行8列14 )>=( 行8列16 + 行8列17 + 行8列18 )(" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[9, 12] + arrRptData[9, 13] + arrRptData[9, 14];
+        lret = arrRptData[9, 16] + arrRptData[9, 17] + arrRptData[9, 18];
+        if (larg < lret)
+        {
+            strErr += "( 行9列12 + 行9列13 + 行9列14 )>=( 行9列16 + 行9列17 + 行9列18 )(" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[10, 12] + arrRptData[10, 13] + arrRptData[10, 14];
+        lret = arrRptData[10, 16] + arrRptData[10, 17] + arrRptData[10, 18];
+        if (larg < lret)
+        {
+            strErr += "( 行10列12 + 行10列13 + 行10列14 )>=( 行10列16 + 行10列17 + 行10列18 )(" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[11, 12] + arrRptData[11, 13] + arrRptData[11, 14];
+        lret = arrRptData[11, 16] + arrRptData[11, 17] + arrRptData[11, 18];
+        if (larg < lret)
+        {
+            strErr += "( 行11列12 + 行11列13 + 行11列14 )>=( 行11列16 + 行11列17 + 行11列18 )(" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[12, 12] + arrRptData[12, 13] + arrRptData[12, 14];
+        lret = arrRptData[12, 16] + arrRptData[12, 17] + arrRptData[12, 18];
+        if (larg < lret)
+        {
+            strErr += "( 行12列12 + 行12列13 + 行12列14 )>=( 行12列16 + 行12列17 + 行12列18 )(" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[13, 12] + arrRptData[13, 13] + arrRptData[13, 14];
+        lret = arrRptData[13, 16] + arrRptData[13, 17] + arrRptData[13, 18];
+        if (larg < lret)
+        {
+            strErr += "( 行13列12 + 行13列13 + 行13列14 )>=( 行13列16 + 行13列17 + 行13列18 )(" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[14, 12] + arrRptData[14, 13] + arrRptData[14, 14];
+        lret = arrRptData[14, 16] + arrRptData[14, 17] + arrRptData[14, 18];
+        if (larg < lret)
+        {
+            strErr += "( 行14列12 + 行14列13 + 行14列14 )>=( 行14列16 + 行14列17 + 行14列18 )(" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[15, 12] + arrRptData[15, 13] + arrRptData[15, 14];
+        lret = arrRptData[15, 16] + arrRptData[15, 17] + arrRptData[15, 18];
+        if (larg < lret)
+        {
+            strErr += "( 行15列12 + 行15列13 + 行15列14 )>=( 行15列16 + 行15列17 + 行15列18 )(" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[16, 12] + arrRptData[16, 13] + arrRptData[16, 14];
+        lret = arrRptData[16, 16] + arrRptData[16, 17] + arrRptData[16, 18];
+        if (larg < lret)
+        {
+            strErr += "( 行16列12 + 行16列13 + 行16列14 )>=( 行16列16 + 行16列17 + 行16列18 )(" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[17, 12] + arrRptData[17, 13] + arrRptData[17, 14];
+        lret = arrRptData[17, 16] + arrRptData[17, 17] + arrRptData[17, 18];
+        if (larg < lret)
+        {
+            strErr += "( 行17列12 + 行17列13 + 行17列14 )>=( 行17列16 + 行17列17 + 行17列18 )(" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[18, 12] + arrRptData[18, 13] + arrRptData[18, 14];
+        lret = arrRptData[18, 16] + arrRptData[18, 17] + arrRptData[18, 18];
+        if (larg < lret)
+        {
+            strErr += "( 行18列12 + 行18列13 + 行18列14 )>=( 行18列16 + 行18列17 + 行18列18 )(" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[19, 12] + arrRptData[19, 13] + arrRptData[19, 14];
+        lret = arrRptData[19, 16] + arrRptData[19, 17] + arrRptData[19, 18];
+        if (larg < lret)
+        {
+            strErr += "( 行19列12 + 行19列13 + 行19列14 )>=( 行19列16 + 行19列17 + 行19列18 )(" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[20, 12] + arrRptData[20, 13] + arrRptData[20, 14];
+        lret = arrRptData[20, 16] + arrRptData[20, 17] + arrRptData[20, 18];
+        if (larg < lret)
+        {
+            strErr += "( 行20列12 + 行20列13 + 行20列14 )>=( 行20列16 + 行20列17 + 行20列18 )(" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[21, 12] + arrRptData[21, 13] + arrRptData[21, 14];
+        lret = arrRptData[21, 16] + arrRptData[21, 17] + arrRptData[21, 18];
+        if (larg < lret)
+        {
+            strErr += "( 行21列12 + 行21列13 + 行21列14 )>=( 行21列16 + 行21列17 + 行21列18 )(" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[22, 12] + arrRptData[22, 13] + arrRptData[22, 14];
+        lret = arrRptData[22, 16] + arrRptData[22, 17] + arrRptData[22, 18];
+        if (larg < lret)
+        {
+            strErr += "( 行22列12 + 行22列13 + 行22列14 )>=( 行22列16 + 行22列17 + 行22列18 )(" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[23, 12] + arrRptData[23, 13] + arrRptData[23, 14];
+        lret = arrRptData[23, 16] + arrRptData[23, 17] + arrRptData[23, 18];
+        if (larg < lret)
+        {
+            strErr += "( 行23列12 + 行23列13 + 行23列14 )>=( 行23列16 + 行23列17 + 行23列18 )(" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[24, 12] + arrRptData[24, 13] + arrRptData[24, 14];
+        lret = arrRptData[24, 16] + arrRptData[24, 17] + arrRptData[24, 18];
+        if (larg < lret)
+        {
+            strErr += "( 行24列12 + 行24列13 + 行24列14 )>=( 行24列16 + 行24列17 + 行24列18 )(" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+        larg = arrRptData[25, 12] + arrRptData[25, 13] + arrRptData[25, 14];
+        lret = arrRptData[25, 16] + arrRptData[25, 17] + arrRptData[25, 18];
+        if (larg < lret)
+        {
+            strErr += "( 行25列12 + 行25列13 + 行25列14 )>=( 行25列16 + 行25列17 + 行25列18 )(" + larg.ToString() + ">=" + lret.ToString() + ")" + '\r' + '\n';
+        }
+
+
+        // Empty means every rule held. Otherwise every line ends with CRLF, including the last, so
+        // splitting the result on line breaks gives one trailing empty entry.
+        return strErr;
+    }
+}

@@ -1,0 +1,44 @@
+using System.Collections.Generic;
+
+public class formulaClac
+{
+    //格式检验4
+    public string checkW2254(Dictionary<string, decimal[,]> dicRptData)
+    {
+        string result = string.Empty;
+
+        decimal d13410a=0;//表格34坐标:7,8数值 
+        decimal d2725;//表格 2坐标:7,9以下类似
+
+        // Throws KeyNotFoundException if table "34" is missing, or IndexOutOfRangeException if the
+        // array is too small.
+        d13410a = dicRptData["34"][7, 8];
+        d2725 = dicRptData["2"][7, 9];
+        if (d13410a != d2725)
+        {
+            // An empty result means the two cells match; each mismatch adds one line ending in
+            // CRLF, showing both values.
+            result = result + " 表34行7列8 = 表2行7列9 (" + d13410a + "==" + d2725 + ")" + "\r\n";
+        }
+
+        return result;
+
+    }
+
+    //计算1 无
+    public decimal[,] ComputeN2254(decimal[,] arrRptData)
+    {
+        // Returns the same array instance unchanged.
+        return arrRptData;
+    }
+
+    //计算2 无
+    public string ComputeNExcel2254()
+    {
+        string strVBA;
+
+        strVBA = "";
+
+        return strVBA;
+    }
+}

@@ -1,0 +1,1929 @@
+public partial class formulaClac {
+    /// <summary>
+    /// Runs a fixed set of audit rules over one report table and returns every broken rule as text.
+    /// The row and column numbers printed in each message are the array indices themselves, so
+    /// 行26列3 means arrRptData[26, 3]. That means the array must be at least 28 by 28. Rows 0 to 5
+    /// and columns 0 to 2 are never read. A null array throws NullReferenceException at the first
+    /// read below, and a smaller array throws IndexOutOfRangeException. Nothing here catches either
+    /// one, so the caller gets the exception and no partial text. Every rule always runs, with no
+    /// early exit. One wrong cell can therefore appear in several lines, once for each rule it
+    /// takes part in. A table of all zeros passes every rule, because 0 &lt;= 0, 0 &gt;= 0 and 0 ==
+    /// 0 all hold. An empty result does not prove the table was filled in.
+    /// </summary>
+    public string checkN2263(decimal[,] arrRptData) {
+        // The empty string is the "no rule broken" result. Each failure appends one line ending in
+        // CR LF, so the count of CR LF pairs equals the count of broken rules.
+        string strError = string.Empty;
+        //公式审核
+        decimal LeftV = 0;
+        // LeftV and RightV are shared scratch values for every rule. Each rule below assigns both
+        // before it compares, so no value carries over from the rule before it. Any rule added
+        // here must also set both, or it will compare against the last rule's numbers.
+        decimal RightV = 0;
+
+        // Rule group 1, for columns 3 to 27: row 26 must not exceed row 13 in the same column.
+        // Example: [26,3] = 120 and [13,3] = 100 gives the line " 行26列3 <= 行13列3 (120<=100)".
+        LeftV = arrRptData[26, 3];
+        RightV = arrRptData[13, 3];
+        // The failure test is strict, so equal values pass. The message prints the relation that
+        // should hold ("<="), followed by the actual values, so a printed pair always contradicts
+        // its own operator. The line ends with ... + ")" + '\r' + '\n'. This evaluates left to
+        // right onto a string, so both characters are appended as text. If '\r' + '\n' were
+        // grouped or moved ahead of the string, C# would add them as chars to the int 23 and print
+        // "23" instead.
+        if (LeftV > RightV)
+        strError += " 行26列3 <= 行13列3 (" + LeftV.ToString() + "<=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[26, 4];
+        RightV = arrRptData[13, 4];
+        // decimal.ToString() uses the current culture, so the separator in the message may be a
+        // comma. It also keeps trailing zeros: 2.50 prints as "2.50", not "2.5".
+        if (LeftV > RightV)
+        strError += " 行26列4 <= 行13列4 (" + LeftV.ToString() + "<=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[26, 5];
+        RightV = arrRptData[13, 5];
+        if (LeftV > RightV)
+        strError += " 行26列5 <= 行13列5 (" + LeftV.ToString() + "<=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[26, 6];
+        RightV = arrRptData[13, 6];
+        if (LeftV > RightV)
+        strError += " 行26列6 <= 行13列6 (" + LeftV.ToString() + "<=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[26, 7];
+        RightV = arrRptData[13, 7];
+        if (LeftV > RightV)
+        strError += " 行26列7 <= 行13列7 (" + LeftV.ToString() + "<=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[26, 8];
+        RightV = arrRptData[13, 8];
+        if (LeftV > RightV)
+        strError += " 行26列8 <= 行13列8 (" + LeftV.ToString() + "<=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[26, 9];
+        RightV = arrRptData[13, 9];
+        if (LeftV > RightV)
+        strError += " 行26列9 <= 行13列9 (" + LeftV.ToString() + "<=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[26, 10];
+        RightV = arrRptData[13, 10];
+        if (LeftV > RightV)
+        strError += " 行26列10 <= 行13列10 (" + LeftV.ToString() + "<=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[26, 11];
+        RightV = arrRptData[13, 11];
+        if (LeftV > RightV)
+        strError += " 行26列11 <= 行13列11 (" + LeftV.ToString() + "<=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[26, 12];
+        RightV = arrRptData[13, 12];
+        if (LeftV > RightV)
+        strError += " 行26列12 <= 行13列12 (" + LeftV.ToString() + "<=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[26, 13];
+        RightV = arrRptData[13, 13];
+        if (LeftV > RightV)
+        strError += " 行26列13 <= 行13列13 (" + LeftV.ToString() + "<=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[26, 14];
+        RightV = arrRptData[13, 14];
+        if (LeftV > RightV)
+        strError += " 行26列14 <= 行13列14 (" + LeftV.ToString() + "<=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[26, 15];
+        RightV = arrRptData[13, 15];
+        if (LeftV > RightV)
+        strError += " 行26列15 <= 行13列15 (" + LeftV.ToString() + "<=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[26, 16];
+        RightV = arrRptData[13, 16];
+        if (LeftV > RightV)
+        strError += " 行26列16 <= 行13列16 (" + LeftV.ToString() + "<=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[26, 17];
+        RightV = arrRptData[13, 17];
+        if (LeftV > RightV)
+        strError += " 行26列17 <= 行13列17 (" + LeftV.ToString() + "<=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[26, 18];
+        RightV = arrRptData[13, 18];
+        if (LeftV > RightV)
+        strError += " 行26列18 <= 行13列18 (" + LeftV.ToString() + "<=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[26, 19];
+        RightV = arrRptData[13, 19];
+        if (LeftV > RightV)
+        strError += " 行26列19 <= 行13列19 (" + LeftV.ToString() + "<=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[26, 20];
+        RightV = arrRptData[13, 20];
+        if (LeftV > RightV)
+        strError += " 行26列20 <= 行13列20 (" + LeftV.ToString() + "<=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[26, 21];
+        RightV = arrRptData[13, 21];
+        if (LeftV > RightV)
+        strError += " 行26列21 <= 行13列21 (" + LeftV.ToString() + "<=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[26, 22];
+        RightV = arrRptData[13, 22];
+        if (LeftV > RightV)
+        strError += " 行26列22 <= 行13列22 (" + LeftV.ToString() + "<=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[26, 23];
+        RightV = arrRptData[13, 23];
+        if (LeftV > RightV)
+        strError += " 行26列23 <= 行13列23 (" + LeftV.ToString() + "<=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[26, 24];
+        RightV = arrRptData[13, 24];
+        if (LeftV > RightV)
+        strError += " 行26列24 <= 行13列24 (" + LeftV.ToString() + "<=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[26, 25];
+        RightV = arrRptData[13, 25];
+        if (LeftV > RightV)
+        strError += " 行26列25 <= 行13列25 (" + LeftV.ToString() + "<=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        // Rules in this group differ only in the column index. The range 3 to 27 is the same span
+        // used by group 2 and by the row-6 totals at the end. A change to the table width needs a
+        // matching block in each of those three places.
+        LeftV = arrRptData[26, 26];
+        RightV = arrRptData[13, 26];
+        if (LeftV > RightV)
+        strError += " 行26列26 <= 行13列26 (" + LeftV.ToString() + "<=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[26, 27];
+        RightV = arrRptData[13, 27];
+        if (LeftV > RightV)
+        strError += " 行26列27 <= 行13列27 (" + LeftV.ToString() + "<=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        // Rule group 2, for columns 3 to 27: row 27 must not exceed row 14 plus row 23 in the same
+        // column. Example: [27,5] = 50, [14,5] = 20, [23,5] = 25 gives RightV 45 and the line "
+        // 行27列5 <=( 行14列5 + 行23列5 )(50<=45)".
+        LeftV = arrRptData[27, 3];
+        // The bound is summed in decimal, so fractional entries add exactly, for example 0.1 + 0.2
+        // is exactly 0.3. A sum beyond the decimal range throws OverflowException, which ends the
+        // whole check with no text returned.
+        RightV = arrRptData[14, 3] + arrRptData[23, 3];
+        // Strict test again: row 27 equal to the sum passes. Negative entries are not rejected
+        // anywhere, so a negative row 23 lowers the bound below row 14 alone.
+        if (LeftV > RightV)
+        strError += " 行27列3 <=( 行14列3 + 行23列3 )(" + LeftV.ToString() + "<=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[27, 4];
+        RightV = arrRptData[14, 4] + arrRptData[23, 4];
+        if (LeftV > RightV)
+        strError += " 行27列4 <=( 行14列4 + 行23列4 )(" + LeftV.ToString() + "<=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[27, 5];
+        RightV = arrRptData[14, 5] + arrRptData[23, 5];
+        if (LeftV > RightV)
+        strError += " 行27列5 <=( 行14列5 + 行23列5 )(" + LeftV.ToString() + "<=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[27, 6];
+        RightV = arrRptData[14, 6] + arrRptData[23, 6];
+        if (LeftV > RightV)
+        strError += " 行27列6 <=( 行14列6 + 行23列6 )(" + LeftV.ToString() + "<=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[27, 7];
+        RightV = arrRptData[14, 7] + arrRptData[23, 7];
+        if (LeftV > RightV)
+        strError += " 行27列7 <=( 行14列7 + 行23列7 )(" + LeftV.ToString() + "<=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[27, 8];
+        RightV = arrRptData[14, 8] + arrRptData[23, 8];
+        if (LeftV > RightV)
+        strError += " 行27列8 <=( 行14列8 + 行23列8 )(" + LeftV.ToString() + "<=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[27, 9];
+        RightV = arrRptData[14, 9] + arrRptData[23, 9];
+        if (LeftV > RightV)
+        strError += " 行27列9 <=( 行14列9 + 行23列9 )(" + LeftV.ToString() + "<=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[27, 10];
+        RightV = arrRptData[14, 10] + arrRptData[23, 10];
+        if (LeftV > RightV)
+        strError += " 行27列10 <=( 行14列10 + 行23列10 )(" + LeftV.ToString() + "<=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[27, 11];
+        RightV = arrRptData[14, 11] + arrRptData[23, 11];
+        if (LeftV > RightV)
+        strError += " 行27列11 <=( 行14列11 + 行23列11 )(" + LeftV.ToString() + "<=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[27, 12];
+        RightV = arrRptData[14, 12] + arrRptData[23, 12];
+        if (LeftV > RightV)
+        strError += " 行27列12 <=( 行14列12 + 行23列12 )(" + LeftV.ToString() + "<=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[27, 13];
+        RightV = arrRptData[14, 13] + arrRptData[23, 13];
+        if (LeftV > RightV)
+        strError += " 行27列13 <=( 行14列13 + 行23列13 )(" + LeftV.ToString() + "<=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[27, 14];
+        RightV = arrRptData[14, 14] + arrRptData[23, 14];
+        if (LeftV > RightV)
+        strError += " 行27列14 <=( 行14列14 + 行23列14 )(" + LeftV.ToString() + "<=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[27, 15];
+        RightV = arrRptData[14, 15] + arrRptData[23, 15];
+        if (LeftV > RightV)
+        strError += " 行27列15 <=( 行14列15 + 行23列15 )(" + LeftV.ToString() + "<=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[27, 16];
+        RightV = arrRptData[14, 16] + arrRptData[23, 16];
+        if (LeftV > RightV)
+        strError += " 行27列16 <=( 行14列16 + 行23列16 )(" + LeftV.ToString() + "<=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[27, 17];
+        RightV = arrRptData[14, 17] + arrRptData[23, 17];
+        if (LeftV > RightV)
+        strError += " 行27列17 <=( 行14列17 + 行23列17 )(" + LeftV.ToString() + "<=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[27, 18];
+        RightV = arrRptData[14, 18] + arrRptData[23, 18];
+        if (LeftV > RightV)
+        strError += " 行27列18 <=( 行14列18 + 行23列18 )(" + LeftV.ToString() + "<=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[27, 19];
+        RightV = arrRptData[14, 19] + arrRptData[23, 19];
+        if (LeftV > RightV)
+        strError += " 行27列19 <=( 行14列19 + 行23列19 )(" + LeftV.ToString() + "<=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[27, 20];
+        RightV = arrRptData[14, 20] + arrRptData[23, 20];
+        if (LeftV > RightV)
+        strError += " 行27列20 <=( 行14列20 + 行23列20 )(" + LeftV.ToString() + "<=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[27, 21];
+        RightV = arrRptData[14, 21] + arrRptData[23, 21];
+        if (LeftV > RightV)
+        strError += " 行27列21 <=( 行14列21 + 行23列21 )(" + LeftV.ToString() + "<=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[27, 22];
+        RightV = arrRptData[14, 22] + arrRptData[23, 22];
+        if (LeftV > RightV)
+        strError += " 行27列22 <=( 行14列22 + 行23列22 )(" + LeftV.ToString() + "<=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[27, 23];
+        RightV = arrRptData[14, 23] + arrRptData[23, 23];
+        if (LeftV > RightV)
+        strError += " 行27列23 <=( 行14列23 + 行23列23 )(" + LeftV.ToString() + "<=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[27, 24];
+        RightV = arrRptData[14, 24] + arrRptData[23, 24];
+        if (LeftV > RightV)
+        strError += " 行27列24 <=( 行14列24 + 行23列24 )(" + LeftV.ToString() + "<=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[27, 25];
+        RightV = arrRptData[14, 25] + arrRptData[23, 25];
+        if (LeftV > RightV)
+        strError += " 行27列25 <=( 行14列25 + 行23列25 )(" + LeftV.ToString() + "<=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[27, 26];
+        RightV = arrRptData[14, 26] + arrRptData[23, 26];
+        if (LeftV > RightV)
+        strError += " 行27列26 <=( 行14列26 + 行23列26 )(" + LeftV.ToString() + "<=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        // This is the last column of group 2. Rows 26 and 27 are bounded only by these two groups,
+        // not by any equality, and both sit outside the row-6 totals at the end.
+        LeftV = arrRptData[27, 27];
+        RightV = arrRptData[14, 27] + arrRptData[23, 27];
+        if (LeftV > RightV)
+        strError += " 行27列27 <=( 行14列27 + 行23列27 )(" + LeftV.ToString() + "<=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        // Rule group 3, for rows 6 to 27: column 3 must be at least column 4 in the same row. The
+        // test is strict less-than, so equal values pass. Example: [6,3] = 10, [6,4] = 12 gives "
+        // 行6列3 >= 行6列4 (10>=12)".
+        LeftV = arrRptData[6, 3];
+        RightV = arrRptData[6, 4];
+        if (LeftV < RightV)
+        strError += " 行6列3 >= 行6列4 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[7, 3];
+        RightV = arrRptData[7, 4];
+        if (LeftV < RightV)
+        strError += " 行7列3 >= 行7列4 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[8, 3];
+        RightV = arrRptData[8, 4];
+        if (LeftV < RightV)
+        strError += " 行8列3 >= 行8列4 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[9, 3];
+        RightV = arrRptData[9, 4];
+        if (LeftV < RightV)
+        strError += " 行9列3 >= 行9列4 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[10, 3];
+        RightV = arrRptData[10, 4];
+        if (LeftV < RightV)
+        strError += " 行10列3 >= 行10列4 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[11, 3];
+        RightV = arrRptData[11, 4];
+        if (LeftV < RightV)
+        strError += " 行11列3 >= 行11列4 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[12, 3];
+        RightV = arrRptData[12, 4];
+        if (LeftV < RightV)
+        strError += " 行12列3 >= 行12列4 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        // Row 13 is bound here by its own column 3, and in group 1 it is also the upper limit for
+        // row 26. A low value in [13,4] can make [26,4] fail without [26,4] itself changing.
+        LeftV = arrRptData[13, 3];
+        RightV = arrRptData[13, 4];
+        if (LeftV < RightV)
+        strError += " 行13列3 >= 行13列4 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[14, 3];
+        RightV = arrRptData[14, 4];
+        if (LeftV < RightV)
+        strError += " 行14列3 >= 行14列4 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[15, 3];
+        RightV = arrRptData[15, 4];
+        if (LeftV < RightV)
+        strError += " 行15列3 >= 行15列4 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[16, 3];
+        RightV = arrRptData[16, 4];
+        if (LeftV < RightV)
+        strError += " 行16列3 >= 行16列4 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[17, 3];
+        RightV = arrRptData[17, 4];
+        if (LeftV < RightV)
+        strError += " 行17列3 >= 行17列4 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[18, 3];
+        RightV = arrRptData[18, 4];
+        if (LeftV < RightV)
+        strError += " 行18列3 >= 行18列4 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[19, 3];
+        RightV = arrRptData[19, 4];
+        if (LeftV < RightV)
+        strError += " 行19列3 >= 行19列4 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[20, 3];
+        RightV = arrRptData[20, 4];
+        if (LeftV < RightV)
+        strError += " 行20列3 >= 行20列4 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[21, 3];
+        RightV = arrRptData[21, 4];
+        if (LeftV < RightV)
+        strError += " 行21列3 >= 行21列4 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[22, 3];
+        RightV = arrRptData[22, 4];
+        if (LeftV < RightV)
+        strError += " 行22列3 >= 行22列4 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[23, 3];
+        RightV = arrRptData[23, 4];
+        if (LeftV < RightV)
+        strError += " 行23列3 >= 行23列4 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[24, 3];
+        RightV = arrRptData[24, 4];
+        if (LeftV < RightV)
+        strError += " 行24列3 >= 行24列4 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[25, 3];
+        RightV = arrRptData[25, 4];
+        if (LeftV < RightV)
+        strError += " 行25列3 >= 行25列4 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[26, 3];
+        RightV = arrRptData[26, 4];
+        if (LeftV < RightV)
+        strError += " 行26列3 >= 行26列4 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        // Rows 26 and 27 get the same column-3 bounds as rows 6 to 25, even though they are left
+        // out of the row-6 totals below.
+        LeftV = arrRptData[27, 3];
+        RightV = arrRptData[27, 4];
+        if (LeftV < RightV)
+        strError += " 行27列3 >= 行27列4 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        // Rule group 4, for rows 6 to 27: column 3 must be at least column 5. This is built and
+        // reported the same way as group 3; only the compared column differs.
+        LeftV = arrRptData[6, 3];
+        RightV = arrRptData[6, 5];
+        if (LeftV < RightV)
+        strError += " 行6列3 >= 行6列5 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[7, 3];
+        RightV = arrRptData[7, 5];
+        if (LeftV < RightV)
+        strError += " 行7列3 >= 行7列5 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[8, 3];
+        RightV = arrRptData[8, 5];
+        if (LeftV < RightV)
+        strError += " 行8列3 >= 行8列5 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[9, 3];
+        RightV = arrRptData[9, 5];
+        if (LeftV < RightV)
+        strError += " 行9列3 >= 行9列5 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[10, 3];
+        RightV = arrRptData[10, 5];
+        if (LeftV < RightV)
+        strError += " 行10列3 >= 行10列5 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[11, 3];
+        RightV = arrRptData[11, 5];
+        if (LeftV < RightV)
+        strError += " 行11列3 >= 行11列5 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[12, 3];
+        RightV = arrRptData[12, 5];
+        if (LeftV < RightV)
+        strError += " 行12列3 >= 行12列5 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[13, 3];
+        RightV = arrRptData[13, 5];
+        if (LeftV < RightV)
+        strError += " 行13列3 >= 行13列5 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[14, 3];
+        RightV = arrRptData[14, 5];
+        if (LeftV < RightV)
+        strError += " 行14列3 >= 行14列5 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[15, 3];
+        RightV = arrRptData[15, 5];
+        if (LeftV < RightV)
+        strError += " 行15列3 >= 行15列5 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[16, 3];
+        RightV = arrRptData[16, 5];
+        if (LeftV < RightV)
+        strError += " 行16列3 >= 行16列5 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[17, 3];
+        RightV = arrRptData[17, 5];
+        if (LeftV < RightV)
+        strError += " 行17列3 >= 行17列5 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[18, 3];
+        RightV = arrRptData[18, 5];
+        if (LeftV < RightV)
+        strError += " 行18列3 >= 行18列5 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[19, 3];
+        RightV = arrRptData[19, 5];
+        if (LeftV < RightV)
+        strError += " 行19列3 >= 行19列5 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[20, 3];
+        RightV = arrRptData[20, 5];
+        if (LeftV < RightV)
+        strError += " 行20列3 >= 行20列5 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[21, 3];
+        RightV = arrRptData[21, 5];
+        if (LeftV < RightV)
+        strError += " 行21列3 >= 行21列5 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[22, 3];
+        RightV = arrRptData[22, 5];
+        if (LeftV < RightV)
+        strError += " 行22列3 >= 行22列5 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[23, 3];
+        RightV = arrRptData[23, 5];
+        if (LeftV < RightV)
+        strError += " 行23列3 >= 行23列5 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[24, 3];
+        RightV = arrRptData[24, 5];
+        if (LeftV < RightV)
+        strError += " 行24列3 >= 行24列5 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[25, 3];
+        RightV = arrRptData[25, 5];
+        if (LeftV < RightV)
+        strError += " 行25列3 >= 行25列5 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[26, 3];
+        RightV = arrRptData[26, 5];
+        if (LeftV < RightV)
+        strError += " 行26列3 >= 行26列5 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[27, 3];
+        RightV = arrRptData[27, 5];
+        if (LeftV < RightV)
+        strError += " 行27列3 >= 行27列5 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        // Rule group 5, for rows 6 to 27: column 3 must be at least column 6. Columns 6, 7 and 8
+        // are bounded one by one in groups 5 to 7 and again as a sum in group 9.
+        LeftV = arrRptData[6, 3];
+        RightV = arrRptData[6, 6];
+        if (LeftV < RightV)
+        strError += " 行6列3 >= 行6列6 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[7, 3];
+        RightV = arrRptData[7, 6];
+        if (LeftV < RightV)
+        strError += " 行7列3 >= 行7列6 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[8, 3];
+        RightV = arrRptData[8, 6];
+        if (LeftV < RightV)
+        strError += " 行8列3 >= 行8列6 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[9, 3];
+        RightV = arrRptData[9, 6];
+        if (LeftV < RightV)
+        strError += " 行9列3 >= 行9列6 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[10, 3];
+        RightV = arrRptData[10, 6];
+        if (LeftV < RightV)
+        strError += " 行10列3 >= 行10列6 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[11, 3];
+        RightV = arrRptData[11, 6];
+        if (LeftV < RightV)
+        strError += " 行11列3 >= 行11列6 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[12, 3];
+        RightV = arrRptData[12, 6];
+        if (LeftV < RightV)
+        strError += " 行12列3 >= 行12列6 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[13, 3];
+        RightV = arrRptData[13, 6];
+        if (LeftV < RightV)
+        strError += " 行13列3 >= 行13列6 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[14, 3];
+        RightV = arrRptData[14, 6];
+        if (LeftV < RightV)
+        strError += " 行14列3 >= 行14列6 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[15, 3];
+        RightV = arrRptData[15, 6];
+        if (LeftV < RightV)
+        strError += " 行15列3 >= 行15列6 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[16, 3];
+        RightV = arrRptData[16, 6];
+        if (LeftV < RightV)
+        strError += " 行16列3 >= 行16列6 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[17, 3];
+        RightV = arrRptData[17, 6];
+        if (LeftV < RightV)
+        strError += " 行17列3 >= 行17列6 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[18, 3];
+        RightV = arrRptData[18, 6];
+        if (LeftV < RightV)
+        strError += " 行18列3 >= 行18列6 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[19, 3];
+        RightV = arrRptData[19, 6];
+        if (LeftV < RightV)
+        strError += " 行19列3 >= 行19列6 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[20, 3];
+        RightV = arrRptData[20, 6];
+        if (LeftV < RightV)
+        strError += " 行20列3 >= 行20列6 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[21, 3];
+        RightV = arrRptData[21, 6];
+        if (LeftV < RightV)
+        strError += " 行21列3 >= 行21列6 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[22, 3];
+        RightV = arrRptData[22, 6];
+        if (LeftV < RightV)
+        strError += " 行22列3 >= 行22列6 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[23, 3];
+        RightV = arrRptData[23, 6];
+        if (LeftV < RightV)
+        strError += " 行23列3 >= 行23列6 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[24, 3];
+        RightV = arrRptData[24, 6];
+        if (LeftV < RightV)
+        strError += " 行24列3 >= 行24列6 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[25, 3];
+        RightV = arrRptData[25, 6];
+        if (LeftV < RightV)
+        strError += " 行25列3 >= 行25列6 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[26, 3];
+        RightV = arrRptData[26, 6];
+        if (LeftV < RightV)
+        strError += " 行26列3 >= 行26列6 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[27, 3];
+        RightV = arrRptData[27, 6];
+        if (LeftV < RightV)
+        strError += " 行27列3 >= 行27列6 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        // Rule group 6, for rows 6 to 27: column 3 must be at least column 7.
+        LeftV = arrRptData[6, 3];
+        RightV = arrRptData[6, 7];
+        if (LeftV < RightV)
+        strError += " 行6列3 >= 行6列7 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[7, 3];
+        RightV = arrRptData[7, 7];
+        if (LeftV < RightV)
+        strError += " 行7列3 >= 行7列7 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[8, 3];
+        RightV = arrRptData[8, 7];
+        if (LeftV < RightV)
+        strError += " 行8列3 >= 行8列7 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[9, 3];
+        RightV = arrRptData[9, 7];
+        if (LeftV < RightV)
+        strError += " 行9列3 >= 行9列7 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[10, 3];
+        RightV = arrRptData[10, 7];
+        if (LeftV < RightV)
+        strError += " 行10列3 >= 行10列7 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[11, 3];
+        RightV = arrRptData[11, 7];
+        if (LeftV < RightV)
+        strError += " 行11列3 >= 行11列7 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[12, 3];
+        RightV = arrRptData[12, 7];
+        if (LeftV < RightV)
+        strError += " 行12列3 >= 行12列7 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[13, 3];
+        RightV = arrRptData[13, 7];
+        if (LeftV < RightV)
+        strError += " 行13列3 >= 行13列7 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[14, 3];
+        RightV = arrRptData[14, 7];
+        if (LeftV < RightV)
+        strError += " 行14列3 >= 行14列7 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[15, 3];
+        RightV = arrRptData[15, 7];
+        if (LeftV < RightV)
+        strError += " 行15列3 >= 行15列7 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[16, 3];
+        RightV = arrRptData[16, 7];
+        if (LeftV < RightV)
+        strError += " 行16列3 >= 行16列7 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[17, 3];
+        RightV = arrRptData[17, 7];
+        if (LeftV < RightV)
+        strError += " 行17列3 >= 行17列7 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[18, 3];
+        RightV = arrRptData[18, 7];
+        if (LeftV < RightV)
+        strError += " 行18列3 >= 行18列7 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[19, 3];
+        RightV = arrRptData[19, 7];
+        if (LeftV < RightV)
+        strError += " 行19列3 >= 行19列7 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[20, 3];
+        RightV = arrRptData[20, 7];
+        if (LeftV < RightV)
+        strError += " 行20列3 >= 行20列7 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[21, 3];
+        RightV = arrRptData[21, 7];
+        if (LeftV < RightV)
+        strError += " 行21列3 >= 行21列7 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[22, 3];
+        RightV = arrRptData[22, 7];
+        if (LeftV < RightV)
+        strError += " 行22列3 >= 行22列7 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[23, 3];
+        RightV = arrRptData[23, 7];
+        if (LeftV < RightV)
+        strError += " 行23列3 >= 行23列7 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[24, 3];
+        RightV = arrRptData[24, 7];
+        if (LeftV < RightV)
+        strError += " 行24列3 >= 行24列7 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[25, 3];
+        RightV = arrRptData[25, 7];
+        if (LeftV < RightV)
+        strError += " 行25列3 >= 行25列7 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[26, 3];
+        RightV = arrRptData[26, 7];
+        if (LeftV < RightV)
+        strError += " 行26列3 >= 行26列7 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[27, 3];
+        RightV = arrRptData[27, 7];
+        if (LeftV < RightV)
+        strError += " 行27列3 >= 行27列7 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        // Rule group 7, for rows 6 to 27: column 3 must be at least column 8.
+        LeftV = arrRptData[6, 3];
+        RightV = arrRptData[6, 8];
+        if (LeftV < RightV)
+        strError += " 行6列3 >= 行6列8 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[7, 3];
+        RightV = arrRptData[7, 8];
+        if (LeftV < RightV)
+        strError += " 行7列3 >= 行7列8 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[8, 3];
+        RightV = arrRptData[8, 8];
+        if (LeftV < RightV)
+        strError += " 行8列3 >= 行8列8 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[9, 3];
+        RightV = arrRptData[9, 8];
+        if (LeftV < RightV)
+        strError += " 行9列3 >= 行9列8 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[10, 3];
+        RightV = arrRptData[10, 8];
+        if (LeftV < RightV)
+        strError += " 行10列3 >= 行10列8 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[11, 3];
+        RightV = arrRptData[11, 8];
+        if (LeftV < RightV)
+        strError += " 行11列3 >= 行11列8 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[12, 3];
+        RightV = arrRptData[12, 8];
+        if (LeftV < RightV)
+        strError += " 行12列3 >= 行12列8 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[13, 3];
+        RightV = arrRptData[13, 8];
+        if (LeftV < RightV)
+        strError += " 行13列3 >= 行13列8 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[14, 3];
+        RightV = arrRptData[14, 8];
+        if (LeftV < RightV)
+        strError += " 行14列3 >= 行14列8 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[15, 3];
+        RightV = arrRptData[15, 8];
+        if (LeftV < RightV)
+        strError += " 行15列3 >= 行15列8 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[16, 3];
+        RightV = arrRptData[16, 8];
+        if (LeftV < RightV)
+        strError += " 行16列3 >= 行16列8 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[17, 3];
+        RightV = arrRptData[17, 8];
+        if (LeftV < RightV)
+        strError += " 行17列3 >= 行17列8 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[18, 3];
+        RightV = arrRptData[18, 8];
+        if (LeftV < RightV)
+        strError += " 行18列3 >= 行18列8 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[19, 3];
+        RightV = arrRptData[19, 8];
+        if (LeftV < RightV)
+        strError += " 行19列3 >= 行19列8 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[20, 3];
+        RightV = arrRptData[20, 8];
+        if (LeftV < RightV)
+        strError += " 行20列3 >= 行20列8 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[21, 3];
+        RightV = arrRptData[21, 8];
+        if (LeftV < RightV)
+        strError += " 行21列3 >= 行21列8 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[22, 3];
+        RightV = arrRptData[22, 8];
+        if (LeftV < RightV)
+        strError += " 行22列3 >= 行22列8 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[23, 3];
+        RightV = arrRptData[23, 8];
+        if (LeftV < RightV)
+        strError += " 行23列3 >= 行23列8 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[24, 3];
+        RightV = arrRptData[24, 8];
+        if (LeftV < RightV)
+        strError += " 行24列3 >= 行24列8 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[25, 3];
+        RightV = arrRptData[25, 8];
+        if (LeftV < RightV)
+        strError += " 行25列3 >= 行25列8 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[26, 3];
+        RightV = arrRptData[26, 8];
+        if (LeftV < RightV)
+        strError += " 行26列3 >= 行26列8 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[27, 3];
+        RightV = arrRptData[27, 8];
+        if (LeftV < RightV)
+        strError += " 行27列3 >= 行27列8 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        // Rule group 8, for rows 6 to 27: column 3 must be at least column 9. Column 9 takes part
+        // in no sum across columns, only in this bound and in the row-6 total for column 9.
+        LeftV = arrRptData[6, 3];
+        RightV = arrRptData[6, 9];
+        if (LeftV < RightV)
+        strError += " 行6列3 >= 行6列9 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[7, 3];
+        RightV = arrRptData[7, 9];
+        if (LeftV < RightV)
+        strError += " 行7列3 >= 行7列9 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[8, 3];
+        RightV = arrRptData[8, 9];
+        if (LeftV < RightV)
+        strError += " 行8列3 >= 行8列9 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[9, 3];
+        RightV = arrRptData[9, 9];
+        if (LeftV < RightV)
+        strError += " 行9列3 >= 行9列9 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[10, 3];
+        RightV = arrRptData[10, 9];
+        if (LeftV < RightV)
+        strError += " 行10列3 >= 行10列9 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[11, 3];
+        RightV = arrRptData[11, 9];
+        if (LeftV < RightV)
+        strError += " 行11列3 >= 行11列9 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[12, 3];
+        RightV = arrRptData[12, 9];
+        if (LeftV < RightV)
+        strError += " 行12列3 >= 行12列9 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[13, 3];
+        RightV = arrRptData[13, 9];
+        if (LeftV < RightV)
+        strError += " 行13列3 >= 行13列9 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[14, 3];
+        RightV = arrRptData[14, 9];
+        if (LeftV < RightV)
+        strError += " 行14列3 >= 行14列9 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[15, 3];
+        RightV = arrRptData[15, 9];
+        if (LeftV < RightV)
+        strError += " 行15列3 >= 行15列9 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[16, 3];
+        RightV = arrRptData[16, 9];
+        if (LeftV < RightV)
+        strError += " 行16列3 >= 行16列9 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[17, 3];
+        RightV = arrRptData[17, 9];
+        if (LeftV < RightV)
+        strError += " 行17列3 >= 行17列9 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[18, 3];
+        RightV = arrRptData[18, 9];
+        if (LeftV < RightV)
+        strError += " 行18列3 >= 行18列9 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[19, 3];
+        RightV = arrRptData[19, 9];
+        if (LeftV < RightV)
+        strError += " 行19列3 >= 行19列9 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[20, 3];
+        RightV = arrRptData[20, 9];
+        if (LeftV < RightV)
+        strError += " 行20列3 >= 行20列9 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[21, 3];
+        RightV = arrRptData[21, 9];
+        if (LeftV < RightV)
+        strError += " 行21列3 >= 行21列9 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[22, 3];
+        RightV = arrRptData[22, 9];
+        if (LeftV < RightV)
+        strError += " 行22列3 >= 行22列9 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[23, 3];
+        RightV = arrRptData[23, 9];
+        if (LeftV < RightV)
+        strError += " 行23列3 >= 行23列9 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[24, 3];
+        RightV = arrRptData[24, 9];
+        if (LeftV < RightV)
+        strError += " 行24列3 >= 行24列9 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[25, 3];
+        RightV = arrRptData[25, 9];
+        if (LeftV < RightV)
+        strError += " 行25列3 >= 行25列9 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[26, 3];
+        RightV = arrRptData[26, 9];
+        if (LeftV < RightV)
+        strError += " 行26列3 >= 行26列9 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[27, 3];
+        RightV = arrRptData[27, 9];
+        if (LeftV < RightV)
+        strError += " 行27列3 >= 行27列9 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        // Rule group 9, for rows 6 to 27: column 3 must be at least column 6 plus column 7 plus
+        // column 8. Example: [6,3] = 100, [6,6] = 40, [6,7] = 35, [6,8] = 30. Each single bound in
+        // groups 5 to 7 passes, but RightV is 105, so only this line is added: " 行6列3 >=( 行6列6 +
+        // 行6列7 + 行6列8 )(100>=105)".
+        LeftV = arrRptData[6, 3];
+        // When the three cells are all non-negative, passing this sum implies passing groups 5 to
+        // 7. Those groups still run, and each can add its own line for the same row. With a
+        // negative cell, a single bound can fail while this sum passes. For example, 100 with 110,
+        // -20 and 0 sums to 90.
+        RightV = arrRptData[6, 6] + arrRptData[6, 7] + arrRptData[6, 8];
+        if (LeftV < RightV)
+        strError += " 行6列3 >=( 行6列6 + 行6列7 + 行6列8 )(" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[7, 3];
+        RightV = arrRptData[7, 6] + arrRptData[7, 7] + arrRptData[7, 8];
+        if (LeftV < RightV)
+        strError += " 行7列3 >=( 行7列6 + 行7列7 + 行7列8 )(" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[8, 3];
+        RightV = arrRptData[8, 6] + arrRptData[8, 7] + arrRptData[8, 8];
+        if (LeftV < RightV)
+        strError += " 行8列3 >=( 行8列6 + 行8列7 + 行8列8 )(" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[9, 3];
+        RightV = arrRptData[9, 6] + arrRptData[9, 7] + arrRptData[9, 8];
+        if (LeftV < RightV)
+        strError += " 行9列3 >=( 行9列6 + 行9列7 + 行9列8 )(" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[10, 3];
+        RightV = arrRptData[10, 6] + arrRptData[10, 7] + arrRptData[10, 8];
+        if (LeftV < RightV)
+        strError += " 行10列3 >=( 行10列6 + 行10列7 + 行10列8 )(" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[11, 3];
+        RightV = arrRptData[11, 6] + arrRptData[11, 7] + arrRptData[11, 8];
+        if (LeftV < RightV)
+        strError += " 行11列3 >=( 行11列6 + 行11列7 + 行11列8 )(" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[12, 3];
+        RightV = arrRptData[12, 6] + arrRptData[12, 7] + arrRptData[12, 8];
+        if (LeftV < RightV)
+        strError += " 行12列3 >=( 行12列6 + 行12列7 + 行12列8 )(" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[13, 3];
+        RightV = arrRptData[13, 6] + arrRptData[13, 7] + arrRptData[13, 8];
+        if (LeftV < RightV)
+        strError += " 行13列3 >=( 行13列6 + 行13列7 + 行13列8 )(" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[14, 3];
+        RightV = arrRptData[14, 6] + arrRptData[14, 7] + arrRptData[14, 8];
+        if (LeftV < RightV)
+        strError += " 行14列3 >=( 行14列6 + 行14列7 + 行14列8 )(" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[15, 3];
+        RightV = arrRptData[15, 6] + arrRptData[15, 7] + arrRptData[15, 8];
+        if (LeftV < RightV)
+        strError += " 行15列3 >=( 行15列6 + 行15列7 + 行15列8 )(" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[16, 3];
+        RightV = arrRptData[16, 6] + arrRptData[16, 7] + arrRptData[16, 8];
+        if (LeftV < RightV)
+        strError += " 行16列3 >=( 行16列6 + 行16列7 + 行16列8 )(" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[17, 3];
+        RightV = arrRptData[17, 6] + arrRptData[17, 7] + arrRptData[17, 8];
+        if (LeftV < RightV)
+        strError += " 行17列3 >=( 行17列6 + 行17列7 + 行17列8 )(" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[18, 3];
+        RightV = arrRptData[18, 6] + arrRptData[18, 7] + arrRptData[18, 8];
+        if (LeftV < RightV)
+        strError += " 行18列3 >=( 行18列6 + 行18列7 + 行18列8 )(" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[19, 3];
+        RightV = arrRptData[19, 6] + arrRptData[19, 7] + arrRptData[19, 8];
+        if (LeftV < RightV)
+        strError += " 行19列3 >=( 行19列6 + 行19列7 + 行19列8 )(" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[20, 3];
+        RightV = arrRptData[20, 6] + arrRptData[20, 7] + arrRptData[20, 8];
+        if (LeftV < RightV)
+        strError += " 行20列3 >=( 行20列6 + 行20列7 + 行20列8 )(" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[21, 3];
+        RightV = arrRptData[21, 6] + arrRptData[21, 7] + arrRptData[21, 8];
+        if (LeftV < RightV)
+        strError += " 行21列3 >=( 行21列6 + 行21列7 + 行21列8 )(" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[22, 3];
+        RightV = arrRptData[22, 6] + arrRptData[22, 7] + arrRptData[22, 8];
+        if (LeftV < RightV)
+        strError += " 行22列3 >=( 行22列6 + 行22列7 + 行22列8 )(" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[23, 3];
+        RightV = arrRptData[23, 6] + arrRptData[23, 7] + arrRptData[23, 8];
+        if (LeftV < RightV)
+        strError += " 行23列3 >=( 行23列6 + 行23列7 + 行23列8 )(" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[24, 3];
+        RightV = arrRptData[24, 6] + arrRptData[24, 7] + arrRptData[24, 8];
+        if (LeftV < RightV)
+        strError += " 行24列3 >=( 行24列6 + 行24列7 + 行24列8 )(" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[25, 3];
+        RightV = arrRptData[25, 6] + arrRptData[25, 7] + arrRptData[25, 8];
+        if (LeftV < RightV)
+        strError += " 行25列3 >=( 行25列6 + 行25列7 + 行25列8 )(" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[26, 3];
+        RightV = arrRptData[26, 6] + arrRptData[26, 7] + arrRptData[26, 8];
+        if (LeftV < RightV)
+        strError += " 行26列3 >=( 行26列6 + 行26列7 + 行26列8 )(" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[27, 3];
+        RightV = arrRptData[27, 6] + arrRptData[27, 7] + arrRptData[27, 8];
+        if (LeftV < RightV)
+        strError += " 行27列3 >=( 行27列6 + 行27列7 + 行27列8 )(" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        // Rule group 10, for rows 6 to 27: column 3 must equal column 10 plus 11 plus 12 plus 13
+        // exactly. Example: 100 against 40 + 30 + 20 + 5 = 95 gives " 行6列3 =( 行6列10 + 行6列11 +
+        // 行6列12 + 行6列13 )(100==95)".
+        LeftV = arrRptData[6, 3];
+        // Columns 10 to 13, 14 to 17 and 18 to 27 are three separate splits of column 3. Every
+        // column from 10 to 27 belongs to exactly one of them.
+        RightV = arrRptData[6, 10] + arrRptData[6, 11] + arrRptData[6, 12] + arrRptData[6, 13];
+        // Decimal equality has no tolerance, so a difference of 0.01 is reported like any other.
+        // Scale does not count: 100.0 and 100.00 compare equal and add no line, even though they
+        // print differently. The rule is written with "=" and the actual values with "==".
+        if (LeftV != RightV)
+        strError += " 行6列3 =( 行6列10 + 行6列11 + 行6列12 + 行6列13 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[7, 3];
+        RightV = arrRptData[7, 10] + arrRptData[7, 11] + arrRptData[7, 12] + arrRptData[7, 13];
+        if (LeftV != RightV)
+        strError += " 行7列3 =( 行7列10 + 行7列11 + 行7列12 + 行7列13 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[8, 3];
+        RightV = arrRptData[8, 10] + arrRptData[8, 11] + arrRptData[8, 12] + arrRptData[8, 13];
+        if (LeftV != RightV)
+        strError += " 行8列3 =( 行8列10 + 行8列11 + 行8列12 + 行8列13 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[9, 3];
+        RightV = arrRptData[9, 10] + arrRptData[9, 11] + arrRptData[9, 12] + arrRptData[9, 13];
+        if (LeftV != RightV)
+        strError += " 行9列3 =( 行9列10 + 行9列11 + 行9列12 + 行9列13 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[10, 3];
+        RightV = arrRptData[10, 10] + arrRptData[10, 11] + arrRptData[10, 12] + arrRptData[10, 13];
+        if (LeftV != RightV)
+        strError += " 行10列3 =( 行10列10 + 行10列11 + 行10列12 + 行10列13 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[11, 3];
+        RightV = arrRptData[11, 10] + arrRptData[11, 11] + arrRptData[11, 12] + arrRptData[11, 13];
+        if (LeftV != RightV)
+        strError += " 行11列3 =( 行11列10 + 行11列11 + 行11列12 + 行11列13 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[12, 3];
+        RightV = arrRptData[12, 10] + arrRptData[12, 11] + arrRptData[12, 12] + arrRptData[12, 13];
+        if (LeftV != RightV)
+        strError += " 行12列3 =( 行12列10 + 行12列11 + 行12列12 + 行12列13 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[13, 3];
+        RightV = arrRptData[13, 10] + arrRptData[13, 11] + arrRptData[13, 12] + arrRptData[13, 13];
+        if (LeftV != RightV)
+        strError += " 行13列3 =( 行13列10 + 行13列11 + 行13列12 + 行13列13 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[14, 3];
+        RightV = arrRptData[14, 10] + arrRptData[14, 11] + arrRptData[14, 12] + arrRptData[14, 13];
+        if (LeftV != RightV)
+        strError += " 行14列3 =( 行14列10 + 行14列11 + 行14列12 + 行14列13 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[15, 3];
+        RightV = arrRptData[15, 10] + arrRptData[15, 11] + arrRptData[15, 12] + arrRptData[15, 13];
+        if (LeftV != RightV)
+        strError += " 行15列3 =( 行15列10 + 行15列11 + 行15列12 + 行15列13 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[16, 3];
+        RightV = arrRptData[16, 10] + arrRptData[16, 11] + arrRptData[16, 12] + arrRptData[16, 13];
+        if (LeftV != RightV)
+        strError += " 行16列3 =( 行16列10 + 行16列11 + 行16列12 + 行16列13 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[17, 3];
+        RightV = arrRptData[17, 10] + arrRptData[17, 11] + arrRptData[17, 12] + arrRptData[17, 13];
+        if (LeftV != RightV)
+        strError += " 行17列3 =( 行17列10 + 行17列11 + 行17列12 + 行17列13 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[18, 3];
+        RightV = arrRptData[18, 10] + arrRptData[18, 11] + arrRptData[18, 12] + arrRptData[18, 13];
+        if (LeftV != RightV)
+        strError += " 行18列3 =( 行18列10 + 行18列11 + 行18列12 + 行18列13 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[19, 3];
+        RightV = arrRptData[19, 10] + arrRptData[19, 11] + arrRptData[19, 12] + arrRptData[19, 13];
+        if (LeftV != RightV)
+        strError += " 行19列3 =( 行19列10 + 行19列11 + 行19列12 + 行19列13 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[20, 3];
+        RightV = arrRptData[20, 10] + arrRptData[20, 11] + arrRptData[20, 12] + arrRptData[20, 13];
+        if (LeftV != RightV)
+        strError += " 行20列3 =( 行20列10 + 行20列11 + 行20列12 + 行20列13 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[21, 3];
+        RightV = arrRptData[21, 10] + arrRptData[21, 11] + arrRptData[21, 12] + arrRptData[21, 13];
+        if (LeftV != RightV)
+        strError += " 行21列3 =( 行21列10 + 行21列11 + 行21列12 + 行21列13 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[22, 3];
+        RightV = arrRptData[22, 10] + arrRptData[22, 11] + arrRptData[22, 12] + arrRptData[22, 13];
+        if (LeftV != RightV)
+        strError += " 行22列3 =( 行22列10 + 行22列11 + 行22列12 + 行22列13 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[23, 3];
+        RightV = arrRptData[23, 10] + arrRptData[23, 11] + arrRptData[23, 12] + arrRptData[23, 13];
+        if (LeftV != RightV)
+        strError += " 行23列3 =( 行23列10 + 行23列11 + 行23列12 + 行23列13 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[24, 3];
+        RightV = arrRptData[24, 10] + arrRptData[24, 11] + arrRptData[24, 12] + arrRptData[24, 13];
+        if (LeftV != RightV)
+        strError += " 行24列3 =( 行24列10 + 行24列11 + 行24列12 + 行24列13 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[25, 3];
+        RightV = arrRptData[25, 10] + arrRptData[25, 11] + arrRptData[25, 12] + arrRptData[25, 13];
+        if (LeftV != RightV)
+        strError += " 行25列3 =( 行25列10 + 行25列11 + 行25列12 + 行25列13 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[26, 3];
+        RightV = arrRptData[26, 10] + arrRptData[26, 11] + arrRptData[26, 12] + arrRptData[26, 13];
+        if (LeftV != RightV)
+        strError += " 行26列3 =( 行26列10 + 行26列11 + 行26列12 + 行26列13 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        // Rows 26 and 27 must also split exactly, so they need their own four-column breakdown
+        // even though they are not part of the row-6 total.
+        LeftV = arrRptData[27, 3];
+        RightV = arrRptData[27, 10] + arrRptData[27, 11] + arrRptData[27, 12] + arrRptData[27, 13];
+        if (LeftV != RightV)
+        strError += " 行27列3 =( 行27列10 + 行27列11 + 行27列12 + 行27列13 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        // Rule group 11, for rows 6 to 27: column 3 must equal column 14 plus 15 plus 16 plus 17
+        // exactly. When this group and group 10 both pass for a row, the two four-column sums are
+        // equal to each other, because both equal column 3.
+        LeftV = arrRptData[6, 3];
+        RightV = arrRptData[6, 14] + arrRptData[6, 15] + arrRptData[6, 16] + arrRptData[6, 17];
+        // Same exact test as group 10. Example: 100 against 50 + 25 + 25 + 0 = 100 adds nothing;
+        // 100 against 50 + 25 + 25 + 1 = 101 adds "(100==101)".
+        if (LeftV != RightV)
+        strError += " 行6列3 =( 行6列14 + 行6列15 + 行6列16 + 行6列17 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[7, 3];
+        RightV = arrRptData[7, 14] + arrRptData[7, 15] + arrRptData[7, 16] + arrRptData[7, 17];
+        if (LeftV != RightV)
+        strError += " 行7列3 =( 行7列14 + 行7列15 + 行7列16 + 行7列17 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[8, 3];
+        RightV = arrRptData[8, 14] + arrRptData[8, 15] + arrRptData[8, 16] + arrRptData[8, 17];
+        if (LeftV != RightV)
+        strError += " 行8列3 =( 行8列14 + 行8列15 + 行8列16 + 行8列17 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[9, 3];
+        RightV = arrRptData[9, 14] + arrRptData[9, 15] + arrRptData[9, 16] + arrRptData[9, 17];
+        if (LeftV != RightV)
+        strError += " 行9列3 =( 行9列14 + 行9列15 + 行9列16 + 行9列17 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[10, 3];
+        RightV = arrRptData[10, 14] + arrRptData[10, 15] + arrRptData[10, 16] + arrRptData[10, 17];
+        if (LeftV != RightV)
+        strError += " 行10列3 =( 行10列14 + 行10列15 + 行10列16 + 行10列17 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[11, 3];
+        RightV = arrRptData[11, 14] + arrRptData[11, 15] + arrRptData[11, 16] + arrRptData[11, 17];
+        if (LeftV != RightV)
+        strError += " 行11列3 =( 行11列14 + 行11列15 + 行11列16 + 行11列17 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[12, 3];
+        RightV = arrRptData[12, 14] + arrRptData[12, 15] + arrRptData[12, 16] + arrRptData[12, 17];
+        if (LeftV != RightV)
+        strError += " 行12列3 =( 行12列14 + 行12列15 + 行12列16 + 行12列17 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[13, 3];
+        RightV = arrRptData[13, 14] + arrRptData[13, 15] + arrRptData[13, 16] + arrRptData[13, 17];
+        if (LeftV != RightV)
+        strError += " 行13列3 =( 行13列14 + 行13列15 + 行13列16 + 行13列17 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[14, 3];
+        RightV = arrRptData[14, 14] + arrRptData[14, 15] + arrRptData[14, 16] + arrRptData[14, 17];
+        if (LeftV != RightV)
+        strError += " 行14列3 =( 行14列14 + 行14列15 + 行14列16 + 行14列17 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[15, 3];
+        RightV = arrRptData[15, 14] + arrRptData[15, 15] + arrRptData[15, 16] + arrRptData[15, 17];
+        if (LeftV != RightV)
+        strError += " 行15列3 =( 行15列14 + 行15列15 + 行15列16 + 行15列17 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[16, 3];
+        RightV = arrRptData[16, 14] + arrRptData[16, 15] + arrRptData[16, 16] + arrRptData[16, 17];
+        if (LeftV != RightV)
+        strError += " 行16列3 =( 行16列14 + 行16列15 + 行16列16 + 行16列17 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[17, 3];
+        RightV = arrRptData[17, 14] + arrRptData[17, 15] + arrRptData[17, 16] + arrRptData[17, 17];
+        if (LeftV != RightV)
+        strError += " 行17列3 =( 行17列14 + 行17列15 + 行17列16 + 行17列17 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[18, 3];
+        RightV = arrRptData[18, 14] + arrRptData[18, 15] + arrRptData[18, 16] + arrRptData[18, 17];
+        if (LeftV != RightV)
+        strError += " 行18列3 =( 行18列14 + 行18列15 + 行18列16 + 行18列17 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[19, 3];
+        RightV = arrRptData[19, 14] + arrRptData[19, 15] + arrRptData[19, 16] + arrRptData[19, 17];
+        if (LeftV != RightV)
+        strError += " 行19列3 =( 行19列14 + 行19列15 + 行19列16 + 行19列17 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[20, 3];
+        RightV = arrRptData[20, 14] + arrRptData[20, 15] + arrRptData[20, 16] + arrRptData[20, 17];
+        if (LeftV != RightV)
+        strError += " 行20列3 =( 行20列14 + 行20列15 + 行20列16 + 行20列17 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[21, 3];
+        RightV = arrRptData[21, 14] + arrRptData[21, 15] + arrRptData[21, 16] + arrRptData[21, 17];
+        if (LeftV != RightV)
+        strError += " 行21列3 =( 行21列14 + 行21列15 + 行21列16 + 行21列17 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[22, 3];
+        RightV = arrRptData[22, 14] + arrRptData[22, 15] + arrRptData[22, 16] + arrRptData[22, 17];
+        if (LeftV != RightV)
+        strError += " 行22列3 =( 行22列14 + 行22列15 + 行22列16 + 行22列17 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[23, 3];
+        RightV = arrRptData[23, 14] + arrRptData[23, 15] + arrRptData[23, 16] + arrRptData[23, 17];
+        if (LeftV != RightV)
+        strError += " 行23列3 =( 行23列14 + 行23列15 + 行23列16 + 行23列17 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[24, 3];
+        RightV = arrRptData[24, 14] + arrRptData[24, 15] + arrRptData[24, 16] + arrRptData[24, 17];
+        if (LeftV != RightV)
+        strError += " 行24列3 =( 行24列14 + 行24列15 + 行24列16 + 行24列17 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[25, 3];
+        RightV = arrRptData[25, 14] + arrRptData[25, 15] + arrRptData[25, 16] + arrRptData[25, 17];
+        if (LeftV != RightV)
+        strError += " 行25列3 =( 行25列14 + 行25列15 + 行25列16 + 行25列17 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[26, 3];
+        RightV = arrRptData[26, 14] + arrRptData[26, 15] + arrRptData[26, 16] + arrRptData[26, 17];
+        if (LeftV != RightV)
+        strError += " 行26列3 =( 行26列14 + 行26列15 + 行26列16 + 行26列17 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[27, 3];
+        RightV = arrRptData[27, 14] + arrRptData[27, 15] + arrRptData[27, 16] + arrRptData[27, 17];
+        if (LeftV != RightV)
+        strError += " 行27列3 =( 行27列14 + 行27列15 + 行27列16 + 行27列17 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        // Rule group 12, for rows 6 to 27: column 3 must equal the sum of the ten columns 18 to 27
+        // exactly.
+        LeftV = arrRptData[6, 3];
+        // Ten terms are summed in order in decimal. Fractional entries add without rounding drift,
+        // but the total can still overflow and throw, like any decimal sum here.
+        RightV = arrRptData[6, 18] + arrRptData[6, 19] + arrRptData[6, 20] + arrRptData[6, 21] + arrRptData[6, 22] + arrRptData[6, 23] + arrRptData[6, 24] + arrRptData[6, 25] + arrRptData[6, 26] + arrRptData[6, 27];
+        if (LeftV != RightV)
+        strError += " 行6列3 =( 行6列18 + 行6列19 + 行6列20 + 行6列21 + 行6列22 + 行6列23 + 行6列24 + 行6列25 + 行6列26 + 行6列27 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[7, 3];
+        RightV = arrRptData[7, 18] + arrRptData[7, 19] + arrRptData[7, 20] + arrRptData[7, 21] + arrRptData[7, 22] + arrRptData[7, 23] + arrRptData[7, 24] + arrRptData[7, 25] + arrRptData[7, 26] + arrRptData[7, 27];
+        if (LeftV != RightV)
+        strError += " 行7列3 =( 行7列18 + 行7列19 + 行7列20 + 行7列21 + 行7列22 + 行7列23 + 行7列24 + 行7列25 + 行7列26 + 行7列27 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[8, 3];
+        RightV = arrRptData[8, 18] + arrRptData[8, 19] + arrRptData[8, 20] + arrRptData[8, 21] + arrRptData[8, 22] + arrRptData[8, 23] + arrRptData[8, 24] + arrRptData[8, 25] + arrRptData[8, 26] + arrRptData[8, 27];
+        if (LeftV != RightV)
+        strError += " 行8列3 =( 行8列18 + 行8列19 + 行8列20 + 行8列21 + 行8列22 + 行8列23 + 行8列24 + 行8列25 + 行8列26 + 行8列27 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[9, 3];
+        RightV = arrRptData[9, 18] + arrRptData[9, 19] + arrRptData[9, 20] + arrRptData[9, 21] + arrRptData[9, 22] + arrRptData[9, 23] + arrRptData[9, 24] + arrRptData[9, 25] + arrRptData[9, 26] + arrRptData[9, 27];
+        if (LeftV != RightV)
+        strError += " 行9列3 =( 行9列18 + 行9列19 + 行9列20 + 行9列21 + 行9列22 + 行9列23 + 行9列24 + 行9列25 + 行9列26 + 行9列27 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[10, 3];
+        RightV = arrRptData[10, 18] + arrRptData[10, 19] + arrRptData[10, 20] + arrRptData[10, 21] + arrRptData[10, 22] + arrRptData[10, 23] + arrRptData[10, 24] + arrRptData[10, 25] + arrRptData[10, 26] + arrRptData[10, 27];
+        if (LeftV != RightV)
+        strError += " 行10列3 =( 行10列18 + 行10列19 + 行10列20 + 行10列21 + 行10列22 + 行10列23 + 行10列24 + 行10列25 + 行10列26 + 行10列27 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[11, 3];
+        RightV = arrRptData[11, 18] + arrRptData[11, 19] + arrRptData[11, 20] + arrRptData[11, 21] + arrRptData[11, 22] + arrRptData[11, 23] + arrRptData[11, 24] + arrRptData[11, 25] + arrRptData[11, 26] + arrRptData[11, 27];
+        if (LeftV != RightV)
+        strError += " 行11列3 =( 行11列18 + 行11列19 + 行11列20 + 行11列21 + 行11列22 + 行11列23 + 行11列24 + 行11列25 + 行11列26 + 行11列27 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[12, 3];
+        RightV = arrRptData[12, 18] + arrRptData[12, 19] + arrRptData[12, 20] + arrRptData[12, 21] + arrRptData[12, 22] + arrRptData[12, 23] + arrRptData[12, 24] + arrRptData[12, 25] + arrRptData[12, 26] + arrRptData[12, 27];
+        if (LeftV != RightV)
+        strError += " 行12列3 =( 行12列18 + 行12列19 + 行12列20 + 行12列21 + 行12列22 + 行12列23 + 行12列24 + 行12列25 + 行12列26 + 行12列27 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[13, 3];
+        RightV = arrRptData[13, 18] + arrRptData[13, 19] + arrRptData[13, 20] + arrRptData[13, 21] + arrRptData[13, 22] + arrRptData[13, 23] + arrRptData[13, 24] + arrRptData[13, 25] + arrRptData[13, 26] + arrRptData[13, 27];
+        if (LeftV != RightV)
+        strError += " 行13列3 =( 行13列18 + 行13列19 + 行13列20 + 行13列21 + 行13列22 + 行13列23 + 行13列24 + 行13列25 + 行13列26 + 行13列27 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[14, 3];
+        RightV = arrRptData[14, 18] + arrRptData[14, 19] + arrRptData[14, 20] + arrRptData[14, 21] + arrRptData[14, 22] + arrRptData[14, 23] + arrRptData[14, 24] + arrRptData[14, 25] + arrRptData[14, 26] + arrRptData[14, 27];
+        if (LeftV != RightV)
+        strError += " 行14列3 =( 行14列18 + 行14列19 + 行14列20 + 行14列21 + 行14列22 + 行14列23 + 行14列24 + 行14列25 + 行14列26 + 行14列27 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[15, 3];
+        RightV = arrRptData[15, 18] + arrRptData[15, 19] + arrRptData[15, 20] + arrRptData[15, 21] + arrRptData[15, 22] + arrRptData[15, 23] + arrRptData[15, 24] + arrRptData[15, 25] + arrRptData[15, 26] + arrRptData[15, 27];
+        if (LeftV != RightV)
+        strError += " 行15列3 =( 行15列18 + 行15列19 + 行15列20 + 行15列21 + 行15列22 + 行15列23 + 行15列24 + 行15列25 + 行15列26 + 行15列27 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[16, 3];
+        RightV = arrRptData[16, 18] + arrRptData[16, 19] + arrRptData[16, 20] + arrRptData[16, 21] + arrRptData[16, 22] + arrRptData[16, 23] + arrRptData[16, 24] + arrRptData[16, 25] + arrRptData[16, 26] + arrRptData[16, 27];
+        if (LeftV != RightV)
+        strError += " 行16列3 =( 行16列18 + 行16列19 + 行16列20 + 行16列21 + 行16列22 + 行16列23 + 行16列24 + 行16列25 + 行16列26 + 行16列27 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[17, 3];
+        RightV = arrRptData[17, 18] + arrRptData[17, 19] + arrRptData[17, 20] + arrRptData[17, 21] + arrRptData[17, 22] + arrRptData[17, 23] + arrRptData[17, 24] + arrRptData[17, 25] + arrRptData[17, 26] + arrRptData[17, 27];
+        if (LeftV != RightV)
+        strError += " 行17列3 =( 行17列18 + 行17列19 + 行17列20 + 行17列21 + 行17列22 + 行17列23 + 行17列24 + 行17列25 + 行17列26 + 行17列27 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[18, 3];
+        RightV = arrRptData[18, 18] + arrRptData[18, 19] + arrRptData[18, 20] + arrRptData[18, 21] + arrRptData[18, 22] + arrRptData[18, 23] + arrRptData[18, 24] + arrRptData[18, 25] + arrRptData[18, 26] + arrRptData[18, 27];
+        if (LeftV != RightV)
+        strError += " 行18列3 =( 行18列18 + 行18列19 + 行18列20 + 行18列21 + 行18列22 + 行18列23 + 行18列24 + 行18列25 + 行18列26 + 行18列27 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[19, 3];
+        RightV = arrRptData[19, 18] + arrRptData[19, 19] + arrRptData[19, 20] + arrRptData[19, 21] + arrRptData[19, 22] + arrRptData[19, 23] + arrRptData[19, 24] + arrRptData[19, 25] + arrRptData[19, 26] + arrRptData[19, 27];
+        if (LeftV != RightV)
+        strError += " 行19列3 =( 行19列18 + 行19列19 + 行19列20 + 行19列21 + 行19列22 + 行19列23 + 行19列24 + 行19列25 + 行19列26 + 行19列27 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[20, 3];
+        RightV = arrRptData[20, 18] + arrRptData[20, 19] + arrRptData[20, 20] + arrRptData[20, 21] + arrRptData[20, 22] + arrRptData[20, 23] + arrRptData[20, 24] + arrRptData[20, 25] + arrRptData[20, 26] + arrRptData[20, 27];
+        if (LeftV != RightV)
+        strError += " 行20列3 =( 行20列18 + 行20列19 + 行20列20 + 行20列21 + 行20列22 + 行20列23 + 行20列24 + 行20列25 + 行20列26 + 行20列27 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[21, 3];
+        RightV = arrRptData[21, 18] + arrRptData[21, 19] + arrRptData[21, 20] + arrRptData[21, 21] + arrRptData[21, 22] + arrRptData[21, 23] + arrRptData[21, 24] + arrRptData[21, 25] + arrRptData[21, 26] + arrRptData[21, 27];
+        if (LeftV != RightV)
+        strError += " 行21列3 =( 行21列18 + 行21列19 + 行21列20 + 行21列21 + 行21列22 + 行21列23 + 行21列24 + 行21列25 + 行21列26 + 行21列27 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[22, 3];
+        RightV = arrRptData[22, 18] + arrRptData[22, 19] + arrRptData[22, 20] + arrRptData[22, 21] + arrRptData[22, 22] + arrRptData[22, 23] + arrRptData[22, 24] + arrRptData[22, 25] + arrRptData[22, 26] + arrRptData[22, 27];
+        if (LeftV != RightV)
+        strError += " 行22列3 =( 行22列18 + 行22列19 + 行22列20 + 行22列21 + 行22列22 + 行22列23 + 行22列24 + 行22列25 + 行22列26 + 行22列27 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[23, 3];
+        RightV = arrRptData[23, 18] + arrRptData[23, 19] + arrRptData[23, 20] + arrRptData[23, 21] + arrRptData[23, 22] + arrRptData[23, 23] + arrRptData[23, 24] + arrRptData[23, 25] + arrRptData[23, 26] + arrRptData[23, 27];
+        if (LeftV != RightV)
+        strError += " 行23列3 =( 行23列18 + 行23列19 + 行23列20 + 行23列21 + 行23列22 + 行23列23 + 行23列24 + 行23列25 + 行23列26 + 行23列27 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[24, 3];
+        RightV = arrRptData[24, 18] + arrRptData[24, 19] + arrRptData[24, 20] + arrRptData[24, 21] + arrRptData[24, 22] + arrRptData[24, 23] + arrRptData[24, 24] + arrRptData[24, 25] + arrRptData[24, 26] + arrRptData[24, 27];
+        if (LeftV != RightV)
+        strError += " 行24列3 =( 行24列18 + 行24列19 + 行24列20 + 行24列21 + 行24列22 + 行24列23 + 行24列24 + 行24列25 + 行24列26 + 行24列27 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[25, 3];
+        RightV = arrRptData[25, 18] + arrRptData[25, 19] + arrRptData[25, 20] + arrRptData[25, 21] + arrRptData[25, 22] + arrRptData[25, 23] + arrRptData[25, 24] + arrRptData[25, 25] + arrRptData[25, 26] + arrRptData[25, 27];
+        if (LeftV != RightV)
+        strError += " 行25列3 =( 行25列18 + 行25列19 + 行25列20 + 行25列21 + 行25列22 + 行25列23 + 行25列24 + 行25列25 + 行25列26 + 行25列27 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[26, 3];
+        RightV = arrRptData[26, 18] + arrRptData[26, 19] + arrRptData[26, 20] + arrRptData[26, 21] + arrRptData[26, 22] + arrRptData[26, 23] + arrRptData[26, 24] + arrRptData[26, 25] + arrRptData[26, 26] + arrRptData[26, 27];
+        if (LeftV != RightV)
+        strError += " 行26列3 =( 行26列18 + 行26列19 + 行26列20 + 行26列21 + 行26列22 + 行26列23 + 行26列24 + 行26列25 + 行26列26 + 行26列27 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[27, 3];
+        RightV = arrRptData[27, 18] + arrRptData[27, 19] + arrRptData[27, 20] + arrRptData[27, 21] + arrRptData[27, 22] + arrRptData[27, 23] + arrRptData[27, 24] + arrRptData[27, 25] + arrRptData[27, 26] + arrRptData[27, 27];
+        if (LeftV != RightV)
+        strError += " 行27列3 =( 行27列18 + 行27列19 + 行27列20 + 行27列21 + 行27列22 + 行27列23 + 行27列24 + 行27列25 + 行27列26 + 行27列27 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        // Rule group 13, for rows 6 to 27: column 10 must be at least column 14. This is the first
+        // of three growing prefix checks that pair column 10 + k with column 14 + k. Equal values
+        // pass.
+        LeftV = arrRptData[6, 10];
+        RightV = arrRptData[6, 14];
+        // Example: [6,10] = 8, [6,14] = 9 gives " 行6列10 >= 行6列14 (8>=9)".
+        if (LeftV < RightV)
+        strError += " 行6列10 >= 行6列14 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[7, 10];
+        RightV = arrRptData[7, 14];
+        if (LeftV < RightV)
+        strError += " 行7列10 >= 行7列14 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[8, 10];
+        RightV = arrRptData[8, 14];
+        if (LeftV < RightV)
+        strError += " 行8列10 >= 行8列14 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[9, 10];
+        RightV = arrRptData[9, 14];
+        if (LeftV < RightV)
+        strError += " 行9列10 >= 行9列14 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[10, 10];
+        RightV = arrRptData[10, 14];
+        if (LeftV < RightV)
+        strError += " 行10列10 >= 行10列14 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[11, 10];
+        RightV = arrRptData[11, 14];
+        if (LeftV < RightV)
+        strError += " 行11列10 >= 行11列14 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[12, 10];
+        RightV = arrRptData[12, 14];
+        if (LeftV < RightV)
+        strError += " 行12列10 >= 行12列14 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[13, 10];
+        RightV = arrRptData[13, 14];
+        if (LeftV < RightV)
+        strError += " 行13列10 >= 行13列14 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[14, 10];
+        RightV = arrRptData[14, 14];
+        if (LeftV < RightV)
+        strError += " 行14列10 >= 行14列14 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[15, 10];
+        RightV = arrRptData[15, 14];
+        if (LeftV < RightV)
+        strError += " 行15列10 >= 行15列14 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[16, 10];
+        RightV = arrRptData[16, 14];
+        if (LeftV < RightV)
+        strError += " 行16列10 >= 行16列14 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[17, 10];
+        RightV = arrRptData[17, 14];
+        if (LeftV < RightV)
+        strError += " 行17列10 >= 行17列14 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[18, 10];
+        RightV = arrRptData[18, 14];
+        if (LeftV < RightV)
+        strError += " 行18列10 >= 行18列14 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[19, 10];
+        RightV = arrRptData[19, 14];
+        if (LeftV < RightV)
+        strError += " 行19列10 >= 行19列14 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[20, 10];
+        RightV = arrRptData[20, 14];
+        if (LeftV < RightV)
+        strError += " 行20列10 >= 行20列14 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[21, 10];
+        RightV = arrRptData[21, 14];
+        if (LeftV < RightV)
+        strError += " 行21列10 >= 行21列14 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[22, 10];
+        RightV = arrRptData[22, 14];
+        if (LeftV < RightV)
+        strError += " 行22列10 >= 行22列14 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[23, 10];
+        RightV = arrRptData[23, 14];
+        if (LeftV < RightV)
+        strError += " 行23列10 >= 行23列14 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[24, 10];
+        RightV = arrRptData[24, 14];
+        if (LeftV < RightV)
+        strError += " 行24列10 >= 行24列14 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[25, 10];
+        RightV = arrRptData[25, 14];
+        if (LeftV < RightV)
+        strError += " 行25列10 >= 行25列14 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[26, 10];
+        RightV = arrRptData[26, 14];
+        if (LeftV < RightV)
+        strError += " 行26列10 >= 行26列14 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[27, 10];
+        RightV = arrRptData[27, 14];
+        if (LeftV < RightV)
+        strError += " 行27列10 >= 行27列14 (" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        // Rule group 14, for rows 6 to 27: columns 10 and 11 together must be at least columns 14
+        // and 15 together. Example: 10 + 5 = 15 against 8 + 9 = 17 fails here, even though 10 >= 8
+        // passed in group 13. These messages start with "(" and not with a space like the other
+        // groups, so their text is not aligned with the rest.
+        LeftV = arrRptData[6, 10] + arrRptData[6, 11];
+        RightV = arrRptData[6, 14] + arrRptData[6, 15];
+        // Strict less-than, so equal two-column sums pass.
+        if (LeftV < RightV)
+        strError += "( 行6列10 + 行6列11 )>=( 行6列14 + 行6列15 )(" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[7, 10] + arrRptData[7, 11];
+        RightV = arrRptData[7, 14] + arrRptData[7, 15];
+        if (LeftV < RightV)
+        strError += "( 行7列10 + 行7列11 )>=( 行7列14 + 行7列15 )(" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[8, 10] + arrRptData[8, 11];
+        RightV = arrRptData[8, 14] + arrRptData[8, 15];
+        if (LeftV < RightV)
+        strError += "( 行8列10 + 行8列11 )>=( 行8列14 + 行8列15 )(" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[9, 10] + arrRptData[9, 11];
+        RightV = arrRptData[9, 14] + arrRptData[9, 15];
+        if (LeftV < RightV)
+        strError += "( 行9列10 + 行9列11 )>=( 行9列14 + 行9列15 )(" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[10, 10] + arrRptData[10, 11];
+        RightV = arrRptData[10, 14] + arrRptData[10, 15];
+        if (LeftV < RightV)
+        strError += "( 行10列10 + 行10列11 )>=( 行10列14 + 行10列15 )(" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[11, 10] + arrRptData[11, 11];
+        RightV = arrRptData[11, 14] + arrRptData[11, 15];
+        if (LeftV < RightV)
+        strError += "( 行11列10 + 行11列11 )>=( 行11列14 + 行11列15 )(" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[12, 10] + arrRptData[12, 11];
+        RightV = arrRptData[12, 14] + arrRptData[12, 15];
+        if (LeftV < RightV)
+        strError += "( 行12列10 + 行12列11 )>=( 行12列14 + 行12列15 )(" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[13, 10] + arrRptData[13, 11];
+        RightV = arrRptData[13, 14] + arrRptData[13, 15];
+        if (LeftV < RightV)
+        strError += "( 行13列10 + 行13列11 )>=( 行13列14 + 行13列15 )(" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[14, 10] + arrRptData[14, 11];
+        RightV = arrRptData[14, 14] + arrRptData[14, 15];
+        if (LeftV < RightV)
+        strError += "( 行14列10 + 行14列11 )>=( 行14列14 + 行14列15 )(" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[15, 10] + arrRptData[15, 11];
+        RightV = arrRptData[15, 14] + arrRptData[15, 15];
+        if (LeftV < RightV)
+        strError += "( 行15列10 + 行15列11 )>=( 行15列14 + 行15列15 )(" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[16, 10] + arrRptData[16, 11];
+        RightV = arrRptData[16, 14] + arrRptData[16, 15];
+        if (LeftV < RightV)
+        strError += "( 行16列10 + 行16列11 )>=( 行16列14 + 行16列15 )(" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[17, 10] + arrRptData[17, 11];
+        RightV = arrRptData[17, 14] + arrRptData[17, 15];
+        if (LeftV < RightV)
+        strError += "( 行17列10 + 行17列11 )>=( 行17列14 + 行17列15 )(" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[18, 10] + arrRptData[18, 11];
+        RightV = arrRptData[18, 14] + arrRptData[18, 15];
+        if (LeftV < RightV)
+        strError += "( 行18列10 + 行18列11 )>=( 行18列14 + 行18列15 )(" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[19, 10] + arrRptData[19, 11];
+        RightV = arrRptData[19, 14] + arrRptData[19, 15];
+        if (LeftV < RightV)
+        strError += "( 行19列10 + 行19列11 )>=( 行19列14 + 行19列15 )(" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[20, 10] + arrRptData[20, 11];
+        RightV = arrRptData[20, 14] + arrRptData[20, 15];
+        if (LeftV < RightV)
+        strError += "( 行20列10 + 行20列11 )>=( 行20列14 + 行20列15 )(" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[21, 10] + arrRptData[21, 11];
+        RightV = arrRptData[21, 14] + arrRptData[21, 15];
+        if (LeftV < RightV)
+        strError += "( 行21列10 + 行21列11 )>=( 行21列14 + 行21列15 )(" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[22, 10] + arrRptData[22, 11];
+        RightV = arrRptData[22, 14] + arrRptData[22, 15];
+        if (LeftV < RightV)
+        strError += "( 行22列10 + 行22列11 )>=( 行22列14 + 行22列15 )(" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[23, 10] + arrRptData[23, 11];
+        RightV = arrRptData[23, 14] + arrRptData[23, 15];
+        if (LeftV < RightV)
+        strError += "( 行23列10 + 行23列11 )>=( 行23列14 + 行23列15 )(" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[24, 10] + arrRptData[24, 11];
+        RightV = arrRptData[24, 14] + arrRptData[24, 15];
+        if (LeftV < RightV)
+        strError += "( 行24列10 + 行24列11 )>=( 行24列14 + 行24列15 )(" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[25, 10] + arrRptData[25, 11];
+        RightV = arrRptData[25, 14] + arrRptData[25, 15];
+        if (LeftV < RightV)
+        strError += "( 行25列10 + 行25列11 )>=( 行25列14 + 行25列15 )(" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[26, 10] + arrRptData[26, 11];
+        RightV = arrRptData[26, 14] + arrRptData[26, 15];
+        if (LeftV < RightV)
+        strError += "( 行26列10 + 行26列11 )>=( 行26列14 + 行26列15 )(" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[27, 10] + arrRptData[27, 11];
+        RightV = arrRptData[27, 14] + arrRptData[27, 15];
+        if (LeftV < RightV)
+        strError += "( 行27列10 + 行27列11 )>=( 行27列14 + 行27列15 )(" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        // Rule group 15, for rows 6 to 27: columns 10 to 12 together must be at least columns 14
+        // to 16 together. No four-column prefix rule is needed. If groups 10 and 11 pass, both
+        // four-column sums equal column 3. If they fail, those groups have already reported the
+        // row.
+        LeftV = arrRptData[6, 10] + arrRptData[6, 11] + arrRptData[6, 12];
+        RightV = arrRptData[6, 14] + arrRptData[6, 15] + arrRptData[6, 16];
+        // Example: 10 + 5 + 5 = 20 against 8 + 9 + 4 = 21 gives "(20>=21)". Each prefix is checked
+        // on its own, so one row can add a line in any of groups 13, 14 and 15, or in none of
+        // them.
+        if (LeftV < RightV)
+        strError += "( 行6列10 + 行6列11 + 行6列12 )>=( 行6列14 + 行6列15 + 行6列16 )(" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[7, 10] + arrRptData[7, 11] + arrRptData[7, 12];
+        RightV = arrRptData[7, 14] + arrRptData[7, 15] + arrRptData[7, 16];
+        if (LeftV < RightV)
+        strError += "( 行7列10 + 行7列11 + 行7列12 )>=( 行7列14 + 行7列15 + 行7列16 )(" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[8, 10] + arrRptData[8, 11] + arrRptData[8, 12];
+        RightV = arrRptData[8, 14] + arrRptData[8, 15] + arrRptData[8, 16];
+        if (LeftV < RightV)
+        strError += "( 行8列10 + 行8列11 + 行8列12 )>=( 行8列14 + 行8列15 + 行8列16 )(" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[9, 10] + arrRptData[9, 11] + arrRptData[9, 12];
+        RightV = arrRptData[9, 14] + arrRptData[9, 15] + arrRptData[9, 16];
+        if (LeftV < RightV)
+        strError += "( 行9列10 + 行9列11 + 行9列12 )>=( 行9列14 + 行9列15 + 行9列16 )(" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[10, 10] + arrRptData[10, 11] + arrRptData[10, 12];
+        RightV = arrRptData[10, 14] + arrRptData[10, 15] + arrRptData[10, 16];
+        if (LeftV < RightV)
+        strError += "( 行10列10 + 行10列11 + 行10列12 )>=( 行10列14 + 行10列15 + 行10列16 )(" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[11, 10] + arrRptData[11, 11] + arrRptData[11, 12];
+        RightV = arrRptData[11, 14] + arrRptData[11, 15] + arrRptData[11, 16];
+        if (LeftV < RightV)
+        strError += "( 行11列10 + 行11列11 + 行11列12 )>=( 行11列14 + 行11列15 + 行11列16 )(" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[12, 10] + arrRptData[12, 11] + arrRptData[12, 12];
+        RightV = arrRptData[12, 14] + arrRptData[12, 15] + arrRptData[12, 16];
+        if (LeftV < RightV)
+        strError += "( 行12列10 + 行12列11 + 行12列12 )>=( 行12列14 + 行12列15 + 行12列16 )(" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[13, 10] + arrRptData[13, 11] + arrRptData[13, 12];
+        RightV = arrRptData[13, 14] + arrRptData[13, 15] + arrRptData[13, 16];
+        if (LeftV < RightV)
+        strError += "( 行13列10 + 行13列11 + 行13列12 )>=( 行13列14 + 行13列15 + 行13列16 )(" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[14, 10] + arrRptData[14, 11] + arrRptData[14, 12];
+        RightV = arrRptData[14, 14] + arrRptData[14, 15] + arrRptData[14, 16];
+        if (LeftV < RightV)
+        strError += "( 行14列10 + 行14列11 + 行14列12 )>=( 行14列14 + 行14列15 + 行14列16 )(" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[15, 10] + arrRptData[15, 11] + arrRptData[15, 12];
+        RightV = arrRptData[15, 14] + arrRptData[15, 15] + arrRptData[15, 16];
+        if (LeftV < RightV)
+        strError += "( 行15列10 + 行15列11 + 行15列12 )>=( 行15列14 + 行15列15 + 行15列16 )(" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[16, 10] + arrRptData[16, 11] + arrRptData[16, 12];
+        RightV = arrRptData[16, 14] + arrRptData[16, 15] + arrRptData[16, 16];
+        if (LeftV < RightV)
+        strError += "( 行16列10 + 行16列11 + 行16列12 )>=( 行16列14 + 行16列15 + 行16列16 )(" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[17, 10] + arrRptData[17, 11] + arrRptData[17, 12];
+        RightV = arrRptData[17, 14] + arrRptData[17, 15] + arrRptData[17, 16];
+        if (LeftV < RightV)
+        strError += "( 行17列10 + 行17列11 + 行17列12 )>=( 行17列14 + 行17列15 + 行17列16 )(" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[18, 10] + arrRptData[18, 11] + arrRptData[18, 12];
+        RightV = arrRptData[18, 14] + arrRptData[18, 15] + arrRptData[18, 16];
+        if (LeftV < RightV)
+        strError += "( 行18列10 + 行18列11 + 行18列12 )>=( 行18列14 + 行18列15 + 行18列16 )(" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[19, 10] + arrRptData[19, 11] + arrRptData[19, 12];
+        RightV = arrRptData[19, 14] + arrRptData[19, 15] + arrRptData[19, 16];
+        if (LeftV < RightV)
+        strError += "( 行19列10 + 行19列11 + 行19列12 )>=( 行19列14 + 行19列15 + 行19列16 )(" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[20, 10] + arrRptData[20, 11] + arrRptData[20, 12];
+        RightV = arrRptData[20, 14] + arrRptData[20, 15] + arrRptData[20, 16];
+        if (LeftV < RightV)
+        strError += "( 行20列10 + 行20列11 + 行20列12 )>=( 行20列14 + 行20列15 + 行20列16 )(" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[21, 10] + arrRptData[21, 11] + arrRptData[21, 12];
+        RightV = arrRptData[21, 14] + arrRptData[21, 15] + arrRptData[21, 16];
+        if (LeftV < RightV)
+        strError += "( 行21列10 + 行21列11 + 行21列12 )>=( 行21列14 + 行21列15 + 行21列16 )(" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[22, 10] + arrRptData[22, 11] + arrRptData[22, 12];
+        RightV = arrRptData[22, 14] + arrRptData[22, 15] + arrRptData[22, 16];
+        if (LeftV < RightV)
+        strError += "( 行22列10 + 行22列11 + 行22列12 )>=( 行22列14 + 行22列15 + 行22列16 )(" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[23, 10] + arrRptData[23, 11] + arrRptData[23, 12];
+        RightV = arrRptData[23, 14] + arrRptData[23, 15] + arrRptData[23, 16];
+        if (LeftV < RightV)
+        strError += "( 行23列10 + 行23列11 + 行23列12 )>=( 行23列14 + 行23列15 + 行23列16 )(" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[24, 10] + arrRptData[24, 11] + arrRptData[24, 12];
+        RightV = arrRptData[24, 14] + arrRptData[24, 15] + arrRptData[24, 16];
+        if (LeftV < RightV)
+        strError += "( 行24列10 + 行24列11 + 行24列12 )>=( 行24列14 + 行24列15 + 行24列16 )(" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[25, 10] + arrRptData[25, 11] + arrRptData[25, 12];
+        RightV = arrRptData[25, 14] + arrRptData[25, 15] + arrRptData[25, 16];
+        if (LeftV < RightV)
+        strError += "( 行25列10 + 行25列11 + 行25列12 )>=( 行25列14 + 行25列15 + 行25列16 )(" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[26, 10] + arrRptData[26, 11] + arrRptData[26, 12];
+        RightV = arrRptData[26, 14] + arrRptData[26, 15] + arrRptData[26, 16];
+        if (LeftV < RightV)
+        strError += "( 行26列10 + 行26列11 + 行26列12 )>=( 行26列14 + 行26列15 + 行26列16 )(" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[27, 10] + arrRptData[27, 11] + arrRptData[27, 12];
+        RightV = arrRptData[27, 14] + arrRptData[27, 15] + arrRptData[27, 16];
+        if (LeftV < RightV)
+        strError += "( 行27列10 + 行27列11 + 行27列12 )>=( 行27列14 + 行27列15 + 行27列16 )(" + LeftV.ToString() + ">=" + RightV.ToString() + ")" + '\r' + '\n';
+
+        // Rule group 16, for columns 3 to 27: row 6 must equal the sum of rows 7 to 25 (19 rows)
+        // in the same column. Rows 26 and 27 are not in this sum. Example: [6,3] = 500 against
+        // rows 7 to 25 adding up to 480 gives "(500==480)".
+        LeftV = arrRptData[6, 3];
+        // The 19 terms are added left to right in decimal. Overflow throws and ends the check.
+        // Rows 26 and 27 must not be added here. They are tied to rows 13, 14 and 23 in groups 1
+        // and 2 instead.
+        RightV = arrRptData[7, 3] + arrRptData[8, 3] + arrRptData[9, 3] + arrRptData[10, 3] + arrRptData[11, 3] + arrRptData[12, 3] + arrRptData[13, 3] + arrRptData[14, 3] + arrRptData[15, 3] + arrRptData[16, 3] + arrRptData[17, 3] + arrRptData[18, 3] + arrRptData[19, 3] + arrRptData[20, 3] + arrRptData[21, 3] + arrRptData[22, 3] + arrRptData[23, 3] + arrRptData[24, 3] + arrRptData[25, 3];
+        // Exact decimal equality, as in the column splits. Any difference in the total is reported
+        // for that column alone.
+        if (LeftV != RightV)
+        strError += " 行6列3 =( 行7列3 + 行8列3 + 行9列3 + 行10列3 + 行11列3 + 行12列3 + 行13列3 + 行14列3 + 行15列3 + 行16列3 + 行17列3 + 行18列3 + 行19列3 + 行20列3 + 行21列3 + 行22列3 + 行23列3 + 行24列3 + 行25列3 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        // Column 4 repeats the column-3 total. Row 6 of every column from 3 to 27 is checked the
+        // same way. A broken column-3 split in one row can also show up here as a broken total in
+        // a later column.
+        LeftV = arrRptData[6, 4];
+        RightV = arrRptData[7, 4] + arrRptData[8, 4] + arrRptData[9, 4] + arrRptData[10, 4] + arrRptData[11, 4] + arrRptData[12, 4] + arrRptData[13, 4] + arrRptData[14, 4] + arrRptData[15, 4] + arrRptData[16, 4] + arrRptData[17, 4] + arrRptData[18, 4] + arrRptData[19, 4] + arrRptData[20, 4] + arrRptData[21, 4] + arrRptData[22, 4] + arrRptData[23, 4] + arrRptData[24, 4] + arrRptData[25, 4];
+        if (LeftV != RightV)
+        strError += " 行6列4 =( 行7列4 + 行8列4 + 行9列4 + 行10列4 + 行11列4 + 行12列4 + 行13列4 + 行14列4 + 行15列4 + 行16列4 + 行17列4 + 行18列4 + 行19列4 + 行20列4 + 行21列4 + 行22列4 + 行23列4 + 行24列4 + 行25列4 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[6, 5];
+        RightV = arrRptData[7, 5] + arrRptData[8, 5] + arrRptData[9, 5] + arrRptData[10, 5] + arrRptData[11, 5] + arrRptData[12, 5] + arrRptData[13, 5] + arrRptData[14, 5] + arrRptData[15, 5] + arrRptData[16, 5] + arrRptData[17, 5] + arrRptData[18, 5] + arrRptData[19, 5] + arrRptData[20, 5] + arrRptData[21, 5] + arrRptData[22, 5] + arrRptData[23, 5] + arrRptData[24, 5] + arrRptData[25, 5];
+        if (LeftV != RightV)
+        strError += " 行6列5 =( 行7列5 + 行8列5 + 行9列5 + 行10列5 + 行11列5 + 行12列5 + 行13列5 + 行14列5 + 行15列5 + 行16列5 + 行17列5 + 行18列5 + 行19列5 + 行20列5 + 行21列5 + 行22列5 + 行23列5 + 行24列5 + 行25列5 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[6, 6];
+        RightV = arrRptData[7, 6] + arrRptData[8, 6] + arrRptData[9, 6] + arrRptData[10, 6] + arrRptData[11, 6] + arrRptData[12, 6] + arrRptData[13, 6] + arrRptData[14, 6] + arrRptData[15, 6] + arrRptData[16, 6] + arrRptData[17, 6] + arrRptData[18, 6] + arrRptData[19, 6] + arrRptData[20, 6] + arrRptData[21, 6] + arrRptData[22, 6] + arrRptData[23, 6] + arrRptData[24, 6] + arrRptData[25, 6];
+        if (LeftV != RightV)
+        strError += " 行6列6 =( 行7列6 + 行8列6 + 行9列6 + 行10列6 + 行11列6 + 行12列6 + 行13列6 + 行14列6 + 行15列6 + 行16列6 + 行17列6 + 行18列6 + 行19列6 + 行20列6 + 行21列6 + 行22列6 + 行23列6 + 行24列6 + 行25列6 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[6, 7];
+        RightV = arrRptData[7, 7] + arrRptData[8, 7] + arrRptData[9, 7] + arrRptData[10, 7] + arrRptData[11, 7] + arrRptData[12, 7] + arrRptData[13, 7] + arrRptData[14, 7] + arrRptData[15, 7] + arrRptData[16, 7] + arrRptData[17, 7] + arrRptData[18, 7] + arrRptData[19, 7] + arrRptData[20, 7] + arrRptData[21, 7] + arrRptData[22, 7] + arrRptData[23, 7] + arrRptData[24, 7] + arrRptData[25, 7];
+        if (LeftV != RightV)
+        strError += " 行6列7 =( 行7列7 + 行8列7 + 行9列7 + 行10列7 + 行11列7 + 行12列7 + 行13列7 + 行14列7 + 行15列7 + 行16列7 + 行17列7 + 行18列7 + 行19列7 + 行20列7 + 行21列7 + 行22列7 + 行23列7 + 行24列7 + 行25列7 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[6, 8];
+        RightV = arrRptData[7, 8] + arrRptData[8, 8] + arrRptData[9, 8] + arrRptData[10, 8] + arrRptData[11, 8] + arrRptData[12, 8] + arrRptData[13, 8] + arrRptData[14, 8] + arrRptData[15, 8] + arrRptData[16, 8] + arrRptData[17, 8] + arrRptData[18, 8] + arrRptData[19, 8] + arrRptData[20, 8] + arrRptData[21, 8] + arrRptData[22, 8] + arrRptData[23, 8] + arrRptData[24, 8] + arrRptData[25, 8];
+        if (LeftV != RightV)
+        strError += " 行6列8 =( 行7列8 + 行8列8 + 行9列8 + 行10列8 + 行11列8 + 行12列8 + 行13列8 + 行14列8 + 行15列8 + 行16列8 + 行17列8 + 行18列8 + 行19列8 + 行20列8 + 行21列8 + 行22列8 + 行23列8 + 行24列8 + 行25列8 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[6, 9];
+        RightV = arrRptData[7, 9] + arrRptData[8, 9] + arrRptData[9, 9] + arrRptData[10, 9] + arrRptData[11, 9] + arrRptData[12, 9] + arrRptData[13, 9] + arrRptData[14, 9] + arrRptData[15, 9] + arrRptData[16, 9] + arrRptData[17, 9] + arrRptData[18, 9] + arrRptData[19, 9] + arrRptData[20, 9] + arrRptData[21, 9] + arrRptData[22, 9] + arrRptData[23, 9] + arrRptData[24, 9] + arrRptData[25, 9];
+        if (LeftV != RightV)
+        strError += " 行6列9 =( 行7列9 + 行8列9 + 行9列9 + 行10列9 + 行11列9 + 行12列9 + 行13列9 + 行14列9 + 行15列9 + 行16列9 + 行17列9 + 行18列9 + 行19列9 + 行20列9 + 行21列9 + 行22列9 + 行23列9 + 行24列9 + 行25列9 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        // From column 10 on, these totals cover the split columns. If every row splits exactly in
+        // groups 10 to 12, the row-6 totals of columns 10 to 27 stay consistent with the column-3
+        // total.
+        LeftV = arrRptData[6, 10];
+        RightV = arrRptData[7, 10] + arrRptData[8, 10] + arrRptData[9, 10] + arrRptData[10, 10] + arrRptData[11, 10] + arrRptData[12, 10] + arrRptData[13, 10] + arrRptData[14, 10] + arrRptData[15, 10] + arrRptData[16, 10] + arrRptData[17, 10] + arrRptData[18, 10] + arrRptData[19, 10] + arrRptData[20, 10] + arrRptData[21, 10] + arrRptData[22, 10] + arrRptData[23, 10] + arrRptData[24, 10] + arrRptData[25, 10];
+        if (LeftV != RightV)
+        strError += " 行6列10 =( 行7列10 + 行8列10 + 行9列10 + 行10列10 + 行11列10 + 行12列10 + 行13列10 + 行14列10 + 行15列10 + 行16列10 + 行17列10 + 行18列10 + 行19列10 + 行20列10 + 行21列10 + 行22列10 + 行23列10 + 行24列10 + 行25列10 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[6, 11];
+        RightV = arrRptData[7, 11] + arrRptData[8, 11] + arrRptData[9, 11] + arrRptData[10, 11] + arrRptData[11, 11] + arrRptData[12, 11] + arrRptData[13, 11] + arrRptData[14, 11] + arrRptData[15, 11] + arrRptData[16, 11] + arrRptData[17, 11] + arrRptData[18, 11] + arrRptData[19, 11] + arrRptData[20, 11] + arrRptData[21, 11] + arrRptData[22, 11] + arrRptData[23, 11] + arrRptData[24, 11] + arrRptData[25, 11];
+        if (LeftV != RightV)
+        strError += " 行6列11 =( 行7列11 + 行8列11 + 行9列11 + 行10列11 + 行11列11 + 行12列11 + 行13列11 + 行14列11 + 行15列11 + 行16列11 + 行17列11 + 行18列11 + 行19列11 + 行20列11 + 行21列11 + 行22列11 + 行23列11 + 行24列11 + 行25列11 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[6, 12];
+        RightV = arrRptData[7, 12] + arrRptData[8, 12] + arrRptData[9, 12] + arrRptData[10, 12] + arrRptData[11, 12] + arrRptData[12, 12] + arrRptData[13, 12] + arrRptData[14, 12] + arrRptData[15, 12] + arrRptData[16, 12] + arrRptData[17, 12] + arrRptData[18, 12] + arrRptData[19, 12] + arrRptData[20, 12] + arrRptData[21, 12] + arrRptData[22, 12] + arrRptData[23, 12] + arrRptData[24, 12] + arrRptData[25, 12];
+        if (LeftV != RightV)
+        strError += " 行6列12 =( 行7列12 + 行8列12 + 行9列12 + 行10列12 + 行11列12 + 行12列12 + 行13列12 + 行14列12 + 行15列12 + 行16列12 + 行17列12 + 行18列12 + 行19列12 + 行20列12 + 行21列12 + 行22列12 + 行23列12 + 行24列12 + 行25列12 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[6, 13];
+        RightV = arrRptData[7, 13] + arrRptData[8, 13] + arrRptData[9, 13] + arrRptData[10, 13] + arrRptData[11, 13] + arrRptData[12, 13] + arrRptData[13, 13] + arrRptData[14, 13] + arrRptData[15, 13] + arrRptData[16, 13] + arrRptData[17, 13] + arrRptData[18, 13] + arrRptData[19, 13] + arrRptData[20, 13] + arrRptData[21, 13] + arrRptData[22, 13] + arrRptData[23, 13] + arrRptData[24, 13] + arrRptData[25, 13];
+        if (LeftV != RightV)
+        strError += " 行6列13 =( 行7列13 + 行8列13 + 行9列13 + 行10列13 + 行11列13 + 行12列13 + 行13列13 + 行14列13 + 行15列13 + 行16列13 + 行17列13 + 行18列13 + 行19列13 + 行20列13 + 行21列13 + 行22列13 + 行23列13 + 行24列13 + 行25列13 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[6, 14];
+        RightV = arrRptData[7, 14] + arrRptData[8, 14] + arrRptData[9, 14] + arrRptData[10, 14] + arrRptData[11, 14] + arrRptData[12, 14] + arrRptData[13, 14] + arrRptData[14, 14] + arrRptData[15, 14] + arrRptData[16, 14] + arrRptData[17, 14] + arrRptData[18, 14] + arrRptData[19, 14] + arrRptData[20, 14] + arrRptData[21, 14] + arrRptData[22, 14] + arrRptData[23, 14] + arrRptData[24, 14] + arrRptData[25, 14];
+        if (LeftV != RightV)
+        strError += " 行6列14 =( 行7列14 + 行8列14 + 行9列14 + 行10列14 + 行11列14 + 行12列14 + 行13列14 + 行14列14 + 行15列14 + 行16列14 + 行17列14 + 行18列14 + 行19列14 + 行20列14 + 行21列14 + 行22列14 + 行23列14 + 行24列14 + 行25列14 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[6, 15];
+        RightV = arrRptData[7, 15] + arrRptData[8, 15] + arrRptData[9, 15] + arrRptData[10, 15] + arrRptData[11, 15] + arrRptData[12, 15] + arrRptData[13, 15] + arrRptData[14, 15] + arrRptData[15, 15] + arrRptData[16, 15] + arrRptData[17, 15] + arrRptData[18, 15] + arrRptData[19, 15] + arrRptData[20, 15] + arrRptData[21, 15] + arrRptData[22, 15] + arrRptData[23, 15] + arrRptData[24, 15] + arrRptData[25, 15];
+        if (LeftV != RightV)
+        strError += " 行6列15 =( 行7列15 + 行8列15 + 行9列15 + 行10列15 + 行11列15 + 行12列15 + 行13列15 + 行14列15 + 行15列15 + 行16列15 + 行17列15 + 行18列15 + 行19列15 + 行20列15 + 行21列15 + 行22列15 + 行23列15 + 行24列15 + 行25列15 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[6, 16];
+        RightV = arrRptData[7, 16] + arrRptData[8, 16] + arrRptData[9, 16] + arrRptData[10, 16] + arrRptData[11, 16] + arrRptData[12, 16] + arrRptData[13, 16] + arrRptData[14, 16] + arrRptData[15, 16] + arrRptData[16, 16] + arrRptData[17, 16] + arrRptData[18, 16] + arrRptData[19, 16] + arrRptData[20, 16] + arrRptData[21, 16] + arrRptData[22, 16] + arrRptData[23, 16] + arrRptData[24, 16] + arrRptData[25, 16];
+        if (LeftV != RightV)
+        strError += " 行6列16 =( 行7列16 + 行8列16 + 行9列16 + 行10列16 + 行11列16 + 行12列16 + 行13列16 + 行14列16 + 行15列16 + 行16列16 + 行17列16 + 行18列16 + 行19列16 + 行20列16 + 行21列16 + 行22列16 + 行23列16 + 行24列16 + 行25列16 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[6, 17];
+        RightV = arrRptData[7, 17] + arrRptData[8, 17] + arrRptData[9, 17] + arrRptData[10, 17] + arrRptData[11, 17] + arrRptData[12, 17] + arrRptData[13, 17] + arrRptData[14, 17] + arrRptData[15, 17] + arrRptData[16, 17] + arrRptData[17, 17] + arrRptData[18, 17] + arrRptData[19, 17] + arrRptData[20, 17] + arrRptData[21, 17] + arrRptData[22, 17] + arrRptData[23, 17] + arrRptData[24, 17] + arrRptData[25, 17];
+        if (LeftV != RightV)
+        strError += " 行6列17 =( 行7列17 + 行8列17 + 行9列17 + 行10列17 + 行11列17 + 行12列17 + 行13列17 + 行14列17 + 行15列17 + 行16列17 + 行17列17 + 行18列17 + 行19列17 + 行20列17 + 行21列17 + 行22列17 + 行23列17 + 行24列17 + 行25列17 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[6, 18];
+        RightV = arrRptData[7, 18] + arrRptData[8, 18] + arrRptData[9, 18] + arrRptData[10, 18] + arrRptData[11, 18] + arrRptData[12, 18] + arrRptData[13, 18] + arrRptData[14, 18] + arrRptData[15, 18] + arrRptData[16, 18] + arrRptData[17, 18] + arrRptData[18, 18] + arrRptData[19, 18] + arrRptData[20, 18] + arrRptData[21, 18] + arrRptData[22, 18] + arrRptData[23, 18] + arrRptData[24, 18] + arrRptData[25, 18];
+        if (LeftV != RightV)
+        strError += " 行6列18 =( 行7列18 + 行8列18 + 行9列18 + 行10列18 + 行11列18 + 行12列18 + 行13列18 + 行14列18 + 行15列18 + 行16列18 + 行17列18 + 行18列18 + 行19列18 + 行20列18 + 行21列18 + 行22列18 + 行23列18 + 行24列18 + 行25列18 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[6, 19];
+        RightV = arrRptData[7, 19] + arrRptData[8, 19] + arrRptData[9, 19] + arrRptData[10, 19] + arrRptData[11, 19] + arrRptData[12, 19] + arrRptData[13, 19] + arrRptData[14, 19] + arrRptData[15, 19] + arrRptData[16, 19] + arrRptData[17, 19] + arrRptData[18, 19] + arrRptData[19, 19] + arrRptData[20, 19] + arrRptData[21, 19] + arrRptData[22, 19] + arrRptData[23, 19] + arrRptData[24, 19] + arrRptData[25, 19];
+        if (LeftV != RightV)
+        strError += " 行6列19 =( 行7列19 + 行8列19 + 行9列19 + 行10列19 + 行11列19 + 行12列19 + 行13列19 + 行14列19 + 行15列19 + 行16列19 + 行17列19 + 行18列19 + 行19列19 + 行20列19 + 行21列19 + 行22列19 + 行23列19 + 行24列19 + 行25列19 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[6, 20];
+        RightV = arrRptData[7, 20] + arrRptData[8, 20] + arrRptData[9, 20] + arrRptData[10, 20] + arrRptData[11, 20] + arrRptData[12, 20] + arrRptData[13, 20] + arrRptData[14, 20] + arrRptData[15, 20] + arrRptData[16, 20] + arrRptData[17, 20] + arrRptData[18, 20] + arrRptData[19, 20] + arrRptData[20, 20] + arrRptData[21, 20] + arrRptData[22, 20] + arrRptData[23, 20] + arrRptData[24, 20] + arrRptData[25, 20];
+        if (LeftV != RightV)
+        strError += " 行6列20 =( 行7列20 + 行8列20 + 行9列20 + 行10列20 + 行11列20 + 行12列20 + 行13列20 + 行14列20 + 行15列20 + 行16列20 + 行17列20 + 行18列20 + 行19列20 + 行20列20 + 行21列20 + 行22列20 + 行23列20 + 行24列20 + 行25列20 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[6, 21];
+        RightV = arrRptData[7, 21] + arrRptData[8, 21] + arrRptData[9, 21] + arrRptData[10, 21] + arrRptData[11, 21] + arrRptData[12, 21] + arrRptData[13, 21] + arrRptData[14, 21] + arrRptData[15, 21] + arrRptData[16, 21] + arrRptData[17, 21] + arrRptData[18, 21] + arrRptData[19, 21] + arrRptData[20, 21] + arrRptData[21, 21] + arrRptData[22, 21] + arrRptData[23, 21] + arrRptData[24, 21] + arrRptData[25, 21];
+        if (LeftV != RightV)
+        strError += " 行6列21 =( 行7列21 + 行8列21 + 行9列21 + 行10列21 + 行11列21 + 行12列21 + 行13列21 + 行14列21 + 行15列21 + 行16列21 + 行17列21 + 行18列21 + 行19列21 + 行20列21 + 行21列21 + 行22列21 + 行23列21 + 行24列21 + 行25列21 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[6, 22];
+        RightV = arrRptData[7, 22] + arrRptData[8, 22] + arrRptData[9, 22] + arrRptData[10, 22] + arrRptData[11, 22] + arrRptData[12, 22] + arrRptData[13, 22] + arrRptData[14, 22] + arrRptData[15, 22] + arrRptData[16, 22] + arrRptData[17, 22] + arrRptData[18, 22] + arrRptData[19, 22] + arrRptData[20, 22] + arrRptData[21, 22] + arrRptData[22, 22] + arrRptData[23, 22] + arrRptData[24, 22] + arrRptData[25, 22];
+        if (LeftV != RightV)
+        strError += " 行6列22 =( 行7列22 + 行8列22 + 行9列22 + 行10列22 + 行11列22 + 行12列22 + 行13列22 + 行14列22 + 行15列22 + 行16列22 + 行17列22 + 行18列22 + 行19列22 + 行20列22 + 行21列22 + 行22列22 + 行23列22 + 行24列22 + 行25列22 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[6, 23];
+        RightV = arrRptData[7, 23] + arrRptData[8, 23] + arrRptData[9, 23] + arrRptData[10, 23] + arrRptData[11, 23] + arrRptData[12, 23] + arrRptData[13, 23] + arrRptData[14, 23] + arrRptData[15, 23] + arrRptData[16, 23] + arrRptData[17, 23] + arrRptData[18, 23] + arrRptData[19, 23] + arrRptData[20, 23] + arrRptData[21, 23] + arrRptData[22, 23] + arrRptData[23, 23] + arrRptData[24, 23] + arrRptData[25, 23];
+        if (LeftV != RightV)
+        strError += " 行6列23 =( 行7列23 + 行8列23 + 行9列23 + 行10列23 + 行11列23 + 行12列23 + 行13列23 + 行14列23 + 行15列23 + 行16列23 + 行17列23 + 行18列23 + 行19列23 + 行20列23 + 行21列23 + 行22列23 + 行23列23 + 行24列23 + 行25列23 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[6, 24];
+        RightV = arrRptData[7, 24] + arrRptData[8, 24] + arrRptData[9, 24] + arrRptData[10, 24] + arrRptData[11, 24] + arrRptData[12, 24] + arrRptData[13, 24] + arrRptData[14, 24] + arrRptData[15, 24] + arrRptData[16, 24] + arrRptData[17, 24] + arrRptData[18, 24] + arrRptData[19, 24] + arrRptData[20, 24] + arrRptData[21, 24] + arrRptData[22, 24] + arrRptData[23, 24] + arrRptData[24, 24] + arrRptData[25, 24];
+        if (LeftV != RightV)
+        strError += " 行6列24 =( 行7列24 + 行8列24 + 行9列24 + 行10列24 + 行11列24 + 行12列24 + 行13列24 + 行14列24 + 行15列24 + 行16列24 + 行17列24 + 行18列24 + 行19列24 + 行20列24 + 行21列24 + 行22列24 + 行23列24 + 行24列24 + 行25列24 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[6, 25];
+        RightV = arrRptData[7, 25] + arrRptData[8, 25] + arrRptData[9, 25] + arrRptData[10, 25] + arrRptData[11, 25] + arrRptData[12, 25] + arrRptData[13, 25] + arrRptData[14, 25] + arrRptData[15, 25] + arrRptData[16, 25] + arrRptData[17, 25] + arrRptData[18, 25] + arrRptData[19, 25] + arrRptData[20, 25] + arrRptData[21, 25] + arrRptData[22, 25] + arrRptData[23, 25] + arrRptData[24, 25] + arrRptData[25, 25];
+        if (LeftV != RightV)
+        strError += " 行6列25 =( 行7列25 + 行8列25 + 行9列25 + 行10列25 + 行11列25 + 行12列25 + 行13列25 + 行14列25 + 行15列25 + 行16列25 + 行17列25 + 行18列25 + 行19列25 + 行20列25 + 行21列25 + 行22列25 + 行23列25 + 行24列25 + 行25列25 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        LeftV = arrRptData[6, 26];
+        RightV = arrRptData[7, 26] + arrRptData[8, 26] + arrRptData[9, 26] + arrRptData[10, 26] + arrRptData[11, 26] + arrRptData[12, 26] + arrRptData[13, 26] + arrRptData[14, 26] + arrRptData[15, 26] + arrRptData[16, 26] + arrRptData[17, 26] + arrRptData[18, 26] + arrRptData[19, 26] + arrRptData[20, 26] + arrRptData[21, 26] + arrRptData[22, 26] + arrRptData[23, 26] + arrRptData[24, 26] + arrRptData[25, 26];
+        if (LeftV != RightV)
+        strError += " 行6列26 =( 行7列26 + 行8列26 + 行9列26 + 行10列26 + 行11列26 + 行12列26 + 行13列26 + 行14列26 + 行15列26 + 行16列26 + 行17列26 + 行18列26 + 行19列26 + 行20列26 + 行21列26 + 行22列26 + 行23列26 + 行24列26 + 行25列26 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+
+        // This is the last total, for column 27. These totals run last, so their messages always
+        // come after every row-level message, in column order.
+        LeftV = arrRptData[6, 27];
+        RightV = arrRptData[7, 27] + arrRptData[8, 27] + arrRptData[9, 27] + arrRptData[10, 27] + arrRptData[11, 27] + arrRptData[12, 27] + arrRptData[13, 27] + arrRptData[14, 27] + arrRptData[15, 27] + arrRptData[16, 27] + arrRptData[17, 27] + arrRptData[18, 27] + arrRptData[19, 27] + arrRptData[20, 27] + arrRptData[21, 27] + arrRptData[22, 27] + arrRptData[23, 27] + arrRptData[24, 27] + arrRptData[25, 27];
+        if (LeftV != RightV)
+        strError += " 行6列27 =( 行7列27 + 行8列27 + 行9列27 + 行10列27 + 行11列27 + 行12列27 + 行13列27 + 行14列27 + 行15列27 + 行16列27 + 行17列27 + 行18列27 + 行19列27 + 行20列27 + 行21列27 + 行22列27 + 行23列27 + 行24列27 + 行25列27 )(" + LeftV.ToString() + "==" + RightV.ToString() + ")" + '\r' + '\n';
+        // Returns the text built above: empty when nothing broke, otherwise one CR LF terminated
+        // line per broken rule, in the fixed rule order.
+        return strError;
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+
+namespace Formula_2018_003
+{
+    public partial class formulaClac
+    {
+
+        /// <summary>
+        /// Always returns an empty string; callers get no computed value.
+        /// </summary>
+        public string ComputeNExcel2425()
+        {
+            String sND = "";
+
+            return sND;
+        }
+    }
+}

@@ -1,0 +1,15 @@
+namespace Formula_2018_003
+{
+    public partial class formulaClac
+    { 
+        /// <summary>
+        /// Returns an empty string on every call; nothing is read or changed.
+        /// </summary>
+        public string ComputeNExcel2371()
+        {
+            string even = "";
+
+            return even;
+        }
+    }
+}

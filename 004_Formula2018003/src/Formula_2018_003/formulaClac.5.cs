@@ -1,0 +1,15 @@
+namespace Formula_2018_003
+{
+    public partial class formulaClac
+    {
+        /// <summary>
+        /// Always returns an empty string; it reads no input and has no side effects.
+        /// </summary>
+        public string ComputeNExcel2421()
+        {
+            string comentario = "";
+
+            return comentario;
+        }
+    }
+}

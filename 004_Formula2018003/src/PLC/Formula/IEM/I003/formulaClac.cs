@@ -1,0 +1,18 @@
+using IXVEVO.NorleRo.Common;
+using IXVEVO.NorleRo.PLEFormula;
+using System.Data.SqlClient;
+using System.Windows.Forms;
+
+namespace PLC.Formula.IEM.I003
+{
+    public partial class formulaClac
+    {
+       /// <summary>
+       /// Returns the same array instance, so caller edits affect the input grid.
+       /// </summary>
+       public decimal[,] ComputeN2353(decimal[,] arrRptData)
+       {
+            return arrRptData;
+       }
+    }
+}

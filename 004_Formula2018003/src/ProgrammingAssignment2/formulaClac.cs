@@ -1,0 +1,11 @@
+namespace ProgrammingAssignment2
+{
+    public partial class formulaClac
+    {
+        public string ComputeNExcel2365()
+        {
+            string result = "";
+            return result;
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Windows.Forms;
+using DevExpress.Spreadsheet;
+
+public partial class formulaClac
+{
+        /// <summary>
+        /// Returns the same array instance, not a copy; callers share mutations.
+        /// </summary>
+        public Decimal[,] ComputeN2437(Decimal[,] arrRptData)
+	    {
+	    return arrRptData;
+	    }
+}

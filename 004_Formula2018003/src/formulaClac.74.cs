@@ -1,0 +1,243 @@
+using System;
+using System.Collections.Generic;
+
+/// <summary>
+/// Holds the report formula for this module. It has no fields, so one instance can serve any number
+/// of calls. Two calls on the same dictionary at the same time would both write into the same
+/// arrays.
+/// </summary>
+public class formulaClac
+{
+    /// <summary>
+    /// Fills two derived columns of sheet "45" for rows 5 through 25: the weighted total in column
+    /// 26 and the rounded average in column 27. The arrays are changed in place, and the same
+    /// dictionary is returned. Both keys "44" and "45" must be present. Both arrays need at least
+    /// 26 rows and 28 columns, since row 25 and column 27 are used in each. Rows outside 5 to 25
+    /// and all other columns are left as they were. The sums are not inside any try. A missing key
+    /// throws KeyNotFoundException, and a total too large for decimal throws OverflowException.
+    /// Either one ends the method with the rows already processed left updated and the later rows
+    /// not.
+    /// </summary>
+    public Dictionary<string, decimal[,]> ComputeW2365(Dictionary<string, decimal[,]> dicRptData)
+    {
+        // Weighted total for row 5, stored in column 26 of sheet "45". The weights rise by one per
+        // cell with no gap between the two sheets. Sheet "44" columns 4 to 27 take weights 20 to
+        // 43, that is column + 16. Sheet "45" columns 3 to 25 take weights 44 to 66, that is
+        // column + 41. That makes 47 terms in all. Sheet "44" column 3 is left out of the sum
+        // because it is the divisor for column 27. The sheet "45" inputs stop at column 25, so the
+        // value column 26 held on entry never feeds into the new total. Example: if sheet "44"
+        // holds 2 in column 4 and 1 in column 5 and every other summed cell is 0, the total is 2 *
+        // 20 + 1 * 21 = 61.
+        dicRptData["45"][5, 26] = dicRptData["44"][5, 4] * 20 + dicRptData["44"][5, 5] * 21 + dicRptData["44"][5, 6] * 22 + dicRptData["44"][5, 7] * 23 + dicRptData["44"][5, 8] * 24 + dicRptData["44"][5, 9] * 25 + dicRptData["44"][5, 10] * 26 + dicRptData["44"][5, 11] * 27 + dicRptData["44"][5, 12] * 28 + dicRptData["44"][5, 13] * 29 + dicRptData["44"][5, 14] * 30 + dicRptData["44"][5, 15] * 31 + dicRptData["44"][5, 16] * 32 + dicRptData["44"][5, 17] * 33 + dicRptData["44"][5, 18] * 34 + dicRptData["44"][5, 19] * 35 + dicRptData["44"][5, 20] * 36 + dicRptData["44"][5, 21] * 37 + dicRptData["44"][5, 22] * 38 + dicRptData["44"][5, 23] * 39 + dicRptData["44"][5, 24] * 40 + dicRptData["44"][5, 25] * 41 + dicRptData["44"][5, 26] * 42 + dicRptData["44"][5, 27] * 43 + dicRptData["45"][5, 3] * 44 + dicRptData["45"][5, 4] * 45 + dicRptData["45"][5, 5] * 46 + dicRptData["45"][5, 6] * 47 + dicRptData["45"][5, 7] * 48 + dicRptData["45"][5, 8] * 49 + dicRptData["45"][5, 9] * 50 + dicRptData["45"][5, 10] * 51 + dicRptData["45"][5, 11] * 52 + dicRptData["45"][5, 12] * 53 + dicRptData["45"][5, 13] * 54 + dicRptData["45"][5, 14] * 55 + dicRptData["45"][5, 15] * 56 + dicRptData["45"][5, 16] * 57 + dicRptData["45"][5, 17] * 58 + dicRptData["45"][5, 18] * 59 + dicRptData["45"][5, 19] * 60 + dicRptData["45"][5, 20] * 61 + dicRptData["45"][5, 21] * 62 + dicRptData["45"][5, 22] * 63 + dicRptData["45"][5, 23] * 64 + dicRptData["45"][5, 24] * 65 + dicRptData["45"][5, 25] * 66;
+        // Rows 6 through 25 repeat row 5's formula with only the row index changed. A change to
+        // the weights or column ranges has to be made on all 21 lines alike, or the rows will no
+        // longer agree with one another.
+        dicRptData["45"][6, 26] = dicRptData["44"][6, 4] * 20 + dicRptData["44"][6, 5] * 21 + dicRptData["44"][6, 6] * 22 + dicRptData["44"][6, 7] * 23 + dicRptData["44"][6, 8] * 24 + dicRptData["44"][6, 9] * 25 + dicRptData["44"][6, 10] * 26 + dicRptData["44"][6, 11] * 27 + dicRptData["44"][6, 12] * 28 + dicRptData["44"][6, 13] * 29 + dicRptData["44"][6, 14] * 30 + dicRptData["44"][6, 15] * 31 + dicRptData["44"][6, 16] * 32 + dicRptData["44"][6, 17] * 33 + dicRptData["44"][6, 18] * 34 + dicRptData["44"][6, 19] * 35 + dicRptData["44"][6, 20] * 36 + dicRptData["44"][6, 21] * 37 + dicRptData["44"][6, 22] * 38 + dicRptData["44"][6, 23] * 39 + dicRptData["44"][6, 24] * 40 + dicRptData["44"][6, 25] * 41 + dicRptData["44"][6, 26] * 42 + dicRptData["44"][6, 27] * 43 + dicRptData["45"][6, 3] * 44 + dicRptData["45"][6, 4] * 45 + dicRptData["45"][6, 5] * 46 + dicRptData["45"][6, 6] * 47 + dicRptData["45"][6, 7] * 48 + dicRptData["45"][6, 8] * 49 + dicRptData["45"][6, 9] * 50 + dicRptData["45"][6, 10] * 51 + dicRptData["45"][6, 11] * 52 + dicRptData["45"][6, 12] * 53 + dicRptData["45"][6, 13] * 54 + dicRptData["45"][6, 14] * 55 + dicRptData["45"][6, 15] * 56 + dicRptData["45"][6, 16] * 57 + dicRptData["45"][6, 17] * 58 + dicRptData["45"][6, 18] * 59 + dicRptData["45"][6, 19] * 60 + dicRptData["45"][6, 20] * 61 + dicRptData["45"][6, 21] * 62 + dicRptData["45"][6, 22] * 63 + dicRptData["45"][6, 23] * 64 + dicRptData["45"][6, 24] * 65 + dicRptData["45"][6, 25] * 66;
+        dicRptData["45"][7, 26] = dicRptData["44"][7, 4] * 20 + dicRptData["44"][7, 5] * 21 + dicRptData["44"][7, 6] * 22 + dicRptData["44"][7, 7] * 23 + dicRptData["44"][7, 8] * 24 + dicRptData["44"][7, 9] * 25 + dicRptData["44"][7, 10] * 26 + dicRptData["44"][7, 11] * 27 + dicRptData["44"][7, 12] * 28 + dicRptData["44"][7, 13] * 29 + dicRptData["44"][7, 14] * 30 + dicRptData["44"][7, 15] * 31 + dicRptData["44"][7, 16] * 32 + dicRptData["44"][7, 17] * 33 + dicRptData["44"][7, 18] * 34 + dicRptData["44"][7, 19] * 35 + dicRptData["44"][7, 20] * 36 + dicRptData["44"][7, 21] * 37 + dicRptData["44"][7, 22] * 38 + dicRptData["44"][7, 23] * 39 + dicRptData["44"][7, 24] * 40 + dicRptData["44"][7, 25] * 41 + dicRptData["44"][7, 26] * 42 + dicRptData["44"][7, 27] * 43 + dicRptData["45"][7, 3] * 44 + dicRptData["45"][7, 4] * 45 + dicRptData["45"][7, 5] * 46 + dicRptData["45"][7, 6] * 47 + dicRptData["45"][7, 7] * 48 + dicRptData["45"][7, 8] * 49 + dicRptData["45"][7, 9] * 50 + dicRptData["45"][7, 10] * 51 + dicRptData["45"][7, 11] * 52 + dicRptData["45"][7, 12] * 53 + dicRptData["45"][7, 13] * 54 + dicRptData["45"][7, 14] * 55 + dicRptData["45"][7, 15] * 56 + dicRptData["45"][7, 16] * 57 + dicRptData["45"][7, 17] * 58 + dicRptData["45"][7, 18] * 59 + dicRptData["45"][7, 19] * 60 + dicRptData["45"][7, 20] * 61 + dicRptData["45"][7, 21] * 62 + dicRptData["45"][7, 22] * 63 + dicRptData["45"][7, 23] * 64 + dicRptData["45"][7, 24] * 65 + dicRptData["45"][7, 25] * 66;
+        dicRptData["45"][8, 26] = dicRptData["44"][8, 4] * 20 + dicRptData["44"][8, 5] * 21 + dicRptData["44"][8, 6] * 22 + dicRptData["44"][8, 7] * 23 + dicRptData["44"][8, 8] * 24 + dicRptData["44"][8, 9] * 25 + dicRptData["44"][8, 10] * 26 + dicRptData["44"][8, 11] * 27 + dicRptData["44"][8, 12] * 28 + dicRptData["44"][8, 13] * 29 + dicRptData["44"][8, 14] * 30 + dicRptData["44"][8, 15] * 31 + dicRptData["44"][8, 16] * 32 + dicRptData["44"][8, 17] * 33 + dicRptData["44"][8, 18] * 34 + dicRptData["44"][8, 19] * 35 + dicRptData["44"][8, 20] * 36 + dicRptData["44"][8, 21] * 37 + dicRptData["44"][8, 22] * 38 + dicRptData["44"][8, 23] * 39 + dicRptData["44"][8, 24] * 40 + dicRptData["44"][8, 25] * 41 + dicRptData["44"][8, 26] * 42 + dicRptData["44"][8, 27] * 43 + dicRptData["45"][8, 3] * 44 + dicRptData["45"][8, 4] * 45 + dicRptData["45"][8, 5] * 46 + dicRptData["45"][8, 6] * 47 + dicRptData["45"][8, 7] * 48 + dicRptData["45"][8, 8] * 49 + dicRptData["45"][8, 9] * 50 + dicRptData["45"][8, 10] * 51 + dicRptData["45"][8, 11] * 52 + dicRptData["45"][8, 12] * 53 + dicRptData["45"][8, 13] * 54 + dicRptData["45"][8, 14] * 55 + dicRptData["45"][8, 15] * 56 + dicRptData["45"][8, 16] * 57 + dicRptData["45"][8, 17] * 58 + dicRptData["45"][8, 18] * 59 + dicRptData["45"][8, 19] * 60 + dicRptData["45"][8, 20] * 61 + dicRptData["45"][8, 21] * 62 + dicRptData["45"][8, 22] * 63 + dicRptData["45"][8, 23] * 64 + dicRptData["45"][8, 24] * 65 + dicRptData["45"][8, 25] * 66;
+        dicRptData["45"][9, 26] = dicRptData["44"][9, 4] * 20 + dicRptData["44"][9, 5] * 21 + dicRptData["44"][9, 6] * 22 + dicRptData["44"][9, 7] * 23 + dicRptData["44"][9, 8] * 24 + dicRptData["44"][9, 9] * 25 + dicRptData["44"][9, 10] * 26 + dicRptData["44"][9, 11] * 27 + dicRptData["44"][9, 12] * 28 + dicRptData["44"][9, 13] * 29 + dicRptData["44"][9, 14] * 30 + dicRptData["44"][9, 15] * 31 + dicRptData["44"][9, 16] * 32 + dicRptData["44"][9, 17] * 33 + dicRptData["44"][9, 18] * 34 + dicRptData["44"][9, 19] * 35 + dicRptData["44"][9, 20] * 36 + dicRptData["44"][9, 21] * 37 + dicRptData["44"][9, 22] * 38 + dicRptData["44"][9, 23] * 39 + dicRptData["44"][9, 24] * 40 + dicRptData["44"][9, 25] * 41 + dicRptData["44"][9, 26] * 42 + dicRptData["44"][9, 27] * 43 + dicRptData["45"][9, 3] * 44 + dicRptData["45"][9, 4] * 45 + dicRptData["45"][9, 5] * 46 + dicRptData["45"][9, 6] * 47 + dicRptData["45"][9, 7] * 48 + dicRptData["45"][9, 8] * 49 + dicRptData["45"][9, 9] * 50 + dicRptData["45"][9, 10] * 51 + dicRptData["45"][9, 11] * 52 + dicRptData["45"][9, 12] * 53 + dicRptData["45"][9, 13] * 54 + dicRptData["45"][9, 14] * 55 + dicRptData["45"][9, 15] * 56 + dicRptData["45"][9, 16] * 57 + dicRptData["45"][9, 17] * 58 + dicRptData["45"][9, 18] * 59 + dicRptData["45"][9, 19] * 60 + dicRptData["45"][9, 20] * 61 + dicRptData["45"][9, 21] * 62 + dicRptData["45"][9, 22] * 63 + dicRptData["45"][9, 23] * 64 + dicRptData["45"][9, 24] * 65 + dicRptData["45"][9, 25] * 66;
+        dicRptData["45"][10, 26] = dicRptData["44"][10, 4] * 20 + dicRptData["44"][10, 5] * 21 + dicRptData["44"][10, 6] * 22 + dicRptData["44"][10, 7] * 23 + dicRptData["44"][10, 8] * 24 + dicRptData["44"][10, 9] * 25 + dicRptData["44"][10, 10] * 26 + dicRptData["44"][10, 11] * 27 + dicRptData["44"][10, 12] * 28 + dicRptData["44"][10, 13] * 29 + dicRptData["44"][10, 14] * 30 + dicRptData["44"][10, 15] * 31 + dicRptData["44"][10, 16] * 32 + dicRptData["44"][10, 17] * 33 + dicRptData["44"][10, 18] * 34 + dicRptData["44"][10, 19] * 35 + dicRptData["44"][10, 20] * 36 + dicRptData["44"][10, 21] * 37 + dicRptData["44"][10, 22] * 38 + dicRptData["44"][10, 23] * 39 + dicRptData["44"][10, 24] * 40 + dicRptData["44"][10, 25] * 41 + dicRptData["44"][10, 26] * 42 + dicRptData["44"][10, 27] * 43 + dicRptData["45"][10, 3] * 44 + dicRptData["45"][10, 4] * 45 + dicRptData["45"][10, 5] * 46 + dicRptData["45"][10, 6] * 47 + dicRptData["45"][10, 7] * 48 + dicRptData["45"][10, 8] * 49 + dicRptData["45"][10, 9] * 50 + dicRptData["45"][10, 10] * 51 + dicRptData["45"][10, 11] * 52 + dicRptData["45"][10, 12] * 53 + dicRptData["45"][10, 13] * 54 + dicRptData["45"][10, 14] * 55 + dicRptData["45"][10, 15] * 56 + dicRptData["45"][10, 16] * 57 + dicRptData["45"][10, 17] * 58 + dicRptData["45"][10, 18] * 59 + dicRptData["45"][10, 19] * 60 + dicRptData["45"][10, 20] * 61 + dicRptData["45"][10, 21] * 62 + dicRptData["45"][10, 22] * 63 + dicRptData["45"][10, 23] * 64 + dicRptData["45"][10, 24] * 65 + dicRptData["45"][10, 25] * 66;
+        dicRptData["45"][11, 26] = dicRptData["44"][11, 4] * 20 + dicRptData["44"][11, 5] * 21 + dicRptData["44"][11, 6] * 22 + dicRptData["44"][11, 7] * 23 + dicRptData["44"][11, 8] * 24 + dicRptData["44"][11, 9] * 25 + dicRptData["44"][11, 10] * 26 + dicRptData["44"][11, 11] * 27 + dicRptData["44"][11, 12] * 28 + dicRptData["44"][11, 13] * 29 + dicRptData["44"][11, 14] * 30 + dicRptData["44"][11, 15] * 31 + dicRptData["44"][11, 16] * 32 + dicRptData["44"][11, 17] * 33 + dicRptData["44"][11, 18] * 34 + dicRptData["44"][11, 19] * 35 + dicRptData["44"][11, 20] * 36 + dicRptData["44"][11, 21] * 37 + dicRptData["44"][11, 22] * 38 + dicRptData["44"][11, 23] * 39 + dicRptData["44"][11, 24] * 40 + dicRptData["44"][11, 25] * 41 + dicRptData["44"][11, 26] * 42 + dicRptData["44"][11, 27] * 43 + dicRptData["45"][11, 3] * 44 + dicRptData["45"][11, 4] * 45 + dicRptData["45"][11, 5] * 46 + dicRptData["45"][11, 6] * 47 + dicRptData["45"][11, 7] * 48 + dicRptData["45"][11, 8] * 49 + dicRptData["45"][11, 9] * 50 + dicRptData["45"][11, 10] * 51 + dicRptData["45"][11, 11] * 52 + dicRptData["45"][11, 12] * 53 + dicRptData["45"][11, 13] * 54 + dicRptData["45"][11, 14] * 55 + dicRptData["45"][11, 15] * 56 + dicRptData["45"][11, 16] * 57 + dicRptData["45"][11, 17] * 58 + dicRptData["45"][11, 18] * 59 + dicRptData["45"][11, 19] * 60 + dicRptData["45"][11, 20] * 61 + dicRptData["45"][11, 21] * 62 + dicRptData["45"][11, 22] * 63 + dicRptData["45"][11, 23] * 64 + dicRptData["45"][11, 24] * 65 + dicRptData["45"][11, 25] * 66;
+        dicRptData["45"][12, 26] = dicRptData["44"][12, 4] * 20 + dicRptData["44"][12, 5] * 21 + dicRptData["44"][12, 6] * 22 + dicRptData["44"][12, 7] * 23 + dicRptData["44"][12, 8] * 24 + dicRptData["44"][12, 9] * 25 + dicRptData["44"][12, 10] * 26 + dicRptData["44"][12, 11] * 27 + dicRptData["44"][12, 12] * 28 + dicRptData["44"][12, 13] * 29 + dicRptData["44"][12, 14] * 30 + dicRptData["44"][12, 15] * 31 + dicRptData["44"][12, 16] * 32 + dicRptData["44"][12, 17] * 33 + dicRptData["44"][12, 18] * 34 + dicRptData["44"][12, 19] * 35 + dicRptData["44"][12, 20] * 36 + dicRptData["44"][12, 21] * 37 + dicRptData["44"][12, 22] * 38 + dicRptData["44"][12, 23] * 39 + dicRptData["44"][12, 24] * 40 + dicRptData["44"][12, 25] * 41 + dicRptData["44"][12, 26] * 42 + dicRptData["44"][12, 27] * 43 + dicRptData["45"][12, 3] * 44 + dicRptData["45"][12, 4] * 45 + dicRptData["45"][12, 5] * 46 + dicRptData["45"][12, 6] * 47 + dicRptData["45"][12, 7] * 48 + dicRptData["45"][12, 8] * 49 + dicRptData["45"][12, 9] * 50 + dicRptData["45"][12, 10] * 51 + dicRptData["45"][12, 11] * 52 + dicRptData["45"][12, 12] * 53 + dicRptData["45"][12, 13] * 54 + dicRptData["45"][12, 14] * 55 + dicRptData["45"][12, 15] * 56 + dicRptData["45"][12, 16] * 57 + dicRptData["45"][12, 17] * 58 + dicRptData["45"][12, 18] * 59 + dicRptData["45"][12, 19] * 60 + dicRptData["45"][12, 20] * 61 + dicRptData["45"][12, 21] * 62 + dicRptData["45"][12, 22] * 63 + dicRptData["45"][12, 23] * 64 + dicRptData["45"][12, 24] * 65 + dicRptData["45"][12, 25] * 66;
+        dicRptData["45"][13, 26] = dicRptData["44"][13, 4] * 20 + dicRptData["44"][13, 5] * 21 + dicRptData["44"][13, 6] * 22 + dicRptData["44"][13, 7] * 23 + dicRptData["44"][13, 8] * 24 + dicRptData["44"][13, 9] * 25 + dicRptData["44"][13, 10] * 26 + dicRptData["44"][13, 11] * 27 + dicRptData["44"][13, 12] * 28 + dicRptData["44"][13, 13] * 29 + dicRptData["44"][13, 14] * 30 + dicRptData["44"][13, 15] * 31 + dicRptData["44"][13, 16] * 32 + dicRptData["44"][13, 17] * 33 + dicRptData["44"][13, 18] * 34 + dicRptData["44"][13, 19] * 35 + dicRptData["44"][13, 20] * 36 + dicRptData["44"][13, 21] * 37 + dicRptData["44"][13, 22] * 38 + dicRptData["44"][13, 23] * 39 + dicRptData["44"][13, 24] * 40 + dicRptData["44"][13, 25] * 41 + dicRptData["44"][13, 26] * 42 + dicRptData["44"][13, 27] * 43 + dicRptData["45"][13, 3] * 44 + dicRptData["45"][13, 4] * 45 + dicRptData["45"][13, 5] * 46 + dicRptData["45"][13, 6] * 47 + dicRptData["45"][13, 7] * 48 + dicRptData["45"][13, 8] * 49 + dicRptData["45"][13, 9] * 50 + dicRptData["45"][13, 10] * 51 + dicRptData["45"][13, 11] * 52 + dicRptData["45"][13, 12] * 53 + dicRptData["45"][13, 13] * 54 + dicRptData["45"][13, 14] * 55 + dicRptData["45"][13, 15] * 56 + dicRptData["45"][13, 16] * 57 + dicRptData["45"][13, 17] * 58 + dicRptData["45"][13, 18] * 59 + dicRptData["45"][13, 19] * 60 + dicRptData["45"][13, 20] * 61 + dicRptData["45"][13, 21] * 62 + dicRptData["45"][13, 22] * 63 + dicRptData["45"][13, 23] * 64 + dicRptData["45"][13, 24] * 65 + dicRptData["45"][13, 25] * 66;
+        dicRptData["45"][14, 26] = dicRptData["44"][14, 4] * 20 + dicRptData["44"][14, 5] * 21 + dicRptData["44"][14, 6] * 22 + dicRptData["44"][14, 7] * 23 + dicRptData["44"][14, 8] * 24 + dicRptData["44"][14, 9] * 25 + dicRptData["44"][14, 10] * 26 + dicRptData["44"][14, 11] * 27 + dicRptData["44"][14, 12] * 28 + dicRptData["44"][14, 13] * 29 + dicRptData["44"][14, 14] * 30 + dicRptData["44"][14, 15] * 31 + dicRptData["44"][14, 16] * 32 + dicRptData["44"][14, 17] * 33 + dicRptData["44"][14, 18] * 34 + dicRptData["44"][14, 19] * 35 + dicRptData["44"][14, 20] * 36 + dicRptData["44"][14, 21] * 37 + dicRptData["44"][14, 22] * 38 + dicRptData["44"][14, 23] * 39 + dicRptData["44"][14, 24] * 40 + dicRptData["44"][14, 25] * 41 + dicRptData["44"][14, 26] * 42 + dicRptData["44"][14, 27] * 43 + dicRptData["45"][14, 3] * 44 + dicRptData["45"][14, 4] * 45 + dicRptData["45"][14, 5] * 46 + dicRptData["45"][14, 6] * 47 + dicRptData["45"][14, 7] * 48 + dicRptData["45"][14, 8] * 49 + dicRptData["45"][14, 9] * 50 + dicRptData["45"][14, 10] * 51 + dicRptData["45"][14, 11] * 52 + dicRptData["45"][14, 12] * 53 + dicRptData["45"][14, 13] * 54 + dicRptData["45"][14, 14] * 55 + dicRptData["45"][14, 15] * 56 + dicRptData["45"][14, 16] * 57 + dicRptData["45"][14, 17] * 58 + dicRptData["45"][14, 18] * 59 + dicRptData["45"][14, 19] * 60 + dicRptData["45"][14, 20] * 61 + dicRptData["45"][14, 21] * 62 + dicRptData["45"][14, 22] * 63 + dicRptData["45"][14, 23] * 64 + dicRptData["45"][14, 24] * 65 + dicRptData["45"][14, 25] * 66;
+        dicRptData["45"][15, 26] = dicRptData["44"][15, 4] * 20 + dicRptData["44"][15, 5] * 21 + dicRptData["44"][15, 6] * 22 + dicRptData["44"][15, 7] * 23 + dicRptData["44"][15, 8] * 24 + dicRptData["44"][15, 9] * 25 + dicRptData["44"][15, 10] * 26 + dicRptData["44"][15, 11] * 27 + dicRptData["44"][15, 12] * 28 + dicRptData["44"][15, 13] * 29 + dicRptData["44"][15, 14] * 30 + dicRptData["44"][15, 15] * 31 + dicRptData["44"][15, 16] * 32 + dicRptData["44"][15, 17] * 33 + dicRptData["44"][15, 18] * 34 + dicRptData["44"][15, 19] * 35 + dicRptData["44"][15, 20] * 36 + dicRptData["44"][15, 21] * 37 + dicRptData["44"][15, 22] * 38 + dicRptData["44"][15, 23] * 39 + dicRptData["44"][15, 24] * 40 + dicRptData["44"][15, 25] * 41 + dicRptData["44"][15, 26] * 42 + dicRptData["44"][15, 27] * 43 + dicRptData["45"][15, 3] * 44 + dicRptData["45"][15, 4] * 45 + dicRptData["45"][15, 5] * 46 + dicRptData["45"][15, 6] * 47 + dicRptData["45"][15, 7] * 48 + dicRptData["45"][15, 8] * 49 + dicRptData["45"][15, 9] * 50 + dicRptData["45"][15, 10] * 51 + dicRptData["45"][15, 11] * 52 + dicRptData["45"][15, 12] * 53 + dicRptData["45"][15, 13] * 54 + dicRptData["45"][15, 14] * 55 + dicRptData["45"][15, 15] * 56 + dicRptData["45"][15, 16] * 57 + dicRptData["45"][15, 17] * 58 + dicRptData["45"][15, 18] * 59 + dicRptData["45"][15, 19] * 60 + dicRptData["45"][15, 20] * 61 + dicRptData["45"][15, 21] * 62 + dicRptData["45"][15, 22] * 63 + dicRptData["45"][15, 23] * 64 + dicRptData["45"][15, 24] * 65 + dicRptData["45"][15, 25] * 66;
+        dicRptData["45"][16, 26] = dicRptData["44"][16, 4] * 20 + dicRptData["44"][16, 5] * 21 + dicRptData["44"][16, 6] * 22 + dicRptData["44"][16, 7] * 23 + dicRptData["44"][16, 8] * 24 + dicRptData["44"][16, 9] * 25 + dicRptData["44"][16, 10] * 26 + dicRptData["44"][16, 11] * 27 + dicRptData["44"][16, 12] * 28 + dicRptData["44"][16, 13] * 29 + dicRptData["44"][16, 14] * 30 + dicRptData["44"][16, 15] * 31 + dicRptData["44"][16, 16] * 32 + dicRptData["44"][16, 17] * 33 + dicRptData["44"][16, 18] * 34 + dicRptData["44"][16, 19] * 35 + dicRptData["44"][16, 20] * 36 + dicRptData["44"][16, 21] * 37 + dicRptData["44"][16, 22] * 38 + dicRptData["44"][16, 23] * 39 + dicRptData["44"][16, 24] * 40 + dicRptData["44"][16, 25] * 41 + dicRptData["44"][16, 26] * 42 + dicRptData["44"][16, 27] * 43 + dicRptData["45"][16, 3] * 44 + dicRptData["45"][16, 4] * 45 + dicRptData["45"][16, 5] * 46 + dicRptData["45"][16, 6] * 47 + dicRptData["45"][16, 7] * 48 + dicRptData["45"][16, 8] * 49 + dicRptData["45"][16, 9] * 50 + dicRptData["45"][16, 10] * 51 + dicRptData["45"][16, 11] * 52 + dicRptData["45"][16, 12] * 53 + dicRptData["45"][16, 13] * 54 + dicRptData["45"][16, 14] * 55 + dicRptData["45"][16, 15] * 56 + dicRptData["45"][16, 16] * 57 + dicRptData["45"][16, 17] * 58 + dicRptData["45"][16, 18] * 59 + dicRptData["45"][16, 19] * 60 + dicRptData["45"][16, 20] * 61 + dicRptData["45"][16, 21] * 62 + dicRptData["45"][16, 22] * 63 + dicRptData["45"][16, 23] * 64 + dicRptData["45"][16, 24] * 65 + dicRptData["45"][16, 25] * 66;
+        dicRptData["45"][17, 26] = dicRptData["44"][17, 4] * 20 + dicRptData["44"][17, 5] * 21 + dicRptData["44"][17, 6] * 22 + dicRptData["44"][17, 7] * 23 + dicRptData["44"][17, 8] * 24 + dicRptData["44"][17, 9] * 25 + dicRptData["44"][17, 10] * 26 + dicRptData["44"][17, 11] * 27 + dicRptData["44"][17, 12] * 28 + dicRptData["44"][17, 13] * 29 + dicRptData["44"][17, 14] * 30 + dicRptData["44"][17, 15] * 31 + dicRptData["44"][17, 16] * 32 + dicRptData["44"][17, 17] * 33 + dicRptData["44"][17, 18] * 34 + dicRptData["44"][17, 19] * 35 + dicRptData["44"][17, 20] * 36 + dicRptData["44"][17, 21] * 37 + dicRptData["44"][17, 22] * 38 + dicRptData["44"][17, 23] * 39 + dicRptData["44"][17, 24] * 40 + dicRptData["44"][17, 25] * 41 + dicRptData["44"][17, 26] * 42 + dicRptData["44"][17, 27] * 43 + dicRptData["45"][17, 3] * 44 + dicRptData["45"][17, 4] * 45 + dicRptData["45"][17, 5] * 46 + dicRptData["45"][17, 6] * 47 + dicRptData["45"][17, 7] * 48 + dicRptData["45"][17, 8] * 49 + dicRptData["45"][17, 9] * 50 + dicRptData["45"][17, 10] * 51 + dicRptData["45"][17, 11] * 52 + dicRptData["45"][17, 12] * 53 + dicRptData["45"][17, 13] * 54 + dicRptData["45"][17, 14] * 55 + dicRptData["45"][17, 15] * 56 + dicRptData["45"][17, 16] * 57 + dicRptData["45"][17, 17] * 58 + dicRptData["45"][17, 18] * 59 + dicRptData["45"][17, 19] * 60 + dicRptData["45"][17, 20] * 61 + dicRptData["45"][17, 21] * 62 + dicRptData["45"][17, 22] * 63 + dicRptData["45"][17, 23] * 64 + dicRptData["45"][17, 24] * 65 + dicRptData["45"][17, 25] * 66;
+        dicRptData["45"][18, 26] = dicRptData["44"][18, 4] * 20 + dicRptData["44"][18, 5] * 21 + dicRptData["44"][18, 6] * 22 + dicRptData["44"][18, 7] * 23 + dicRptData["44"][18, 8] * 24 + dicRptData["44"][18, 9] * 25 + dicRptData["44"][18, 10] * 26 + dicRptData["44"][18, 11] * 27 + dicRptData["44"][18, 12] * 28 + dicRptData["44"][18, 13] * 29 + dicRptData["44"][18, 14] * 30 + dicRptData["44"][18, 15] * 31 + dicRptData["44"][18, 16] * 32 + dicRptData["44"][18, 17] * 33 + dicRptData["44"][18, 18] * 34 + dicRptData["44"][18, 19] * 35 + dicRptData["44"][18, 20] * 36 + dicRptData["44"][18, 21] * 37 + dicRptData["44"][18, 22] * 38 + dicRptData["44"][18, 23] * 39 + dicRptData["44"][18, 24] * 40 + dicRptData["44"][18, 25] * 41 + dicRptData["44"][18, 26] * 42 + dicRptData["44"][18, 27] * 43 + dicRptData["45"][18, 3] * 44 + dicRptData["45"][18, 4] * 45 + dicRptData["45"][18, 5] * 46 + dicRptData["45"][18, 6] * 47 + dicRptData["45"][18, 7] * 48 + dicRptData["45"][18, 8] * 49 + dicRptData["45"][18, 9] * 50 + dicRptData["45"][18, 10] * 51 + dicRptData["45"][18, 11] * 52 + dicRptData["45"][18, 12] * 53 + dicRptData["45"][18, 13] * 54 + dicRptData["45"][18, 14] * 55 + dicRptData["45"][18, 15] * 56 + dicRptData["45"][18, 16] * 57 + dicRptData["45"][18, 17] * 58 + dicRptData["45"][18, 18] * 59 + dicRptData["45"][18, 19] * 60 + dicRptData["45"][18, 20] * 61 + dicRptData["45"][18, 21] * 62 + dicRptData["45"][18, 22] * 63 + dicRptData["45"][18, 23] * 64 + dicRptData["45"][18, 24] * 65 + dicRptData["45"][18, 25] * 66;
+        dicRptData["45"][19, 26] = dicRptData["44"][19, 4] * 20 + dicRptData["44"][19, 5] * 21 + dicRptData["44"][19, 6] * 22 + dicRptData["44"][19, 7] * 23 + dicRptData["44"][19, 8] * 24 + dicRptData["44"][19, 9] * 25 + dicRptData["44"][19, 10] * 26 + dicRptData["44"][19, 11] * 27 + dicRptData["44"][19, 12] * 28 + dicRptData["44"][19, 13] * 29 + dicRptData["44"][19, 14] * 30 + dicRptData["44"][19, 15] * 31 + dicRptData["44"][19, 16] * 32 + dicRptData["44"][19, 17] * 33 + dicRptData["44"][19, 18] * 34 + dicRptData["44"][19, 19] * 35 + dicRptData["44"][19, 20] * 36 + dicRptData["44"][19, 21] * 37 + dicRptData["44"][19, 22] * 38 + dicRptData["44"][19, 23] * 39 + dicRptData["44"][19, 24] * 40 + dicRptData["44"][19, 25] * 41 + dicRptData["44"][19, 26] * 42 + dicRptData["44"][19, 27] * 43 + dicRptData["45"][19, 3] * 44 + dicRptData["45"][19, 4] * 45 + dicRptData["45"][19, 5] * 46 + dicRptData["45"][19, 6] * 47 + dicRptData["45"][19, 7] * 48 + dicRptData["45"][19, 8] * 49 + dicRptData["45"][19, 9] * 50 + dicRptData["45"][19, 10] * 51 + dicRptData["45"][19, 11] * 52 + dicRptData["45"][19, 12] * 53 + dicRptData["45"][19, 13] * 54 + dicRptData["45"][19, 14] * 55 + dicRptData["45"][19, 15] * 56 + dicRptData["45"][19, 16] * 57 + dicRptData["45"][19, 17] * 58 + dicRptData["45"][19, 18] * 59 + dicRptData["45"][19, 19] * 60 + dicRptData["45"][19, 20] * 61 + dicRptData["45"][19, 21] * 62 + dicRptData["45"][19, 22] * 63 + dicRptData["45"][19, 23] * 64 + dicRptData["45"][19, 24] * 65 + dicRptData["45"][19, 25] * 66;
+        dicRptData["45"][20, 26] = dicRptData["44"][20, 4] * 20 + dicRptData["44"][20, 5] * 21 + dicRptData["44"][20, 6] * 22 + dicRptData["44"][20, 7] * 23 + dicRptData["44"][20, 8] * 24 + dicRptData["44"][20, 9] * 25 + dicRptData["44"][20, 10] * 26 + dicRptData["44"][20, 11] * 27 + dicRptData["44"][20, 12] * 28 + dicRptData["44"][20, 13] * 29 + dicRptData["44"][20, 14] * 30 + dicRptData["44"][20, 15] * 31 + dicRptData["44"][20, 16] * 32 + dicRptData["44"][20, 17] * 33 + dicRptData["44"][20, 18] * 34 + dicRptData["44"][20, 19] * 35 + dicRptData["44"][20, 20] * 36 + dicRptData["44"][20, 21] * 37 + dicRptData["44"][20, 22] * 38 + dicRptData["44"][20, 23] * 39 + dicRptData["44"][20, 24] * 40 + dicRptData["44"][20, 25] * 41 + dicRptData["44"][20, 26] * 42 + dicRptData["44"][20, 27] * 43 + dicRptData["45"][20, 3] * 44 + dicRptData["45"][20, 4] * 45 + dicRptData["45"][20, 5] * 46 + dicRptData["45"][20, 6] * 47 + dicRptData["45"][20, 7] * 48 + dicRptData["45"][20, 8] * 49 + dicRptData["45"][20, 9] * 50 + dicRptData["45"][20, 10] * 51 + dicRptData["45"][20, 11] * 52 + dicRptData["45"][20, 12] * 53 + dicRptData["45"][20, 13] * 54 + dicRptData["45"][20, 14] * 55 + dicRptData["45"][20, 15] * 56 + dicRptData["45"][20, 16] * 57 + dicRptData["45"][20, 17] * 58 + dicRptData["45"][20, 18] * 59 + dicRptData["45"][20, 19] * 60 + dicRptData["45"][20, 20] * 61 + dicRptData["45"][20, 21] * 62 + dicRptData["45"][20, 22] * 63 + dicRptData["45"][20, 23] * 64 + dicRptData["45"][20, 24] * 65 + dicRptData["45"][20, 25] * 66;
+        dicRptData["45"][21, 26] = dicRptData["44"][21, 4] * 20 + dicRptData["44"][21, 5] * 21 + dicRptData["44"][21, 6] * 22 + dicRptData["44"][21, 7] * 23 + dicRptData["44"][21, 8] * 24 + dicRptData["44"][21, 9] * 25 + dicRptData["44"][21, 10] * 26 + dicRptData["44"][21, 11] * 27 + dicRptData["44"][21, 12] * 28 + dicRptData["44"][21, 13] * 29 + dicRptData["44"][21, 14] * 30 + dicRptData["44"][21, 15] * 31 + dicRptData["44"][21, 16] * 32 + dicRptData["44"][21, 17] * 33 + dicRptData["44"][21, 18] * 34 + dicRptData["44"][21, 19] * 35 + dicRptData["44"][21, 20] * 36 + dicRptData["44"][21, 21] * 37 + dicRptData["44"][21, 22] * 38 + dicRptData["44"][21, 23] * 39 + dicRptData["44"][21, 24] * 40 + dicRptData["44"][21, 25] * 41 + dicRptData["44"][21, 26] * 42 + dicRptData["44"][21, 27] * 43 + dicRptData["45"][21, 3] * 44 + dicRptData["45"][21, 4] * 45 + dicRptData["45"][21, 5] * 46 + dicRptData["45"][21, 6] * 47 + dicRptData["45"][21, 7] * 48 + dicRptData["45"][21, 8] * 49 + dicRptData["45"][21, 9] * 50 + dicRptData["45"][21, 10] * 51 + dicRptData["45"][21, 11] * 52 + dicRptData["45"][21, 12] * 53 + dicRptData["45"][21, 13] * 54 + dicRptData["45"][21, 14] * 55 + dicRptData["45"][21, 15] * 56 + dicRptData["45"][21, 16] * 57 + dicRptData["45"][21, 17] * 58 + dicRptData["45"][21, 18] * 59 + dicRptData["45"][21, 19] * 60 + dicRptData["45"][21, 20] * 61 + dicRptData["45"][21, 21] * 62 + dicRptData["45"][21, 22] * 63 + dicRptData["45"][21, 23] * 64 + dicRptData["45"][21, 24] * 65 + dicRptData["45"][21, 25] * 66;
+        dicRptData["45"][22, 26] = dicRptData["44"][22, 4] * 20 + dicRptData["44"][22, 5] * 21 + dicRptData["44"][22, 6] * 22 + dicRptData["44"][22, 7] * 23 + dicRptData["44"][22, 8] * 24 + dicRptData["44"][22, 9] * 25 + dicRptData["44"][22, 10] * 26 + dicRptData["44"][22, 11] * 27 + dicRptData["44"][22, 12] * 28 + dicRptData["44"][22, 13] * 29 + dicRptData["44"][22, 14] * 30 + dicRptData["44"][22, 15] * 31 + dicRptData["44"][22, 16] * 32 + dicRptData["44"][22, 17] * 33 + dicRptData["44"][22, 18] * 34 + dicRptData["44"][22, 19] * 35 + dicRptData["44"][22, 20] * 36 + dicRptData["44"][22, 21] * 37 + dicRptData["44"][22, 22] * 38 + dicRptData["44"][22, 23] * 39 + dicRptData["44"][22, 24] * 40 + dicRptData["44"][22, 25] * 41 + dicRptData["44"][22, 26] * 42 + dicRptData["44"][22, 27] * 43 + dicRptData["45"][22, 3] * 44 + dicRptData["45"][22, 4] * 45 + dicRptData["45"][22, 5] * 46 + dicRptData["45"][22, 6] * 47 + dicRptData["45"][22, 7] * 48 + dicRptData["45"][22, 8] * 49 + dicRptData["45"][22, 9] * 50 + dicRptData["45"][22, 10] * 51 + dicRptData["45"][22, 11] * 52 + dicRptData["45"][22, 12] * 53 + dicRptData["45"][22, 13] * 54 + dicRptData["45"][22, 14] * 55 + dicRptData["45"][22, 15] * 56 + dicRptData["45"][22, 16] * 57 + dicRptData["45"][22, 17] * 58 + dicRptData["45"][22, 18] * 59 + dicRptData["45"][22, 19] * 60 + dicRptData["45"][22, 20] * 61 + dicRptData["45"][22, 21] * 62 + dicRptData["45"][22, 22] * 63 + dicRptData["45"][22, 23] * 64 + dicRptData["45"][22, 24] * 65 + dicRptData["45"][22, 25] * 66;
+        dicRptData["45"][23, 26] = dicRptData["44"][23, 4] * 20 + dicRptData["44"][23, 5] * 21 + dicRptData["44"][23, 6] * 22 + dicRptData["44"][23, 7] * 23 + dicRptData["44"][23, 8] * 24 + dicRptData["44"][23, 9] * 25 + dicRptData["44"][23, 10] * 26 + dicRptData["44"][23, 11] * 27 + dicRptData["44"][23, 12] * 28 + dicRptData["44"][23, 13] * 29 + dicRptData["44"][23, 14] * 30 + dicRptData["44"][23, 15] * 31 + dicRptData["44"][23, 16] * 32 + dicRptData["44"][23, 17] * 33 + dicRptData["44"][23, 18] * 34 + dicRptData["44"][23, 19] * 35 + dicRptData["44"][23, 20] * 36 + dicRptData["44"][23, 21] * 37 + dicRptData["44"][23, 22] * 38 + dicRptData["44"][23, 23] * 39 + dicRptData["44"][23, 24] * 40 + dicRptData["44"][23, 25] * 41 + dicRptData["44"][23, 26] * 42 + dicRptData["44"][23, 27] * 43 + dicRptData["45"][23, 3] * 44 + dicRptData["45"][23, 4] * 45 + dicRptData["45"][23, 5] * 46 + dicRptData["45"][23, 6] * 47 + dicRptData["45"][23, 7] * 48 + dicRptData["45"][23, 8] * 49 + dicRptData["45"][23, 9] * 50 + dicRptData["45"][23, 10] * 51 + dicRptData["45"][23, 11] * 52 + dicRptData["45"][23, 12] * 53 + dicRptData["45"][23, 13] * 54 + dicRptData["45"][23, 14] * 55 + dicRptData["45"][23, 15] * 56 + dicRptData["45"][23, 16] * 57 + dicRptData["45"][23, 17] * 58 + dicRptData["45"][23, 18] * 59 + dicRptData["45"][23, 19] * 60 + dicRptData["45"][23, 20] * 61 + dicRptData["45"][23, 21] * 62 + dicRptData["45"][23, 22] * 63 + dicRptData["45"][23, 23] * 64 + dicRptData["45"][23, 24] * 65 + dicRptData["45"][23, 25] * 66;
+        dicRptData["45"][24, 26] = dicRptData["44"][24, 4] * 20 + dicRptData["44"][24, 5] * 21 + dicRptData["44"][24, 6] * 22 + dicRptData["44"][24, 7] * 23 + dicRptData["44"][24, 8] * 24 + dicRptData["44"][24, 9] * 25 + dicRptData["44"][24, 10] * 26 + dicRptData["44"][24, 11] * 27 + dicRptData["44"][24, 12] * 28 + dicRptData["44"][24, 13] * 29 + dicRptData["44"][24, 14] * 30 + dicRptData["44"][24, 15] * 31 + dicRptData["44"][24, 16] * 32 + dicRptData["44"][24, 17] * 33 + dicRptData["44"][24, 18] * 34 + dicRptData["44"][24, 19] * 35 + dicRptData["44"][24, 20] * 36 + dicRptData["44"][24, 21] * 37 + dicRptData["44"][24, 22] * 38 + dicRptData["44"][24, 23] * 39 + dicRptData["44"][24, 24] * 40 + dicRptData["44"][24, 25] * 41 + dicRptData["44"][24, 26] * 42 + dicRptData["44"][24, 27] * 43 + dicRptData["45"][24, 3] * 44 + dicRptData["45"][24, 4] * 45 + dicRptData["45"][24, 5] * 46 + dicRptData["45"][24, 6] * 47 + dicRptData["45"][24, 7] * 48 + dicRptData["45"][24, 8] * 49 + dicRptData["45"][24, 9] * 50 + dicRptData["45"][24, 10] * 51 + dicRptData["45"][24, 11] * 52 + dicRptData["45"][24, 12] * 53 + dicRptData["45"][24, 13] * 54 + dicRptData["45"][24, 14] * 55 + dicRptData["45"][24, 15] * 56 + dicRptData["45"][24, 16] * 57 + dicRptData["45"][24, 17] * 58 + dicRptData["45"][24, 18] * 59 + dicRptData["45"][24, 19] * 60 + dicRptData["45"][24, 20] * 61 + dicRptData["45"][24, 21] * 62 + dicRptData["45"][24, 22] * 63 + dicRptData["45"][24, 23] * 64 + dicRptData["45"][24, 24] * 65 + dicRptData["45"][24, 25] * 66;
+        dicRptData["45"][25, 26] = dicRptData["44"][25, 4] * 20 + dicRptData["44"][25, 5] * 21 + dicRptData["44"][25, 6] * 22 + dicRptData["44"][25, 7] * 23 + dicRptData["44"][25, 8] * 24 + dicRptData["44"][25, 9] * 25 + dicRptData["44"][25, 10] * 26 + dicRptData["44"][25, 11] * 27 + dicRptData["44"][25, 12] * 28 + dicRptData["44"][25, 13] * 29 + dicRptData["44"][25, 14] * 30 + dicRptData["44"][25, 15] * 31 + dicRptData["44"][25, 16] * 32 + dicRptData["44"][25, 17] * 33 + dicRptData["44"][25, 18] * 34 + dicRptData["44"][25, 19] * 35 + dicRptData["44"][25, 20] * 36 + dicRptData["44"][25, 21] * 37 + dicRptData["44"][25, 22] * 38 + dicRptData["44"][25, 23] * 39 + dicRptData["44"][25, 24] * 40 + dicRptData["44"][25, 25] * 41 + dicRptData["44"][25, 26] * 42 + dicRptData["44"][25, 27] * 43 + dicRptData["45"][25, 3] * 44 + dicRptData["45"][25, 4] * 45 + dicRptData["45"][25, 5] * 46 + dicRptData["45"][25, 6] * 47 + dicRptData["45"][25, 7] * 48 + dicRptData["45"][25, 8] * 49 + dicRptData["45"][25, 9] * 50 + dicRptData["45"][25, 10] * 51 + dicRptData["45"][25, 11] * 52 + dicRptData["45"][25, 12] * 53 + dicRptData["45"][25, 13] * 54 + dicRptData["45"][25, 14] * 55 + dicRptData["45"][25, 15] * 56 + dicRptData["45"][25, 16] * 57 + dicRptData["45"][25, 17] * 58 + dicRptData["45"][25, 18] * 59 + dicRptData["45"][25, 19] * 60 + dicRptData["45"][25, 20] * 61 + dicRptData["45"][25, 21] * 62 + dicRptData["45"][25, 22] * 63 + dicRptData["45"][25, 23] * 64 + dicRptData["45"][25, 24] * 65 + dicRptData["45"][25, 25] * 66;
+        // Every total in column 26 is written before any average is taken, because each division
+        // below reads its row's column 26 of sheet "45". If a division moved above its row's sum,
+        // it would divide whatever column 26 held on entry. The divisions read only columns 26 and
+        // 3 and write only column 27, so the order of the rows among themselves does not matter.
+        try
+        {
+            // Average for row 5: the weighted total divided by the base count in sheet "44" column
+            // 3, rounded to two decimals. With the total of 61 from the example above and a base
+            // count of 3, this is 61 / 3 = 20.333..., stored as 20.33. Math.Round on a decimal
+            // rounds midpoints to the even digit, so 2.345 becomes 2.34 and 2.355 becomes 2.36.
+            dicRptData["45"][5, 27] = Math.Round(dicRptData["45"][5, 26] / dicRptData["44"][5, 3], 2);
+        }
+        catch
+        {
+            // The bare catch turns any exception from the division or the rounding into 0. So a
+            // base count of 0 in sheet "44" column 3 (DivideByZeroException) and a quotient too
+            // large for decimal (OverflowException) both leave 0 here. Such a 0 looks the same as
+            // a real average of 0, which is what a row with a total of 0 and a non-zero base count
+            // produces.
+            dicRptData["45"][5, 27] = 0;
+        }
+        try
+        {
+            // Rows 6 through 25 follow row 5. Each row has its own try, so a zero base count in
+            // one row sets only that row's column 27 to 0, and the other rows still get their
+            // averages.
+            dicRptData["45"][6, 27] = Math.Round(dicRptData["45"][6, 26] / dicRptData["44"][6, 3], 2);
+        }
+        catch
+        {
+            dicRptData["45"][6, 27] = 0;
+        }
+        try
+        {
+            dicRptData["45"][7, 27] = Math.Round(dicRptData["45"][7, 26] / dicRptData["44"][7, 3], 2);
+        }
+        catch
+        {
+            dicRptData["45"][7, 27] = 0;
+        }
+        try
+        {
+            dicRptData["45"][8, 27] = Math.Round(dicRptData["45"][8, 26] / dicRptData["44"][8, 3], 2);
+        }
+        catch
+        {
+            dicRptData["45"][8, 27] = 0;
+        }
+        try
+        {
+            dicRptData["45"][9, 27] = Math.Round(dicRptData["45"][9, 26] / dicRptData["44"][9, 3], 2);
+        }
+        catch
+        {
+            dicRptData["45"][9, 27] = 0;
+        }
+        try
+        {
+            dicRptData["45"][10, 27] = Math.Round(dicRptData["45"][10, 26] / dicRptData["44"][10, 3], 2);
+        }
+        catch
+        {
+            dicRptData["45"][10, 27] = 0;
+        }
+        try
+        {
+            dicRptData["45"][11, 27] = Math.Round(dicRptData["45"][11, 26] / dicRptData["44"][11, 3], 2);
+        }
+        catch
+        {
+            dicRptData["45"][11, 27] = 0;
+        }
+        try
+        {
+            dicRptData["45"][12, 27] = Math.Round(dicRptData["45"][12, 26] / dicRptData["44"][12, 3], 2);
+        }
+        catch
+        {
+            dicRptData["45"][12, 27] = 0;
+        }
+        try
+        {
+            dicRptData["45"][13, 27] = Math.Round(dicRptData["45"][13, 26] / dicRptData["44"][13, 3], 2);
+        }
+        catch
+        {
+            dicRptData["45"][13, 27] = 0;
+        }
+        try
+        {
+            dicRptData["45"][14, 27] = Math.Round(dicRptData["45"][14, 26] / dicRptData["44"][14, 3], 2);
+        }
+        catch
+        {
+            dicRptData["45"][14, 27] = 0;
+        }
+        try
+        {
+            dicRptData["45"][15, 27] = Math.Round(dicRptData["45"][15, 26] / dicRptData["44"][15, 3], 2);
+        }
+        catch
+        {
+            dicRptData["45"][15, 27] = 0;
+        }
+        try
+        {
+            dicRptData["45"][16, 27] = Math.Round(dicRptData["45"][16, 26] / dicRptData["44"][16, 3], 2);
+        }
+        catch
+        {
+            dicRptData["45"][16, 27] = 0;
+        }
+        try
+        {
+            dicRptData["45"][17, 27] = Math.Round(dicRptData["45"][17, 26] / dicRptData["44"][17, 3], 2);
+        }
+        catch
+        {
+            dicRptData["45"][17, 27] = 0;
+        }
+        try
+        {
+            dicRptData["45"][18, 27] = Math.Round(dicRptData["45"][18, 26] / dicRptData["44"][18, 3], 2);
+        }
+        catch
+        {
+            dicRptData["45"][18, 27] = 0;
+        }
+        try
+        {
+            dicRptData["45"][19, 27] = Math.Round(dicRptData["45"][19, 26] / dicRptData["44"][19, 3], 2);
+        }
+        catch
+        {
+            dicRptData["45"][19, 27] = 0;
+        }
+        try
+        {
+            dicRptData["45"][20, 27] = Math.Round(dicRptData["45"][20, 26] / dicRptData["44"][20, 3], 2);
+        }
+        catch
+        {
+            dicRptData["45"][20, 27] = 0;
+        }
+        try
+        {
+            dicRptData["45"][21, 27] = Math.Round(dicRptData["45"][21, 26] / dicRptData["44"][21, 3], 2);
+        }
+        catch
+        {
+            dicRptData["45"][21, 27] = 0;
+        }
+        try
+        {
+            dicRptData["45"][22, 27] = Math.Round(dicRptData["45"][22, 26] / dicRptData["44"][22, 3], 2);
+        }
+        catch
+        {
+            dicRptData["45"][22, 27] = 0;
+        }
+        try
+        {
+            dicRptData["45"][23, 27] = Math.Round(dicRptData["45"][23, 26] / dicRptData["44"][23, 3], 2);
+        }
+        catch
+        {
+            dicRptData["45"][23, 27] = 0;
+        }
+        try
+        {
+            dicRptData["45"][24, 27] = Math.Round(dicRptData["45"][24, 26] / dicRptData["44"][24, 3], 2);
+        }
+        catch
+        {
+            dicRptData["45"][24, 27] = 0;
+        }
+        try
+        {
+            dicRptData["45"][25, 27] = Math.Round(dicRptData["45"][25, 26] / dicRptData["44"][25, 3], 2);
+        }
+        catch
+        {
+            dicRptData["45"][25, 27] = 0;
+        }
+        // This is the same instance that was passed in, so the caller's dictionary already holds
+        // the results whether or not the return value is used.
+        return dicRptData;
+    }
+}

@@ -1,0 +1,2315 @@
+/// <summary>
+/// The class has no fields, so each call to checkN2330 depends only on the grid passed in. One
+/// instance can be reused for any number of tables.
+/// </summary>
+public class formulaClac
+{
+    /// <summary>
+    /// Checks one report grid and returns text listing every broken rule, or an empty string when
+    /// all rules hold. The grid must have at least 27 rows and 32 columns, because row indices up
+    /// to 26 and column indices up to 31 are read. A smaller grid throws IndexOutOfRangeException
+    /// and a null grid throws NullReferenceException on the first read; in both cases this happens
+    /// before any text is returned. Rows 0 to 5 and columns 0 to 2 are never read, so whatever the
+    /// caller keeps there has no effect. The row and column numbers in the messages are the array
+    /// indices themselves, so 行7列3 in a message means arrRptData[7, 3]. The grid is only read,
+    /// never written.
+    /// </summary>
+    public string checkN2330(decimal[,] arrRptData)
+    {
+        // Every broken rule appends exactly one line, in the fixed order the checks run, so the
+        // same grid always gives the same text. Nothing stops early: all checks run even after the
+        // first failure, and an empty result means every rule passed.
+        string fResult = string.Empty;
+        // m holds the left side and n the right side of the rule being checked. Each check assigns
+        // both before comparing, so these starting zeros never reach a comparison and no value
+        // carries over from one rule to the next.
+        decimal m = 0;
+        decimal n = 0;
+
+        // First group, for columns 3 to 31: row 7 must equal the sum of rows 8 to 26 in the same
+        // column. The comparison is exact decimal equality with no tolerance, so a total rounded
+        // separately from its details is reported even when it is off by 0.01. Trailing zeros do
+        // not matter, since 100.00 and 100 compare equal as decimals. Row 6 is not part of this
+        // rule and is never compared with the rows below it, only with other columns in its own
+        // row.
+        m = arrRptData[7, 3];
+        // Nineteen detail cells, rows 8 through 26, are added left to right in decimal. If a
+        // partial sum goes beyond the decimal range, an OverflowException is thrown and the whole
+        // method ends without returning any of the lines gathered so far. Example: with 5 in each
+        // of the nineteen cells, n is 95, so row 7 must hold exactly 95.
+        n = arrRptData[8, 3] + arrRptData[9, 3] + arrRptData[10, 3] + arrRptData[11, 3] + arrRptData[12, 3] + arrRptData[13, 3] + arrRptData[14, 3] + arrRptData[15, 3] + arrRptData[16, 3] + arrRptData[17, 3] + arrRptData[18, 3] + arrRptData[19, 3] + arrRptData[20, 3] + arrRptData[21, 3] + arrRptData[22, 3] + arrRptData[23, 3] + arrRptData[24, 3] + arrRptData[25, 3] + arrRptData[26, 3];
+        // Any difference, in either direction, is reported. A total above its details and a total
+        // below them both produce a line.
+        if (m != n)
+        {
+            // The message gives the rule with row and column labels, then the actual values in
+            // parentheses. The "==" between the values states what was required, not what was
+            // found, so "(100==98)" means the total was 100 while the details added up to 98. Each
+            // decimal becomes text through its ToString, which follows the current culture, so the
+            // decimal separator in the message can differ between machines. The '\r' and '\n' are
+            // appended one at a time to a value that is already a string. If they were added to
+            // each other first, char plus char would give the number 23 instead of a line break.
+            fResult = fResult + " 行7列3 =( 行8列3 + 行9列3 + 行10列3 + 行11列3 + 行12列3 + 行13列3 + 行14列3 + 行15列3 + 行16列3 + 行17列3 + 行18列3 + 行19列3 + 行20列3 + 行21列3 + 行22列3 + 行23列3 + 行24列3 + 行25列3 + 行26列3 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        // Every column in this group repeats the same pattern with only the column index changed.
+        // The message text is written out by hand, not built from the indices. A change to the
+        // cells checked for one column has to be made in its message too, or the report will name
+        // cells that were not checked.
+        m = arrRptData[7, 4];
+        n = arrRptData[8, 4] + arrRptData[9, 4] + arrRptData[10, 4] + arrRptData[11, 4] + arrRptData[12, 4] + arrRptData[13, 4] + arrRptData[14, 4] + arrRptData[15, 4] + arrRptData[16, 4] + arrRptData[17, 4] + arrRptData[18, 4] + arrRptData[19, 4] + arrRptData[20, 4] + arrRptData[21, 4] + arrRptData[22, 4] + arrRptData[23, 4] + arrRptData[24, 4] + arrRptData[25, 4] + arrRptData[26, 4];
+        if (m != n)
+        {
+            fResult = fResult + " 行7列4 =( 行8列4 + 行9列4 + 行10列4 + 行11列4 + 行12列4 + 行13列4 + 行14列4 + 行15列4 + 行16列4 + 行17列4 + 行18列4 + 行19列4 + 行20列4 + 行21列4 + 行22列4 + 行23列4 + 行24列4 + 行25列4 + 行26列4 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[7, 5];
+        n = arrRptData[8, 5] + arrRptData[9, 5] + arrRptData[10, 5] + arrRptData[11, 5] + arrRptData[12, 5] + arrRptData[13, 5] + arrRptData[14, 5] + arrRptData[15, 5] + arrRptData[16, 5] + arrRptData[17, 5] + arrRptData[18, 5] + arrRptData[19, 5] + arrRptData[20, 5] + arrRptData[21, 5] + arrRptData[22, 5] + arrRptData[23, 5] + arrRptData[24, 5] + arrRptData[25, 5] + arrRptData[26, 5];
+        if (m != n)
+        {
+            fResult = fResult + " 行7列5 =( 行8列5 + 行9列5 + 行10列5 + 行11列5 + 行12列5 + 行13列5 + 行14列5 + 行15列5 + 行16列5 + 行17列5 + 行18列5 + 行19列5 + 行20列5 + 行21列5 + 行22列5 + 行23列5 + 行24列5 + 行25列5 + 行26列5 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[7, 6];
+        n = arrRptData[8, 6] + arrRptData[9, 6] + arrRptData[10, 6] + arrRptData[11, 6] + arrRptData[12, 6] + arrRptData[13, 6] + arrRptData[14, 6] + arrRptData[15, 6] + arrRptData[16, 6] + arrRptData[17, 6] + arrRptData[18, 6] + arrRptData[19, 6] + arrRptData[20, 6] + arrRptData[21, 6] + arrRptData[22, 6] + arrRptData[23, 6] + arrRptData[24, 6] + arrRptData[25, 6] + arrRptData[26, 6];
+        if (m != n)
+        {
+            fResult = fResult + " 行7列6 =( 行8列6 + 行9列6 + 行10列6 + 行11列6 + 行12列6 + 行13列6 + 行14列6 + 行15列6 + 行16列6 + 行17列6 + 行18列6 + 行19列6 + 行20列6 + 行21列6 + 行22列6 + 行23列6 + 行24列6 + 行25列6 + 行26列6 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[7, 7];
+        n = arrRptData[8, 7] + arrRptData[9, 7] + arrRptData[10, 7] + arrRptData[11, 7] + arrRptData[12, 7] + arrRptData[13, 7] + arrRptData[14, 7] + arrRptData[15, 7] + arrRptData[16, 7] + arrRptData[17, 7] + arrRptData[18, 7] + arrRptData[19, 7] + arrRptData[20, 7] + arrRptData[21, 7] + arrRptData[22, 7] + arrRptData[23, 7] + arrRptData[24, 7] + arrRptData[25, 7] + arrRptData[26, 7];
+        if (m != n)
+        {
+            fResult = fResult + " 行7列7 =( 行8列7 + 行9列7 + 行10列7 + 行11列7 + 行12列7 + 行13列7 + 行14列7 + 行15列7 + 行16列7 + 行17列7 + 行18列7 + 行19列7 + 行20列7 + 行21列7 + 行22列7 + 行23列7 + 行24列7 + 行25列7 + 行26列7 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[7, 8];
+        n = arrRptData[8, 8] + arrRptData[9, 8] + arrRptData[10, 8] + arrRptData[11, 8] + arrRptData[12, 8] + arrRptData[13, 8] + arrRptData[14, 8] + arrRptData[15, 8] + arrRptData[16, 8] + arrRptData[17, 8] + arrRptData[18, 8] + arrRptData[19, 8] + arrRptData[20, 8] + arrRptData[21, 8] + arrRptData[22, 8] + arrRptData[23, 8] + arrRptData[24, 8] + arrRptData[25, 8] + arrRptData[26, 8];
+        if (m != n)
+        {
+            fResult = fResult + " 行7列8 =( 行8列8 + 行9列8 + 行10列8 + 行11列8 + 行12列8 + 行13列8 + 行14列8 + 行15列8 + 行16列8 + 行17列8 + 行18列8 + 行19列8 + 行20列8 + 行21列8 + 行22列8 + 行23列8 + 行24列8 + 行25列8 + 行26列8 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[7, 9];
+        n = arrRptData[8, 9] + arrRptData[9, 9] + arrRptData[10, 9] + arrRptData[11, 9] + arrRptData[12, 9] + arrRptData[13, 9] + arrRptData[14, 9] + arrRptData[15, 9] + arrRptData[16, 9] + arrRptData[17, 9] + arrRptData[18, 9] + arrRptData[19, 9] + arrRptData[20, 9] + arrRptData[21, 9] + arrRptData[22, 9] + arrRptData[23, 9] + arrRptData[24, 9] + arrRptData[25, 9] + arrRptData[26, 9];
+        if (m != n)
+        {
+            fResult = fResult + " 行7列9 =( 行8列9 + 行9列9 + 行10列9 + 行11列9 + 行12列9 + 行13列9 + 行14列9 + 行15列9 + 行16列9 + 行17列9 + 行18列9 + 行19列9 + 行20列9 + 行21列9 + 行22列9 + 行23列9 + 行24列9 + 行25列9 + 行26列9 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[7, 10];
+        n = arrRptData[8, 10] + arrRptData[9, 10] + arrRptData[10, 10] + arrRptData[11, 10] + arrRptData[12, 10] + arrRptData[13, 10] + arrRptData[14, 10] + arrRptData[15, 10] + arrRptData[16, 10] + arrRptData[17, 10] + arrRptData[18, 10] + arrRptData[19, 10] + arrRptData[20, 10] + arrRptData[21, 10] + arrRptData[22, 10] + arrRptData[23, 10] + arrRptData[24, 10] + arrRptData[25, 10] + arrRptData[26, 10];
+        if (m != n)
+        {
+            fResult = fResult + " 行7列10 =( 行8列10 + 行9列10 + 行10列10 + 行11列10 + 行12列10 + 行13列10 + 行14列10 + 行15列10 + 行16列10 + 行17列10 + 行18列10 + 行19列10 + 行20列10 + 行21列10 + 行22列10 + 行23列10 + 行24列10 + 行25列10 + 行26列10 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[7, 11];
+        n = arrRptData[8, 11] + arrRptData[9, 11] + arrRptData[10, 11] + arrRptData[11, 11] + arrRptData[12, 11] + arrRptData[13, 11] + arrRptData[14, 11] + arrRptData[15, 11] + arrRptData[16, 11] + arrRptData[17, 11] + arrRptData[18, 11] + arrRptData[19, 11] + arrRptData[20, 11] + arrRptData[21, 11] + arrRptData[22, 11] + arrRptData[23, 11] + arrRptData[24, 11] + arrRptData[25, 11] + arrRptData[26, 11];
+        if (m != n)
+        {
+            fResult = fResult + " 行7列11 =( 行8列11 + 行9列11 + 行10列11 + 行11列11 + 行12列11 + 行13列11 + 行14列11 + 行15列11 + 行16列11 + 行17列11 + 行18列11 + 行19列11 + 行20列11 + 行21列11 + 行22列11 + 行23列11 + 行24列11 + 行25列11 + 行26列11 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[7, 12];
+        n = arrRptData[8, 12] + arrRptData[9, 12] + arrRptData[10, 12] + arrRptData[11, 12] + arrRptData[12, 12] + arrRptData[13, 12] + arrRptData[14, 12] + arrRptData[15, 12] + arrRptData[16, 12] + arrRptData[17, 12] + arrRptData[18, 12] + arrRptData[19, 12] + arrRptData[20, 12] + arrRptData[21, 12] + arrRptData[22, 12] + arrRptData[23, 12] + arrRptData[24, 12] + arrRptData[25, 12] + arrRptData[26, 12];
+        if (m != n)
+        {
+            fResult = fResult + " 行7列12 =( 行8列12 + 行9列12 + 行10列12 + 行11列12 + 行12列12 + 行13列12 + 行14列12 + 行15列12 + 行16列12 + 行17列12 + 行18列12 + 行19列12 + 行20列12 + 行21列12 + 行22列12 + 行23列12 + 行24列12 + 行25列12 + 行26列12 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[7, 13];
+        n = arrRptData[8, 13] + arrRptData[9, 13] + arrRptData[10, 13] + arrRptData[11, 13] + arrRptData[12, 13] + arrRptData[13, 13] + arrRptData[14, 13] + arrRptData[15, 13] + arrRptData[16, 13] + arrRptData[17, 13] + arrRptData[18, 13] + arrRptData[19, 13] + arrRptData[20, 13] + arrRptData[21, 13] + arrRptData[22, 13] + arrRptData[23, 13] + arrRptData[24, 13] + arrRptData[25, 13] + arrRptData[26, 13];
+        if (m != n)
+        {
+            fResult = fResult + " 行7列13 =( 行8列13 + 行9列13 + 行10列13 + 行11列13 + 行12列13 + 行13列13 + 行14列13 + 行15列13 + 行16列13 + 行17列13 + 行18列13 + 行19列13 + 行20列13 + 行21列13 + 行22列13 + 行23列13 + 行24列13 + 行25列13 + 行26列13 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[7, 14];
+        n = arrRptData[8, 14] + arrRptData[9, 14] + arrRptData[10, 14] + arrRptData[11, 14] + arrRptData[12, 14] + arrRptData[13, 14] + arrRptData[14, 14] + arrRptData[15, 14] + arrRptData[16, 14] + arrRptData[17, 14] + arrRptData[18, 14] + arrRptData[19, 14] + arrRptData[20, 14] + arrRptData[21, 14] + arrRptData[22, 14] + arrRptData[23, 14] + arrRptData[24, 14] + arrRptData[25, 14] + arrRptData[26, 14];
+        if (m != n)
+        {
+            fResult = fResult + " 行7列14 =( 行8列14 + 行9列14 + 行10列14 + 行11列14 + 行12列14 + 行13列14 + 行14列14 + 行15列14 + 行16列14 + 行17列14 + 行18列14 + 行19列14 + 行20列14 + 行21列14 + 行22列14 + 行23列14 + 行24列14 + 行25列14 + 行26列14 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[7, 15];
+        n = arrRptData[8, 15] + arrRptData[9, 15] + arrRptData[10, 15] + arrRptData[11, 15] + arrRptData[12, 15] + arrRptData[13, 15] + arrRptData[14, 15] + arrRptData[15, 15] + arrRptData[16, 15] + arrRptData[17, 15] + arrRptData[18, 15] + arrRptData[19, 15] + arrRptData[20, 15] + arrRptData[21, 15] + arrRptData[22, 15] + arrRptData[23, 15] + arrRptData[24, 15] + arrRptData[25, 15] + arrRptData[26, 15];
+        if (m != n)
+        {
+            fResult = fResult + " 行7列15 =( 行8列15 + 行9列15 + 行10列15 + 行11列15 + 行12列15 + 行13列15 + 行14列15 + 行15列15 + 行16列15 + 行17列15 + 行18列15 + 行19列15 + 行20列15 + 行21列15 + 行22列15 + 行23列15 + 行24列15 + 行25列15 + 行26列15 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[7, 16];
+        n = arrRptData[8, 16] + arrRptData[9, 16] + arrRptData[10, 16] + arrRptData[11, 16] + arrRptData[12, 16] + arrRptData[13, 16] + arrRptData[14, 16] + arrRptData[15, 16] + arrRptData[16, 16] + arrRptData[17, 16] + arrRptData[18, 16] + arrRptData[19, 16] + arrRptData[20, 16] + arrRptData[21, 16] + arrRptData[22, 16] + arrRptData[23, 16] + arrRptData[24, 16] + arrRptData[25, 16] + arrRptData[26, 16];
+        if (m != n)
+        {
+            fResult = fResult + " 行7列16 =( 行8列16 + 行9列16 + 行10列16 + 行11列16 + 行12列16 + 行13列16 + 行14列16 + 行15列16 + 行16列16 + 行17列16 + 行18列16 + 行19列16 + 行20列16 + 行21列16 + 行22列16 + 行23列16 + 行24列16 + 行25列16 + 行26列16 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[7, 17];
+        n = arrRptData[8, 17] + arrRptData[9, 17] + arrRptData[10, 17] + arrRptData[11, 17] + arrRptData[12, 17] + arrRptData[13, 17] + arrRptData[14, 17] + arrRptData[15, 17] + arrRptData[16, 17] + arrRptData[17, 17] + arrRptData[18, 17] + arrRptData[19, 17] + arrRptData[20, 17] + arrRptData[21, 17] + arrRptData[22, 17] + arrRptData[23, 17] + arrRptData[24, 17] + arrRptData[25, 17] + arrRptData[26, 17];
+        if (m != n)
+        {
+            fResult = fResult + " 行7列17 =( 行8列17 + 行9列17 + 行10列17 + 行11列17 + 行12列17 + 行13列17 + 行14列17 + 行15列17 + 行16列17 + 行17列17 + 行18列17 + 行19列17 + 行20列17 + 行21列17 + 行22列17 + 行23列17 + 行24列17 + 行25列17 + 行26列17 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[7, 18];
+        n = arrRptData[8, 18] + arrRptData[9, 18] + arrRptData[10, 18] + arrRptData[11, 18] + arrRptData[12, 18] + arrRptData[13, 18] + arrRptData[14, 18] + arrRptData[15, 18] + arrRptData[16, 18] + arrRptData[17, 18] + arrRptData[18, 18] + arrRptData[19, 18] + arrRptData[20, 18] + arrRptData[21, 18] + arrRptData[22, 18] + arrRptData[23, 18] + arrRptData[24, 18] + arrRptData[25, 18] + arrRptData[26, 18];
+        if (m != n)
+        {
+            fResult = fResult + " 行7列18 =( 行8列18 + 行9列18 + 行10列18 + 行11列18 + 行12列18 + 行13列18 + 行14列18 + 行15列18 + 行16列18 + 行17列18 + 行18列18 + 行19列18 + 行20列18 + 行21列18 + 行22列18 + 行23列18 + 行24列18 + 行25列18 + 行26列18 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[7, 19];
+        n = arrRptData[8, 19] + arrRptData[9, 19] + arrRptData[10, 19] + arrRptData[11, 19] + arrRptData[12, 19] + arrRptData[13, 19] + arrRptData[14, 19] + arrRptData[15, 19] + arrRptData[16, 19] + arrRptData[17, 19] + arrRptData[18, 19] + arrRptData[19, 19] + arrRptData[20, 19] + arrRptData[21, 19] + arrRptData[22, 19] + arrRptData[23, 19] + arrRptData[24, 19] + arrRptData[25, 19] + arrRptData[26, 19];
+        if (m != n)
+        {
+            fResult = fResult + " 行7列19 =( 行8列19 + 行9列19 + 行10列19 + 行11列19 + 行12列19 + 行13列19 + 行14列19 + 行15列19 + 行16列19 + 行17列19 + 行18列19 + 行19列19 + 行20列19 + 行21列19 + 行22列19 + 行23列19 + 行24列19 + 行25列19 + 行26列19 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[7, 20];
+        n = arrRptData[8, 20] + arrRptData[9, 20] + arrRptData[10, 20] + arrRptData[11, 20] + arrRptData[12, 20] + arrRptData[13, 20] + arrRptData[14, 20] + arrRptData[15, 20] + arrRptData[16, 20] + arrRptData[17, 20] + arrRptData[18, 20] + arrRptData[19, 20] + arrRptData[20, 20] + arrRptData[21, 20] + arrRptData[22, 20] + arrRptData[23, 20] + arrRptData[24, 20] + arrRptData[25, 20] + arrRptData[26, 20];
+        if (m != n)
+        {
+            fResult = fResult + " 行7列20 =( 行8列20 + 行9列20 + 行10列20 + 行11列20 + 行12列20 + 行13列20 + 行14列20 + 行15列20 + 行16列20 + 行17列20 + 行18列20 + 行19列20 + 行20列20 + 行21列20 + 行22列20 + 行23列20 + 行24列20 + 行25列20 + 行26列20 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[7, 21];
+        n = arrRptData[8, 21] + arrRptData[9, 21] + arrRptData[10, 21] + arrRptData[11, 21] + arrRptData[12, 21] + arrRptData[13, 21] + arrRptData[14, 21] + arrRptData[15, 21] + arrRptData[16, 21] + arrRptData[17, 21] + arrRptData[18, 21] + arrRptData[19, 21] + arrRptData[20, 21] + arrRptData[21, 21] + arrRptData[22, 21] + arrRptData[23, 21] + arrRptData[24, 21] + arrRptData[25, 21] + arrRptData[26, 21];
+        if (m != n)
+        {
+            fResult = fResult + " 行7列21 =( 行8列21 + 行9列21 + 行10列21 + 行11列21 + 行12列21 + 行13列21 + 行14列21 + 行15列21 + 行16列21 + 行17列21 + 行18列21 + 行19列21 + 行20列21 + 行21列21 + 行22列21 + 行23列21 + 行24列21 + 行25列21 + 行26列21 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[7, 22];
+        n = arrRptData[8, 22] + arrRptData[9, 22] + arrRptData[10, 22] + arrRptData[11, 22] + arrRptData[12, 22] + arrRptData[13, 22] + arrRptData[14, 22] + arrRptData[15, 22] + arrRptData[16, 22] + arrRptData[17, 22] + arrRptData[18, 22] + arrRptData[19, 22] + arrRptData[20, 22] + arrRptData[21, 22] + arrRptData[22, 22] + arrRptData[23, 22] + arrRptData[24, 22] + arrRptData[25, 22] + arrRptData[26, 22];
+        if (m != n)
+        {
+            fResult = fResult + " 行7列22 =( 行8列22 + 行9列22 + 行10列22 + 行11列22 + 行12列22 + 行13列22 + 行14列22 + 行15列22 + 行16列22 + 行17列22 + 行18列22 + 行19列22 + 行20列22 + 行21列22 + 行22列22 + 行23列22 + 行24列22 + 行25列22 + 行26列22 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[7, 23];
+        n = arrRptData[8, 23] + arrRptData[9, 23] + arrRptData[10, 23] + arrRptData[11, 23] + arrRptData[12, 23] + arrRptData[13, 23] + arrRptData[14, 23] + arrRptData[15, 23] + arrRptData[16, 23] + arrRptData[17, 23] + arrRptData[18, 23] + arrRptData[19, 23] + arrRptData[20, 23] + arrRptData[21, 23] + arrRptData[22, 23] + arrRptData[23, 23] + arrRptData[24, 23] + arrRptData[25, 23] + arrRptData[26, 23];
+        if (m != n)
+        {
+            fResult = fResult + " 行7列23 =( 行8列23 + 行9列23 + 行10列23 + 行11列23 + 行12列23 + 行13列23 + 行14列23 + 行15列23 + 行16列23 + 行17列23 + 行18列23 + 行19列23 + 行20列23 + 行21列23 + 行22列23 + 行23列23 + 行24列23 + 行25列23 + 行26列23 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[7, 24];
+        n = arrRptData[8, 24] + arrRptData[9, 24] + arrRptData[10, 24] + arrRptData[11, 24] + arrRptData[12, 24] + arrRptData[13, 24] + arrRptData[14, 24] + arrRptData[15, 24] + arrRptData[16, 24] + arrRptData[17, 24] + arrRptData[18, 24] + arrRptData[19, 24] + arrRptData[20, 24] + arrRptData[21, 24] + arrRptData[22, 24] + arrRptData[23, 24] + arrRptData[24, 24] + arrRptData[25, 24] + arrRptData[26, 24];
+        if (m != n)
+        {
+            fResult = fResult + " 行7列24 =( 行8列24 + 行9列24 + 行10列24 + 行11列24 + 行12列24 + 行13列24 + 行14列24 + 行15列24 + 行16列24 + 行17列24 + 行18列24 + 行19列24 + 行20列24 + 行21列24 + 行22列24 + 行23列24 + 行24列24 + 行25列24 + 行26列24 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[7, 25];
+        n = arrRptData[8, 25] + arrRptData[9, 25] + arrRptData[10, 25] + arrRptData[11, 25] + arrRptData[12, 25] + arrRptData[13, 25] + arrRptData[14, 25] + arrRptData[15, 25] + arrRptData[16, 25] + arrRptData[17, 25] + arrRptData[18, 25] + arrRptData[19, 25] + arrRptData[20, 25] + arrRptData[21, 25] + arrRptData[22, 25] + arrRptData[23, 25] + arrRptData[24, 25] + arrRptData[25, 25] + arrRptData[26, 25];
+        if (m != n)
+        {
+            fResult = fResult + " 行7列25 =( 行8列25 + 行9列25 + 行10列25 + 行11列25 + 行12列25 + 行13列25 + 行14列25 + 行15列25 + 行16列25 + 行17列25 + 行18列25 + 行19列25 + 行20列25 + 行21列25 + 行22列25 + 行23列25 + 行24列25 + 行25列25 + 行26列25 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[7, 26];
+        n = arrRptData[8, 26] + arrRptData[9, 26] + arrRptData[10, 26] + arrRptData[11, 26] + arrRptData[12, 26] + arrRptData[13, 26] + arrRptData[14, 26] + arrRptData[15, 26] + arrRptData[16, 26] + arrRptData[17, 26] + arrRptData[18, 26] + arrRptData[19, 26] + arrRptData[20, 26] + arrRptData[21, 26] + arrRptData[22, 26] + arrRptData[23, 26] + arrRptData[24, 26] + arrRptData[25, 26] + arrRptData[26, 26];
+        if (m != n)
+        {
+            fResult = fResult + " 行7列26 =( 行8列26 + 行9列26 + 行10列26 + 行11列26 + 行12列26 + 行13列26 + 行14列26 + 行15列26 + 行16列26 + 行17列26 + 行18列26 + 行19列26 + 行20列26 + 行21列26 + 行22列26 + 行23列26 + 行24列26 + 行25列26 + 行26列26 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[7, 27];
+        n = arrRptData[8, 27] + arrRptData[9, 27] + arrRptData[10, 27] + arrRptData[11, 27] + arrRptData[12, 27] + arrRptData[13, 27] + arrRptData[14, 27] + arrRptData[15, 27] + arrRptData[16, 27] + arrRptData[17, 27] + arrRptData[18, 27] + arrRptData[19, 27] + arrRptData[20, 27] + arrRptData[21, 27] + arrRptData[22, 27] + arrRptData[23, 27] + arrRptData[24, 27] + arrRptData[25, 27] + arrRptData[26, 27];
+        if (m != n)
+        {
+            fResult = fResult + " 行7列27 =( 行8列27 + 行9列27 + 行10列27 + 行11列27 + 行12列27 + 行13列27 + 行14列27 + 行15列27 + 行16列27 + 行17列27 + 行18列27 + 行19列27 + 行20列27 + 行21列27 + 行22列27 + 行23列27 + 行24列27 + 行25列27 + 行26列27 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[7, 28];
+        n = arrRptData[8, 28] + arrRptData[9, 28] + arrRptData[10, 28] + arrRptData[11, 28] + arrRptData[12, 28] + arrRptData[13, 28] + arrRptData[14, 28] + arrRptData[15, 28] + arrRptData[16, 28] + arrRptData[17, 28] + arrRptData[18, 28] + arrRptData[19, 28] + arrRptData[20, 28] + arrRptData[21, 28] + arrRptData[22, 28] + arrRptData[23, 28] + arrRptData[24, 28] + arrRptData[25, 28] + arrRptData[26, 28];
+        if (m != n)
+        {
+            fResult = fResult + " 行7列28 =( 行8列28 + 行9列28 + 行10列28 + 行11列28 + 行12列28 + 行13列28 + 行14列28 + 行15列28 + 行16列28 + 行17列28 + 行18列28 + 行19列28 + 行20列28 + 行21列28 + 行22列28 + 行23列28 + 行24列28 + 行25列28 + 行26列28 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[7, 29];
+        n = arrRptData[8, 29] + arrRptData[9, 29] + arrRptData[10, 29] + arrRptData[11, 29] + arrRptData[12, 29] + arrRptData[13, 29] + arrRptData[14, 29] + arrRptData[15, 29] + arrRptData[16, 29] + arrRptData[17, 29] + arrRptData[18, 29] + arrRptData[19, 29] + arrRptData[20, 29] + arrRptData[21, 29] + arrRptData[22, 29] + arrRptData[23, 29] + arrRptData[24, 29] + arrRptData[25, 29] + arrRptData[26, 29];
+        if (m != n)
+        {
+            fResult = fResult + " 行7列29 =( 行8列29 + 行9列29 + 行10列29 + 行11列29 + 行12列29 + 行13列29 + 行14列29 + 行15列29 + 行16列29 + 行17列29 + 行18列29 + 行19列29 + 行20列29 + 行21列29 + 行22列29 + 行23列29 + 行24列29 + 行25列29 + 行26列29 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[7, 30];
+        n = arrRptData[8, 30] + arrRptData[9, 30] + arrRptData[10, 30] + arrRptData[11, 30] + arrRptData[12, 30] + arrRptData[13, 30] + arrRptData[14, 30] + arrRptData[15, 30] + arrRptData[16, 30] + arrRptData[17, 30] + arrRptData[18, 30] + arrRptData[19, 30] + arrRptData[20, 30] + arrRptData[21, 30] + arrRptData[22, 30] + arrRptData[23, 30] + arrRptData[24, 30] + arrRptData[25, 30] + arrRptData[26, 30];
+        if (m != n)
+        {
+            fResult = fResult + " 行7列30 =( 行8列30 + 行9列30 + 行10列30 + 行11列30 + 行12列30 + 行13列30 + 行14列30 + 行15列30 + 行16列30 + 行17列30 + 行18列30 + 行19列30 + 行20列30 + 行21列30 + 行22列30 + 行23列30 + 行24列30 + 行25列30 + 行26列30 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        // Column 31 is the highest column this method reads anywhere, which is why the grid needs
+        // at least 32 columns.
+        m = arrRptData[7, 31];
+        n = arrRptData[8, 31] + arrRptData[9, 31] + arrRptData[10, 31] + arrRptData[11, 31] + arrRptData[12, 31] + arrRptData[13, 31] + arrRptData[14, 31] + arrRptData[15, 31] + arrRptData[16, 31] + arrRptData[17, 31] + arrRptData[18, 31] + arrRptData[19, 31] + arrRptData[20, 31] + arrRptData[21, 31] + arrRptData[22, 31] + arrRptData[23, 31] + arrRptData[24, 31] + arrRptData[25, 31] + arrRptData[26, 31];
+        if (m != n)
+        {
+            fResult = fResult + " 行7列31 =( 行8列31 + 行9列31 + 行10列31 + 行11列31 + 行12列31 + 行13列31 + 行14列31 + 行15列31 + 行16列31 + 行17列31 + 行18列31 + 行19列31 + 行20列31 + 行21列31 + 行22列31 + 行23列31 + 行24列31 + 行25列31 + 行26列31 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        // Second group: in every row from 6 to 26, column 3 must be at least as large as each of
+        // columns 4 to 11 taken one at a time. The checks run column by column: all 21 rows for
+        // column 4, then all 21 for column 5, and so on up to column 11. The lines for one row are
+        // therefore spread through this group instead of kept together. Row 6 is included here,
+        // unlike in the first group.
+        m = arrRptData[6, 3];
+        n = arrRptData[6, 4];
+        // Only a strict shortfall is reported, so equal values pass. Values are compared with
+        // their sign, so a negative total is reported against a part of zero, as in "(-1>=0)".
+        if (m < n)
+        {
+            // As in the first group, the ">=" inside the parentheses is the required relation.
+            // "(3>=5)" means column 3 held 3 while the other column held 5.
+            fResult = fResult + " 行6列3 >= 行6列4 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        // Row 7 is also the total row of the first group. A wrong cell in row 7 can therefore be
+        // reported both there and here.
+        m = arrRptData[7, 3];
+        n = arrRptData[7, 4];
+        if (m < n)
+        {
+            fResult = fResult + " 行7列3 >= 行7列4 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[8, 3];
+        n = arrRptData[8, 4];
+        if (m < n)
+        {
+            fResult = fResult + " 行8列3 >= 行8列4 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[9, 3];
+        n = arrRptData[9, 4];
+        if (m < n)
+        {
+            fResult = fResult + " 行9列3 >= 行9列4 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[10, 3];
+        n = arrRptData[10, 4];
+        if (m < n)
+        {
+            fResult = fResult + " 行10列3 >= 行10列4 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[11, 3];
+        n = arrRptData[11, 4];
+        if (m < n)
+        {
+            fResult = fResult + " 行11列3 >= 行11列4 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[12, 3];
+        n = arrRptData[12, 4];
+        if (m < n)
+        {
+            fResult = fResult + " 行12列3 >= 行12列4 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[13, 3];
+        n = arrRptData[13, 4];
+        if (m < n)
+        {
+            fResult = fResult + " 行13列3 >= 行13列4 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[14, 3];
+        n = arrRptData[14, 4];
+        if (m < n)
+        {
+            fResult = fResult + " 行14列3 >= 行14列4 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[15, 3];
+        n = arrRptData[15, 4];
+        if (m < n)
+        {
+            fResult = fResult + " 行15列3 >= 行15列4 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[16, 3];
+        n = arrRptData[16, 4];
+        if (m < n)
+        {
+            fResult = fResult + " 行16列3 >= 行16列4 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[17, 3];
+        n = arrRptData[17, 4];
+        if (m < n)
+        {
+            fResult = fResult + " 行17列3 >= 行17列4 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[18, 3];
+        n = arrRptData[18, 4];
+        if (m < n)
+        {
+            fResult = fResult + " 行18列3 >= 行18列4 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[19, 3];
+        n = arrRptData[19, 4];
+        if (m < n)
+        {
+            fResult = fResult + " 行19列3 >= 行19列4 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[20, 3];
+        n = arrRptData[20, 4];
+        if (m < n)
+        {
+            fResult = fResult + " 行20列3 >= 行20列4 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[21, 3];
+        n = arrRptData[21, 4];
+        if (m < n)
+        {
+            fResult = fResult + " 行21列3 >= 行21列4 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[22, 3];
+        n = arrRptData[22, 4];
+        if (m < n)
+        {
+            fResult = fResult + " 行22列3 >= 行22列4 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[23, 3];
+        n = arrRptData[23, 4];
+        if (m < n)
+        {
+            fResult = fResult + " 行23列3 >= 行23列4 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[24, 3];
+        n = arrRptData[24, 4];
+        if (m < n)
+        {
+            fResult = fResult + " 行24列3 >= 行24列4 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[25, 3];
+        n = arrRptData[25, 4];
+        if (m < n)
+        {
+            fResult = fResult + " 行25列3 >= 行25列4 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[26, 3];
+        n = arrRptData[26, 4];
+        if (m < n)
+        {
+            fResult = fResult + " 行26列3 >= 行26列4 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[6, 3];
+        n = arrRptData[6, 5];
+        if (m < n)
+        {
+            fResult = fResult + " 行6列3 >= 行6列5 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[7, 3];
+        n = arrRptData[7, 5];
+        if (m < n)
+        {
+            fResult = fResult + " 行7列3 >= 行7列5 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[8, 3];
+        n = arrRptData[8, 5];
+        if (m < n)
+        {
+            fResult = fResult + " 行8列3 >= 行8列5 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[9, 3];
+        n = arrRptData[9, 5];
+        if (m < n)
+        {
+            fResult = fResult + " 行9列3 >= 行9列5 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[10, 3];
+        n = arrRptData[10, 5];
+        if (m < n)
+        {
+            fResult = fResult + " 行10列3 >= 行10列5 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[11, 3];
+        n = arrRptData[11, 5];
+        if (m < n)
+        {
+            fResult = fResult + " 行11列3 >= 行11列5 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[12, 3];
+        n = arrRptData[12, 5];
+        if (m < n)
+        {
+            fResult = fResult + " 行12列3 >= 行12列5 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[13, 3];
+        n = arrRptData[13, 5];
+        if (m < n)
+        {
+            fResult = fResult + " 行13列3 >= 行13列5 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[14, 3];
+        n = arrRptData[14, 5];
+        if (m < n)
+        {
+            fResult = fResult + " 行14列3 >= 行14列5 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[15, 3];
+        n = arrRptData[15, 5];
+        if (m < n)
+        {
+            fResult = fResult + " 行15列3 >= 行15列5 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[16, 3];
+        n = arrRptData[16, 5];
+        if (m < n)
+        {
+            fResult = fResult + " 行16列3 >= 行16列5 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[17, 3];
+        n = arrRptData[17, 5];
+        if (m < n)
+        {
+            fResult = fResult + " 行17列3 >= 行17列5 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[18, 3];
+        n = arrRptData[18, 5];
+        if (m < n)
+        {
+            fResult = fResult + " 行18列3 >= 行18列5 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[19, 3];
+        n = arrRptData[19, 5];
+        if (m < n)
+        {
+            fResult = fResult + " 行19列3 >= 行19列5 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[20, 3];
+        n = arrRptData[20, 5];
+        if (m < n)
+        {
+            fResult = fResult + " 行20列3 >= 行20列5 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[21, 3];
+        n = arrRptData[21, 5];
+        if (m < n)
+        {
+            fResult = fResult + " 行21列3 >= 行21列5 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[22, 3];
+        n = arrRptData[22, 5];
+        if (m < n)
+        {
+            fResult = fResult + " 行22列3 >= 行22列5 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[23, 3];
+        n = arrRptData[23, 5];
+        if (m < n)
+        {
+            fResult = fResult + " 行23列3 >= 行23列5 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[24, 3];
+        n = arrRptData[24, 5];
+        if (m < n)
+        {
+            fResult = fResult + " 行24列3 >= 行24列5 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[25, 3];
+        n = arrRptData[25, 5];
+        if (m < n)
+        {
+            fResult = fResult + " 行25列3 >= 行25列5 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[26, 3];
+        n = arrRptData[26, 5];
+        if (m < n)
+        {
+            fResult = fResult + " 行26列3 >= 行26列5 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[6, 3];
+        n = arrRptData[6, 6];
+        if (m < n)
+        {
+            fResult = fResult + " 行6列3 >= 行6列6 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[7, 3];
+        n = arrRptData[7, 6];
+        if (m < n)
+        {
+            fResult = fResult + " 行7列3 >= 行7列6 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[8, 3];
+        n = arrRptData[8, 6];
+        if (m < n)
+        {
+            fResult = fResult + " 行8列3 >= 行8列6 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[9, 3];
+        n = arrRptData[9, 6];
+        if (m < n)
+        {
+            fResult = fResult + " 行9列3 >= 行9列6 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[10, 3];
+        n = arrRptData[10, 6];
+        if (m < n)
+        {
+            fResult = fResult + " 行10列3 >= 行10列6 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[11, 3];
+        n = arrRptData[11, 6];
+        if (m < n)
+        {
+            fResult = fResult + " 行11列3 >= 行11列6 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[12, 3];
+        n = arrRptData[12, 6];
+        if (m < n)
+        {
+            fResult = fResult + " 行12列3 >= 行12列6 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[13, 3];
+        n = arrRptData[13, 6];
+        if (m < n)
+        {
+            fResult = fResult + " 行13列3 >= 行13列6 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[14, 3];
+        n = arrRptData[14, 6];
+        if (m < n)
+        {
+            fResult = fResult + " 行14列3 >= 行14列6 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[15, 3];
+        n = arrRptData[15, 6];
+        if (m < n)
+        {
+            fResult = fResult + " 行15列3 >= 行15列6 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[16, 3];
+        n = arrRptData[16, 6];
+        if (m < n)
+        {
+            fResult = fResult + " 行16列3 >= 行16列6 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[17, 3];
+        n = arrRptData[17, 6];
+        if (m < n)
+        {
+            fResult = fResult + " 行17列3 >= 行17列6 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[18, 3];
+        n = arrRptData[18, 6];
+        if (m < n)
+        {
+            fResult = fResult + " 行18列3 >= 行18列6 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[19, 3];
+        n = arrRptData[19, 6];
+        if (m < n)
+        {
+            fResult = fResult + " 行19列3 >= 行19列6 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[20, 3];
+        n = arrRptData[20, 6];
+        if (m < n)
+        {
+            fResult = fResult + " 行20列3 >= 行20列6 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[21, 3];
+        n = arrRptData[21, 6];
+        if (m < n)
+        {
+            fResult = fResult + " 行21列3 >= 行21列6 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[22, 3];
+        n = arrRptData[22, 6];
+        if (m < n)
+        {
+            fResult = fResult + " 行22列3 >= 行22列6 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[23, 3];
+        n = arrRptData[23, 6];
+        if (m < n)
+        {
+            fResult = fResult + " 行23列3 >= 行23列6 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[24, 3];
+        n = arrRptData[24, 6];
+        if (m < n)
+        {
+            fResult = fResult + " 行24列3 >= 行24列6 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[25, 3];
+        n = arrRptData[25, 6];
+        if (m < n)
+        {
+            fResult = fResult + " 行25列3 >= 行25列6 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[26, 3];
+        n = arrRptData[26, 6];
+        if (m < n)
+        {
+            fResult = fResult + " 行26列3 >= 行26列6 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        // Columns 7, 8 and 9 are checked one by one here and again as a combined sum further down.
+        // Both checks are needed, because each part can stay below column 3 while their sum does
+        // not.
+        m = arrRptData[6, 3];
+        n = arrRptData[6, 7];
+        if (m < n)
+        {
+            fResult = fResult + " 行6列3 >= 行6列7 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[7, 3];
+        n = arrRptData[7, 7];
+        if (m < n)
+        {
+            fResult = fResult + " 行7列3 >= 行7列7 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[8, 3];
+        n = arrRptData[8, 7];
+        if (m < n)
+        {
+            fResult = fResult + " 行8列3 >= 行8列7 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[9, 3];
+        n = arrRptData[9, 7];
+        if (m < n)
+        {
+            fResult = fResult + " 行9列3 >= 行9列7 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[10, 3];
+        n = arrRptData[10, 7];
+        if (m < n)
+        {
+            fResult = fResult + " 行10列3 >= 行10列7 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[11, 3];
+        n = arrRptData[11, 7];
+        if (m < n)
+        {
+            fResult = fResult + " 行11列3 >= 行11列7 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[12, 3];
+        n = arrRptData[12, 7];
+        if (m < n)
+        {
+            fResult = fResult + " 行12列3 >= 行12列7 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[13, 3];
+        n = arrRptData[13, 7];
+        if (m < n)
+        {
+            fResult = fResult + " 行13列3 >= 行13列7 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[14, 3];
+        n = arrRptData[14, 7];
+        if (m < n)
+        {
+            fResult = fResult + " 行14列3 >= 行14列7 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[15, 3];
+        n = arrRptData[15, 7];
+        if (m < n)
+        {
+            fResult = fResult + " 行15列3 >= 行15列7 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[16, 3];
+        n = arrRptData[16, 7];
+        if (m < n)
+        {
+            fResult = fResult + " 行16列3 >= 行16列7 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[17, 3];
+        n = arrRptData[17, 7];
+        if (m < n)
+        {
+            fResult = fResult + " 行17列3 >= 行17列7 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[18, 3];
+        n = arrRptData[18, 7];
+        if (m < n)
+        {
+            fResult = fResult + " 行18列3 >= 行18列7 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[19, 3];
+        n = arrRptData[19, 7];
+        if (m < n)
+        {
+            fResult = fResult + " 行19列3 >= 行19列7 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[20, 3];
+        n = arrRptData[20, 7];
+        if (m < n)
+        {
+            fResult = fResult + " 行20列3 >= 行20列7 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[21, 3];
+        n = arrRptData[21, 7];
+        if (m < n)
+        {
+            fResult = fResult + " 行21列3 >= 行21列7 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[22, 3];
+        n = arrRptData[22, 7];
+        if (m < n)
+        {
+            fResult = fResult + " 行22列3 >= 行22列7 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[23, 3];
+        n = arrRptData[23, 7];
+        if (m < n)
+        {
+            fResult = fResult + " 行23列3 >= 行23列7 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[24, 3];
+        n = arrRptData[24, 7];
+        if (m < n)
+        {
+            fResult = fResult + " 行24列3 >= 行24列7 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[25, 3];
+        n = arrRptData[25, 7];
+        if (m < n)
+        {
+            fResult = fResult + " 行25列3 >= 行25列7 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[26, 3];
+        n = arrRptData[26, 7];
+        if (m < n)
+        {
+            fResult = fResult + " 行26列3 >= 行26列7 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[6, 3];
+        n = arrRptData[6, 8];
+        if (m < n)
+        {
+            fResult = fResult + " 行6列3 >= 行6列8 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[7, 3];
+        n = arrRptData[7, 8];
+        if (m < n)
+        {
+            fResult = fResult + " 行7列3 >= 行7列8 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[8, 3];
+        n = arrRptData[8, 8];
+        if (m < n)
+        {
+            fResult = fResult + " 行8列3 >= 行8列8 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[9, 3];
+        n = arrRptData[9, 8];
+        if (m < n)
+        {
+            fResult = fResult + " 行9列3 >= 行9列8 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[10, 3];
+        n = arrRptData[10, 8];
+        if (m < n)
+        {
+            fResult = fResult + " 行10列3 >= 行10列8 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[11, 3];
+        n = arrRptData[11, 8];
+        if (m < n)
+        {
+            fResult = fResult + " 行11列3 >= 行11列8 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[12, 3];
+        n = arrRptData[12, 8];
+        if (m < n)
+        {
+            fResult = fResult + " 行12列3 >= 行12列8 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[13, 3];
+        n = arrRptData[13, 8];
+        if (m < n)
+        {
+            fResult = fResult + " 行13列3 >= 行13列8 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[14, 3];
+        n = arrRptData[14, 8];
+        if (m < n)
+        {
+            fResult = fResult + " 行14列3 >= 行14列8 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[15, 3];
+        n = arrRptData[15, 8];
+        if (m < n)
+        {
+            fResult = fResult + " 行15列3 >= 行15列8 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[16, 3];
+        n = arrRptData[16, 8];
+        if (m < n)
+        {
+            fResult = fResult + " 行16列3 >= 行16列8 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[17, 3];
+        n = arrRptData[17, 8];
+        if (m < n)
+        {
+            fResult = fResult + " 行17列3 >= 行17列8 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[18, 3];
+        n = arrRptData[18, 8];
+        if (m < n)
+        {
+            fResult = fResult + " 行18列3 >= 行18列8 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[19, 3];
+        n = arrRptData[19, 8];
+        if (m < n)
+        {
+            fResult = fResult + " 行19列3 >= 行19列8 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[20, 3];
+        n = arrRptData[20, 8];
+        if (m < n)
+        {
+            fResult = fResult + " 行20列3 >= 行20列8 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[21, 3];
+        n = arrRptData[21, 8];
+        if (m < n)
+        {
+            fResult = fResult + " 行21列3 >= 行21列8 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[22, 3];
+        n = arrRptData[22, 8];
+        if (m < n)
+        {
+            fResult = fResult + " 行22列3 >= 行22列8 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[23, 3];
+        n = arrRptData[23, 8];
+        if (m < n)
+        {
+            fResult = fResult + " 行23列3 >= 行23列8 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[24, 3];
+        n = arrRptData[24, 8];
+        if (m < n)
+        {
+            fResult = fResult + " 行24列3 >= 行24列8 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[25, 3];
+        n = arrRptData[25, 8];
+        if (m < n)
+        {
+            fResult = fResult + " 行25列3 >= 行25列8 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[26, 3];
+        n = arrRptData[26, 8];
+        if (m < n)
+        {
+            fResult = fResult + " 行26列3 >= 行26列8 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[6, 3];
+        n = arrRptData[6, 9];
+        if (m < n)
+        {
+            fResult = fResult + " 行6列3 >= 行6列9 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[7, 3];
+        n = arrRptData[7, 9];
+        if (m < n)
+        {
+            fResult = fResult + " 行7列3 >= 行7列9 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[8, 3];
+        n = arrRptData[8, 9];
+        if (m < n)
+        {
+            fResult = fResult + " 行8列3 >= 行8列9 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[9, 3];
+        n = arrRptData[9, 9];
+        if (m < n)
+        {
+            fResult = fResult + " 行9列3 >= 行9列9 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[10, 3];
+        n = arrRptData[10, 9];
+        if (m < n)
+        {
+            fResult = fResult + " 行10列3 >= 行10列9 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[11, 3];
+        n = arrRptData[11, 9];
+        if (m < n)
+        {
+            fResult = fResult + " 行11列3 >= 行11列9 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[12, 3];
+        n = arrRptData[12, 9];
+        if (m < n)
+        {
+            fResult = fResult + " 行12列3 >= 行12列9 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[13, 3];
+        n = arrRptData[13, 9];
+        if (m < n)
+        {
+            fResult = fResult + " 行13列3 >= 行13列9 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[14, 3];
+        n = arrRptData[14, 9];
+        if (m < n)
+        {
+            fResult = fResult + " 行14列3 >= 行14列9 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[15, 3];
+        n = arrRptData[15, 9];
+        if (m < n)
+        {
+            fResult = fResult + " 行15列3 >= 行15列9 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[16, 3];
+        n = arrRptData[16, 9];
+        if (m < n)
+        {
+            fResult = fResult + " 行16列3 >= 行16列9 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[17, 3];
+        n = arrRptData[17, 9];
+        if (m < n)
+        {
+            fResult = fResult + " 行17列3 >= 行17列9 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[18, 3];
+        n = arrRptData[18, 9];
+        if (m < n)
+        {
+            fResult = fResult + " 行18列3 >= 行18列9 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[19, 3];
+        n = arrRptData[19, 9];
+        if (m < n)
+        {
+            fResult = fResult + " 行19列3 >= 行19列9 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[20, 3];
+        n = arrRptData[20, 9];
+        if (m < n)
+        {
+            fResult = fResult + " 行20列3 >= 行20列9 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[21, 3];
+        n = arrRptData[21, 9];
+        if (m < n)
+        {
+            fResult = fResult + " 行21列3 >= 行21列9 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[22, 3];
+        n = arrRptData[22, 9];
+        if (m < n)
+        {
+            fResult = fResult + " 行22列3 >= 行22列9 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[23, 3];
+        n = arrRptData[23, 9];
+        if (m < n)
+        {
+            fResult = fResult + " 行23列3 >= 行23列9 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[24, 3];
+        n = arrRptData[24, 9];
+        if (m < n)
+        {
+            fResult = fResult + " 行24列3 >= 行24列9 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[25, 3];
+        n = arrRptData[25, 9];
+        if (m < n)
+        {
+            fResult = fResult + " 行25列3 >= 行25列9 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[26, 3];
+        n = arrRptData[26, 9];
+        if (m < n)
+        {
+            fResult = fResult + " 行26列3 >= 行26列9 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[6, 3];
+        n = arrRptData[6, 10];
+        if (m < n)
+        {
+            fResult = fResult + " 行6列3 >= 行6列10 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[7, 3];
+        n = arrRptData[7, 10];
+        if (m < n)
+        {
+            fResult = fResult + " 行7列3 >= 行7列10 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[8, 3];
+        n = arrRptData[8, 10];
+        if (m < n)
+        {
+            fResult = fResult + " 行8列3 >= 行8列10 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[9, 3];
+        n = arrRptData[9, 10];
+        if (m < n)
+        {
+            fResult = fResult + " 行9列3 >= 行9列10 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[10, 3];
+        n = arrRptData[10, 10];
+        if (m < n)
+        {
+            fResult = fResult + " 行10列3 >= 行10列10 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[11, 3];
+        n = arrRptData[11, 10];
+        if (m < n)
+        {
+            fResult = fResult + " 行11列3 >= 行11列10 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[12, 3];
+        n = arrRptData[12, 10];
+        if (m < n)
+        {
+            fResult = fResult + " 行12列3 >= 行12列10 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[13, 3];
+        n = arrRptData[13, 10];
+        if (m < n)
+        {
+            fResult = fResult + " 行13列3 >= 行13列10 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[14, 3];
+        n = arrRptData[14, 10];
+        if (m < n)
+        {
+            fResult = fResult + " 行14列3 >= 行14列10 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[15, 3];
+        n = arrRptData[15, 10];
+        if (m < n)
+        {
+            fResult = fResult + " 行15列3 >= 行15列10 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[16, 3];
+        n = arrRptData[16, 10];
+        if (m < n)
+        {
+            fResult = fResult + " 行16列3 >= 行16列10 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[17, 3];
+        n = arrRptData[17, 10];
+        if (m < n)
+        {
+            fResult = fResult + " 行17列3 >= 行17列10 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[18, 3];
+        n = arrRptData[18, 10];
+        if (m < n)
+        {
+            fResult = fResult + " 行18列3 >= 行18列10 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[19, 3];
+        n = arrRptData[19, 10];
+        if (m < n)
+        {
+            fResult = fResult + " 行19列3 >= 行19列10 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[20, 3];
+        n = arrRptData[20, 10];
+        if (m < n)
+        {
+            fResult = fResult + " 行20列3 >= 行20列10 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[21, 3];
+        n = arrRptData[21, 10];
+        if (m < n)
+        {
+            fResult = fResult + " 行21列3 >= 行21列10 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[22, 3];
+        n = arrRptData[22, 10];
+        if (m < n)
+        {
+            fResult = fResult + " 行22列3 >= 行22列10 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[23, 3];
+        n = arrRptData[23, 10];
+        if (m < n)
+        {
+            fResult = fResult + " 行23列3 >= 行23列10 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[24, 3];
+        n = arrRptData[24, 10];
+        if (m < n)
+        {
+            fResult = fResult + " 行24列3 >= 行24列10 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[25, 3];
+        n = arrRptData[25, 10];
+        if (m < n)
+        {
+            fResult = fResult + " 行25列3 >= 行25列10 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[26, 3];
+        n = arrRptData[26, 10];
+        if (m < n)
+        {
+            fResult = fResult + " 行26列3 >= 行26列10 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        // Column 11 is the last column compared with column 3 on its own. Columns 12 to 31 are
+        // tied to column 3 only through the exact breakdown sums further down. Those sums keep any
+        // single part from exceeding column 3 only while the other parts of the same breakdown are
+        // not negative.
+        m = arrRptData[6, 3];
+        n = arrRptData[6, 11];
+        if (m < n)
+        {
+            fResult = fResult + " 行6列3 >= 行6列11 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[7, 3];
+        n = arrRptData[7, 11];
+        if (m < n)
+        {
+            fResult = fResult + " 行7列3 >= 行7列11 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[8, 3];
+        n = arrRptData[8, 11];
+        if (m < n)
+        {
+            fResult = fResult + " 行8列3 >= 行8列11 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[9, 3];
+        n = arrRptData[9, 11];
+        if (m < n)
+        {
+            fResult = fResult + " 行9列3 >= 行9列11 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[10, 3];
+        n = arrRptData[10, 11];
+        if (m < n)
+        {
+            fResult = fResult + " 行10列3 >= 行10列11 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[11, 3];
+        n = arrRptData[11, 11];
+        if (m < n)
+        {
+            fResult = fResult + " 行11列3 >= 行11列11 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[12, 3];
+        n = arrRptData[12, 11];
+        if (m < n)
+        {
+            fResult = fResult + " 行12列3 >= 行12列11 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[13, 3];
+        n = arrRptData[13, 11];
+        if (m < n)
+        {
+            fResult = fResult + " 行13列3 >= 行13列11 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[14, 3];
+        n = arrRptData[14, 11];
+        if (m < n)
+        {
+            fResult = fResult + " 行14列3 >= 行14列11 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[15, 3];
+        n = arrRptData[15, 11];
+        if (m < n)
+        {
+            fResult = fResult + " 行15列3 >= 行15列11 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[16, 3];
+        n = arrRptData[16, 11];
+        if (m < n)
+        {
+            fResult = fResult + " 行16列3 >= 行16列11 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[17, 3];
+        n = arrRptData[17, 11];
+        if (m < n)
+        {
+            fResult = fResult + " 行17列3 >= 行17列11 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[18, 3];
+        n = arrRptData[18, 11];
+        if (m < n)
+        {
+            fResult = fResult + " 行18列3 >= 行18列11 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[19, 3];
+        n = arrRptData[19, 11];
+        if (m < n)
+        {
+            fResult = fResult + " 行19列3 >= 行19列11 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[20, 3];
+        n = arrRptData[20, 11];
+        if (m < n)
+        {
+            fResult = fResult + " 行20列3 >= 行20列11 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[21, 3];
+        n = arrRptData[21, 11];
+        if (m < n)
+        {
+            fResult = fResult + " 行21列3 >= 行21列11 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[22, 3];
+        n = arrRptData[22, 11];
+        if (m < n)
+        {
+            fResult = fResult + " 行22列3 >= 行22列11 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[23, 3];
+        n = arrRptData[23, 11];
+        if (m < n)
+        {
+            fResult = fResult + " 行23列3 >= 行23列11 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[24, 3];
+        n = arrRptData[24, 11];
+        if (m < n)
+        {
+            fResult = fResult + " 行24列3 >= 行24列11 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[25, 3];
+        n = arrRptData[25, 11];
+        if (m < n)
+        {
+            fResult = fResult + " 行25列3 >= 行25列11 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[26, 3];
+        n = arrRptData[26, 11];
+        if (m < n)
+        {
+            fResult = fResult + " 行26列3 >= 行26列11 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        // Third group: in every row from 6 to 26, column 3 must be at least the sum of columns 7,
+        // 8 and 9. The single-column checks above do not cover this case. With column 3 at 10 and
+        // columns 7, 8 and 9 at 5 each, every single check passes (10>=5), but the sum is 15 and
+        // this rule reports "(10>=15)".
+        m = arrRptData[6, 3];
+        n = arrRptData[6, 7] + arrRptData[6, 8] + arrRptData[6, 9];
+        // As with the single checks, equal values pass. Only a sum strictly larger than column 3
+        // is reported.
+        if (m < n)
+        {
+            fResult = fResult + " 行6列3 >=( 行6列7 + 行6列8 + 行6列9 )(" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[7, 3];
+        n = arrRptData[7, 7] + arrRptData[7, 8] + arrRptData[7, 9];
+        if (m < n)
+        {
+            fResult = fResult + " 行7列3 >=( 行7列7 + 行7列8 + 行7列9 )(" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[8, 3];
+        n = arrRptData[8, 7] + arrRptData[8, 8] + arrRptData[8, 9];
+        if (m < n)
+        {
+            fResult = fResult + " 行8列3 >=( 行8列7 + 行8列8 + 行8列9 )(" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[9, 3];
+        n = arrRptData[9, 7] + arrRptData[9, 8] + arrRptData[9, 9];
+        if (m < n)
+        {
+            fResult = fResult + " 行9列3 >=( 行9列7 + 行9列8 + 行9列9 )(" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[10, 3];
+        n = arrRptData[10, 7] + arrRptData[10, 8] + arrRptData[10, 9];
+        if (m < n)
+        {
+            fResult = fResult + " 行10列3 >=( 行10列7 + 行10列8 + 行10列9 )(" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[11, 3];
+        n = arrRptData[11, 7] + arrRptData[11, 8] + arrRptData[11, 9];
+        if (m < n)
+        {
+            fResult = fResult + " 行11列3 >=( 行11列7 + 行11列8 + 行11列9 )(" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[12, 3];
+        n = arrRptData[12, 7] + arrRptData[12, 8] + arrRptData[12, 9];
+        if (m < n)
+        {
+            fResult = fResult + " 行12列3 >=( 行12列7 + 行12列8 + 行12列9 )(" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[13, 3];
+        n = arrRptData[13, 7] + arrRptData[13, 8] + arrRptData[13, 9];
+        if (m < n)
+        {
+            fResult = fResult + " 行13列3 >=( 行13列7 + 行13列8 + 行13列9 )(" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[14, 3];
+        n = arrRptData[14, 7] + arrRptData[14, 8] + arrRptData[14, 9];
+        if (m < n)
+        {
+            fResult = fResult + " 行14列3 >=( 行14列7 + 行14列8 + 行14列9 )(" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[15, 3];
+        n = arrRptData[15, 7] + arrRptData[15, 8] + arrRptData[15, 9];
+        if (m < n)
+        {
+            fResult = fResult + " 行15列3 >=( 行15列7 + 行15列8 + 行15列9 )(" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[16, 3];
+        n = arrRptData[16, 7] + arrRptData[16, 8] + arrRptData[16, 9];
+        if (m < n)
+        {
+            fResult = fResult + " 行16列3 >=( 行16列7 + 行16列8 + 行16列9 )(" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[17, 3];
+        n = arrRptData[17, 7] + arrRptData[17, 8] + arrRptData[17, 9];
+        if (m < n)
+        {
+            fResult = fResult + " 行17列3 >=( 行17列7 + 行17列8 + 行17列9 )(" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[18, 3];
+        n = arrRptData[18, 7] + arrRptData[18, 8] + arrRptData[18, 9];
+        if (m < n)
+        {
+            fResult = fResult + " 行18列3 >=( 行18列7 + 行18列8 + 行18列9 )(" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[19, 3];
+        n = arrRptData[19, 7] + arrRptData[19, 8] + arrRptData[19, 9];
+        if (m < n)
+        {
+            fResult = fResult + " 行19列3 >=( 行19列7 + 行19列8 + 行19列9 )(" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[20, 3];
+        n = arrRptData[20, 7] + arrRptData[20, 8] + arrRptData[20, 9];
+        if (m < n)
+        {
+            fResult = fResult + " 行20列3 >=( 行20列7 + 行20列8 + 行20列9 )(" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[21, 3];
+        n = arrRptData[21, 7] + arrRptData[21, 8] + arrRptData[21, 9];
+        if (m < n)
+        {
+            fResult = fResult + " 行21列3 >=( 行21列7 + 行21列8 + 行21列9 )(" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[22, 3];
+        n = arrRptData[22, 7] + arrRptData[22, 8] + arrRptData[22, 9];
+        if (m < n)
+        {
+            fResult = fResult + " 行22列3 >=( 行22列7 + 行22列8 + 行22列9 )(" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[23, 3];
+        n = arrRptData[23, 7] + arrRptData[23, 8] + arrRptData[23, 9];
+        if (m < n)
+        {
+            fResult = fResult + " 行23列3 >=( 行23列7 + 行23列8 + 行23列9 )(" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[24, 3];
+        n = arrRptData[24, 7] + arrRptData[24, 8] + arrRptData[24, 9];
+        if (m < n)
+        {
+            fResult = fResult + " 行24列3 >=( 行24列7 + 行24列8 + 行24列9 )(" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[25, 3];
+        n = arrRptData[25, 7] + arrRptData[25, 8] + arrRptData[25, 9];
+        if (m < n)
+        {
+            fResult = fResult + " 行25列3 >=( 行25列7 + 行25列8 + 行25列9 )(" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[26, 3];
+        n = arrRptData[26, 7] + arrRptData[26, 8] + arrRptData[26, 9];
+        if (m < n)
+        {
+            fResult = fResult + " 行26列3 >=( 行26列7 + 行26列8 + 行26列9 )(" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        // Fourth group: in every row from 6 to 26, column 3 must equal exactly the sum of columns
+        // 12 to 15. This is the first of four separate breakdowns of the same total: columns 12 to
+        // 15, 16 to 19, 20 to 29 and 30 to 31. They do not overlap and together cover every column
+        // from 12 to 31, so each of those columns belongs to exactly one breakdown. Example: with
+        // column 3 at 50, parts of 20, 20, 5 and 5 pass, while 20, 20, 5 and 4 give "(50==49)".
+        m = arrRptData[6, 3];
+        n = arrRptData[6, 12] + arrRptData[6, 13] + arrRptData[6, 14] + arrRptData[6, 15];
+        // This is exact decimal equality again, with no tolerance. A wrong value in column 3 of a
+        // row breaks all four breakdowns at once. One bad total can therefore produce four lines
+        // for that row here, plus more from the other groups.
+        if (m != n)
+        {
+            fResult = fResult + " 行6列3 =( 行6列12 + 行6列13 + 行6列14 + 行6列15 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[7, 3];
+        n = arrRptData[7, 12] + arrRptData[7, 13] + arrRptData[7, 14] + arrRptData[7, 15];
+        if (m != n)
+        {
+            fResult = fResult + " 行7列3 =( 行7列12 + 行7列13 + 行7列14 + 行7列15 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[8, 3];
+        n = arrRptData[8, 12] + arrRptData[8, 13] + arrRptData[8, 14] + arrRptData[8, 15];
+        if (m != n)
+        {
+            fResult = fResult + " 行8列3 =( 行8列12 + 行8列13 + 行8列14 + 行8列15 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[9, 3];
+        n = arrRptData[9, 12] + arrRptData[9, 13] + arrRptData[9, 14] + arrRptData[9, 15];
+        if (m != n)
+        {
+            fResult = fResult + " 行9列3 =( 行9列12 + 行9列13 + 行9列14 + 行9列15 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[10, 3];
+        n = arrRptData[10, 12] + arrRptData[10, 13] + arrRptData[10, 14] + arrRptData[10, 15];
+        if (m != n)
+        {
+            fResult = fResult + " 行10列3 =( 行10列12 + 行10列13 + 行10列14 + 行10列15 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[11, 3];
+        n = arrRptData[11, 12] + arrRptData[11, 13] + arrRptData[11, 14] + arrRptData[11, 15];
+        if (m != n)
+        {
+            fResult = fResult + " 行11列3 =( 行11列12 + 行11列13 + 行11列14 + 行11列15 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[12, 3];
+        n = arrRptData[12, 12] + arrRptData[12, 13] + arrRptData[12, 14] + arrRptData[12, 15];
+        if (m != n)
+        {
+            fResult = fResult + " 行12列3 =( 行12列12 + 行12列13 + 行12列14 + 行12列15 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[13, 3];
+        n = arrRptData[13, 12] + arrRptData[13, 13] + arrRptData[13, 14] + arrRptData[13, 15];
+        if (m != n)
+        {
+            fResult = fResult + " 行13列3 =( 行13列12 + 行13列13 + 行13列14 + 行13列15 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[14, 3];
+        n = arrRptData[14, 12] + arrRptData[14, 13] + arrRptData[14, 14] + arrRptData[14, 15];
+        if (m != n)
+        {
+            fResult = fResult + " 行14列3 =( 行14列12 + 行14列13 + 行14列14 + 行14列15 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[15, 3];
+        n = arrRptData[15, 12] + arrRptData[15, 13] + arrRptData[15, 14] + arrRptData[15, 15];
+        if (m != n)
+        {
+            fResult = fResult + " 行15列3 =( 行15列12 + 行15列13 + 行15列14 + 行15列15 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[16, 3];
+        n = arrRptData[16, 12] + arrRptData[16, 13] + arrRptData[16, 14] + arrRptData[16, 15];
+        if (m != n)
+        {
+            fResult = fResult + " 行16列3 =( 行16列12 + 行16列13 + 行16列14 + 行16列15 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[17, 3];
+        n = arrRptData[17, 12] + arrRptData[17, 13] + arrRptData[17, 14] + arrRptData[17, 15];
+        if (m != n)
+        {
+            fResult = fResult + " 行17列3 =( 行17列12 + 行17列13 + 行17列14 + 行17列15 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[18, 3];
+        n = arrRptData[18, 12] + arrRptData[18, 13] + arrRptData[18, 14] + arrRptData[18, 15];
+        if (m != n)
+        {
+            fResult = fResult + " 行18列3 =( 行18列12 + 行18列13 + 行18列14 + 行18列15 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[19, 3];
+        n = arrRptData[19, 12] + arrRptData[19, 13] + arrRptData[19, 14] + arrRptData[19, 15];
+        if (m != n)
+        {
+            fResult = fResult + " 行19列3 =( 行19列12 + 行19列13 + 行19列14 + 行19列15 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[20, 3];
+        n = arrRptData[20, 12] + arrRptData[20, 13] + arrRptData[20, 14] + arrRptData[20, 15];
+        if (m != n)
+        {
+            fResult = fResult + " 行20列3 =( 行20列12 + 行20列13 + 行20列14 + 行20列15 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[21, 3];
+        n = arrRptData[21, 12] + arrRptData[21, 13] + arrRptData[21, 14] + arrRptData[21, 15];
+        if (m != n)
+        {
+            fResult = fResult + " 行21列3 =( 行21列12 + 行21列13 + 行21列14 + 行21列15 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[22, 3];
+        n = arrRptData[22, 12] + arrRptData[22, 13] + arrRptData[22, 14] + arrRptData[22, 15];
+        if (m != n)
+        {
+            fResult = fResult + " 行22列3 =( 行22列12 + 行22列13 + 行22列14 + 行22列15 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[23, 3];
+        n = arrRptData[23, 12] + arrRptData[23, 13] + arrRptData[23, 14] + arrRptData[23, 15];
+        if (m != n)
+        {
+            fResult = fResult + " 行23列3 =( 行23列12 + 行23列13 + 行23列14 + 行23列15 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[24, 3];
+        n = arrRptData[24, 12] + arrRptData[24, 13] + arrRptData[24, 14] + arrRptData[24, 15];
+        if (m != n)
+        {
+            fResult = fResult + " 行24列3 =( 行24列12 + 行24列13 + 行24列14 + 行24列15 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[25, 3];
+        n = arrRptData[25, 12] + arrRptData[25, 13] + arrRptData[25, 14] + arrRptData[25, 15];
+        if (m != n)
+        {
+            fResult = fResult + " 行25列3 =( 行25列12 + 行25列13 + 行25列14 + 行25列15 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[26, 3];
+        n = arrRptData[26, 12] + arrRptData[26, 13] + arrRptData[26, 14] + arrRptData[26, 15];
+        if (m != n)
+        {
+            fResult = fResult + " 行26列3 =( 行26列12 + 行26列13 + 行26列14 + 行26列15 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        // Fifth group, the second breakdown: columns 16 to 19 must also add up exactly to column
+        // 3. This breakdown has the same number of columns as the one over columns 12 to 15. The
+        // last three groups of this method compare the two position by position.
+        m = arrRptData[6, 3];
+        n = arrRptData[6, 16] + arrRptData[6, 17] + arrRptData[6, 18] + arrRptData[6, 19];
+        if (m != n)
+        {
+            fResult = fResult + " 行6列3 =( 行6列16 + 行6列17 + 行6列18 + 行6列19 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[7, 3];
+        n = arrRptData[7, 16] + arrRptData[7, 17] + arrRptData[7, 18] + arrRptData[7, 19];
+        if (m != n)
+        {
+            fResult = fResult + " 行7列3 =( 行7列16 + 行7列17 + 行7列18 + 行7列19 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[8, 3];
+        n = arrRptData[8, 16] + arrRptData[8, 17] + arrRptData[8, 18] + arrRptData[8, 19];
+        if (m != n)
+        {
+            fResult = fResult + " 行8列3 =( 行8列16 + 行8列17 + 行8列18 + 行8列19 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[9, 3];
+        n = arrRptData[9, 16] + arrRptData[9, 17] + arrRptData[9, 18] + arrRptData[9, 19];
+        if (m != n)
+        {
+            fResult = fResult + " 行9列3 =( 行9列16 + 行9列17 + 行9列18 + 行9列19 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[10, 3];
+        n = arrRptData[10, 16] + arrRptData[10, 17] + arrRptData[10, 18] + arrRptData[10, 19];
+        if (m != n)
+        {
+            fResult = fResult + " 行10列3 =( 行10列16 + 行10列17 + 行10列18 + 行10列19 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[11, 3];
+        n = arrRptData[11, 16] + arrRptData[11, 17] + arrRptData[11, 18] + arrRptData[11, 19];
+        if (m != n)
+        {
+            fResult = fResult + " 行11列3 =( 行11列16 + 行11列17 + 行11列18 + 行11列19 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[12, 3];
+        n = arrRptData[12, 16] + arrRptData[12, 17] + arrRptData[12, 18] + arrRptData[12, 19];
+        if (m != n)
+        {
+            fResult = fResult + " 行12列3 =( 行12列16 + 行12列17 + 行12列18 + 行12列19 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[13, 3];
+        n = arrRptData[13, 16] + arrRptData[13, 17] + arrRptData[13, 18] + arrRptData[13, 19];
+        if (m != n)
+        {
+            fResult = fResult + " 行13列3 =( 行13列16 + 行13列17 + 行13列18 + 行13列19 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[14, 3];
+        n = arrRptData[14, 16] + arrRptData[14, 17] + arrRptData[14, 18] + arrRptData[14, 19];
+        if (m != n)
+        {
+            fResult = fResult + " 行14列3 =( 行14列16 + 行14列17 + 行14列18 + 行14列19 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[15, 3];
+        n = arrRptData[15, 16] + arrRptData[15, 17] + arrRptData[15, 18] + arrRptData[15, 19];
+        if (m != n)
+        {
+            fResult = fResult + " 行15列3 =( 行15列16 + 行15列17 + 行15列18 + 行15列19 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[16, 3];
+        n = arrRptData[16, 16] + arrRptData[16, 17] + arrRptData[16, 18] + arrRptData[16, 19];
+        if (m != n)
+        {
+            fResult = fResult + " 行16列3 =( 行16列16 + 行16列17 + 行16列18 + 行16列19 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[17, 3];
+        n = arrRptData[17, 16] + arrRptData[17, 17] + arrRptData[17, 18] + arrRptData[17, 19];
+        if (m != n)
+        {
+            fResult = fResult + " 行17列3 =( 行17列16 + 行17列17 + 行17列18 + 行17列19 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[18, 3];
+        n = arrRptData[18, 16] + arrRptData[18, 17] + arrRptData[18, 18] + arrRptData[18, 19];
+        if (m != n)
+        {
+            fResult = fResult + " 行18列3 =( 行18列16 + 行18列17 + 行18列18 + 行18列19 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[19, 3];
+        n = arrRptData[19, 16] + arrRptData[19, 17] + arrRptData[19, 18] + arrRptData[19, 19];
+        if (m != n)
+        {
+            fResult = fResult + " 行19列3 =( 行19列16 + 行19列17 + 行19列18 + 行19列19 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[20, 3];
+        n = arrRptData[20, 16] + arrRptData[20, 17] + arrRptData[20, 18] + arrRptData[20, 19];
+        if (m != n)
+        {
+            fResult = fResult + " 行20列3 =( 行20列16 + 行20列17 + 行20列18 + 行20列19 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[21, 3];
+        n = arrRptData[21, 16] + arrRptData[21, 17] + arrRptData[21, 18] + arrRptData[21, 19];
+        if (m != n)
+        {
+            fResult = fResult + " 行21列3 =( 行21列16 + 行21列17 + 行21列18 + 行21列19 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[22, 3];
+        n = arrRptData[22, 16] + arrRptData[22, 17] + arrRptData[22, 18] + arrRptData[22, 19];
+        if (m != n)
+        {
+            fResult = fResult + " 行22列3 =( 行22列16 + 行22列17 + 行22列18 + 行22列19 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[23, 3];
+        n = arrRptData[23, 16] + arrRptData[23, 17] + arrRptData[23, 18] + arrRptData[23, 19];
+        if (m != n)
+        {
+            fResult = fResult + " 行23列3 =( 行23列16 + 行23列17 + 行23列18 + 行23列19 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[24, 3];
+        n = arrRptData[24, 16] + arrRptData[24, 17] + arrRptData[24, 18] + arrRptData[24, 19];
+        if (m != n)
+        {
+            fResult = fResult + " 行24列3 =( 行24列16 + 行24列17 + 行24列18 + 行24列19 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[25, 3];
+        n = arrRptData[25, 16] + arrRptData[25, 17] + arrRptData[25, 18] + arrRptData[25, 19];
+        if (m != n)
+        {
+            fResult = fResult + " 行25列3 =( 行25列16 + 行25列17 + 行25列18 + 行25列19 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[26, 3];
+        n = arrRptData[26, 16] + arrRptData[26, 17] + arrRptData[26, 18] + arrRptData[26, 19];
+        if (m != n)
+        {
+            fResult = fResult + " 行26列3 =( 行26列16 + 行26列17 + 行26列18 + 行26列19 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        // Sixth group, the third breakdown: in each row from 6 to 26, the ten columns 20 to 29
+        // must add up exactly to column 3.
+        m = arrRptData[6, 3];
+        // Ten terms are added left to right. As with the long sums above, an OverflowException
+        // here ends the whole call.
+        n = arrRptData[6, 20] + arrRptData[6, 21] + arrRptData[6, 22] + arrRptData[6, 23] + arrRptData[6, 24] + arrRptData[6, 25] + arrRptData[6, 26] + arrRptData[6, 27] + arrRptData[6, 28] + arrRptData[6, 29];
+        if (m != n)
+        {
+            // The message names all ten columns. The values in parentheses are column 3 and the
+            // ten-column sum.
+            fResult = fResult + " 行6列3 =( 行6列20 + 行6列21 + 行6列22 + 行6列23 + 行6列24 + 行6列25 + 行6列26 + 行6列27 + 行6列28 + 行6列29 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[7, 3];
+        n = arrRptData[7, 20] + arrRptData[7, 21] + arrRptData[7, 22] + arrRptData[7, 23] + arrRptData[7, 24] + arrRptData[7, 25] + arrRptData[7, 26] + arrRptData[7, 27] + arrRptData[7, 28] + arrRptData[7, 29];
+        if (m != n)
+        {
+            fResult = fResult + " 行7列3 =( 行7列20 + 行7列21 + 行7列22 + 行7列23 + 行7列24 + 行7列25 + 行7列26 + 行7列27 + 行7列28 + 行7列29 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[8, 3];
+        n = arrRptData[8, 20] + arrRptData[8, 21] + arrRptData[8, 22] + arrRptData[8, 23] + arrRptData[8, 24] + arrRptData[8, 25] + arrRptData[8, 26] + arrRptData[8, 27] + arrRptData[8, 28] + arrRptData[8, 29];
+        if (m != n)
+        {
+            fResult = fResult + " 行8列3 =( 行8列20 + 行8列21 + 行8列22 + 行8列23 + 行8列24 + 行8列25 + 行8列26 + 行8列27 + 行8列28 + 行8列29 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[9, 3];
+        n = arrRptData[9, 20] + arrRptData[9, 21] + arrRptData[9, 22] + arrRptData[9, 23] + arrRptData[9, 24] + arrRptData[9, 25] + arrRptData[9, 26] + arrRptData[9, 27] + arrRptData[9, 28] + arrRptData[9, 29];
+        if (m != n)
+        {
+            fResult = fResult + " 行9列3 =( 行9列20 + 行9列21 + 行9列22 + 行9列23 + 行9列24 + 行9列25 + 行9列26 + 行9列27 + 行9列28 + 行9列29 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[10, 3];
+        n = arrRptData[10, 20] + arrRptData[10, 21] + arrRptData[10, 22] + arrRptData[10, 23] + arrRptData[10, 24] + arrRptData[10, 25] + arrRptData[10, 26] + arrRptData[10, 27] + arrRptData[10, 28] + arrRptData[10, 29];
+        if (m != n)
+        {
+            fResult = fResult + " 行10列3 =( 行10列20 + 行10列21 + 行10列22 + 行10列23 + 行10列24 + 行10列25 + 行10列26 + 行10列27 + 行10列28 + 行10列29 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[11, 3];
+        n = arrRptData[11, 20] + arrRptData[11, 21] + arrRptData[11, 22] + arrRptData[11, 23] + arrRptData[11, 24] + arrRptData[11, 25] + arrRptData[11, 26] + arrRptData[11, 27] + arrRptData[11, 28] + arrRptData[11, 29];
+        if (m != n)
+        {
+            fResult = fResult + " 行11列3 =( 行11列20 + 行11列21 + 行11列22 + 行11列23 + 行11列24 + 行11列25 + 行11列26 + 行11列27 + 行11列28 + 行11列29 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[12, 3];
+        n = arrRptData[12, 20] + arrRptData[12, 21] + arrRptData[12, 22] + arrRptData[12, 23] + arrRptData[12, 24] + arrRptData[12, 25] + arrRptData[12, 26] + arrRptData[12, 27] + arrRptData[12, 28] + arrRptData[12, 29];
+        if (m != n)
+        {
+            fResult = fResult + " 行12列3 =( 行12列20 + 行12列21 + 行12列22 + 行12列23 + 行12列24 + 行12列25 + 行12列26 + 行12列27 + 行12列28 + 行12列29 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[13, 3];
+        n = arrRptData[13, 20] + arrRptData[13, 21] + arrRptData[13, 22] + arrRptData[13, 23] + arrRptData[13, 24] + arrRptData[13, 25] + arrRptData[13, 26] + arrRptData[13, 27] + arrRptData[13, 28] + arrRptData[13, 29];
+        if (m != n)
+        {
+            fResult = fResult + " 行13列3 =( 行13列20 + 行13列21 + 行13列22 + 行13列23 + 行13列24 + 行13列25 + 行13列26 + 行13列27 + 行13列28 + 行13列29 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[14, 3];
+        n = arrRptData[14, 20] + arrRptData[14, 21] + arrRptData[14, 22] + arrRptData[14, 23] + arrRptData[14, 24] + arrRptData[14, 25] + arrRptData[14, 26] + arrRptData[14, 27] + arrRptData[14, 28] + arrRptData[14, 29];
+        if (m != n)
+        {
+            fResult = fResult + " 行14列3 =( 行14列20 + 行14列21 + 行14列22 + 行14列23 + 行14列24 + 行14列25 + 行14列26 + 行14列27 + 行14列28 + 行14列29 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[15, 3];
+        n = arrRptData[15, 20] + arrRptData[15, 21] + arrRptData[15, 22] + arrRptData[15, 23] + arrRptData[15, 24] + arrRptData[15, 25] + arrRptData[15, 26] + arrRptData[15, 27] + arrRptData[15, 28] + arrRptData[15, 29];
+        if (m != n)
+        {
+            fResult = fResult + " 行15列3 =( 行15列20 + 行15列21 + 行15列22 + 行15列23 + 行15列24 + 行15列25 + 行15列26 + 行15列27 + 行15列28 + 行15列29 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[16, 3];
+        n = arrRptData[16, 20] + arrRptData[16, 21] + arrRptData[16, 22] + arrRptData[16, 23] + arrRptData[16, 24] + arrRptData[16, 25] + arrRptData[16, 26] + arrRptData[16, 27] + arrRptData[16, 28] + arrRptData[16, 29];
+        if (m != n)
+        {
+            fResult = fResult + " 行16列3 =( 行16列20 + 行16列21 + 行16列22 + 行16列23 + 行16列24 + 行16列25 + 行16列26 + 行16列27 + 行16列28 + 行16列29 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[17, 3];
+        n = arrRptData[17, 20] + arrRptData[17, 21] + arrRptData[17, 22] + arrRptData[17, 23] + arrRptData[17, 24] + arrRptData[17, 25] + arrRptData[17, 26] + arrRptData[17, 27] + arrRptData[17, 28] + arrRptData[17, 29];
+        if (m != n)
+        {
+            fResult = fResult + " 行17列3 =( 行17列20 + 行17列21 + 行17列22 + 行17列23 + 行17列24 + 行17列25 + 行17列26 + 行17列27 + 行17列28 + 行17列29 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[18, 3];
+        n = arrRptData[18, 20] + arrRptData[18, 21] + arrRptData[18, 22] + arrRptData[18, 23] + arrRptData[18, 24] + arrRptData[18, 25] + arrRptData[18, 26] + arrRptData[18, 27] + arrRptData[18, 28] + arrRptData[18, 29];
+        if (m != n)
+        {
+            fResult = fResult + " 行18列3 =( 行18列20 + 行18列21 + 行18列22 + 行18列23 + 行18列24 + 行18列25 + 行18列26 + 行18列27 + 行18列28 + 行18列29 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[19, 3];
+        n = arrRptData[19, 20] + arrRptData[19, 21] + arrRptData[19, 22] + arrRptData[19, 23] + arrRptData[19, 24] + arrRptData[19, 25] + arrRptData[19, 26] + arrRptData[19, 27] + arrRptData[19, 28] + arrRptData[19, 29];
+        if (m != n)
+        {
+            fResult = fResult + " 行19列3 =( 行19列20 + 行19列21 + 行19列22 + 行19列23 + 行19列24 + 行19列25 + 行19列26 + 行19列27 + 行19列28 + 行19列29 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[20, 3];
+        n = arrRptData[20, 20] + arrRptData[20, 21] + arrRptData[20, 22] + arrRptData[20, 23] + arrRptData[20, 24] + arrRptData[20, 25] + arrRptData[20, 26] + arrRptData[20, 27] + arrRptData[20, 28] + arrRptData[20, 29];
+        if (m != n)
+        {
+            fResult = fResult + " 行20列3 =( 行20列20 + 行20列21 + 行20列22 + 行20列23 + 行20列24 + 行20列25 + 行20列26 + 行20列27 + 行20列28 + 行20列29 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[21, 3];
+        n = arrRptData[21, 20] + arrRptData[21, 21] + arrRptData[21, 22] + arrRptData[21, 23] + arrRptData[21, 24] + arrRptData[21, 25] + arrRptData[21, 26] + arrRptData[21, 27] + arrRptData[21, 28] + arrRptData[21, 29];
+        if (m != n)
+        {
+            fResult = fResult + " 行21列3 =( 行21列20 + 行21列21 + 行21列22 + 行21列23 + 行21列24 + 行21列25 + 行21列26 + 行21列27 + 行21列28 + 行21列29 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[22, 3];
+        n = arrRptData[22, 20] + arrRptData[22, 21] + arrRptData[22, 22] + arrRptData[22, 23] + arrRptData[22, 24] + arrRptData[22, 25] + arrRptData[22, 26] + arrRptData[22, 27] + arrRptData[22, 28] + arrRptData[22, 29];
+        if (m != n)
+        {
+            fResult = fResult + " 行22列3 =( 行22列20 + 行22列21 + 行22列22 + 行22列23 + 行22列24 + 行22列25 + 行22列26 + 行22列27 + 行22列28 + 行22列29 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[23, 3];
+        n = arrRptData[23, 20] + arrRptData[23, 21] + arrRptData[23, 22] + arrRptData[23, 23] + arrRptData[23, 24] + arrRptData[23, 25] + arrRptData[23, 26] + arrRptData[23, 27] + arrRptData[23, 28] + arrRptData[23, 29];
+        if (m != n)
+        {
+            fResult = fResult + " 行23列3 =( 行23列20 + 行23列21 + 行23列22 + 行23列23 + 行23列24 + 行23列25 + 行23列26 + 行23列27 + 行23列28 + 行23列29 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[24, 3];
+        n = arrRptData[24, 20] + arrRptData[24, 21] + arrRptData[24, 22] + arrRptData[24, 23] + arrRptData[24, 24] + arrRptData[24, 25] + arrRptData[24, 26] + arrRptData[24, 27] + arrRptData[24, 28] + arrRptData[24, 29];
+        if (m != n)
+        {
+            fResult = fResult + " 行24列3 =( 行24列20 + 行24列21 + 行24列22 + 行24列23 + 行24列24 + 行24列25 + 行24列26 + 行24列27 + 行24列28 + 行24列29 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[25, 3];
+        n = arrRptData[25, 20] + arrRptData[25, 21] + arrRptData[25, 22] + arrRptData[25, 23] + arrRptData[25, 24] + arrRptData[25, 25] + arrRptData[25, 26] + arrRptData[25, 27] + arrRptData[25, 28] + arrRptData[25, 29];
+        if (m != n)
+        {
+            fResult = fResult + " 行25列3 =( 行25列20 + 行25列21 + 行25列22 + 行25列23 + 行25列24 + 行25列25 + 行25列26 + 行25列27 + 行25列28 + 行25列29 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[26, 3];
+        n = arrRptData[26, 20] + arrRptData[26, 21] + arrRptData[26, 22] + arrRptData[26, 23] + arrRptData[26, 24] + arrRptData[26, 25] + arrRptData[26, 26] + arrRptData[26, 27] + arrRptData[26, 28] + arrRptData[26, 29];
+        if (m != n)
+        {
+            fResult = fResult + " 行26列3 =( 行26列20 + 行26列21 + 行26列22 + 行26列23 + 行26列24 + 行26列25 + 行26列26 + 行26列27 + 行26列28 + 行26列29 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        // Seventh group, the last breakdown: columns 30 and 31 must add up exactly to column 3.
+        // Example: with column 3 at 7, parts of 4 and 3 pass, while 4 and 4 give "(7==8)".
+        m = arrRptData[6, 3];
+        n = arrRptData[6, 30] + arrRptData[6, 31];
+        if (m != n)
+        {
+            fResult = fResult + " 行6列3 =( 行6列30 + 行6列31 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[7, 3];
+        n = arrRptData[7, 30] + arrRptData[7, 31];
+        if (m != n)
+        {
+            fResult = fResult + " 行7列3 =( 行7列30 + 行7列31 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[8, 3];
+        n = arrRptData[8, 30] + arrRptData[8, 31];
+        if (m != n)
+        {
+            fResult = fResult + " 行8列3 =( 行8列30 + 行8列31 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[9, 3];
+        n = arrRptData[9, 30] + arrRptData[9, 31];
+        if (m != n)
+        {
+            fResult = fResult + " 行9列3 =( 行9列30 + 行9列31 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[10, 3];
+        n = arrRptData[10, 30] + arrRptData[10, 31];
+        if (m != n)
+        {
+            fResult = fResult + " 行10列3 =( 行10列30 + 行10列31 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[11, 3];
+        n = arrRptData[11, 30] + arrRptData[11, 31];
+        if (m != n)
+        {
+            fResult = fResult + " 行11列3 =( 行11列30 + 行11列31 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[12, 3];
+        n = arrRptData[12, 30] + arrRptData[12, 31];
+        if (m != n)
+        {
+            fResult = fResult + " 行12列3 =( 行12列30 + 行12列31 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[13, 3];
+        n = arrRptData[13, 30] + arrRptData[13, 31];
+        if (m != n)
+        {
+            fResult = fResult + " 行13列3 =( 行13列30 + 行13列31 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[14, 3];
+        n = arrRptData[14, 30] + arrRptData[14, 31];
+        if (m != n)
+        {
+            fResult = fResult + " 行14列3 =( 行14列30 + 行14列31 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[15, 3];
+        n = arrRptData[15, 30] + arrRptData[15, 31];
+        if (m != n)
+        {
+            fResult = fResult + " 行15列3 =( 行15列30 + 行15列31 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[16, 3];
+        n = arrRptData[16, 30] + arrRptData[16, 31];
+        if (m != n)
+        {
+            fResult = fResult + " 行16列3 =( 行16列30 + 行16列31 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[17, 3];
+        n = arrRptData[17, 30] + arrRptData[17, 31];
+        if (m != n)
+        {
+            fResult = fResult + " 行17列3 =( 行17列30 + 行17列31 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[18, 3];
+        n = arrRptData[18, 30] + arrRptData[18, 31];
+        if (m != n)
+        {
+            fResult = fResult + " 行18列3 =( 行18列30 + 行18列31 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[19, 3];
+        n = arrRptData[19, 30] + arrRptData[19, 31];
+        if (m != n)
+        {
+            fResult = fResult + " 行19列3 =( 行19列30 + 行19列31 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[20, 3];
+        n = arrRptData[20, 30] + arrRptData[20, 31];
+        if (m != n)
+        {
+            fResult = fResult + " 行20列3 =( 行20列30 + 行20列31 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[21, 3];
+        n = arrRptData[21, 30] + arrRptData[21, 31];
+        if (m != n)
+        {
+            fResult = fResult + " 行21列3 =( 行21列30 + 行21列31 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[22, 3];
+        n = arrRptData[22, 30] + arrRptData[22, 31];
+        if (m != n)
+        {
+            fResult = fResult + " 行22列3 =( 行22列30 + 行22列31 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[23, 3];
+        n = arrRptData[23, 30] + arrRptData[23, 31];
+        if (m != n)
+        {
+            fResult = fResult + " 行23列3 =( 行23列30 + 行23列31 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[24, 3];
+        n = arrRptData[24, 30] + arrRptData[24, 31];
+        if (m != n)
+        {
+            fResult = fResult + " 行24列3 =( 行24列30 + 行24列31 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[25, 3];
+        n = arrRptData[25, 30] + arrRptData[25, 31];
+        if (m != n)
+        {
+            fResult = fResult + " 行25列3 =( 行25列30 + 行25列31 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[26, 3];
+        n = arrRptData[26, 30] + arrRptData[26, 31];
+        if (m != n)
+        {
+            fResult = fResult + " 行26列3 =( 行26列30 + 行26列31 )(" + m + "==" + n + ")" + '\r' + '\n';
+        }
+        // The last three groups compare the 12 to 15 breakdown with the 16 to 19 breakdown as
+        // running totals. Column 12 must be at least column 16, columns 12 and 13 together at
+        // least columns 16 and 17, and columns 12 to 14 at least columns 16 to 18. The steps stop
+        // at three columns because the fourth and fifth groups already require both full
+        // four-column sums to equal column 3. When those hold, the four-column totals are equal
+        // and a fourth step could not fail.
+        m = arrRptData[6, 12];
+        n = arrRptData[6, 16];
+        // Equal values pass. Only a column 12 strictly smaller than column 16 is reported.
+        if (m < n)
+        {
+            // "(4>=6)" here means that in this row column 12 held 4 and column 16 held 6.
+            fResult = fResult + " 行6列12 >= 行6列16 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[7, 12];
+        n = arrRptData[7, 16];
+        if (m < n)
+        {
+            fResult = fResult + " 行7列12 >= 行7列16 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[8, 12];
+        n = arrRptData[8, 16];
+        if (m < n)
+        {
+            fResult = fResult + " 行8列12 >= 行8列16 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[9, 12];
+        n = arrRptData[9, 16];
+        if (m < n)
+        {
+            fResult = fResult + " 行9列12 >= 行9列16 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[10, 12];
+        n = arrRptData[10, 16];
+        if (m < n)
+        {
+            fResult = fResult + " 行10列12 >= 行10列16 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[11, 12];
+        n = arrRptData[11, 16];
+        if (m < n)
+        {
+            fResult = fResult + " 行11列12 >= 行11列16 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[12, 12];
+        n = arrRptData[12, 16];
+        if (m < n)
+        {
+            fResult = fResult + " 行12列12 >= 行12列16 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[13, 12];
+        n = arrRptData[13, 16];
+        if (m < n)
+        {
+            fResult = fResult + " 行13列12 >= 行13列16 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[14, 12];
+        n = arrRptData[14, 16];
+        if (m < n)
+        {
+            fResult = fResult + " 行14列12 >= 行14列16 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[15, 12];
+        n = arrRptData[15, 16];
+        if (m < n)
+        {
+            fResult = fResult + " 行15列12 >= 行15列16 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[16, 12];
+        n = arrRptData[16, 16];
+        if (m < n)
+        {
+            fResult = fResult + " 行16列12 >= 行16列16 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[17, 12];
+        n = arrRptData[17, 16];
+        if (m < n)
+        {
+            fResult = fResult + " 行17列12 >= 行17列16 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[18, 12];
+        n = arrRptData[18, 16];
+        if (m < n)
+        {
+            fResult = fResult + " 行18列12 >= 行18列16 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[19, 12];
+        n = arrRptData[19, 16];
+        if (m < n)
+        {
+            fResult = fResult + " 行19列12 >= 行19列16 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[20, 12];
+        n = arrRptData[20, 16];
+        if (m < n)
+        {
+            fResult = fResult + " 行20列12 >= 行20列16 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[21, 12];
+        n = arrRptData[21, 16];
+        if (m < n)
+        {
+            fResult = fResult + " 行21列12 >= 行21列16 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[22, 12];
+        n = arrRptData[22, 16];
+        if (m < n)
+        {
+            fResult = fResult + " 行22列12 >= 行22列16 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[23, 12];
+        n = arrRptData[23, 16];
+        if (m < n)
+        {
+            fResult = fResult + " 行23列12 >= 行23列16 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[24, 12];
+        n = arrRptData[24, 16];
+        if (m < n)
+        {
+            fResult = fResult + " 行24列12 >= 行24列16 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[25, 12];
+        n = arrRptData[25, 16];
+        if (m < n)
+        {
+            fResult = fResult + " 行25列12 >= 行25列16 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[26, 12];
+        n = arrRptData[26, 16];
+        if (m < n)
+        {
+            fResult = fResult + " 行26列12 >= 行26列16 (" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        // This step is needed on top of the single-column rule because each step looks only at the
+        // total so far. With column 12 at 5, column 13 at 5, column 16 at 4 and column 17 at 7,
+        // the first step passes (5>=4) but this one reports "(10>=11)". The reverse can also
+        // happen: column 12 at 3 and column 16 at 4 fail the first step, while adding 5 and 1
+        // gives 8 against 5 and passes here. So none of the three steps makes another one
+        // redundant.
+        m = arrRptData[6, 12] + arrRptData[6, 13];
+        n = arrRptData[6, 16] + arrRptData[6, 17];
+        if (m < n)
+        {
+            // Unlike every other message in this method, the lines from this group and the next
+            // start with "(" instead of a space. Code that reads these lines back cannot rely on a
+            // leading space.
+            fResult = fResult + "( 行6列12 + 行6列13 )>=( 行6列16 + 行6列17 )(" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[7, 12] + arrRptData[7, 13];
+        n = arrRptData[7, 16] + arrRptData[7, 17];
+        if (m < n)
+        {
+            fResult = fResult + "( 行7列12 + 行7列13 )>=( 行7列16 + 行7列17 )(" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[8, 12] + arrRptData[8, 13];
+        n = arrRptData[8, 16] + arrRptData[8, 17];
+        if (m < n)
+        {
+            fResult = fResult + "( 行8列12 + 行8列13 )>=( 行8列16 + 行8列17 )(" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[9, 12] + arrRptData[9, 13];
+        n = arrRptData[9, 16] + arrRptData[9, 17];
+        if (m < n)
+        {
+            fResult = fResult + "( 行9列12 + 行9列13 )>=( 行9列16 + 行9列17 )(" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[10, 12] + arrRptData[10, 13];
+        n = arrRptData[10, 16] + arrRptData[10, 17];
+        if (m < n)
+        {
+            fResult = fResult + "( 行10列12 + 行10列13 )>=( 行10列16 + 行10列17 )(" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[11, 12] + arrRptData[11, 13];
+        n = arrRptData[11, 16] + arrRptData[11, 17];
+        if (m < n)
+        {
+            fResult = fResult + "( 行11列12 + 行11列13 )>=( 行11列16 + 行11列17 )(" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[12, 12] + arrRptData[12, 13];
+        n = arrRptData[12, 16] + arrRptData[12, 17];
+        if (m < n)
+        {
+            fResult = fResult + "( 行12列12 + 行12列13 )>=( 行12列16 + 行12列17 )(" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[13, 12] + arrRptData[13, 13];
+        n = arrRptData[13, 16] + arrRptData[13, 17];
+        if (m < n)
+        {
+            fResult = fResult + "( 行13列12 + 行13列13 )>=( 行13列16 + 行13列17 )(" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[14, 12] + arrRptData[14, 13];
+        n = arrRptData[14, 16] + arrRptData[14, 17];
+        if (m < n)
+        {
+            fResult = fResult + "( 行14列12 + 行14列13 )>=( 行14列16 + 行14列17 )(" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[15, 12] + arrRptData[15, 13];
+        n = arrRptData[15, 16] + arrRptData[15, 17];
+        if (m < n)
+        {
+            fResult = fResult + "( 行15列12 + 行15列13 )>=( 行15列16 + 行15列17 )(" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[16, 12] + arrRptData[16, 13];
+        n = arrRptData[16, 16] + arrRptData[16, 17];
+        if (m < n)
+        {
+            fResult = fResult + "( 行16列12 + 行16列13 )>=( 行16列16 + 行16列17 )(" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[17, 12] + arrRptData[17, 13];
+        n = arrRptData[17, 16] + arrRptData[17, 17];
+        if (m < n)
+        {
+            fResult = fResult + "( 行17列12 + 行17列13 )>=( 行17列16 + 行17列17 )(" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[18, 12] + arrRptData[18, 13];
+        n = arrRptData[18, 16] + arrRptData[18, 17];
+        if (m < n)
+        {
+            fResult = fResult + "( 行18列12 + 行18列13 )>=( 行18列16 + 行18列17 )(" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[19, 12] + arrRptData[19, 13];
+        n = arrRptData[19, 16] + arrRptData[19, 17];
+        if (m < n)
+        {
+            fResult = fResult + "( 行19列12 + 行19列13 )>=( 行19列16 + 行19列17 )(" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[20, 12] + arrRptData[20, 13];
+        n = arrRptData[20, 16] + arrRptData[20, 17];
+        if (m < n)
+        {
+            fResult = fResult + "( 行20列12 + 行20列13 )>=( 行20列16 + 行20列17 )(" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[21, 12] + arrRptData[21, 13];
+        n = arrRptData[21, 16] + arrRptData[21, 17];
+        if (m < n)
+        {
+            fResult = fResult + "( 行21列12 + 行21列13 )>=( 行21列16 + 行21列17 )(" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[22, 12] + arrRptData[22, 13];
+        n = arrRptData[22, 16] + arrRptData[22, 17];
+        if (m < n)
+        {
+            fResult = fResult + "( 行22列12 + 行22列13 )>=( 行22列16 + 行22列17 )(" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[23, 12] + arrRptData[23, 13];
+        n = arrRptData[23, 16] + arrRptData[23, 17];
+        if (m < n)
+        {
+            fResult = fResult + "( 行23列12 + 行23列13 )>=( 行23列16 + 行23列17 )(" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[24, 12] + arrRptData[24, 13];
+        n = arrRptData[24, 16] + arrRptData[24, 17];
+        if (m < n)
+        {
+            fResult = fResult + "( 行24列12 + 行24列13 )>=( 行24列16 + 行24列17 )(" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[25, 12] + arrRptData[25, 13];
+        n = arrRptData[25, 16] + arrRptData[25, 17];
+        if (m < n)
+        {
+            fResult = fResult + "( 行25列12 + 行25列13 )>=( 行25列16 + 行25列17 )(" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[26, 12] + arrRptData[26, 13];
+        n = arrRptData[26, 16] + arrRptData[26, 17];
+        if (m < n)
+        {
+            fResult = fResult + "( 行26列12 + 行26列13 )>=( 行26列16 + 行26列17 )(" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        // This is the third and last running-total step, columns 12 to 14 against columns 16 to
+        // 18. It runs for every row from 6 to 26 in the same order as the steps before it.
+        m = arrRptData[6, 12] + arrRptData[6, 13] + arrRptData[6, 14];
+        n = arrRptData[6, 16] + arrRptData[6, 17] + arrRptData[6, 18];
+        if (m < n)
+        {
+            // If columns 12 to 14 add up to 9 and columns 16 to 18 add up to 10, the line ends in
+            // "(9>=10)".
+            fResult = fResult + "( 行6列12 + 行6列13 + 行6列14 )>=( 行6列16 + 行6列17 + 行6列18 )(" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[7, 12] + arrRptData[7, 13] + arrRptData[7, 14];
+        n = arrRptData[7, 16] + arrRptData[7, 17] + arrRptData[7, 18];
+        if (m < n)
+        {
+            fResult = fResult + "( 行7列12 + 行7列13 + 行7列14 )>=( 行7列16 + 行7列17 + 行7列18 )(" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[8, 12] + arrRptData[8, 13] + arrRptData[8, 14];
+        n = arrRptData[8, 16] + arrRptData[8, 17] + arrRptData[8, 18];
+        if (m < n)
+        {
+            fResult = fResult + "( 行8列12 + 行8列13 + 行8列14 )>=( 行8列16 + 行8列17 + 行8列18 )(" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[9, 12] + arrRptData[9, 13] + arrRptData[9, 14];
+        n = arrRptData[9, 16] + arrRptData[9, 17] + arrRptData[9, 18];
+        if (m < n)
+        {
+            fResult = fResult + "( 行9列12 + 行9列13 + 行9列14 )>=( 行9列16 + 行9列17 + 行9列18 )(" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[10, 12] + arrRptData[10, 13] + arrRptData[10, 14];
+        n = arrRptData[10, 16] + arrRptData[10, 17] + arrRptData[10, 18];
+        if (m < n)
+        {
+            fResult = fResult + "( 行10列12 + 行10列13 + 行10列14 )>=( 行10列16 + 行10列17 + 行10列18 )(" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[11, 12] + arrRptData[11, 13] + arrRptData[11, 14];
+        n = arrRptData[11, 16] + arrRptData[11, 17] + arrRptData[11, 18];
+        if (m < n)
+        {
+            fResult = fResult + "( 行11列12 + 行11列13 + 行11列14 )>=( 行11列16 + 行11列17 + 行11列18 )(" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[12, 12] + arrRptData[12, 13] + arrRptData[12, 14];
+        n = arrRptData[12, 16] + arrRptData[12, 17] + arrRptData[12, 18];
+        if (m < n)
+        {
+            fResult = fResult + "( 行12列12 + 行12列13 + 行12列14 )>=( 行12列16 + 行12列17 + 行12列18 )(" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[13, 12] + arrRptData[13, 13] + arrRptData[13, 14];
+        n = arrRptData[13, 16] + arrRptData[13, 17] + arrRptData[13, 18];
+        if (m < n)
+        {
+            fResult = fResult + "( 行13列12 + 行13列13 + 行13列14 )>=( 行13列16 + 行13列17 + 行13列18 )(" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[14, 12] + arrRptData[14, 13] + arrRptData[14, 14];
+        n = arrRptData[14, 16] + arrRptData[14, 17] + arrRptData[14, 18];
+        if (m < n)
+        {
+            fResult = fResult + "( 行14列12 + 行14列13 + 行14列14 )>=( 行14列16 + 行14列17 + 行14列18 )(" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[15, 12] + arrRptData[15, 13] + arrRptData[15, 14];
+        n = arrRptData[15, 16] + arrRptData[15, 17] + arrRptData[15, 18];
+        if (m < n)
+        {
+            fResult = fResult + "( 行15列12 + 行15列13 + 行15列14 )>=( 行15列16 + 行15列17 + 行15列18 )(" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[16, 12] + arrRptData[16, 13] + arrRptData[16, 14];
+        n = arrRptData[16, 16] + arrRptData[16, 17] + arrRptData[16, 18];
+        if (m < n)
+        {
+            fResult = fResult + "( 行16列12 + 行16列13 + 行16列14 )>=( 行16列16 + 行16列17 + 行16列18 )(" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[17, 12] + arrRptData[17, 13] + arrRptData[17, 14];
+        n = arrRptData[17, 16] + arrRptData[17, 17] + arrRptData[17, 18];
+        if (m < n)
+        {
+            fResult = fResult + "( 行17列12 + 行17列13 + 行17列14 )>=( 行17列16 + 行17列17 + 行17列18 )(" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[18, 12] + arrRptData[18, 13] + arrRptData[18, 14];
+        n = arrRptData[18, 16] + arrRptData[18, 17] + arrRptData[18, 18];
+        if (m < n)
+        {
+            fResult = fResult + "( 行18列12 + 行18列13 + 行18列14 )>=( 行18列16 + 行18列17 + 行18列18 )(" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[19, 12] + arrRptData[19, 13] + arrRptData[19, 14];
+        n = arrRptData[19, 16] + arrRptData[19, 17] + arrRptData[19, 18];
+        if (m < n)
+        {
+            fResult = fResult + "( 行19列12 + 行19列13 + 行19列14 )>=( 行19列16 + 行19列17 + 行19列18 )(" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[20, 12] + arrRptData[20, 13] + arrRptData[20, 14];
+        n = arrRptData[20, 16] + arrRptData[20, 17] + arrRptData[20, 18];
+        if (m < n)
+        {
+            fResult = fResult + "( 行20列12 + 行20列13 + 行20列14 )>=( 行20列16 + 行20列17 + 行20列18 )(" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[21, 12] + arrRptData[21, 13] + arrRptData[21, 14];
+        n = arrRptData[21, 16] + arrRptData[21, 17] + arrRptData[21, 18];
+        if (m < n)
+        {
+            fResult = fResult + "( 行21列12 + 行21列13 + 行21列14 )>=( 行21列16 + 行21列17 + 行21列18 )(" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[22, 12] + arrRptData[22, 13] + arrRptData[22, 14];
+        n = arrRptData[22, 16] + arrRptData[22, 17] + arrRptData[22, 18];
+        if (m < n)
+        {
+            fResult = fResult + "( 行22列12 + 行22列13 + 行22列14 )>=( 行22列16 + 行22列17 + 行22列18 )(" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[23, 12] + arrRptData[23, 13] + arrRptData[23, 14];
+        n = arrRptData[23, 16] + arrRptData[23, 17] + arrRptData[23, 18];
+        if (m < n)
+        {
+            fResult = fResult + "( 行23列12 + 行23列13 + 行23列14 )>=( 行23列16 + 行23列17 + 行23列18 )(" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[24, 12] + arrRptData[24, 13] + arrRptData[24, 14];
+        n = arrRptData[24, 16] + arrRptData[24, 17] + arrRptData[24, 18];
+        if (m < n)
+        {
+            fResult = fResult + "( 行24列12 + 行24列13 + 行24列14 )>=( 行24列16 + 行24列17 + 行24列18 )(" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[25, 12] + arrRptData[25, 13] + arrRptData[25, 14];
+        n = arrRptData[25, 16] + arrRptData[25, 17] + arrRptData[25, 18];
+        if (m < n)
+        {
+            fResult = fResult + "( 行25列12 + 行25列13 + 行25列14 )>=( 行25列16 + 行25列17 + 行25列18 )(" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        m = arrRptData[26, 12] + arrRptData[26, 13] + arrRptData[26, 14];
+        n = arrRptData[26, 16] + arrRptData[26, 17] + arrRptData[26, 18];
+        if (m < n)
+        {
+            fResult = fResult + "( 行26列12 + 行26列13 + 行26列14 )>=( 行26列16 + 行26列17 + 行26列18 )(" + m + ">=" + n + ")" + '\r' + '\n';
+        }
+        // The result holds one line per broken rule. Every line ends with CR LF, the last one
+        // included, so splitting the text on line breaks leaves an empty final entry. There are
+        // 365 rules in all: 29 in the first group, 8 times 21 in the second, 21 in the third, 4
+        // times 21 for the breakdowns and 3 times 21 for the running totals. The text therefore
+        // never holds more than 365 lines.
+        return fResult;
+    }
+}

@@ -1,0 +1,10 @@
+public partial class formulaClac
+{
+    /// <summary>
+    /// Returns the same array instance, so callers share and can mutate it.
+    /// </summary>
+    public decimal[,] ComputeN2409(decimal[,] arrRptData)
+    {
+        return arrRptData; 
+    }
+}

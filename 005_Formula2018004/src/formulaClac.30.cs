@@ -1,0 +1,17 @@
+using Excel = Microsoft.Office.Interop.Excel;
+using Office = Microsoft.Office.Core;
+
+using RenretecUtilOffice;
+using RenretecUtilExtension;
+using renretecReportControl;
+
+public partial class formulaClac
+{
+	/// <summary>
+	/// Returns the same array reference, so caller edits affect the input.
+	/// </summary>
+	public decimal[,] ComputeN2532(decimal[,] arrRptData)
+	{
+		return arrRptData;
+	}
+}

@@ -1,0 +1,12 @@
+public class formulaClac {
+    /// <summary>
+    /// Always returns an empty string, never null, so callers need no null check.
+    /// </summary>
+    public string ComputeNExcel2532()
+    {
+        string valeur_calc;
+        valeur_calc = "";
+        return valeur_calc;
+
+    }
+}

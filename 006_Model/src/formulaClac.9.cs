@@ -1,0 +1,292 @@
+using System;
+
+public partial class   formulaClac
+{
+    /// <summary>
+    /// Checks rows 6 to 22 of the report grid. In each row, column 5 must equal the sum of columns
+    /// 6 to 10, and must also equal the sum of columns 11 to 17. The array must reach at least
+    /// index 22 in the first dimension and 17 in the second, or an IndexOutOfRangeException is
+    /// thrown before any text is returned. The method never stops at the first mismatch; every
+    /// failing check adds its own line. An empty return value means every row passed both checks.
+    /// </summary>
+    public string   checkN2619(decimal[,] arrRptData)
+    {
+        // Messages build up here in check order: all seventeen rows for the first group of
+        // columns, then all seventeen rows for the second. A row that fails both groups therefore
+        // shows up twice, in two separate places in the text.
+        string error = string.Empty;
+        // Reused by every check, because each check sets it again before it is compared. Leaving
+        // out one of those assignments while editing would silently compare against the previous
+        // row's total.
+        decimal vsum = 0;
+        // Despite the name this only ever holds a sum, never a product. Both it and vsum are
+        // decimal, so the comparison is exact and no rounding tolerance is applied; for example
+        // 10.00 and 10 compare equal, while 10 and 10.001 do not.
+        decimal vmul = 0;
+
+        vsum = arrRptData[6, 5];  //当年签订的重大合同宗数
+        // First group, columns 6 to 10. For example, if the breakdown values are 1, 2, 0, 3 and 4,
+        // they sum to 10, so column 5 must hold 10 exactly.
+        vmul = arrRptData[6, 6] + arrRptData[6, 7] + arrRptData[6, 8] + arrRptData[6, 9] + arrRptData[6, 10];
+        if (vsum != vmul)
+        {
+            // The message uses one-based-looking labels taken directly from the array indices,
+            // with 行 meaning row and 列 meaning column. Each line is total, then sum, joined by
+            // "==". If column 5 held 12 against a sum of 10, the tail reads "(12==10)". Each line
+            // starts with a leading space and ends with Environment.NewLine, so a caller that
+            // splits on newlines gets one entry per failure plus a trailing empty entry.
+            error += " 行6列5 =( 行6列6 + 行6列7 + 行6列8 + 行6列9 + 行6列10 )(" + vsum.ToString() + "==" + vmul.ToString() + ")" + Environment.NewLine;
+        }
+
+        vsum = arrRptData[7, 5];  //当年签订的重大合同宗数
+        vmul = arrRptData[7, 6] + arrRptData[7, 7] + arrRptData[7, 8] + arrRptData[7, 9] + arrRptData[7, 10];
+        if (vsum != vmul)
+        {
+            error += " 行7列5 =( 行7列6 + 行7列7 + 行7列8 + 行7列9 + 行7列10 )(" + vsum.ToString() + "==" + vmul.ToString() + ")" + Environment.NewLine;
+        }
+
+        vsum = arrRptData[8, 5];  //当年签订的重大合同宗数
+        vmul = arrRptData[8, 6] + arrRptData[8, 7] + arrRptData[8, 8] + arrRptData[8, 9] + arrRptData[8, 10];
+        if (vsum != vmul)
+        {
+            error += " 行8列5 =( 行8列6 + 行8列7 + 行8列8 + 行8列9 + 行8列10 )(" + vsum.ToString() + "==" + vmul.ToString() + ")" + Environment.NewLine;
+        }
+
+        vsum = arrRptData[9, 5];  //当年签订的重大合同宗数
+        vmul = arrRptData[9, 6] + arrRptData[9, 7] + arrRptData[9, 8] + arrRptData[9, 9] + arrRptData[9, 10];
+        if (vsum != vmul)
+        {
+            error += " 行9列5 =( 行9列6 + 行9列7 + 行9列8 + 行9列9 + 行9列10 )(" + vsum.ToString() + "==" + vmul.ToString() + ")" + Environment.NewLine;
+        }
+
+        vsum = arrRptData[10, 5];  //当年签订的重大合同宗数
+        vmul = arrRptData[10, 6] + arrRptData[10, 7] + arrRptData[10, 8] + arrRptData[10, 9] + arrRptData[10, 10];
+        if (vsum != vmul)
+        {
+            error += " 行10列5 =( 行10列6 + 行10列7 + 行10列8 + 行10列9 + 行10列10 )(" + vsum.ToString() + "==" + vmul.ToString() + ")" + Environment.NewLine;
+        }
+
+        vsum = arrRptData[11, 5];  //当年签订的重大合同宗数
+        vmul = arrRptData[11, 6] + arrRptData[11, 7] + arrRptData[11, 8] + arrRptData[11, 9] + arrRptData[11, 10];
+        if (vsum != vmul)
+        {
+            error += " 行11列5 =( 行11列6 + 行11列7 + 行11列8 + 行11列9 + 行11列10 )(" + vsum.ToString() + "==" + vmul.ToString() + ")" + Environment.NewLine;
+        }
+
+        vsum = arrRptData[12, 5];  //当年签订的重大合同宗数
+        vmul = arrRptData[12, 6] + arrRptData[12, 7] + arrRptData[12, 8] + arrRptData[12, 9] + arrRptData[12, 10];
+        if (vsum != vmul)
+        {
+            error += " 行12列5 =( 行12列6 + 行12列7 + 行12列8 + 行12列9 + 行12列10 )(" + vsum.ToString() + "==" + vmul.ToString() + ")" + Environment.NewLine;
+        }
+
+        vsum = arrRptData[13, 5];  //当年签订的重大合同宗数
+        vmul = arrRptData[13, 6] + arrRptData[13, 7] + arrRptData[13, 8] + arrRptData[13, 9] + arrRptData[13, 10];
+        if (vsum != vmul)
+        {
+            error += " 行13列5 =( 行13列6 + 行13列7 + 行13列8 + 行13列9 + 行13列10 )(" + vsum.ToString() + "==" + vmul.ToString() + ")" + Environment.NewLine;
+        }
+
+        vsum = arrRptData[14, 5];  //当年签订的重大合同宗数
+        vmul = arrRptData[14, 6] + arrRptData[14, 7] + arrRptData[14, 8] + arrRptData[14, 9] + arrRptData[14, 10];
+        if (vsum != vmul)
+        {
+            error += " 行14列5 =( 行14列6 + 行14列7 + 行14列8 + 行14列9 + 行14列10 )(" + vsum.ToString() + "==" + vmul.ToString() + ")" + Environment.NewLine;
+        }
+
+        vsum = arrRptData[15, 5];  //当年签订的重大合同宗数
+        vmul = arrRptData[15, 6] + arrRptData[15, 7] + arrRptData[15, 8] + arrRptData[15, 9] + arrRptData[15, 10];
+        if (vsum != vmul)
+        {
+            error += " 行15列5 =( 行15列6 + 行15列7 + 行15列8 + 行15列9 + 行15列10 )(" + vsum.ToString() + "==" + vmul.ToString() + ")" + Environment.NewLine;
+        }
+
+        vsum = arrRptData[16, 5];  //当年签订的重大合同宗数
+        vmul = arrRptData[16, 6] + arrRptData[16, 7] + arrRptData[16, 8] + arrRptData[16, 9] + arrRptData[16, 10];
+        if (vsum != vmul)
+        {
+            error += " 行16列5 =( 行16列6 + 行16列7 + 行16列8 + 行16列9 + 行16列10 )(" + vsum.ToString() + "==" + vmul.ToString() + ")" + Environment.NewLine;
+        }
+
+        vsum = arrRptData[17, 5];  //当年签订的重大合同宗数
+        vmul = arrRptData[17, 6] + arrRptData[17, 7] + arrRptData[17, 8] + arrRptData[17, 9] + arrRptData[17, 10];
+        if (vsum != vmul)
+        {
+            error += " 行17列5 =( 行17列6 + 行17列7 + 行17列8 + 行17列9 + 行17列10 )(" + vsum.ToString() + "==" + vmul.ToString() + ")" + Environment.NewLine;
+        }
+
+        vsum = arrRptData[18, 5];  //当年签订的重大合同宗数
+        vmul = arrRptData[18, 6] + arrRptData[18, 7] + arrRptData[18, 8] + arrRptData[18, 9] + arrRptData[18, 10];
+        if (vsum != vmul)
+        {
+            error += " 行18列5 =( 行18列6 + 行18列7 + 行18列8 + 行18列9 + 行18列10 )(" + vsum.ToString() + "==" + vmul.ToString() + ")" + Environment.NewLine;
+        }
+
+        vsum = arrRptData[19, 5];  //当年签订的重大合同宗数
+        vmul = arrRptData[19, 6] + arrRptData[19, 7] + arrRptData[19, 8] + arrRptData[19, 9] + arrRptData[19, 10];
+        if (vsum != vmul)
+        {
+            error += " 行19列5 =( 行19列6 + 行19列7 + 行19列8 + 行19列9 + 行19列10 )(" + vsum.ToString() + "==" + vmul.ToString() + ")" + Environment.NewLine;
+        }
+
+        vsum = arrRptData[20, 5];  //当年签订的重大合同宗数
+        vmul = arrRptData[20, 6] + arrRptData[20, 7] + arrRptData[20, 8] + arrRptData[20, 9] + arrRptData[20, 10];
+        if (vsum != vmul)
+        {
+            error += " 行20列5 =( 行20列6 + 行20列7 + 行20列8 + 行20列9 + 行20列10 )(" + vsum.ToString() + "==" + vmul.ToString() + ")" + Environment.NewLine;
+        }
+
+        vsum = arrRptData[21, 5];  //当年签订的重大合同宗数
+        vmul = arrRptData[21, 6] + arrRptData[21, 7] + arrRptData[21, 8] + arrRptData[21, 9] + arrRptData[21, 10];
+        if (vsum != vmul)
+        {
+            error += " 行21列5 =( 行21列6 + 行21列7 + 行21列8 + 行21列9 + 行21列10 )(" + vsum.ToString() + "==" + vmul.ToString() + ")" + Environment.NewLine;
+        }
+
+        vsum = arrRptData[22, 5];  //当年签订的重大合同宗数
+        vmul = arrRptData[22, 6] + arrRptData[22, 7] + arrRptData[22, 8] + arrRptData[22, 9] + arrRptData[22, 10];
+        if (vsum != vmul)
+        {
+            error += " 行22列5 =( 行22列6 + 行22列7 + 行22列8 + 行22列9 + 行22列10 )(" + vsum.ToString() + "==" + vmul.ToString() + ")" + Environment.NewLine;
+        }
+
+
+
+
+
+
+
+        // Second group, columns 11 to 17. This is a separate decomposition of the same column-5
+        // total. Both groups must independently add up to it, which also means the two groups must
+        // equal each other whenever the row passes.
+        vsum = arrRptData[6, 5];  //当年签订的重大合同宗数
+        // Seven terms here against five in the first group. If one of the last five entries in the
+        // grid is changed, the column range in the message just below has to be changed with it,
+        // because the label text is written out by hand and is not derived from these indices.
+        vmul = arrRptData[6, 11] + arrRptData[6, 12] + arrRptData[6, 13] + arrRptData[6, 14] + arrRptData[6, 15] + arrRptData[6, 16] + arrRptData[6, 17];
+        if (vsum != vmul)
+        {
+            // The same row labels are used as in the first pass. Only the column list inside the
+            // parentheses distinguishes a second-group failure from a first-group failure in the
+            // output.
+            error += " 行6列5 =( 行6列11 + 行6列12 + 行6列13 + 行6列14 + 行6列15 + 行6列16 + 行6列17 )(" + vsum.ToString() + "==" + vmul.ToString() + ")" + Environment.NewLine;
+        }
+
+        vsum = arrRptData[7, 5];  //当年签订的重大合同宗数
+        vmul = arrRptData[7, 11] + arrRptData[7, 12] + arrRptData[7, 13] + arrRptData[7, 14] + arrRptData[7, 15] + arrRptData[7, 16] + arrRptData[7, 17];
+        if (vsum != vmul)
+        {
+            error += " 行7列5 =( 行7列11 + 行7列12 + 行7列13 + 行7列14 + 行7列15 + 行7列16 + 行7列17 )(" + vsum.ToString() + "==" + vmul.ToString() + ")" + Environment.NewLine;
+        }
+
+        vsum = arrRptData[8, 5];  //当年签订的重大合同宗数
+        vmul = arrRptData[8, 11] + arrRptData[8, 12] + arrRptData[8, 13] + arrRptData[8, 14] + arrRptData[8, 15] + arrRptData[8, 16] + arrRptData[8, 17];
+        if (vsum != vmul)
+        {
+            error += " 行8列5 =( 行8列11 + 行8列12 + 行8列13 + 行8列14 + 行8列15 + 行8列16 + 行8列17 )(" + vsum.ToString() + "==" + vmul.ToString() + ")" + Environment.NewLine;
+        }
+
+        vsum = arrRptData[9, 5];  //当年签订的重大合同宗数
+        vmul = arrRptData[9, 11] + arrRptData[9, 12] + arrRptData[9, 13] + arrRptData[9, 14] + arrRptData[9, 15] + arrRptData[9, 16] + arrRptData[9, 17];
+        if (vsum != vmul)
+        {
+            error += " 行9列5 =( 行9列11 + 行9列12 + 行9列13 + 行9列14 + 行9列15 + 行9列16 + 行9列17 )(" + vsum.ToString() + "==" + vmul.ToString() + ")" + Environment.NewLine;
+        }
+
+        vsum = arrRptData[10, 5];  //当年签订的重大合同宗数
+        vmul = arrRptData[10, 11] + arrRptData[10, 12] + arrRptData[10, 13] + arrRptData[10, 14] + arrRptData[10, 15] + arrRptData[10, 16] + arrRptData[10, 17];
+        if (vsum != vmul)
+        {
+            error += " 行10列5 =( 行10列11 + 行10列12 + 行10列13 + 行10列14 + 行10列15 + 行10列16 + 行10列17 )(" + vsum.ToString() + "==" + vmul.ToString() + ")" + Environment.NewLine;
+        }
+
+        vsum = arrRptData[11, 5];  //当年签订的重大合同宗数
+        vmul = arrRptData[11, 11] + arrRptData[11, 12] + arrRptData[11, 13] + arrRptData[11, 14] + arrRptData[11, 15] + arrRptData[11, 16] + arrRptData[11, 17];
+        if (vsum != vmul)
+        {
+            error += " 行11列5 =( 行11列11 + 行11列12 + 行11列13 + 行11列14 + 行11列15 + 行11列16 + 行11列17 )(" + vsum.ToString() + "==" + vmul.ToString() + ")" + Environment.NewLine;
+        }
+
+        vsum = arrRptData[12, 5];  //当年签订的重大合同宗数
+        vmul = arrRptData[12, 11] + arrRptData[12, 12] + arrRptData[12, 13] + arrRptData[12, 14] + arrRptData[12, 15] + arrRptData[12, 16] + arrRptData[12, 17];
+        if (vsum != vmul)
+        {
+            error += " 行12列5 =( 行12列11 + 行12列12 + 行12列13 + 行12列14 + 行12列15 + 行12列16 + 行12列17 )(" + vsum.ToString() + "==" + vmul.ToString() + ")" + Environment.NewLine;
+        }
+
+        vsum = arrRptData[13, 5];  //当年签订的重大合同宗数
+        vmul = arrRptData[13, 11] + arrRptData[13, 12] + arrRptData[13, 13] + arrRptData[13, 14] + arrRptData[13, 15] + arrRptData[13, 16] + arrRptData[13, 17];
+        if (vsum != vmul)
+        {
+            error += " 行13列5 =( 行13列11 + 行13列12 + 行13列13 + 行13列14 + 行13列15 + 行13列16 + 行13列17 )(" + vsum.ToString() + "==" + vmul.ToString() + ")" + Environment.NewLine;
+        }
+
+        vsum = arrRptData[14, 5];  //当年签订的重大合同宗数
+        vmul = arrRptData[14, 11] + arrRptData[14, 12] + arrRptData[14, 13] + arrRptData[14, 14] + arrRptData[14, 15] + arrRptData[14, 16] + arrRptData[14, 17];
+        if (vsum != vmul)
+        {
+            error += " 行14列5 =( 行14列11 + 行14列12 + 行14列13 + 行14列14 + 行14列15 + 行14列16 + 行14列17 )(" + vsum.ToString() + "==" + vmul.ToString() + ")" + Environment.NewLine;
+        }
+
+        vsum = arrRptData[15, 5];  //当年签订的重大合同宗数
+        vmul = arrRptData[15, 11] + arrRptData[15, 12] + arrRptData[15, 13] + arrRptData[15, 14] + arrRptData[15, 15] + arrRptData[15, 16] + arrRptData[15, 17];
+        if (vsum != vmul)
+        {
+            error += " 行15列5 =( 行15列11 + 行15列12 + 行15列13 + 行15列14 + 行15列15 + 行15列16 + 行15列17 )(" + vsum.ToString() + "==" + vmul.ToString() + ")" + Environment.NewLine;
+        }
+
+        vsum = arrRptData[16, 5];  //当年签订的重大合同宗数
+        vmul = arrRptData[16, 11] + arrRptData[16, 12] + arrRptData[16, 13] + arrRptData[16, 14] + arrRptData[16, 15] + arrRptData[16, 16] + arrRptData[16, 17];
+        if (vsum != vmul)
+        {
+            error += " 行16列5 =( 行16列11 + 行16列12 + 行16列13 + 行16列14 + 行16列15 + 行16列16 + 行16列17 )(" + vsum.ToString() + "==" + vmul.ToString() + ")" + Environment.NewLine;
+        }
+
+        vsum = arrRptData[17, 5];  //当年签订的重大合同宗数
+        vmul = arrRptData[17, 11] + arrRptData[17, 12] + arrRptData[17, 13] + arrRptData[17, 14] + arrRptData[17, 15] + arrRptData[17, 16] + arrRptData[17, 17];
+        if (vsum != vmul)
+        {
+            error += " 行17列5 =( 行17列11 + 行17列12 + 行17列13 + 行17列14 + 行17列15 + 行17列16 + 行17列17 )(" + vsum.ToString() + "==" + vmul.ToString() + ")" + Environment.NewLine;
+        }
+
+        vsum = arrRptData[18, 5];  //当年签订的重大合同宗数
+        vmul = arrRptData[18, 11] + arrRptData[18, 12] + arrRptData[18, 13] + arrRptData[18, 14] + arrRptData[18, 15] + arrRptData[18, 16] + arrRptData[18, 17];
+        if (vsum != vmul)
+        {
+            error += " 行18列5 =( 行18列11 + 行18列12 + 行18列13 + 行18列14 + 行18列15 + 行18列16 + 行18列17 )(" + vsum.ToString() + "==" + vmul.ToString() + ")" + Environment.NewLine;
+        }
+
+        vsum = arrRptData[19, 5];  //当年签订的重大合同宗数
+        vmul = arrRptData[19, 11] + arrRptData[19, 12] + arrRptData[19, 13] + arrRptData[19, 14] + arrRptData[19, 15] + arrRptData[19, 16] + arrRptData[19, 17];
+        if (vsum != vmul)
+        {
+            error += " 行19列5 =( 行19列11 + 行19列12 + 行19列13 + 行19列14 + 行19列15 + 行19列16 + 行19列17 )(" + vsum.ToString() + "==" + vmul.ToString() + ")" + Environment.NewLine;
+        }
+
+        vsum = arrRptData[20, 5];  //当年签订的重大合同宗数
+        vmul = arrRptData[20, 11] + arrRptData[20, 12] + arrRptData[20, 13] + arrRptData[20, 14] + arrRptData[20, 15] + arrRptData[20, 16] + arrRptData[20, 17];
+        if (vsum != vmul)
+        {
+            error += " 行20列5 =( 行20列11 + 行20列12 + 行20列13 + 行20列14 + 行20列15 + 行20列16 + 行20列17 )(" + vsum.ToString() + "==" + vmul.ToString() + ")" + Environment.NewLine;
+        }
+
+        vsum = arrRptData[21, 5];  //当年签订的重大合同宗数
+        vmul = arrRptData[21, 11] + arrRptData[21, 12] + arrRptData[21, 13] + arrRptData[21, 14] + arrRptData[21, 15] + arrRptData[21, 16] + arrRptData[21, 17];
+        if (vsum != vmul)
+        {
+            error += " 行21列5 =( 行21列11 + 行21列12 + 行21列13 + 行21列14 + 行21列15 + 行21列16 + 行21列17 )(" + vsum.ToString() + "==" + vmul.ToString() + ")" + Environment.NewLine;
+        }
+
+        vsum = arrRptData[22, 5];  //当年签订的重大合同宗数
+        vmul = arrRptData[22, 11] + arrRptData[22, 12] + arrRptData[22, 13] + arrRptData[22, 14] + arrRptData[22, 15] + arrRptData[22, 16] + arrRptData[22, 17];
+        if (vsum != vmul)
+        {
+            error += " 行22列5 =( 行22列11 + 行22列12 + 行22列13 + 行22列14 + 行22列15 + 行22列16 + 行22列17 )(" + vsum.ToString() + "==" + vmul.ToString() + ")" + Environment.NewLine;
+        }
+
+
+        // The caller treats string.Empty as a pass. Any non-empty text means at least one row
+        // failed.
+        return error;
+    }
+}

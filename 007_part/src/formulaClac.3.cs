@@ -1,0 +1,12 @@
+public partial class formulaClac {
+
+  /// <summary>
+  /// Always returns an empty string; it takes no inputs and reads no other cells.
+  /// </summary>
+  public string ComputeNExcel2693() {
+
+    var ATRow2693 = "";
+    
+    return ATRow2693;
+  }
+}

@@ -1,0 +1,894 @@
+#pragma warning disable 1591
+
+namespace Zenlerex.Fwk.Reports.Script.Binaries.Formula_2019_001
+{
+    public partial class formulaClac
+    {
+        /// <summary>
+        /// Checks the grid in arrRptData against five groups of summing rules. Returns one text
+        /// line per broken rule, or string.Empty when every rule holds. Indices are used as the
+        /// printed row and column numbers, so the array must reach at least index 34 in the first
+        /// dimension and 22 in the second. A smaller array throws IndexOutOfRangeException at the
+        /// first out-of-range read, and a null array throws NullReferenceException on the first
+        /// read. Rows 0 to 5 and columns 0 to 2 are never read. Unset cells hold 0, so a block with
+        /// all cells blank passes.
+        /// </summary>
+        public string checkN2179(decimal[,] arrRptData)
+        {
+            // Each failing rule appends exactly one line, so the number of lines equals the number
+            // of broken rules. The string stays empty only when every rule passes.
+            string msg = string.Empty;
+            decimal x = 0;
+            decimal y = 0;
+            // x always holds the stored total cell and y the sum recomputed from its detail cells.
+            // Both are overwritten before every comparison below, so no value carries over from
+            // one block to the next.
+            x = arrRptData[7, 3];
+            // Row 7 must equal rows 8 to 13. This is checked here for column 3 and repeated for
+            // every column up to 22. Decimal addition is exact for ordinary report values. A sum
+            // beyond the decimal range throws OverflowException instead of wrapping. Example: rows
+            // 8 to 13 holding 10, 20, 30, 0, 15 and 20 sum to 95, so a total of 100 in row 7
+            // fails.
+            y = arrRptData[8, 3] + arrRptData[9, 3] + arrRptData[10, 3] + arrRptData[11, 3] + arrRptData[12, 3] + arrRptData[13, 3];
+            // Decimal equality ignores trailing zeros, so 95.0 and 95.00 count as equal. Any other
+            // difference, however small, is reported, because no tolerance is applied.
+            if (x != y)
+            {
+
+                // Message layout: a leading space, the total's label, "=(", the detail labels
+                // joined by "+", then the stored total and the computed sum in parentheses
+                // separated by "==", ending in CR LF. With the example above the values read
+                // (100==95). The "==" pairs the two values being compared; it does not mean they
+                // matched. The labels read as row N column M and carry the same numbers as the
+                // array indices, so a moved cell needs its label changed with its index.
+                // Concatenation turns each decimal into text with the current culture, so the
+                // decimal separator follows the thread's culture.
+                msg = msg + " " + "行7列3" + " =( " + "行8列3" + " + " + "行9列3" + " + " + "行10列3" + " + " + "行11列3" + " + " + "行12列3" + " + " + "行13列3" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            // Same rule as for column 3, one block per column from 4 through 22. All seven cells
+            // of a block must read and label the same column.
+            x = arrRptData[7, 4];
+            y = arrRptData[8, 4] + arrRptData[9, 4] + arrRptData[10, 4] + arrRptData[11, 4] + arrRptData[12, 4] + arrRptData[13, 4];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行7列4" + " =( " + "行8列4" + " + " + "行9列4" + " + " + "行10列4" + " + " + "行11列4" + " + " + "行12列4" + " + " + "行13列4" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[7, 5];
+            y = arrRptData[8, 5] + arrRptData[9, 5] + arrRptData[10, 5] + arrRptData[11, 5] + arrRptData[12, 5] + arrRptData[13, 5];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行7列5" + " =( " + "行8列5" + " + " + "行9列5" + " + " + "行10列5" + " + " + "行11列5" + " + " + "行12列5" + " + " + "行13列5" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[7, 6];
+            y = arrRptData[8, 6] + arrRptData[9, 6] + arrRptData[10, 6] + arrRptData[11, 6] + arrRptData[12, 6] + arrRptData[13, 6];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行7列6" + " =( " + "行8列6" + " + " + "行9列6" + " + " + "行10列6" + " + " + "行11列6" + " + " + "行12列6" + " + " + "行13列6" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[7, 7];
+            y = arrRptData[8, 7] + arrRptData[9, 7] + arrRptData[10, 7] + arrRptData[11, 7] + arrRptData[12, 7] + arrRptData[13, 7];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行7列7" + " =( " + "行8列7" + " + " + "行9列7" + " + " + "行10列7" + " + " + "行11列7" + " + " + "行12列7" + " + " + "行13列7" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[7, 8];
+            y = arrRptData[8, 8] + arrRptData[9, 8] + arrRptData[10, 8] + arrRptData[11, 8] + arrRptData[12, 8] + arrRptData[13, 8];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行7列8" + " =( " + "行8列8" + " + " + "行9列8" + " + " + "行10列8" + " + " + "行11列8" + " + " + "行12列8" + " + " + "行13列8" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[7, 9];
+            y = arrRptData[8, 9] + arrRptData[9, 9] + arrRptData[10, 9] + arrRptData[11, 9] + arrRptData[12, 9] + arrRptData[13, 9];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行7列9" + " =( " + "行8列9" + " + " + "行9列9" + " + " + "行10列9" + " + " + "行11列9" + " + " + "行12列9" + " + " + "行13列9" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[7, 10];
+            y = arrRptData[8, 10] + arrRptData[9, 10] + arrRptData[10, 10] + arrRptData[11, 10] + arrRptData[12, 10] + arrRptData[13, 10];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行7列10" + " =( " + "行8列10" + " + " + "行9列10" + " + " + "行10列10" + " + " + "行11列10" + " + " + "行12列10" + " + " + "行13列10" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[7, 11];
+            y = arrRptData[8, 11] + arrRptData[9, 11] + arrRptData[10, 11] + arrRptData[11, 11] + arrRptData[12, 11] + arrRptData[13, 11];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行7列11" + " =( " + "行8列11" + " + " + "行9列11" + " + " + "行10列11" + " + " + "行11列11" + " + " + "行12列11" + " + " + "行13列11" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[7, 12];
+            y = arrRptData[8, 12] + arrRptData[9, 12] + arrRptData[10, 12] + arrRptData[11, 12] + arrRptData[12, 12] + arrRptData[13, 12];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行7列12" + " =( " + "行8列12" + " + " + "行9列12" + " + " + "行10列12" + " + " + "行11列12" + " + " + "行12列12" + " + " + "行13列12" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[7, 13];
+            y = arrRptData[8, 13] + arrRptData[9, 13] + arrRptData[10, 13] + arrRptData[11, 13] + arrRptData[12, 13] + arrRptData[13, 13];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行7列13" + " =( " + "行8列13" + " + " + "行9列13" + " + " + "行10列13" + " + " + "行11列13" + " + " + "行12列13" + " + " + "行13列13" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[7, 14];
+            y = arrRptData[8, 14] + arrRptData[9, 14] + arrRptData[10, 14] + arrRptData[11, 14] + arrRptData[12, 14] + arrRptData[13, 14];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行7列14" + " =( " + "行8列14" + " + " + "行9列14" + " + " + "行10列14" + " + " + "行11列14" + " + " + "行12列14" + " + " + "行13列14" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[7, 15];
+            y = arrRptData[8, 15] + arrRptData[9, 15] + arrRptData[10, 15] + arrRptData[11, 15] + arrRptData[12, 15] + arrRptData[13, 15];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行7列15" + " =( " + "行8列15" + " + " + "行9列15" + " + " + "行10列15" + " + " + "行11列15" + " + " + "行12列15" + " + " + "行13列15" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[7, 16];
+            y = arrRptData[8, 16] + arrRptData[9, 16] + arrRptData[10, 16] + arrRptData[11, 16] + arrRptData[12, 16] + arrRptData[13, 16];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行7列16" + " =( " + "行8列16" + " + " + "行9列16" + " + " + "行10列16" + " + " + "行11列16" + " + " + "行12列16" + " + " + "行13列16" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[7, 17];
+            y = arrRptData[8, 17] + arrRptData[9, 17] + arrRptData[10, 17] + arrRptData[11, 17] + arrRptData[12, 17] + arrRptData[13, 17];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行7列17" + " =( " + "行8列17" + " + " + "行9列17" + " + " + "行10列17" + " + " + "行11列17" + " + " + "行12列17" + " + " + "行13列17" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[7, 18];
+            y = arrRptData[8, 18] + arrRptData[9, 18] + arrRptData[10, 18] + arrRptData[11, 18] + arrRptData[12, 18] + arrRptData[13, 18];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行7列18" + " =( " + "行8列18" + " + " + "行9列18" + " + " + "行10列18" + " + " + "行11列18" + " + " + "行12列18" + " + " + "行13列18" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[7, 19];
+            y = arrRptData[8, 19] + arrRptData[9, 19] + arrRptData[10, 19] + arrRptData[11, 19] + arrRptData[12, 19] + arrRptData[13, 19];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行7列19" + " =( " + "行8列19" + " + " + "行9列19" + " + " + "行10列19" + " + " + "行11列19" + " + " + "行12列19" + " + " + "行13列19" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[7, 20];
+            y = arrRptData[8, 20] + arrRptData[9, 20] + arrRptData[10, 20] + arrRptData[11, 20] + arrRptData[12, 20] + arrRptData[13, 20];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行7列20" + " =( " + "行8列20" + " + " + "行9列20" + " + " + "行10列20" + " + " + "行11列20" + " + " + "行12列20" + " + " + "行13列20" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[7, 21];
+            y = arrRptData[8, 21] + arrRptData[9, 21] + arrRptData[10, 21] + arrRptData[11, 21] + arrRptData[12, 21] + arrRptData[13, 21];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行7列21" + " =( " + "行8列21" + " + " + "行9列21" + " + " + "行10列21" + " + " + "行11列21" + " + " + "行12列21" + " + " + "行13列21" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[7, 22];
+            y = arrRptData[8, 22] + arrRptData[9, 22] + arrRptData[10, 22] + arrRptData[11, 22] + arrRptData[12, 22] + arrRptData[13, 22];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行7列22" + " =( " + "行8列22" + " + " + "行9列22" + " + " + "行10列22" + " + " + "行11列22" + " + " + "行12列22" + " + " + "行13列22" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            // Second group: for columns 3 to 22, row 14 must equal rows 15 to 25, eleven detail
+            // rows. Rows 7 and 14 are not added into each other, so each group stands alone.
+            x = arrRptData[14, 3];
+            y = arrRptData[15, 3] + arrRptData[16, 3] + arrRptData[17, 3] + arrRptData[18, 3] + arrRptData[19, 3] + arrRptData[20, 3] + arrRptData[21, 3] + arrRptData[22, 3] + arrRptData[23, 3] + arrRptData[24, 3] + arrRptData[25, 3];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行14列3" + " =( " + "行15列3" + " + " + "行16列3" + " + " + "行17列3" + " + " + "行18列3" + " + " + "行19列3" + " + " + "行20列3" + " + " + "行21列3" + " + " + "行22列3" + " + " + "行23列3" + " + " + "行24列3" + " + " + "行25列3" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[14, 4];
+            y = arrRptData[15, 4] + arrRptData[16, 4] + arrRptData[17, 4] + arrRptData[18, 4] + arrRptData[19, 4] + arrRptData[20, 4] + arrRptData[21, 4] + arrRptData[22, 4] + arrRptData[23, 4] + arrRptData[24, 4] + arrRptData[25, 4];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行14列4" + " =( " + "行15列4" + " + " + "行16列4" + " + " + "行17列4" + " + " + "行18列4" + " + " + "行19列4" + " + " + "行20列4" + " + " + "行21列4" + " + " + "行22列4" + " + " + "行23列4" + " + " + "行24列4" + " + " + "行25列4" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[14, 5];
+            y = arrRptData[15, 5] + arrRptData[16, 5] + arrRptData[17, 5] + arrRptData[18, 5] + arrRptData[19, 5] + arrRptData[20, 5] + arrRptData[21, 5] + arrRptData[22, 5] + arrRptData[23, 5] + arrRptData[24, 5] + arrRptData[25, 5];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行14列5" + " =( " + "行15列5" + " + " + "行16列5" + " + " + "行17列5" + " + " + "行18列5" + " + " + "行19列5" + " + " + "行20列5" + " + " + "行21列5" + " + " + "行22列5" + " + " + "行23列5" + " + " + "行24列5" + " + " + "行25列5" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[14, 6];
+            y = arrRptData[15, 6] + arrRptData[16, 6] + arrRptData[17, 6] + arrRptData[18, 6] + arrRptData[19, 6] + arrRptData[20, 6] + arrRptData[21, 6] + arrRptData[22, 6] + arrRptData[23, 6] + arrRptData[24, 6] + arrRptData[25, 6];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行14列6" + " =( " + "行15列6" + " + " + "行16列6" + " + " + "行17列6" + " + " + "行18列6" + " + " + "行19列6" + " + " + "行20列6" + " + " + "行21列6" + " + " + "行22列6" + " + " + "行23列6" + " + " + "行24列6" + " + " + "行25列6" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[14, 7];
+            y = arrRptData[15, 7] + arrRptData[16, 7] + arrRptData[17, 7] + arrRptData[18, 7] + arrRptData[19, 7] + arrRptData[20, 7] + arrRptData[21, 7] + arrRptData[22, 7] + arrRptData[23, 7] + arrRptData[24, 7] + arrRptData[25, 7];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行14列7" + " =( " + "行15列7" + " + " + "行16列7" + " + " + "行17列7" + " + " + "行18列7" + " + " + "行19列7" + " + " + "行20列7" + " + " + "行21列7" + " + " + "行22列7" + " + " + "行23列7" + " + " + "行24列7" + " + " + "行25列7" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[14, 8];
+            y = arrRptData[15, 8] + arrRptData[16, 8] + arrRptData[17, 8] + arrRptData[18, 8] + arrRptData[19, 8] + arrRptData[20, 8] + arrRptData[21, 8] + arrRptData[22, 8] + arrRptData[23, 8] + arrRptData[24, 8] + arrRptData[25, 8];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行14列8" + " =( " + "行15列8" + " + " + "行16列8" + " + " + "行17列8" + " + " + "行18列8" + " + " + "行19列8" + " + " + "行20列8" + " + " + "行21列8" + " + " + "行22列8" + " + " + "行23列8" + " + " + "行24列8" + " + " + "行25列8" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[14, 9];
+            y = arrRptData[15, 9] + arrRptData[16, 9] + arrRptData[17, 9] + arrRptData[18, 9] + arrRptData[19, 9] + arrRptData[20, 9] + arrRptData[21, 9] + arrRptData[22, 9] + arrRptData[23, 9] + arrRptData[24, 9] + arrRptData[25, 9];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行14列9" + " =( " + "行15列9" + " + " + "行16列9" + " + " + "行17列9" + " + " + "行18列9" + " + " + "行19列9" + " + " + "行20列9" + " + " + "行21列9" + " + " + "行22列9" + " + " + "行23列9" + " + " + "行24列9" + " + " + "行25列9" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[14, 10];
+            y = arrRptData[15, 10] + arrRptData[16, 10] + arrRptData[17, 10] + arrRptData[18, 10] + arrRptData[19, 10] + arrRptData[20, 10] + arrRptData[21, 10] + arrRptData[22, 10] + arrRptData[23, 10] + arrRptData[24, 10] + arrRptData[25, 10];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行14列10" + " =( " + "行15列10" + " + " + "行16列10" + " + " + "行17列10" + " + " + "行18列10" + " + " + "行19列10" + " + " + "行20列10" + " + " + "行21列10" + " + " + "行22列10" + " + " + "行23列10" + " + " + "行24列10" + " + " + "行25列10" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[14, 11];
+            y = arrRptData[15, 11] + arrRptData[16, 11] + arrRptData[17, 11] + arrRptData[18, 11] + arrRptData[19, 11] + arrRptData[20, 11] + arrRptData[21, 11] + arrRptData[22, 11] + arrRptData[23, 11] + arrRptData[24, 11] + arrRptData[25, 11];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行14列11" + " =( " + "行15列11" + " + " + "行16列11" + " + " + "行17列11" + " + " + "行18列11" + " + " + "行19列11" + " + " + "行20列11" + " + " + "行21列11" + " + " + "行22列11" + " + " + "行23列11" + " + " + "行24列11" + " + " + "行25列11" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[14, 12];
+            y = arrRptData[15, 12] + arrRptData[16, 12] + arrRptData[17, 12] + arrRptData[18, 12] + arrRptData[19, 12] + arrRptData[20, 12] + arrRptData[21, 12] + arrRptData[22, 12] + arrRptData[23, 12] + arrRptData[24, 12] + arrRptData[25, 12];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行14列12" + " =( " + "行15列12" + " + " + "行16列12" + " + " + "行17列12" + " + " + "行18列12" + " + " + "行19列12" + " + " + "行20列12" + " + " + "行21列12" + " + " + "行22列12" + " + " + "行23列12" + " + " + "行24列12" + " + " + "行25列12" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[14, 13];
+            y = arrRptData[15, 13] + arrRptData[16, 13] + arrRptData[17, 13] + arrRptData[18, 13] + arrRptData[19, 13] + arrRptData[20, 13] + arrRptData[21, 13] + arrRptData[22, 13] + arrRptData[23, 13] + arrRptData[24, 13] + arrRptData[25, 13];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行14列13" + " =( " + "行15列13" + " + " + "行16列13" + " + " + "行17列13" + " + " + "行18列13" + " + " + "行19列13" + " + " + "行20列13" + " + " + "行21列13" + " + " + "行22列13" + " + " + "行23列13" + " + " + "行24列13" + " + " + "行25列13" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[14, 14];
+            y = arrRptData[15, 14] + arrRptData[16, 14] + arrRptData[17, 14] + arrRptData[18, 14] + arrRptData[19, 14] + arrRptData[20, 14] + arrRptData[21, 14] + arrRptData[22, 14] + arrRptData[23, 14] + arrRptData[24, 14] + arrRptData[25, 14];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行14列14" + " =( " + "行15列14" + " + " + "行16列14" + " + " + "行17列14" + " + " + "行18列14" + " + " + "行19列14" + " + " + "行20列14" + " + " + "行21列14" + " + " + "行22列14" + " + " + "行23列14" + " + " + "行24列14" + " + " + "行25列14" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[14, 15];
+            y = arrRptData[15, 15] + arrRptData[16, 15] + arrRptData[17, 15] + arrRptData[18, 15] + arrRptData[19, 15] + arrRptData[20, 15] + arrRptData[21, 15] + arrRptData[22, 15] + arrRptData[23, 15] + arrRptData[24, 15] + arrRptData[25, 15];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行14列15" + " =( " + "行15列15" + " + " + "行16列15" + " + " + "行17列15" + " + " + "行18列15" + " + " + "行19列15" + " + " + "行20列15" + " + " + "行21列15" + " + " + "行22列15" + " + " + "行23列15" + " + " + "行24列15" + " + " + "行25列15" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[14, 16];
+            y = arrRptData[15, 16] + arrRptData[16, 16] + arrRptData[17, 16] + arrRptData[18, 16] + arrRptData[19, 16] + arrRptData[20, 16] + arrRptData[21, 16] + arrRptData[22, 16] + arrRptData[23, 16] + arrRptData[24, 16] + arrRptData[25, 16];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行14列16" + " =( " + "行15列16" + " + " + "行16列16" + " + " + "行17列16" + " + " + "行18列16" + " + " + "行19列16" + " + " + "行20列16" + " + " + "行21列16" + " + " + "行22列16" + " + " + "行23列16" + " + " + "行24列16" + " + " + "行25列16" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[14, 17];
+            y = arrRptData[15, 17] + arrRptData[16, 17] + arrRptData[17, 17] + arrRptData[18, 17] + arrRptData[19, 17] + arrRptData[20, 17] + arrRptData[21, 17] + arrRptData[22, 17] + arrRptData[23, 17] + arrRptData[24, 17] + arrRptData[25, 17];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行14列17" + " =( " + "行15列17" + " + " + "行16列17" + " + " + "行17列17" + " + " + "行18列17" + " + " + "行19列17" + " + " + "行20列17" + " + " + "行21列17" + " + " + "行22列17" + " + " + "行23列17" + " + " + "行24列17" + " + " + "行25列17" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[14, 18];
+            y = arrRptData[15, 18] + arrRptData[16, 18] + arrRptData[17, 18] + arrRptData[18, 18] + arrRptData[19, 18] + arrRptData[20, 18] + arrRptData[21, 18] + arrRptData[22, 18] + arrRptData[23, 18] + arrRptData[24, 18] + arrRptData[25, 18];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行14列18" + " =( " + "行15列18" + " + " + "行16列18" + " + " + "行17列18" + " + " + "行18列18" + " + " + "行19列18" + " + " + "行20列18" + " + " + "行21列18" + " + " + "行22列18" + " + " + "行23列18" + " + " + "行24列18" + " + " + "行25列18" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[14, 19];
+            y = arrRptData[15, 19] + arrRptData[16, 19] + arrRptData[17, 19] + arrRptData[18, 19] + arrRptData[19, 19] + arrRptData[20, 19] + arrRptData[21, 19] + arrRptData[22, 19] + arrRptData[23, 19] + arrRptData[24, 19] + arrRptData[25, 19];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行14列19" + " =( " + "行15列19" + " + " + "行16列19" + " + " + "行17列19" + " + " + "行18列19" + " + " + "行19列19" + " + " + "行20列19" + " + " + "行21列19" + " + " + "行22列19" + " + " + "行23列19" + " + " + "行24列19" + " + " + "行25列19" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[14, 20];
+            y = arrRptData[15, 20] + arrRptData[16, 20] + arrRptData[17, 20] + arrRptData[18, 20] + arrRptData[19, 20] + arrRptData[20, 20] + arrRptData[21, 20] + arrRptData[22, 20] + arrRptData[23, 20] + arrRptData[24, 20] + arrRptData[25, 20];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行14列20" + " =( " + "行15列20" + " + " + "行16列20" + " + " + "行17列20" + " + " + "行18列20" + " + " + "行19列20" + " + " + "行20列20" + " + " + "行21列20" + " + " + "行22列20" + " + " + "行23列20" + " + " + "行24列20" + " + " + "行25列20" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[14, 21];
+            y = arrRptData[15, 21] + arrRptData[16, 21] + arrRptData[17, 21] + arrRptData[18, 21] + arrRptData[19, 21] + arrRptData[20, 21] + arrRptData[21, 21] + arrRptData[22, 21] + arrRptData[23, 21] + arrRptData[24, 21] + arrRptData[25, 21];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行14列21" + " =( " + "行15列21" + " + " + "行16列21" + " + " + "行17列21" + " + " + "行18列21" + " + " + "行19列21" + " + " + "行20列21" + " + " + "行21列21" + " + " + "行22列21" + " + " + "行23列21" + " + " + "行24列21" + " + " + "行25列21" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[14, 22];
+            y = arrRptData[15, 22] + arrRptData[16, 22] + arrRptData[17, 22] + arrRptData[18, 22] + arrRptData[19, 22] + arrRptData[20, 22] + arrRptData[21, 22] + arrRptData[22, 22] + arrRptData[23, 22] + arrRptData[24, 22] + arrRptData[25, 22];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行14列22" + " =( " + "行15列22" + " + " + "行16列22" + " + " + "行17列22" + " + " + "行18列22" + " + " + "行19列22" + " + " + "行20列22" + " + " + "行21列22" + " + " + "行22列22" + " + " + "行23列22" + " + " + "行24列22" + " + " + "行25列22" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            // Third group: for columns 3 to 22, row 26 must equal rows 27 to 34, eight detail
+            // rows. Row 34 is the highest row index read anywhere.
+            x = arrRptData[26, 3];
+            y = arrRptData[27, 3] + arrRptData[28, 3] + arrRptData[29, 3] + arrRptData[30, 3] + arrRptData[31, 3] + arrRptData[32, 3] + arrRptData[33, 3] + arrRptData[34, 3];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行26列3" + " =( " + "行27列3" + " + " + "行28列3" + " + " + "行29列3" + " + " + "行30列3" + " + " + "行31列3" + " + " + "行32列3" + " + " + "行33列3" + " + " + "行34列3" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[26, 4];
+            y = arrRptData[27, 4] + arrRptData[28, 4] + arrRptData[29, 4] + arrRptData[30, 4] + arrRptData[31, 4] + arrRptData[32, 4] + arrRptData[33, 4] + arrRptData[34, 4];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行26列4" + " =( " + "行27列4" + " + " + "行28列4" + " + " + "行29列4" + " + " + "行30列4" + " + " + "行31列4" + " + " + "行32列4" + " + " + "行33列4" + " + " + "行34列4" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[26, 5];
+            y = arrRptData[27, 5] + arrRptData[28, 5] + arrRptData[29, 5] + arrRptData[30, 5] + arrRptData[31, 5] + arrRptData[32, 5] + arrRptData[33, 5] + arrRptData[34, 5];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行26列5" + " =( " + "行27列5" + " + " + "行28列5" + " + " + "行29列5" + " + " + "行30列5" + " + " + "行31列5" + " + " + "行32列5" + " + " + "行33列5" + " + " + "行34列5" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[26, 6];
+            y = arrRptData[27, 6] + arrRptData[28, 6] + arrRptData[29, 6] + arrRptData[30, 6] + arrRptData[31, 6] + arrRptData[32, 6] + arrRptData[33, 6] + arrRptData[34, 6];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行26列6" + " =( " + "行27列6" + " + " + "行28列6" + " + " + "行29列6" + " + " + "行30列6" + " + " + "行31列6" + " + " + "行32列6" + " + " + "行33列6" + " + " + "行34列6" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[26, 7];
+            y = arrRptData[27, 7] + arrRptData[28, 7] + arrRptData[29, 7] + arrRptData[30, 7] + arrRptData[31, 7] + arrRptData[32, 7] + arrRptData[33, 7] + arrRptData[34, 7];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行26列7" + " =( " + "行27列7" + " + " + "行28列7" + " + " + "行29列7" + " + " + "行30列7" + " + " + "行31列7" + " + " + "行32列7" + " + " + "行33列7" + " + " + "行34列7" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[26, 8];
+            y = arrRptData[27, 8] + arrRptData[28, 8] + arrRptData[29, 8] + arrRptData[30, 8] + arrRptData[31, 8] + arrRptData[32, 8] + arrRptData[33, 8] + arrRptData[34, 8];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行26列8" + " =( " + "行27列8" + " + " + "行28列8" + " + " + "行29列8" + " + " + "行30列8" + " + " + "行31列8" + " + " + "行32列8" + " + " + "行33列8" + " + " + "行34列8" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[26, 9];
+            y = arrRptData[27, 9] + arrRptData[28, 9] + arrRptData[29, 9] + arrRptData[30, 9] + arrRptData[31, 9] + arrRptData[32, 9] + arrRptData[33, 9] + arrRptData[34, 9];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行26列9" + " =( " + "行27列9" + " + " + "行28列9" + " + " + "行29列9" + " + " + "行30列9" + " + " + "行31列9" + " + " + "行32列9" + " + " + "行33列9" + " + " + "行34列9" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[26, 10];
+            y = arrRptData[27, 10] + arrRptData[28, 10] + arrRptData[29, 10] + arrRptData[30, 10] + arrRptData[31, 10] + arrRptData[32, 10] + arrRptData[33, 10] + arrRptData[34, 10];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行26列10" + " =( " + "行27列10" + " + " + "行28列10" + " + " + "行29列10" + " + " + "行30列10" + " + " + "行31列10" + " + " + "行32列10" + " + " + "行33列10" + " + " + "行34列10" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[26, 11];
+            y = arrRptData[27, 11] + arrRptData[28, 11] + arrRptData[29, 11] + arrRptData[30, 11] + arrRptData[31, 11] + arrRptData[32, 11] + arrRptData[33, 11] + arrRptData[34, 11];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行26列11" + " =( " + "行27列11" + " + " + "行28列11" + " + " + "行29列11" + " + " + "行30列11" + " + " + "行31列11" + " + " + "行32列11" + " + " + "行33列11" + " + " + "行34列11" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[26, 12];
+            y = arrRptData[27, 12] + arrRptData[28, 12] + arrRptData[29, 12] + arrRptData[30, 12] + arrRptData[31, 12] + arrRptData[32, 12] + arrRptData[33, 12] + arrRptData[34, 12];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行26列12" + " =( " + "行27列12" + " + " + "行28列12" + " + " + "行29列12" + " + " + "行30列12" + " + " + "行31列12" + " + " + "行32列12" + " + " + "行33列12" + " + " + "行34列12" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[26, 13];
+            y = arrRptData[27, 13] + arrRptData[28, 13] + arrRptData[29, 13] + arrRptData[30, 13] + arrRptData[31, 13] + arrRptData[32, 13] + arrRptData[33, 13] + arrRptData[34, 13];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行26列13" + " =( " + "行27列13" + " + " + "行28列13" + " + " + "行29列13" + " + " + "行30列13" + " + " + "行31列13" + " + " + "行32列13" + " + " + "行33列13" + " + " + "行34列13" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[26, 14];
+            y = arrRptData[27, 14] + arrRptData[28, 14] + arrRptData[29, 14] + arrRptData[30, 14] + arrRptData[31, 14] + arrRptData[32, 14] + arrRptData[33, 14] + arrRptData[34, 14];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行26列14" + " =( " + "行27列14" + " + " + "行28列14" + " + " + "行29列14" + " + " + "行30列14" + " + " + "行31列14" + " + " + "行32列14" + " + " + "行33列14" + " + " + "行34列14" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[26, 15];
+            y = arrRptData[27, 15] + arrRptData[28, 15] + arrRptData[29, 15] + arrRptData[30, 15] + arrRptData[31, 15] + arrRptData[32, 15] + arrRptData[33, 15] + arrRptData[34, 15];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行26列15" + " =( " + "行27列15" + " + " + "行28列15" + " + " + "行29列15" + " + " + "行30列15" + " + " + "行31列15" + " + " + "行32列15" + " + " + "行33列15" + " + " + "行34列15" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[26, 16];
+            y = arrRptData[27, 16] + arrRptData[28, 16] + arrRptData[29, 16] + arrRptData[30, 16] + arrRptData[31, 16] + arrRptData[32, 16] + arrRptData[33, 16] + arrRptData[34, 16];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行26列16" + " =( " + "行27列16" + " + " + "行28列16" + " + " + "行29列16" + " + " + "行30列16" + " + " + "行31列16" + " + " + "行32列16" + " + " + "行33列16" + " + " + "行34列16" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[26, 17];
+            y = arrRptData[27, 17] + arrRptData[28, 17] + arrRptData[29, 17] + arrRptData[30, 17] + arrRptData[31, 17] + arrRptData[32, 17] + arrRptData[33, 17] + arrRptData[34, 17];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行26列17" + " =( " + "行27列17" + " + " + "行28列17" + " + " + "行29列17" + " + " + "行30列17" + " + " + "行31列17" + " + " + "行32列17" + " + " + "行33列17" + " + " + "行34列17" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[26, 18];
+            y = arrRptData[27, 18] + arrRptData[28, 18] + arrRptData[29, 18] + arrRptData[30, 18] + arrRptData[31, 18] + arrRptData[32, 18] + arrRptData[33, 18] + arrRptData[34, 18];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行26列18" + " =( " + "行27列18" + " + " + "行28列18" + " + " + "行29列18" + " + " + "行30列18" + " + " + "行31列18" + " + " + "行32列18" + " + " + "行33列18" + " + " + "行34列18" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[26, 19];
+            y = arrRptData[27, 19] + arrRptData[28, 19] + arrRptData[29, 19] + arrRptData[30, 19] + arrRptData[31, 19] + arrRptData[32, 19] + arrRptData[33, 19] + arrRptData[34, 19];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行26列19" + " =( " + "行27列19" + " + " + "行28列19" + " + " + "行29列19" + " + " + "行30列19" + " + " + "行31列19" + " + " + "行32列19" + " + " + "行33列19" + " + " + "行34列19" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[26, 20];
+            y = arrRptData[27, 20] + arrRptData[28, 20] + arrRptData[29, 20] + arrRptData[30, 20] + arrRptData[31, 20] + arrRptData[32, 20] + arrRptData[33, 20] + arrRptData[34, 20];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行26列20" + " =( " + "行27列20" + " + " + "行28列20" + " + " + "行29列20" + " + " + "行30列20" + " + " + "行31列20" + " + " + "行32列20" + " + " + "行33列20" + " + " + "行34列20" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[26, 21];
+            y = arrRptData[27, 21] + arrRptData[28, 21] + arrRptData[29, 21] + arrRptData[30, 21] + arrRptData[31, 21] + arrRptData[32, 21] + arrRptData[33, 21] + arrRptData[34, 21];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行26列21" + " =( " + "行27列21" + " + " + "行28列21" + " + " + "行29列21" + " + " + "行30列21" + " + " + "行31列21" + " + " + "行32列21" + " + " + "行33列21" + " + " + "行34列21" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[26, 22];
+            y = arrRptData[27, 22] + arrRptData[28, 22] + arrRptData[29, 22] + arrRptData[30, 22] + arrRptData[31, 22] + arrRptData[32, 22] + arrRptData[33, 22] + arrRptData[34, 22];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行26列22" + " =( " + "行27列22" + " + " + "行28列22" + " + " + "行29列22" + " + " + "行30列22" + " + " + "行31列22" + " + " + "行32列22" + " + " + "行33列22" + " + " + "行34列22" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            // Total-column rules start here, after all total-row rules, so in the returned text
+            // every total-row failure comes before any total-column failure. On each row from 6
+            // through 34, column 3 must equal columns 4 to 12. Row 6 is only checked this way; no
+            // rule relates it to rows 7, 14 or 26.
+            x = arrRptData[6, 3];
+            // Nine cells, columns 4 to 12. If each holds 5 the sum is 45, and column 3 must hold
+            // exactly 45.
+            y = arrRptData[6, 4] + arrRptData[6, 5] + arrRptData[6, 6] + arrRptData[6, 7] + arrRptData[6, 8] + arrRptData[6, 9] + arrRptData[6, 10] + arrRptData[6, 11] + arrRptData[6, 12];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行6列3" + " =( " + "行6列4" + " + " + "行6列5" + " + " + "行6列6" + " + " + "行6列7" + " + " + "行6列8" + " + " + "行6列9" + " + " + "行6列10" + " + " + "行6列11" + " + " + "行6列12" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            // Row 7 column 3 belongs to both a total row and a total column. A wrong value there
+            // can produce two message lines, one from each direction, and the same holds for rows
+            // 14 and 26 and for column 13.
+            x = arrRptData[7, 3];
+            y = arrRptData[7, 4] + arrRptData[7, 5] + arrRptData[7, 6] + arrRptData[7, 7] + arrRptData[7, 8] + arrRptData[7, 9] + arrRptData[7, 10] + arrRptData[7, 11] + arrRptData[7, 12];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行7列3" + " =( " + "行7列4" + " + " + "行7列5" + " + " + "行7列6" + " + " + "行7列7" + " + " + "行7列8" + " + " + "行7列9" + " + " + "行7列10" + " + " + "行7列11" + " + " + "行7列12" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[8, 3];
+            y = arrRptData[8, 4] + arrRptData[8, 5] + arrRptData[8, 6] + arrRptData[8, 7] + arrRptData[8, 8] + arrRptData[8, 9] + arrRptData[8, 10] + arrRptData[8, 11] + arrRptData[8, 12];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行8列3" + " =( " + "行8列4" + " + " + "行8列5" + " + " + "行8列6" + " + " + "行8列7" + " + " + "行8列8" + " + " + "行8列9" + " + " + "行8列10" + " + " + "行8列11" + " + " + "行8列12" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[9, 3];
+            y = arrRptData[9, 4] + arrRptData[9, 5] + arrRptData[9, 6] + arrRptData[9, 7] + arrRptData[9, 8] + arrRptData[9, 9] + arrRptData[9, 10] + arrRptData[9, 11] + arrRptData[9, 12];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行9列3" + " =( " + "行9列4" + " + " + "行9列5" + " + " + "行9列6" + " + " + "行9列7" + " + " + "行9列8" + " + " + "行9列9" + " + " + "行9列10" + " + " + "行9列11" + " + " + "行9列12" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[10, 3];
+            y = arrRptData[10, 4] + arrRptData[10, 5] + arrRptData[10, 6] + arrRptData[10, 7] + arrRptData[10, 8] + arrRptData[10, 9] + arrRptData[10, 10] + arrRptData[10, 11] + arrRptData[10, 12];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行10列3" + " =( " + "行10列4" + " + " + "行10列5" + " + " + "行10列6" + " + " + "行10列7" + " + " + "行10列8" + " + " + "行10列9" + " + " + "行10列10" + " + " + "行10列11" + " + " + "行10列12" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[11, 3];
+            y = arrRptData[11, 4] + arrRptData[11, 5] + arrRptData[11, 6] + arrRptData[11, 7] + arrRptData[11, 8] + arrRptData[11, 9] + arrRptData[11, 10] + arrRptData[11, 11] + arrRptData[11, 12];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行11列3" + " =( " + "行11列4" + " + " + "行11列5" + " + " + "行11列6" + " + " + "行11列7" + " + " + "行11列8" + " + " + "行11列9" + " + " + "行11列10" + " + " + "行11列11" + " + " + "行11列12" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[12, 3];
+            y = arrRptData[12, 4] + arrRptData[12, 5] + arrRptData[12, 6] + arrRptData[12, 7] + arrRptData[12, 8] + arrRptData[12, 9] + arrRptData[12, 10] + arrRptData[12, 11] + arrRptData[12, 12];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行12列3" + " =( " + "行12列4" + " + " + "行12列5" + " + " + "行12列6" + " + " + "行12列7" + " + " + "行12列8" + " + " + "行12列9" + " + " + "行12列10" + " + " + "行12列11" + " + " + "行12列12" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[13, 3];
+            y = arrRptData[13, 4] + arrRptData[13, 5] + arrRptData[13, 6] + arrRptData[13, 7] + arrRptData[13, 8] + arrRptData[13, 9] + arrRptData[13, 10] + arrRptData[13, 11] + arrRptData[13, 12];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行13列3" + " =( " + "行13列4" + " + " + "行13列5" + " + " + "行13列6" + " + " + "行13列7" + " + " + "行13列8" + " + " + "行13列9" + " + " + "行13列10" + " + " + "行13列11" + " + " + "行13列12" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[14, 3];
+            y = arrRptData[14, 4] + arrRptData[14, 5] + arrRptData[14, 6] + arrRptData[14, 7] + arrRptData[14, 8] + arrRptData[14, 9] + arrRptData[14, 10] + arrRptData[14, 11] + arrRptData[14, 12];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行14列3" + " =( " + "行14列4" + " + " + "行14列5" + " + " + "行14列6" + " + " + "行14列7" + " + " + "行14列8" + " + " + "行14列9" + " + " + "行14列10" + " + " + "行14列11" + " + " + "行14列12" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[15, 3];
+            y = arrRptData[15, 4] + arrRptData[15, 5] + arrRptData[15, 6] + arrRptData[15, 7] + arrRptData[15, 8] + arrRptData[15, 9] + arrRptData[15, 10] + arrRptData[15, 11] + arrRptData[15, 12];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行15列3" + " =( " + "行15列4" + " + " + "行15列5" + " + " + "行15列6" + " + " + "行15列7" + " + " + "行15列8" + " + " + "行15列9" + " + " + "行15列10" + " + " + "行15列11" + " + " + "行15列12" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[16, 3];
+            y = arrRptData[16, 4] + arrRptData[16, 5] + arrRptData[16, 6] + arrRptData[16, 7] + arrRptData[16, 8] + arrRptData[16, 9] + arrRptData[16, 10] + arrRptData[16, 11] + arrRptData[16, 12];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行16列3" + " =( " + "行16列4" + " + " + "行16列5" + " + " + "行16列6" + " + " + "行16列7" + " + " + "行16列8" + " + " + "行16列9" + " + " + "行16列10" + " + " + "行16列11" + " + " + "行16列12" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[17, 3];
+            y = arrRptData[17, 4] + arrRptData[17, 5] + arrRptData[17, 6] + arrRptData[17, 7] + arrRptData[17, 8] + arrRptData[17, 9] + arrRptData[17, 10] + arrRptData[17, 11] + arrRptData[17, 12];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行17列3" + " =( " + "行17列4" + " + " + "行17列5" + " + " + "行17列6" + " + " + "行17列7" + " + " + "行17列8" + " + " + "行17列9" + " + " + "行17列10" + " + " + "行17列11" + " + " + "行17列12" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[18, 3];
+            y = arrRptData[18, 4] + arrRptData[18, 5] + arrRptData[18, 6] + arrRptData[18, 7] + arrRptData[18, 8] + arrRptData[18, 9] + arrRptData[18, 10] + arrRptData[18, 11] + arrRptData[18, 12];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行18列3" + " =( " + "行18列4" + " + " + "行18列5" + " + " + "行18列6" + " + " + "行18列7" + " + " + "行18列8" + " + " + "行18列9" + " + " + "行18列10" + " + " + "行18列11" + " + " + "行18列12" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[19, 3];
+            y = arrRptData[19, 4] + arrRptData[19, 5] + arrRptData[19, 6] + arrRptData[19, 7] + arrRptData[19, 8] + arrRptData[19, 9] + arrRptData[19, 10] + arrRptData[19, 11] + arrRptData[19, 12];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行19列3" + " =( " + "行19列4" + " + " + "行19列5" + " + " + "行19列6" + " + " + "行19列7" + " + " + "行19列8" + " + " + "行19列9" + " + " + "行19列10" + " + " + "行19列11" + " + " + "行19列12" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[20, 3];
+            y = arrRptData[20, 4] + arrRptData[20, 5] + arrRptData[20, 6] + arrRptData[20, 7] + arrRptData[20, 8] + arrRptData[20, 9] + arrRptData[20, 10] + arrRptData[20, 11] + arrRptData[20, 12];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行20列3" + " =( " + "行20列4" + " + " + "行20列5" + " + " + "行20列6" + " + " + "行20列7" + " + " + "行20列8" + " + " + "行20列9" + " + " + "行20列10" + " + " + "行20列11" + " + " + "行20列12" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[21, 3];
+            y = arrRptData[21, 4] + arrRptData[21, 5] + arrRptData[21, 6] + arrRptData[21, 7] + arrRptData[21, 8] + arrRptData[21, 9] + arrRptData[21, 10] + arrRptData[21, 11] + arrRptData[21, 12];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行21列3" + " =( " + "行21列4" + " + " + "行21列5" + " + " + "行21列6" + " + " + "行21列7" + " + " + "行21列8" + " + " + "行21列9" + " + " + "行21列10" + " + " + "行21列11" + " + " + "行21列12" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[22, 3];
+            y = arrRptData[22, 4] + arrRptData[22, 5] + arrRptData[22, 6] + arrRptData[22, 7] + arrRptData[22, 8] + arrRptData[22, 9] + arrRptData[22, 10] + arrRptData[22, 11] + arrRptData[22, 12];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行22列3" + " =( " + "行22列4" + " + " + "行22列5" + " + " + "行22列6" + " + " + "行22列7" + " + " + "行22列8" + " + " + "行22列9" + " + " + "行22列10" + " + " + "行22列11" + " + " + "行22列12" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[23, 3];
+            y = arrRptData[23, 4] + arrRptData[23, 5] + arrRptData[23, 6] + arrRptData[23, 7] + arrRptData[23, 8] + arrRptData[23, 9] + arrRptData[23, 10] + arrRptData[23, 11] + arrRptData[23, 12];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行23列3" + " =( " + "行23列4" + " + " + "行23列5" + " + " + "行23列6" + " + " + "行23列7" + " + " + "行23列8" + " + " + "行23列9" + " + " + "行23列10" + " + " + "行23列11" + " + " + "行23列12" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[24, 3];
+            y = arrRptData[24, 4] + arrRptData[24, 5] + arrRptData[24, 6] + arrRptData[24, 7] + arrRptData[24, 8] + arrRptData[24, 9] + arrRptData[24, 10] + arrRptData[24, 11] + arrRptData[24, 12];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行24列3" + " =( " + "行24列4" + " + " + "行24列5" + " + " + "行24列6" + " + " + "行24列7" + " + " + "行24列8" + " + " + "行24列9" + " + " + "行24列10" + " + " + "行24列11" + " + " + "行24列12" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[25, 3];
+            y = arrRptData[25, 4] + arrRptData[25, 5] + arrRptData[25, 6] + arrRptData[25, 7] + arrRptData[25, 8] + arrRptData[25, 9] + arrRptData[25, 10] + arrRptData[25, 11] + arrRptData[25, 12];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行25列3" + " =( " + "行25列4" + " + " + "行25列5" + " + " + "行25列6" + " + " + "行25列7" + " + " + "行25列8" + " + " + "行25列9" + " + " + "行25列10" + " + " + "行25列11" + " + " + "行25列12" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[26, 3];
+            y = arrRptData[26, 4] + arrRptData[26, 5] + arrRptData[26, 6] + arrRptData[26, 7] + arrRptData[26, 8] + arrRptData[26, 9] + arrRptData[26, 10] + arrRptData[26, 11] + arrRptData[26, 12];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行26列3" + " =( " + "行26列4" + " + " + "行26列5" + " + " + "行26列6" + " + " + "行26列7" + " + " + "行26列8" + " + " + "行26列9" + " + " + "行26列10" + " + " + "行26列11" + " + " + "行26列12" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[27, 3];
+            y = arrRptData[27, 4] + arrRptData[27, 5] + arrRptData[27, 6] + arrRptData[27, 7] + arrRptData[27, 8] + arrRptData[27, 9] + arrRptData[27, 10] + arrRptData[27, 11] + arrRptData[27, 12];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行27列3" + " =( " + "行27列4" + " + " + "行27列5" + " + " + "行27列6" + " + " + "行27列7" + " + " + "行27列8" + " + " + "行27列9" + " + " + "行27列10" + " + " + "行27列11" + " + " + "行27列12" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[28, 3];
+            y = arrRptData[28, 4] + arrRptData[28, 5] + arrRptData[28, 6] + arrRptData[28, 7] + arrRptData[28, 8] + arrRptData[28, 9] + arrRptData[28, 10] + arrRptData[28, 11] + arrRptData[28, 12];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行28列3" + " =( " + "行28列4" + " + " + "行28列5" + " + " + "行28列6" + " + " + "行28列7" + " + " + "行28列8" + " + " + "行28列9" + " + " + "行28列10" + " + " + "行28列11" + " + " + "行28列12" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[29, 3];
+            y = arrRptData[29, 4] + arrRptData[29, 5] + arrRptData[29, 6] + arrRptData[29, 7] + arrRptData[29, 8] + arrRptData[29, 9] + arrRptData[29, 10] + arrRptData[29, 11] + arrRptData[29, 12];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行29列3" + " =( " + "行29列4" + " + " + "行29列5" + " + " + "行29列6" + " + " + "行29列7" + " + " + "行29列8" + " + " + "行29列9" + " + " + "行29列10" + " + " + "行29列11" + " + " + "行29列12" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[30, 3];
+            y = arrRptData[30, 4] + arrRptData[30, 5] + arrRptData[30, 6] + arrRptData[30, 7] + arrRptData[30, 8] + arrRptData[30, 9] + arrRptData[30, 10] + arrRptData[30, 11] + arrRptData[30, 12];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行30列3" + " =( " + "行30列4" + " + " + "行30列5" + " + " + "行30列6" + " + " + "行30列7" + " + " + "行30列8" + " + " + "行30列9" + " + " + "行30列10" + " + " + "行30列11" + " + " + "行30列12" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[31, 3];
+            y = arrRptData[31, 4] + arrRptData[31, 5] + arrRptData[31, 6] + arrRptData[31, 7] + arrRptData[31, 8] + arrRptData[31, 9] + arrRptData[31, 10] + arrRptData[31, 11] + arrRptData[31, 12];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行31列3" + " =( " + "行31列4" + " + " + "行31列5" + " + " + "行31列6" + " + " + "行31列7" + " + " + "行31列8" + " + " + "行31列9" + " + " + "行31列10" + " + " + "行31列11" + " + " + "行31列12" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[32, 3];
+            y = arrRptData[32, 4] + arrRptData[32, 5] + arrRptData[32, 6] + arrRptData[32, 7] + arrRptData[32, 8] + arrRptData[32, 9] + arrRptData[32, 10] + arrRptData[32, 11] + arrRptData[32, 12];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行32列3" + " =( " + "行32列4" + " + " + "行32列5" + " + " + "行32列6" + " + " + "行32列7" + " + " + "行32列8" + " + " + "行32列9" + " + " + "行32列10" + " + " + "行32列11" + " + " + "行32列12" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[33, 3];
+            y = arrRptData[33, 4] + arrRptData[33, 5] + arrRptData[33, 6] + arrRptData[33, 7] + arrRptData[33, 8] + arrRptData[33, 9] + arrRptData[33, 10] + arrRptData[33, 11] + arrRptData[33, 12];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行33列3" + " =( " + "行33列4" + " + " + "行33列5" + " + " + "行33列6" + " + " + "行33列7" + " + " + "行33列8" + " + " + "行33列9" + " + " + "行33列10" + " + " + "行33列11" + " + " + "行33列12" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[34, 3];
+            y = arrRptData[34, 4] + arrRptData[34, 5] + arrRptData[34, 6] + arrRptData[34, 7] + arrRptData[34, 8] + arrRptData[34, 9] + arrRptData[34, 10] + arrRptData[34, 11] + arrRptData[34, 12];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行34列3" + " =( " + "行34列4" + " + " + "行34列5" + " + " + "行34列6" + " + " + "行34列7" + " + " + "行34列8" + " + " + "行34列9" + " + " + "行34列10" + " + " + "行34列11" + " + " + "行34列12" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            // Second column group: on each row 6 to 34, column 13 must equal columns 14 to 22.
+            // Column 13 lies outside columns 4 to 12, so columns 3 and 13 are separate subtotals
+            // and no cell is checked as their combined total. Column 22 is the highest column
+            // index read anywhere.
+            x = arrRptData[6, 13];
+            y = arrRptData[6, 14] + arrRptData[6, 15] + arrRptData[6, 16] + arrRptData[6, 17] + arrRptData[6, 18] + arrRptData[6, 19] + arrRptData[6, 20] + arrRptData[6, 21] + arrRptData[6, 22];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行6列13" + " =( " + "行6列14" + " + " + "行6列15" + " + " + "行6列16" + " + " + "行6列17" + " + " + "行6列18" + " + " + "行6列19" + " + " + "行6列20" + " + " + "行6列21" + " + " + "行6列22" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[7, 13];
+            y = arrRptData[7, 14] + arrRptData[7, 15] + arrRptData[7, 16] + arrRptData[7, 17] + arrRptData[7, 18] + arrRptData[7, 19] + arrRptData[7, 20] + arrRptData[7, 21] + arrRptData[7, 22];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行7列13" + " =( " + "行7列14" + " + " + "行7列15" + " + " + "行7列16" + " + " + "行7列17" + " + " + "行7列18" + " + " + "行7列19" + " + " + "行7列20" + " + " + "行7列21" + " + " + "行7列22" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[8, 13];
+            y = arrRptData[8, 14] + arrRptData[8, 15] + arrRptData[8, 16] + arrRptData[8, 17] + arrRptData[8, 18] + arrRptData[8, 19] + arrRptData[8, 20] + arrRptData[8, 21] + arrRptData[8, 22];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行8列13" + " =( " + "行8列14" + " + " + "行8列15" + " + " + "行8列16" + " + " + "行8列17" + " + " + "行8列18" + " + " + "行8列19" + " + " + "行8列20" + " + " + "行8列21" + " + " + "行8列22" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[9, 13];
+            y = arrRptData[9, 14] + arrRptData[9, 15] + arrRptData[9, 16] + arrRptData[9, 17] + arrRptData[9, 18] + arrRptData[9, 19] + arrRptData[9, 20] + arrRptData[9, 21] + arrRptData[9, 22];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行9列13" + " =( " + "行9列14" + " + " + "行9列15" + " + " + "行9列16" + " + " + "行9列17" + " + " + "行9列18" + " + " + "行9列19" + " + " + "行9列20" + " + " + "行9列21" + " + " + "行9列22" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[10, 13];
+            y = arrRptData[10, 14] + arrRptData[10, 15] + arrRptData[10, 16] + arrRptData[10, 17] + arrRptData[10, 18] + arrRptData[10, 19] + arrRptData[10, 20] + arrRptData[10, 21] + arrRptData[10, 22];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行10列13" + " =( " + "行10列14" + " + " + "行10列15" + " + " + "行10列16" + " + " + "行10列17" + " + " + "行10列18" + " + " + "行10列19" + " + " + "行10列20" + " + " + "行10列21" + " + " + "行10列22" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[11, 13];
+            y = arrRptData[11, 14] + arrRptData[11, 15] + arrRptData[11, 16] + arrRptData[11, 17] + arrRptData[11, 18] + arrRptData[11, 19] + arrRptData[11, 20] + arrRptData[11, 21] + arrRptData[11, 22];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行11列13" + " =( " + "行11列14" + " + " + "行11列15" + " + " + "行11列16" + " + " + "行11列17" + " + " + "行11列18" + " + " + "行11列19" + " + " + "行11列20" + " + " + "行11列21" + " + " + "行11列22" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[12, 13];
+            y = arrRptData[12, 14] + arrRptData[12, 15] + arrRptData[12, 16] + arrRptData[12, 17] + arrRptData[12, 18] + arrRptData[12, 19] + arrRptData[12, 20] + arrRptData[12, 21] + arrRptData[12, 22];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行12列13" + " =( " + "行12列14" + " + " + "行12列15" + " + " + "行12列16" + " + " + "行12列17" + " + " + "行12列18" + " + " + "行12列19" + " + " + "行12列20" + " + " + "行12列21" + " + " + "行12列22" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[13, 13];
+            y = arrRptData[13, 14] + arrRptData[13, 15] + arrRptData[13, 16] + arrRptData[13, 17] + arrRptData[13, 18] + arrRptData[13, 19] + arrRptData[13, 20] + arrRptData[13, 21] + arrRptData[13, 22];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行13列13" + " =( " + "行13列14" + " + " + "行13列15" + " + " + "行13列16" + " + " + "行13列17" + " + " + "行13列18" + " + " + "行13列19" + " + " + "行13列20" + " + " + "行13列21" + " + " + "行13列22" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[14, 13];
+            y = arrRptData[14, 14] + arrRptData[14, 15] + arrRptData[14, 16] + arrRptData[14, 17] + arrRptData[14, 18] + arrRptData[14, 19] + arrRptData[14, 20] + arrRptData[14, 21] + arrRptData[14, 22];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行14列13" + " =( " + "行14列14" + " + " + "行14列15" + " + " + "行14列16" + " + " + "行14列17" + " + " + "行14列18" + " + " + "行14列19" + " + " + "行14列20" + " + " + "行14列21" + " + " + "行14列22" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[15, 13];
+            y = arrRptData[15, 14] + arrRptData[15, 15] + arrRptData[15, 16] + arrRptData[15, 17] + arrRptData[15, 18] + arrRptData[15, 19] + arrRptData[15, 20] + arrRptData[15, 21] + arrRptData[15, 22];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行15列13" + " =( " + "行15列14" + " + " + "行15列15" + " + " + "行15列16" + " + " + "行15列17" + " + " + "行15列18" + " + " + "行15列19" + " + " + "行15列20" + " + " + "行15列21" + " + " + "行15列22" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[16, 13];
+            y = arrRptData[16, 14] + arrRptData[16, 15] + arrRptData[16, 16] + arrRptData[16, 17] + arrRptData[16, 18] + arrRptData[16, 19] + arrRptData[16, 20] + arrRptData[16, 21] + arrRptData[16, 22];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行16列13" + " =( " + "行16列14" + " + " + "行16列15" + " + " + "行16列16" + " + " + "行16列17" + " + " + "行16列18" + " + " + "行16列19" + " + " + "行16列20" + " + " + "行16列21" + " + " + "行16列22" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[17, 13];
+            y = arrRptData[17, 14] + arrRptData[17, 15] + arrRptData[17, 16] + arrRptData[17, 17] + arrRptData[17, 18] + arrRptData[17, 19] + arrRptData[17, 20] + arrRptData[17, 21] + arrRptData[17, 22];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行17列13" + " =( " + "行17列14" + " + " + "行17列15" + " + " + "行17列16" + " + " + "行17列17" + " + " + "行17列18" + " + " + "行17列19" + " + " + "行17列20" + " + " + "行17列21" + " + " + "行17列22" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[18, 13];
+            y = arrRptData[18, 14] + arrRptData[18, 15] + arrRptData[18, 16] + arrRptData[18, 17] + arrRptData[18, 18] + arrRptData[18, 19] + arrRptData[18, 20] + arrRptData[18, 21] + arrRptData[18, 22];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行18列13" + " =( " + "行18列14" + " + " + "行18列15" + " + " + "行18列16" + " + " + "行18列17" + " + " + "行18列18" + " + " + "行18列19" + " + " + "行18列20" + " + " + "行18列21" + " + " + "行18列22" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[19, 13];
+            y = arrRptData[19, 14] + arrRptData[19, 15] + arrRptData[19, 16] + arrRptData[19, 17] + arrRptData[19, 18] + arrRptData[19, 19] + arrRptData[19, 20] + arrRptData[19, 21] + arrRptData[19, 22];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行19列13" + " =( " + "行19列14" + " + " + "行19列15" + " + " + "行19列16" + " + " + "行19列17" + " + " + "行19列18" + " + " + "行19列19" + " + " + "行19列20" + " + " + "行19列21" + " + " + "行19列22" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[20, 13];
+            y = arrRptData[20, 14] + arrRptData[20, 15] + arrRptData[20, 16] + arrRptData[20, 17] + arrRptData[20, 18] + arrRptData[20, 19] + arrRptData[20, 20] + arrRptData[20, 21] + arrRptData[20, 22];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行20列13" + " =( " + "行20列14" + " + " + "行20列15" + " + " + "行20列16" + " + " + "行20列17" + " + " + "行20列18" + " + " + "行20列19" + " + " + "行20列20" + " + " + "行20列21" + " + " + "行20列22" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[21, 13];
+            y = arrRptData[21, 14] + arrRptData[21, 15] + arrRptData[21, 16] + arrRptData[21, 17] + arrRptData[21, 18] + arrRptData[21, 19] + arrRptData[21, 20] + arrRptData[21, 21] + arrRptData[21, 22];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行21列13" + " =( " + "行21列14" + " + " + "行21列15" + " + " + "行21列16" + " + " + "行21列17" + " + " + "行21列18" + " + " + "行21列19" + " + " + "行21列20" + " + " + "行21列21" + " + " + "行21列22" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[22, 13];
+            y = arrRptData[22, 14] + arrRptData[22, 15] + arrRptData[22, 16] + arrRptData[22, 17] + arrRptData[22, 18] + arrRptData[22, 19] + arrRptData[22, 20] + arrRptData[22, 21] + arrRptData[22, 22];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行22列13" + " =( " + "行22列14" + " + " + "行22列15" + " + " + "行22列16" + " + " + "行22列17" + " + " + "行22列18" + " + " + "行22列19" + " + " + "行22列20" + " + " + "行22列21" + " + " + "行22列22" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[23, 13];
+            y = arrRptData[23, 14] + arrRptData[23, 15] + arrRptData[23, 16] + arrRptData[23, 17] + arrRptData[23, 18] + arrRptData[23, 19] + arrRptData[23, 20] + arrRptData[23, 21] + arrRptData[23, 22];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行23列13" + " =( " + "行23列14" + " + " + "行23列15" + " + " + "行23列16" + " + " + "行23列17" + " + " + "行23列18" + " + " + "行23列19" + " + " + "行23列20" + " + " + "行23列21" + " + " + "行23列22" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[24, 13];
+            y = arrRptData[24, 14] + arrRptData[24, 15] + arrRptData[24, 16] + arrRptData[24, 17] + arrRptData[24, 18] + arrRptData[24, 19] + arrRptData[24, 20] + arrRptData[24, 21] + arrRptData[24, 22];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行24列13" + " =( " + "行24列14" + " + " + "行24列15" + " + " + "行24列16" + " + " + "行24列17" + " + " + "行24列18" + " + " + "行24列19" + " + " + "行24列20" + " + " + "行24列21" + " + " + "行24列22" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[25, 13];
+            y = arrRptData[25, 14] + arrRptData[25, 15] + arrRptData[25, 16] + arrRptData[25, 17] + arrRptData[25, 18] + arrRptData[25, 19] + arrRptData[25, 20] + arrRptData[25, 21] + arrRptData[25, 22];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行25列13" + " =( " + "行25列14" + " + " + "行25列15" + " + " + "行25列16" + " + " + "行25列17" + " + " + "行25列18" + " + " + "行25列19" + " + " + "行25列20" + " + " + "行25列21" + " + " + "行25列22" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[26, 13];
+            y = arrRptData[26, 14] + arrRptData[26, 15] + arrRptData[26, 16] + arrRptData[26, 17] + arrRptData[26, 18] + arrRptData[26, 19] + arrRptData[26, 20] + arrRptData[26, 21] + arrRptData[26, 22];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行26列13" + " =( " + "行26列14" + " + " + "行26列15" + " + " + "行26列16" + " + " + "行26列17" + " + " + "行26列18" + " + " + "行26列19" + " + " + "行26列20" + " + " + "行26列21" + " + " + "行26列22" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[27, 13];
+            y = arrRptData[27, 14] + arrRptData[27, 15] + arrRptData[27, 16] + arrRptData[27, 17] + arrRptData[27, 18] + arrRptData[27, 19] + arrRptData[27, 20] + arrRptData[27, 21] + arrRptData[27, 22];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行27列13" + " =( " + "行27列14" + " + " + "行27列15" + " + " + "行27列16" + " + " + "行27列17" + " + " + "行27列18" + " + " + "行27列19" + " + " + "行27列20" + " + " + "行27列21" + " + " + "行27列22" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[28, 13];
+            y = arrRptData[28, 14] + arrRptData[28, 15] + arrRptData[28, 16] + arrRptData[28, 17] + arrRptData[28, 18] + arrRptData[28, 19] + arrRptData[28, 20] + arrRptData[28, 21] + arrRptData[28, 22];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行28列13" + " =( " + "行28列14" + " + " + "行28列15" + " + " + "行28列16" + " + " + "行28列17" + " + " + "行28列18" + " + " + "行28列19" + " + " + "行28列20" + " + " + "行28列21" + " + " + "行28列22" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[29, 13];
+            y = arrRptData[29, 14] + arrRptData[29, 15] + arrRptData[29, 16] + arrRptData[29, 17] + arrRptData[29, 18] + arrRptData[29, 19] + arrRptData[29, 20] + arrRptData[29, 21] + arrRptData[29, 22];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行29列13" + " =( " + "行29列14" + " + " + "行29列15" + " + " + "行29列16" + " + " + "行29列17" + " + " + "行29列18" + " + " + "行29列19" + " + " + "行29列20" + " + " + "行29列21" + " + " + "行29列22" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[30, 13];
+            y = arrRptData[30, 14] + arrRptData[30, 15] + arrRptData[30, 16] + arrRptData[30, 17] + arrRptData[30, 18] + arrRptData[30, 19] + arrRptData[30, 20] + arrRptData[30, 21] + arrRptData[30, 22];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行30列13" + " =( " + "行30列14" + " + " + "行30列15" + " + " + "行30列16" + " + " + "行30列17" + " + " + "行30列18" + " + " + "行30列19" + " + " + "行30列20" + " + " + "行30列21" + " + " + "行30列22" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[31, 13];
+            y = arrRptData[31, 14] + arrRptData[31, 15] + arrRptData[31, 16] + arrRptData[31, 17] + arrRptData[31, 18] + arrRptData[31, 19] + arrRptData[31, 20] + arrRptData[31, 21] + arrRptData[31, 22];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行31列13" + " =( " + "行31列14" + " + " + "行31列15" + " + " + "行31列16" + " + " + "行31列17" + " + " + "行31列18" + " + " + "行31列19" + " + " + "行31列20" + " + " + "行31列21" + " + " + "行31列22" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[32, 13];
+            y = arrRptData[32, 14] + arrRptData[32, 15] + arrRptData[32, 16] + arrRptData[32, 17] + arrRptData[32, 18] + arrRptData[32, 19] + arrRptData[32, 20] + arrRptData[32, 21] + arrRptData[32, 22];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行32列13" + " =( " + "行32列14" + " + " + "行32列15" + " + " + "行32列16" + " + " + "行32列17" + " + " + "行32列18" + " + " + "行32列19" + " + " + "行32列20" + " + " + "行32列21" + " + " + "行32列22" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[33, 13];
+            y = arrRptData[33, 14] + arrRptData[33, 15] + arrRptData[33, 16] + arrRptData[33, 17] + arrRptData[33, 18] + arrRptData[33, 19] + arrRptData[33, 20] + arrRptData[33, 21] + arrRptData[33, 22];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行33列13" + " =( " + "行33列14" + " + " + "行33列15" + " + " + "行33列16" + " + " + "行33列17" + " + " + "行33列18" + " + " + "行33列19" + " + " + "行33列20" + " + " + "行33列21" + " + " + "行33列22" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            x = arrRptData[34, 13];
+            y = arrRptData[34, 14] + arrRptData[34, 15] + arrRptData[34, 16] + arrRptData[34, 17] + arrRptData[34, 18] + arrRptData[34, 19] + arrRptData[34, 20] + arrRptData[34, 21] + arrRptData[34, 22];
+            if (x != y)
+            {
+
+                msg = msg + " " + "行34列13" + " =( " + "行34列14" + " + " + "行34列15" + " + " + "行34列16" + " + " + "行34列17" + " + " + "行34列18" + " + " + "行34列19" + " + " + "行34列20" + " + " + "行34列21" + " + " + "行34列22" + " )(" + x + "==" + y + ")" + "\r" + "\n";
+            }
+            // Lines appear in check order: row 7, row 14 and row 26 totals column by column, then
+            // column 3 row by row, then column 13 row by row. An empty string means no check
+            // failed. An exception means the array was null or too small, or a sum overflowed; it
+            // does not report a failed check.
+            return msg;
+        }
+
+    }
+}

@@ -1,0 +1,8 @@
+public partial class formulaClac
+{
+    public string ComputeNExcel2145()
+    {
+        string res = "";
+        return res;
+    }
+}

@@ -1,0 +1,14 @@
+namespace root_name_Formula_2019_001
+{
+    public partial class formulaClac
+    {
+        /// <summary>
+        /// Identity formula: this item applies no calculation to the figures.
+        /// </summary>
+        public decimal[,] ComputeN2145(decimal[,] arrRptData)
+        {
+            // Returns the same array instance, not a copy.
+            return arrRptData;
+        }
+    }
+}

@@ -1,0 +1,14 @@
+namespace Formula_2019_005
+{
+    public partial class formulaClac
+    {
+        /// <summary>
+        /// Always returns an empty string, never null, whatever the state.
+        /// </summary>
+        public string ComputeNExcel4133()
+        {
+            string result = "";
+            return result;
+        }
+    }
+}

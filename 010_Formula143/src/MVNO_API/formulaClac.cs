@@ -1,0 +1,16 @@
+using MVNO_API.DataObject;
+
+namespace MVNO_API
+{
+    public partial class formulaClac
+    {
+        /// <summary>
+        /// Always returns an empty string, never null, whatever the state.
+        /// </summary>
+        public string ComputeNExcel4198()
+        {
+            string result = "";
+            return result;
+        }
+    }
+}

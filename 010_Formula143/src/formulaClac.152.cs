@@ -1,0 +1,263 @@
+/// <summary>
+/// Holds the subtotal arithmetic for one fixed report layout. Every row and column index below is
+/// hard-coded to that layout, so any change to the grid's shape must be mirrored here cell by cell.
+/// </summary>
+public class formulaClac
+{
+   /// <summary>
+   /// Fills the subtotals in place and returns the same array reference, so the caller's grid
+   /// changes even if the return value is ignored. The grid must have at least 27 rows and 36
+   /// columns, with indices up to [26,35]. A smaller grid throws IndexOutOfRangeException partway
+   /// through, and a null grid throws NullReferenceException. In either case, any cells already
+   /// written keep their new values. Rows 0 to 5, rows past 26 and columns 0 to 3 are never read or
+   /// written. If a sum exceeds the decimal range, decimal addition throws OverflowException rather
+   /// than wrapping, again with earlier cells already updated.
+   /// </summary>
+   public decimal[,] ComputeN4180(decimal[,] arrRptData)
+    {
+        // Vertical step: group rows 7, 12, 17 and 22 each become the sum of the four rows directly
+        // beneath them, for every column from 4 to 35. This step must run before the horizontal
+        // step, because the group rows' totals in columns 4, 12, 20 and 28 are later built from
+        // the detail columns filled here. Any value the caller put in a group row's columns is
+        // discarded. Example: if rows 8 to 11 hold 2, 3, 0 and 5 in column 5, cell [7,5] becomes
+        // 10.
+        arrRptData[7,4] = arrRptData[8,4] + arrRptData[9,4] + arrRptData[10,4] + arrRptData[11,4];
+        arrRptData[7,5] = arrRptData[8,5] + arrRptData[9,5] + arrRptData[10,5] + arrRptData[11,5];
+        arrRptData[7,6] = arrRptData[8,6] + arrRptData[9,6] + arrRptData[10,6] + arrRptData[11,6];
+        arrRptData[7,7] = arrRptData[8,7] + arrRptData[9,7] + arrRptData[10,7] + arrRptData[11,7];
+        arrRptData[7,8] = arrRptData[8,8] + arrRptData[9,8] + arrRptData[10,8] + arrRptData[11,8];
+        arrRptData[7,9] = arrRptData[8,9] + arrRptData[9,9] + arrRptData[10,9] + arrRptData[11,9];
+        arrRptData[7,10] = arrRptData[8,10] + arrRptData[9,10] + arrRptData[10,10] + arrRptData[11,10];
+        arrRptData[7,11] = arrRptData[8,11] + arrRptData[9,11] + arrRptData[10,11] + arrRptData[11,11];
+        arrRptData[7,12] = arrRptData[8,12] + arrRptData[9,12] + arrRptData[10,12] + arrRptData[11,12];
+        arrRptData[7,13] = arrRptData[8,13] + arrRptData[9,13] + arrRptData[10,13] + arrRptData[11,13];
+        arrRptData[7,14] = arrRptData[8,14] + arrRptData[9,14] + arrRptData[10,14] + arrRptData[11,14];
+        arrRptData[7,15] = arrRptData[8,15] + arrRptData[9,15] + arrRptData[10,15] + arrRptData[11,15];
+        arrRptData[7,16] = arrRptData[8,16] + arrRptData[9,16] + arrRptData[10,16] + arrRptData[11,16];
+        arrRptData[7,17] = arrRptData[8,17] + arrRptData[9,17] + arrRptData[10,17] + arrRptData[11,17];
+        arrRptData[7,18] = arrRptData[8,18] + arrRptData[9,18] + arrRptData[10,18] + arrRptData[11,18];
+        arrRptData[7,19] = arrRptData[8,19] + arrRptData[9,19] + arrRptData[10,19] + arrRptData[11,19];
+        arrRptData[7,20] = arrRptData[8,20] + arrRptData[9,20] + arrRptData[10,20] + arrRptData[11,20];
+        arrRptData[7,21] = arrRptData[8,21] + arrRptData[9,21] + arrRptData[10,21] + arrRptData[11,21];
+        arrRptData[7,22] = arrRptData[8,22] + arrRptData[9,22] + arrRptData[10,22] + arrRptData[11,22];
+        arrRptData[7,23] = arrRptData[8,23] + arrRptData[9,23] + arrRptData[10,23] + arrRptData[11,23];
+        arrRptData[7,24] = arrRptData[8,24] + arrRptData[9,24] + arrRptData[10,24] + arrRptData[11,24];
+        arrRptData[7,25] = arrRptData[8,25] + arrRptData[9,25] + arrRptData[10,25] + arrRptData[11,25];
+        arrRptData[7,26] = arrRptData[8,26] + arrRptData[9,26] + arrRptData[10,26] + arrRptData[11,26];
+        arrRptData[7,27] = arrRptData[8,27] + arrRptData[9,27] + arrRptData[10,27] + arrRptData[11,27];
+        arrRptData[7,28] = arrRptData[8,28] + arrRptData[9,28] + arrRptData[10,28] + arrRptData[11,28];
+        arrRptData[7,29] = arrRptData[8,29] + arrRptData[9,29] + arrRptData[10,29] + arrRptData[11,29];
+        arrRptData[7,30] = arrRptData[8,30] + arrRptData[9,30] + arrRptData[10,30] + arrRptData[11,30];
+        arrRptData[7,31] = arrRptData[8,31] + arrRptData[9,31] + arrRptData[10,31] + arrRptData[11,31];
+        arrRptData[7,32] = arrRptData[8,32] + arrRptData[9,32] + arrRptData[10,32] + arrRptData[11,32];
+        arrRptData[7,33] = arrRptData[8,33] + arrRptData[9,33] + arrRptData[10,33] + arrRptData[11,33];
+        arrRptData[7,34] = arrRptData[8,34] + arrRptData[9,34] + arrRptData[10,34] + arrRptData[11,34];
+        arrRptData[7,35] = arrRptData[8,35] + arrRptData[9,35] + arrRptData[10,35] + arrRptData[11,35];
+        // Second group: row 12 sums rows 13 to 16. The four blocks do not overlap, and no group
+        // row is ever added into another group row.
+        arrRptData[12,4] = arrRptData[13,4] + arrRptData[14,4] + arrRptData[15,4] + arrRptData[16,4];
+        arrRptData[12,5] = arrRptData[13,5] + arrRptData[14,5] + arrRptData[15,5] + arrRptData[16,5];
+        arrRptData[12,6] = arrRptData[13,6] + arrRptData[14,6] + arrRptData[15,6] + arrRptData[16,6];
+        arrRptData[12,7] = arrRptData[13,7] + arrRptData[14,7] + arrRptData[15,7] + arrRptData[16,7];
+        arrRptData[12,8] = arrRptData[13,8] + arrRptData[14,8] + arrRptData[15,8] + arrRptData[16,8];
+        arrRptData[12,9] = arrRptData[13,9] + arrRptData[14,9] + arrRptData[15,9] + arrRptData[16,9];
+        arrRptData[12,10] = arrRptData[13,10] + arrRptData[14,10] + arrRptData[15,10] + arrRptData[16,10];
+        arrRptData[12,11] = arrRptData[13,11] + arrRptData[14,11] + arrRptData[15,11] + arrRptData[16,11];
+        arrRptData[12,12] = arrRptData[13,12] + arrRptData[14,12] + arrRptData[15,12] + arrRptData[16,12];
+        arrRptData[12,13] = arrRptData[13,13] + arrRptData[14,13] + arrRptData[15,13] + arrRptData[16,13];
+        arrRptData[12,14] = arrRptData[13,14] + arrRptData[14,14] + arrRptData[15,14] + arrRptData[16,14];
+        arrRptData[12,15] = arrRptData[13,15] + arrRptData[14,15] + arrRptData[15,15] + arrRptData[16,15];
+        arrRptData[12,16] = arrRptData[13,16] + arrRptData[14,16] + arrRptData[15,16] + arrRptData[16,16];
+        arrRptData[12,17] = arrRptData[13,17] + arrRptData[14,17] + arrRptData[15,17] + arrRptData[16,17];
+        arrRptData[12,18] = arrRptData[13,18] + arrRptData[14,18] + arrRptData[15,18] + arrRptData[16,18];
+        arrRptData[12,19] = arrRptData[13,19] + arrRptData[14,19] + arrRptData[15,19] + arrRptData[16,19];
+        arrRptData[12,20] = arrRptData[13,20] + arrRptData[14,20] + arrRptData[15,20] + arrRptData[16,20];
+        arrRptData[12,21] = arrRptData[13,21] + arrRptData[14,21] + arrRptData[15,21] + arrRptData[16,21];
+        arrRptData[12,22] = arrRptData[13,22] + arrRptData[14,22] + arrRptData[15,22] + arrRptData[16,22];
+        arrRptData[12,23] = arrRptData[13,23] + arrRptData[14,23] + arrRptData[15,23] + arrRptData[16,23];
+        arrRptData[12,24] = arrRptData[13,24] + arrRptData[14,24] + arrRptData[15,24] + arrRptData[16,24];
+        arrRptData[12,25] = arrRptData[13,25] + arrRptData[14,25] + arrRptData[15,25] + arrRptData[16,25];
+        arrRptData[12,26] = arrRptData[13,26] + arrRptData[14,26] + arrRptData[15,26] + arrRptData[16,26];
+        arrRptData[12,27] = arrRptData[13,27] + arrRptData[14,27] + arrRptData[15,27] + arrRptData[16,27];
+        arrRptData[12,28] = arrRptData[13,28] + arrRptData[14,28] + arrRptData[15,28] + arrRptData[16,28];
+        arrRptData[12,29] = arrRptData[13,29] + arrRptData[14,29] + arrRptData[15,29] + arrRptData[16,29];
+        arrRptData[12,30] = arrRptData[13,30] + arrRptData[14,30] + arrRptData[15,30] + arrRptData[16,30];
+        arrRptData[12,31] = arrRptData[13,31] + arrRptData[14,31] + arrRptData[15,31] + arrRptData[16,31];
+        arrRptData[12,32] = arrRptData[13,32] + arrRptData[14,32] + arrRptData[15,32] + arrRptData[16,32];
+        arrRptData[12,33] = arrRptData[13,33] + arrRptData[14,33] + arrRptData[15,33] + arrRptData[16,33];
+        arrRptData[12,34] = arrRptData[13,34] + arrRptData[14,34] + arrRptData[15,34] + arrRptData[16,34];
+        arrRptData[12,35] = arrRptData[13,35] + arrRptData[14,35] + arrRptData[15,35] + arrRptData[16,35];
+        // Third group: row 17 sums rows 18 to 21.
+        arrRptData[17,4] = arrRptData[18,4] + arrRptData[19,4] + arrRptData[20,4] + arrRptData[21,4];
+        arrRptData[17,5] = arrRptData[18,5] + arrRptData[19,5] + arrRptData[20,5] + arrRptData[21,5];
+        arrRptData[17,6] = arrRptData[18,6] + arrRptData[19,6] + arrRptData[20,6] + arrRptData[21,6];
+        arrRptData[17,7] = arrRptData[18,7] + arrRptData[19,7] + arrRptData[20,7] + arrRptData[21,7];
+        arrRptData[17,8] = arrRptData[18,8] + arrRptData[19,8] + arrRptData[20,8] + arrRptData[21,8];
+        arrRptData[17,9] = arrRptData[18,9] + arrRptData[19,9] + arrRptData[20,9] + arrRptData[21,9];
+        arrRptData[17,10] = arrRptData[18,10] + arrRptData[19,10] + arrRptData[20,10] + arrRptData[21,10];
+        arrRptData[17,11] = arrRptData[18,11] + arrRptData[19,11] + arrRptData[20,11] + arrRptData[21,11];
+        arrRptData[17,12] = arrRptData[18,12] + arrRptData[19,12] + arrRptData[20,12] + arrRptData[21,12];
+        arrRptData[17,13] = arrRptData[18,13] + arrRptData[19,13] + arrRptData[20,13] + arrRptData[21,13];
+        arrRptData[17,14] = arrRptData[18,14] + arrRptData[19,14] + arrRptData[20,14] + arrRptData[21,14];
+        arrRptData[17,15] = arrRptData[18,15] + arrRptData[19,15] + arrRptData[20,15] + arrRptData[21,15];
+        arrRptData[17,16] = arrRptData[18,16] + arrRptData[19,16] + arrRptData[20,16] + arrRptData[21,16];
+        arrRptData[17,17] = arrRptData[18,17] + arrRptData[19,17] + arrRptData[20,17] + arrRptData[21,17];
+        arrRptData[17,18] = arrRptData[18,18] + arrRptData[19,18] + arrRptData[20,18] + arrRptData[21,18];
+        arrRptData[17,19] = arrRptData[18,19] + arrRptData[19,19] + arrRptData[20,19] + arrRptData[21,19];
+        arrRptData[17,20] = arrRptData[18,20] + arrRptData[19,20] + arrRptData[20,20] + arrRptData[21,20];
+        arrRptData[17,21] = arrRptData[18,21] + arrRptData[19,21] + arrRptData[20,21] + arrRptData[21,21];
+        arrRptData[17,22] = arrRptData[18,22] + arrRptData[19,22] + arrRptData[20,22] + arrRptData[21,22];
+        arrRptData[17,23] = arrRptData[18,23] + arrRptData[19,23] + arrRptData[20,23] + arrRptData[21,23];
+        arrRptData[17,24] = arrRptData[18,24] + arrRptData[19,24] + arrRptData[20,24] + arrRptData[21,24];
+        arrRptData[17,25] = arrRptData[18,25] + arrRptData[19,25] + arrRptData[20,25] + arrRptData[21,25];
+        arrRptData[17,26] = arrRptData[18,26] + arrRptData[19,26] + arrRptData[20,26] + arrRptData[21,26];
+        arrRptData[17,27] = arrRptData[18,27] + arrRptData[19,27] + arrRptData[20,27] + arrRptData[21,27];
+        arrRptData[17,28] = arrRptData[18,28] + arrRptData[19,28] + arrRptData[20,28] + arrRptData[21,28];
+        arrRptData[17,29] = arrRptData[18,29] + arrRptData[19,29] + arrRptData[20,29] + arrRptData[21,29];
+        arrRptData[17,30] = arrRptData[18,30] + arrRptData[19,30] + arrRptData[20,30] + arrRptData[21,30];
+        arrRptData[17,31] = arrRptData[18,31] + arrRptData[19,31] + arrRptData[20,31] + arrRptData[21,31];
+        arrRptData[17,32] = arrRptData[18,32] + arrRptData[19,32] + arrRptData[20,32] + arrRptData[21,32];
+        arrRptData[17,33] = arrRptData[18,33] + arrRptData[19,33] + arrRptData[20,33] + arrRptData[21,33];
+        arrRptData[17,34] = arrRptData[18,34] + arrRptData[19,34] + arrRptData[20,34] + arrRptData[21,34];
+        arrRptData[17,35] = arrRptData[18,35] + arrRptData[19,35] + arrRptData[20,35] + arrRptData[21,35];
+        // Fourth group: row 22 sums rows 23 to 26. Row 26 is the last row this method reads or
+        // writes.
+        arrRptData[22,4] = arrRptData[23,4] + arrRptData[24,4] + arrRptData[25,4] + arrRptData[26,4];
+        arrRptData[22,5] = arrRptData[23,5] + arrRptData[24,5] + arrRptData[25,5] + arrRptData[26,5];
+        arrRptData[22,6] = arrRptData[23,6] + arrRptData[24,6] + arrRptData[25,6] + arrRptData[26,6];
+        arrRptData[22,7] = arrRptData[23,7] + arrRptData[24,7] + arrRptData[25,7] + arrRptData[26,7];
+        arrRptData[22,8] = arrRptData[23,8] + arrRptData[24,8] + arrRptData[25,8] + arrRptData[26,8];
+        arrRptData[22,9] = arrRptData[23,9] + arrRptData[24,9] + arrRptData[25,9] + arrRptData[26,9];
+        arrRptData[22,10] = arrRptData[23,10] + arrRptData[24,10] + arrRptData[25,10] + arrRptData[26,10];
+        arrRptData[22,11] = arrRptData[23,11] + arrRptData[24,11] + arrRptData[25,11] + arrRptData[26,11];
+        arrRptData[22,12] = arrRptData[23,12] + arrRptData[24,12] + arrRptData[25,12] + arrRptData[26,12];
+        arrRptData[22,13] = arrRptData[23,13] + arrRptData[24,13] + arrRptData[25,13] + arrRptData[26,13];
+        arrRptData[22,14] = arrRptData[23,14] + arrRptData[24,14] + arrRptData[25,14] + arrRptData[26,14];
+        arrRptData[22,15] = arrRptData[23,15] + arrRptData[24,15] + arrRptData[25,15] + arrRptData[26,15];
+        arrRptData[22,16] = arrRptData[23,16] + arrRptData[24,16] + arrRptData[25,16] + arrRptData[26,16];
+        arrRptData[22,17] = arrRptData[23,17] + arrRptData[24,17] + arrRptData[25,17] + arrRptData[26,17];
+        arrRptData[22,18] = arrRptData[23,18] + arrRptData[24,18] + arrRptData[25,18] + arrRptData[26,18];
+        arrRptData[22,19] = arrRptData[23,19] + arrRptData[24,19] + arrRptData[25,19] + arrRptData[26,19];
+        arrRptData[22,20] = arrRptData[23,20] + arrRptData[24,20] + arrRptData[25,20] + arrRptData[26,20];
+        arrRptData[22,21] = arrRptData[23,21] + arrRptData[24,21] + arrRptData[25,21] + arrRptData[26,21];
+        arrRptData[22,22] = arrRptData[23,22] + arrRptData[24,22] + arrRptData[25,22] + arrRptData[26,22];
+        arrRptData[22,23] = arrRptData[23,23] + arrRptData[24,23] + arrRptData[25,23] + arrRptData[26,23];
+        arrRptData[22,24] = arrRptData[23,24] + arrRptData[24,24] + arrRptData[25,24] + arrRptData[26,24];
+        arrRptData[22,25] = arrRptData[23,25] + arrRptData[24,25] + arrRptData[25,25] + arrRptData[26,25];
+        arrRptData[22,26] = arrRptData[23,26] + arrRptData[24,26] + arrRptData[25,26] + arrRptData[26,26];
+        arrRptData[22,27] = arrRptData[23,27] + arrRptData[24,27] + arrRptData[25,27] + arrRptData[26,27];
+        arrRptData[22,28] = arrRptData[23,28] + arrRptData[24,28] + arrRptData[25,28] + arrRptData[26,28];
+        arrRptData[22,29] = arrRptData[23,29] + arrRptData[24,29] + arrRptData[25,29] + arrRptData[26,29];
+        arrRptData[22,30] = arrRptData[23,30] + arrRptData[24,30] + arrRptData[25,30] + arrRptData[26,30];
+        arrRptData[22,31] = arrRptData[23,31] + arrRptData[24,31] + arrRptData[25,31] + arrRptData[26,31];
+        arrRptData[22,32] = arrRptData[23,32] + arrRptData[24,32] + arrRptData[25,32] + arrRptData[26,32];
+        arrRptData[22,33] = arrRptData[23,33] + arrRptData[24,33] + arrRptData[25,33] + arrRptData[26,33];
+        arrRptData[22,34] = arrRptData[23,34] + arrRptData[24,34] + arrRptData[25,34] + arrRptData[26,34];
+        arrRptData[22,35] = arrRptData[23,35] + arrRptData[24,35] + arrRptData[25,35] + arrRptData[26,35];
+        // Horizontal step: in each row from 6 to 26, column 4 becomes the sum of columns 5 to 11.
+        // The vertical step does not fill row 6, so row 6's totals rest entirely on the detail
+        // values the caller placed in that row. Example: if columns 5 to 11 of a row hold 1, 2, 3,
+        // 4, 5, 6 and 7, column 4 becomes 28.
+        arrRptData[6,4] = arrRptData[6,5] + arrRptData[6,6] + arrRptData[6,7] + arrRptData[6,8] + arrRptData[6,9] + arrRptData[6,10] + arrRptData[6,11];
+        // This replaces the vertical sum written to [7,4] above. The result still matches the four
+        // detail rows, because adding each column down and then across gives the same total as
+        // adding across and then down. For example, if rows 8 to 11 end with totals 28, 10, 0 and
+        // 2, [7,4] is 40 either way. The same holds for rows 12, 17 and 22 in every total column.
+        arrRptData[7,4] = arrRptData[7,5] + arrRptData[7,6] + arrRptData[7,7] + arrRptData[7,8] + arrRptData[7,9] + arrRptData[7,10] + arrRptData[7,11];
+        arrRptData[8,4] = arrRptData[8,5] + arrRptData[8,6] + arrRptData[8,7] + arrRptData[8,8] + arrRptData[8,9] + arrRptData[8,10] + arrRptData[8,11];
+        arrRptData[9,4] = arrRptData[9,5] + arrRptData[9,6] + arrRptData[9,7] + arrRptData[9,8] + arrRptData[9,9] + arrRptData[9,10] + arrRptData[9,11];
+        arrRptData[10,4] = arrRptData[10,5] + arrRptData[10,6] + arrRptData[10,7] + arrRptData[10,8] + arrRptData[10,9] + arrRptData[10,10] + arrRptData[10,11];
+        arrRptData[11,4] = arrRptData[11,5] + arrRptData[11,6] + arrRptData[11,7] + arrRptData[11,8] + arrRptData[11,9] + arrRptData[11,10] + arrRptData[11,11];
+        arrRptData[12,4] = arrRptData[12,5] + arrRptData[12,6] + arrRptData[12,7] + arrRptData[12,8] + arrRptData[12,9] + arrRptData[12,10] + arrRptData[12,11];
+        arrRptData[13,4] = arrRptData[13,5] + arrRptData[13,6] + arrRptData[13,7] + arrRptData[13,8] + arrRptData[13,9] + arrRptData[13,10] + arrRptData[13,11];
+        arrRptData[14,4] = arrRptData[14,5] + arrRptData[14,6] + arrRptData[14,7] + arrRptData[14,8] + arrRptData[14,9] + arrRptData[14,10] + arrRptData[14,11];
+        arrRptData[15,4] = arrRptData[15,5] + arrRptData[15,6] + arrRptData[15,7] + arrRptData[15,8] + arrRptData[15,9] + arrRptData[15,10] + arrRptData[15,11];
+        arrRptData[16,4] = arrRptData[16,5] + arrRptData[16,6] + arrRptData[16,7] + arrRptData[16,8] + arrRptData[16,9] + arrRptData[16,10] + arrRptData[16,11];
+        arrRptData[17,4] = arrRptData[17,5] + arrRptData[17,6] + arrRptData[17,7] + arrRptData[17,8] + arrRptData[17,9] + arrRptData[17,10] + arrRptData[17,11];
+        arrRptData[18,4] = arrRptData[18,5] + arrRptData[18,6] + arrRptData[18,7] + arrRptData[18,8] + arrRptData[18,9] + arrRptData[18,10] + arrRptData[18,11];
+        arrRptData[19,4] = arrRptData[19,5] + arrRptData[19,6] + arrRptData[19,7] + arrRptData[19,8] + arrRptData[19,9] + arrRptData[19,10] + arrRptData[19,11];
+        arrRptData[20,4] = arrRptData[20,5] + arrRptData[20,6] + arrRptData[20,7] + arrRptData[20,8] + arrRptData[20,9] + arrRptData[20,10] + arrRptData[20,11];
+        arrRptData[21,4] = arrRptData[21,5] + arrRptData[21,6] + arrRptData[21,7] + arrRptData[21,8] + arrRptData[21,9] + arrRptData[21,10] + arrRptData[21,11];
+        arrRptData[22,4] = arrRptData[22,5] + arrRptData[22,6] + arrRptData[22,7] + arrRptData[22,8] + arrRptData[22,9] + arrRptData[22,10] + arrRptData[22,11];
+        arrRptData[23,4] = arrRptData[23,5] + arrRptData[23,6] + arrRptData[23,7] + arrRptData[23,8] + arrRptData[23,9] + arrRptData[23,10] + arrRptData[23,11];
+        arrRptData[24,4] = arrRptData[24,5] + arrRptData[24,6] + arrRptData[24,7] + arrRptData[24,8] + arrRptData[24,9] + arrRptData[24,10] + arrRptData[24,11];
+        arrRptData[25,4] = arrRptData[25,5] + arrRptData[25,6] + arrRptData[25,7] + arrRptData[25,8] + arrRptData[25,9] + arrRptData[25,10] + arrRptData[25,11];
+        arrRptData[26,4] = arrRptData[26,5] + arrRptData[26,6] + arrRptData[26,7] + arrRptData[26,8] + arrRptData[26,9] + arrRptData[26,10] + arrRptData[26,11];
+        // Second total column: column 12 sums columns 13 to 19 for rows 6 to 26. Each total is
+        // built only from detail columns, never from another total column. So the four horizontal
+        // blocks can run in any order relative to one another, as long as all of them come after
+        // the vertical step.
+        arrRptData[6,12] = arrRptData[6,13] + arrRptData[6,14] + arrRptData[6,15] + arrRptData[6,16] + arrRptData[6,17] + arrRptData[6,18] + arrRptData[6,19];
+        arrRptData[7,12] = arrRptData[7,13] + arrRptData[7,14] + arrRptData[7,15] + arrRptData[7,16] + arrRptData[7,17] + arrRptData[7,18] + arrRptData[7,19];
+        arrRptData[8,12] = arrRptData[8,13] + arrRptData[8,14] + arrRptData[8,15] + arrRptData[8,16] + arrRptData[8,17] + arrRptData[8,18] + arrRptData[8,19];
+        arrRptData[9,12] = arrRptData[9,13] + arrRptData[9,14] + arrRptData[9,15] + arrRptData[9,16] + arrRptData[9,17] + arrRptData[9,18] + arrRptData[9,19];
+        arrRptData[10,12] = arrRptData[10,13] + arrRptData[10,14] + arrRptData[10,15] + arrRptData[10,16] + arrRptData[10,17] + arrRptData[10,18] + arrRptData[10,19];
+        arrRptData[11,12] = arrRptData[11,13] + arrRptData[11,14] + arrRptData[11,15] + arrRptData[11,16] + arrRptData[11,17] + arrRptData[11,18] + arrRptData[11,19];
+        arrRptData[12,12] = arrRptData[12,13] + arrRptData[12,14] + arrRptData[12,15] + arrRptData[12,16] + arrRptData[12,17] + arrRptData[12,18] + arrRptData[12,19];
+        arrRptData[13,12] = arrRptData[13,13] + arrRptData[13,14] + arrRptData[13,15] + arrRptData[13,16] + arrRptData[13,17] + arrRptData[13,18] + arrRptData[13,19];
+        arrRptData[14,12] = arrRptData[14,13] + arrRptData[14,14] + arrRptData[14,15] + arrRptData[14,16] + arrRptData[14,17] + arrRptData[14,18] + arrRptData[14,19];
+        arrRptData[15,12] = arrRptData[15,13] + arrRptData[15,14] + arrRptData[15,15] + arrRptData[15,16] + arrRptData[15,17] + arrRptData[15,18] + arrRptData[15,19];
+        arrRptData[16,12] = arrRptData[16,13] + arrRptData[16,14] + arrRptData[16,15] + arrRptData[16,16] + arrRptData[16,17] + arrRptData[16,18] + arrRptData[16,19];
+        arrRptData[17,12] = arrRptData[17,13] + arrRptData[17,14] + arrRptData[17,15] + arrRptData[17,16] + arrRptData[17,17] + arrRptData[17,18] + arrRptData[17,19];
+        arrRptData[18,12] = arrRptData[18,13] + arrRptData[18,14] + arrRptData[18,15] + arrRptData[18,16] + arrRptData[18,17] + arrRptData[18,18] + arrRptData[18,19];
+        arrRptData[19,12] = arrRptData[19,13] + arrRptData[19,14] + arrRptData[19,15] + arrRptData[19,16] + arrRptData[19,17] + arrRptData[19,18] + arrRptData[19,19];
+        arrRptData[20,12] = arrRptData[20,13] + arrRptData[20,14] + arrRptData[20,15] + arrRptData[20,16] + arrRptData[20,17] + arrRptData[20,18] + arrRptData[20,19];
+        arrRptData[21,12] = arrRptData[21,13] + arrRptData[21,14] + arrRptData[21,15] + arrRptData[21,16] + arrRptData[21,17] + arrRptData[21,18] + arrRptData[21,19];
+        arrRptData[22,12] = arrRptData[22,13] + arrRptData[22,14] + arrRptData[22,15] + arrRptData[22,16] + arrRptData[22,17] + arrRptData[22,18] + arrRptData[22,19];
+        arrRptData[23,12] = arrRptData[23,13] + arrRptData[23,14] + arrRptData[23,15] + arrRptData[23,16] + arrRptData[23,17] + arrRptData[23,18] + arrRptData[23,19];
+        arrRptData[24,12] = arrRptData[24,13] + arrRptData[24,14] + arrRptData[24,15] + arrRptData[24,16] + arrRptData[24,17] + arrRptData[24,18] + arrRptData[24,19];
+        arrRptData[25,12] = arrRptData[25,13] + arrRptData[25,14] + arrRptData[25,15] + arrRptData[25,16] + arrRptData[25,17] + arrRptData[25,18] + arrRptData[25,19];
+        arrRptData[26,12] = arrRptData[26,13] + arrRptData[26,14] + arrRptData[26,15] + arrRptData[26,16] + arrRptData[26,17] + arrRptData[26,18] + arrRptData[26,19];
+        // Third total column: column 20 sums columns 21 to 27. As in the other horizontal blocks,
+        // this overwrites the value the vertical step wrote to column 20 of each group row.
+        arrRptData[6,20] = arrRptData[6,21] + arrRptData[6,22] + arrRptData[6,23] + arrRptData[6,24] + arrRptData[6,25] + arrRptData[6,26] + arrRptData[6,27];
+        arrRptData[7,20] = arrRptData[7,21] + arrRptData[7,22] + arrRptData[7,23] + arrRptData[7,24] + arrRptData[7,25] + arrRptData[7,26] + arrRptData[7,27];
+        arrRptData[8,20] = arrRptData[8,21] + arrRptData[8,22] + arrRptData[8,23] + arrRptData[8,24] + arrRptData[8,25] + arrRptData[8,26] + arrRptData[8,27];
+        arrRptData[9,20] = arrRptData[9,21] + arrRptData[9,22] + arrRptData[9,23] + arrRptData[9,24] + arrRptData[9,25] + arrRptData[9,26] + arrRptData[9,27];
+        arrRptData[10,20] = arrRptData[10,21] + arrRptData[10,22] + arrRptData[10,23] + arrRptData[10,24] + arrRptData[10,25] + arrRptData[10,26] + arrRptData[10,27];
+        arrRptData[11,20] = arrRptData[11,21] + arrRptData[11,22] + arrRptData[11,23] + arrRptData[11,24] + arrRptData[11,25] + arrRptData[11,26] + arrRptData[11,27];
+        arrRptData[12,20] = arrRptData[12,21] + arrRptData[12,22] + arrRptData[12,23] + arrRptData[12,24] + arrRptData[12,25] + arrRptData[12,26] + arrRptData[12,27];
+        arrRptData[13,20] = arrRptData[13,21] + arrRptData[13,22] + arrRptData[13,23] + arrRptData[13,24] + arrRptData[13,25] + arrRptData[13,26] + arrRptData[13,27];
+        arrRptData[14,20] = arrRptData[14,21] + arrRptData[14,22] + arrRptData[14,23] + arrRptData[14,24] + arrRptData[14,25] + arrRptData[14,26] + arrRptData[14,27];
+        arrRptData[15,20] = arrRptData[15,21] + arrRptData[15,22] + arrRptData[15,23] + arrRptData[15,24] + arrRptData[15,25] + arrRptData[15,26] + arrRptData[15,27];
+        arrRptData[16,20] = arrRptData[16,21] + arrRptData[16,22] + arrRptData[16,23] + arrRptData[16,24] + arrRptData[16,25] + arrRptData[16,26] + arrRptData[16,27];
+        arrRptData[17,20] = arrRptData[17,21] + arrRptData[17,22] + arrRptData[17,23] + arrRptData[17,24] + arrRptData[17,25] + arrRptData[17,26] + arrRptData[17,27];
+        arrRptData[18,20] = arrRptData[18,21] + arrRptData[18,22] + arrRptData[18,23] + arrRptData[18,24] + arrRptData[18,25] + arrRptData[18,26] + arrRptData[18,27];
+        arrRptData[19,20] = arrRptData[19,21] + arrRptData[19,22] + arrRptData[19,23] + arrRptData[19,24] + arrRptData[19,25] + arrRptData[19,26] + arrRptData[19,27];
+        arrRptData[20,20] = arrRptData[20,21] + arrRptData[20,22] + arrRptData[20,23] + arrRptData[20,24] + arrRptData[20,25] + arrRptData[20,26] + arrRptData[20,27];
+        arrRptData[21,20] = arrRptData[21,21] + arrRptData[21,22] + arrRptData[21,23] + arrRptData[21,24] + arrRptData[21,25] + arrRptData[21,26] + arrRptData[21,27];
+        arrRptData[22,20] = arrRptData[22,21] + arrRptData[22,22] + arrRptData[22,23] + arrRptData[22,24] + arrRptData[22,25] + arrRptData[22,26] + arrRptData[22,27];
+        arrRptData[23,20] = arrRptData[23,21] + arrRptData[23,22] + arrRptData[23,23] + arrRptData[23,24] + arrRptData[23,25] + arrRptData[23,26] + arrRptData[23,27];
+        arrRptData[24,20] = arrRptData[24,21] + arrRptData[24,22] + arrRptData[24,23] + arrRptData[24,24] + arrRptData[24,25] + arrRptData[24,26] + arrRptData[24,27];
+        arrRptData[25,20] = arrRptData[25,21] + arrRptData[25,22] + arrRptData[25,23] + arrRptData[25,24] + arrRptData[25,25] + arrRptData[25,26] + arrRptData[25,27];
+        arrRptData[26,20] = arrRptData[26,21] + arrRptData[26,22] + arrRptData[26,23] + arrRptData[26,24] + arrRptData[26,25] + arrRptData[26,26] + arrRptData[26,27];
+        // Fourth total column: column 28 sums columns 29 to 35, the last column the method
+        // touches. As a result, column 28 of the output never depends on what the caller passed in
+        // that column.
+        arrRptData[6,28] = arrRptData[6,29] + arrRptData[6,30] + arrRptData[6,31] + arrRptData[6,32] + arrRptData[6,33] + arrRptData[6,34] + arrRptData[6,35];
+        arrRptData[7,28] = arrRptData[7,29] + arrRptData[7,30] + arrRptData[7,31] + arrRptData[7,32] + arrRptData[7,33] + arrRptData[7,34] + arrRptData[7,35];
+        arrRptData[8,28] = arrRptData[8,29] + arrRptData[8,30] + arrRptData[8,31] + arrRptData[8,32] + arrRptData[8,33] + arrRptData[8,34] + arrRptData[8,35];
+        arrRptData[9,28] = arrRptData[9,29] + arrRptData[9,30] + arrRptData[9,31] + arrRptData[9,32] + arrRptData[9,33] + arrRptData[9,34] + arrRptData[9,35];
+        arrRptData[10,28] = arrRptData[10,29] + arrRptData[10,30] + arrRptData[10,31] + arrRptData[10,32] + arrRptData[10,33] + arrRptData[10,34] + arrRptData[10,35];
+        arrRptData[11,28] = arrRptData[11,29] + arrRptData[11,30] + arrRptData[11,31] + arrRptData[11,32] + arrRptData[11,33] + arrRptData[11,34] + arrRptData[11,35];
+        arrRptData[12,28] = arrRptData[12,29] + arrRptData[12,30] + arrRptData[12,31] + arrRptData[12,32] + arrRptData[12,33] + arrRptData[12,34] + arrRptData[12,35];
+        arrRptData[13,28] = arrRptData[13,29] + arrRptData[13,30] + arrRptData[13,31] + arrRptData[13,32] + arrRptData[13,33] + arrRptData[13,34] + arrRptData[13,35];
+        arrRptData[14,28] = arrRptData[14,29] + arrRptData[14,30] + arrRptData[14,31] + arrRptData[14,32] + arrRptData[14,33] + arrRptData[14,34] + arrRptData[14,35];
+        arrRptData[15,28] = arrRptData[15,29] + arrRptData[15,30] + arrRptData[15,31] + arrRptData[15,32] + arrRptData[15,33] + arrRptData[15,34] + arrRptData[15,35];
+        arrRptData[16,28] = arrRptData[16,29] + arrRptData[16,30] + arrRptData[16,31] + arrRptData[16,32] + arrRptData[16,33] + arrRptData[16,34] + arrRptData[16,35];
+        arrRptData[17,28] = arrRptData[17,29] + arrRptData[17,30] + arrRptData[17,31] + arrRptData[17,32] + arrRptData[17,33] + arrRptData[17,34] + arrRptData[17,35];
+        arrRptData[18,28] = arrRptData[18,29] + arrRptData[18,30] + arrRptData[18,31] + arrRptData[18,32] + arrRptData[18,33] + arrRptData[18,34] + arrRptData[18,35];
+        arrRptData[19,28] = arrRptData[19,29] + arrRptData[19,30] + arrRptData[19,31] + arrRptData[19,32] + arrRptData[19,33] + arrRptData[19,34] + arrRptData[19,35];
+        arrRptData[20,28] = arrRptData[20,29] + arrRptData[20,30] + arrRptData[20,31] + arrRptData[20,32] + arrRptData[20,33] + arrRptData[20,34] + arrRptData[20,35];
+        arrRptData[21,28] = arrRptData[21,29] + arrRptData[21,30] + arrRptData[21,31] + arrRptData[21,32] + arrRptData[21,33] + arrRptData[21,34] + arrRptData[21,35];
+        arrRptData[22,28] = arrRptData[22,29] + arrRptData[22,30] + arrRptData[22,31] + arrRptData[22,32] + arrRptData[22,33] + arrRptData[22,34] + arrRptData[22,35];
+        arrRptData[23,28] = arrRptData[23,29] + arrRptData[23,30] + arrRptData[23,31] + arrRptData[23,32] + arrRptData[23,33] + arrRptData[23,34] + arrRptData[23,35];
+        arrRptData[24,28] = arrRptData[24,29] + arrRptData[24,30] + arrRptData[24,31] + arrRptData[24,32] + arrRptData[24,33] + arrRptData[24,34] + arrRptData[24,35];
+        arrRptData[25,28] = arrRptData[25,29] + arrRptData[25,30] + arrRptData[25,31] + arrRptData[25,32] + arrRptData[25,33] + arrRptData[25,34] + arrRptData[25,35];
+        arrRptData[26,28] = arrRptData[26,29] + arrRptData[26,30] + arrRptData[26,31] + arrRptData[26,32] + arrRptData[26,33] + arrRptData[26,34] + arrRptData[26,35];
+        // The returned array is the argument itself, not a copy. At this point, every total column
+        // in rows 6 to 26 depends only on the detail columns of its own row. Every detail column
+        // of the four group rows reflects only the detail rows beneath it.
+        return arrRptData;
+     }
+}

@@ -1,0 +1,11 @@
+public partial class formulaClac
+{
+    /// <summary>
+    /// Always returns an empty string, never null, whatever the state.
+    /// </summary>
+    public string ComputeNExcel4203()
+    {
+        string result = "";
+        return result;
+    }
+}

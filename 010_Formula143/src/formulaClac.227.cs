@@ -1,0 +1,10 @@
+public partial class formulaClac {
+    /// <summary>
+    /// Always returns an empty string; callers receive no computed content.
+    /// </summary>
+    public string ComputeNExcel4209() {
+        string await_timeout_ = "";
+
+        return await_timeout_;
+    }
+}

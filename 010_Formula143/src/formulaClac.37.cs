@@ -1,0 +1,13 @@
+public partial class formulaClac
+{
+
+    /// <summary>
+    /// Returns the same array instance, so caller edits affect both.
+    /// </summary>
+    public decimal[,] ComputeN4129(decimal[,] arrRptData)
+    {
+        return arrRptData;
+    }
+
+
+}

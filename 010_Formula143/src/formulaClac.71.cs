@@ -1,0 +1,13 @@
+using GSP.Model.Biz.UC.FormulaReport;
+using GSP.Model.Entity.UC.FormulaReport;
+
+public partial class formulaClac
+{
+    /// <summary>
+    /// Returns the same array instance unchanged, so callers share and mutate one grid.
+    /// </summary>
+    public decimal[,] ComputeN4139(decimal[,] arrRptData)
+    {
+        return arrRptData;
+    }
+}

@@ -1,0 +1,33 @@
+using System.Windows;
+using SPDBCL;
+using RPTCL;
+using DMLresetPath;
+using FMTCL;
+using FormulaX;
+using SPCL;
+using System.Data.SqlClient;
+using static RPTCL.RPTCL_Enums;
+
+public class formulaClac
+{
+    #region N4140
+
+    /// <summary>
+    /// Returns the same array instance, not a copy; callers see any later changes to it.
+    /// </summary>
+    public decimal[,] ComputeN4140(decimal[,] arrRptData)
+    {
+
+
+        return arrRptData;
+    }
+
+    public string ComputeNExcel4140()
+    {
+        // Always empty, so this layout adds no spreadsheet formula text.
+        string fStr = "";
+
+        return fStr;
+    }
+    #endregion
+}

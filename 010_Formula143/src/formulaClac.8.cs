@@ -1,0 +1,3034 @@
+using System;
+
+/// <summary>
+/// Holds no fields; its one method works only on the array passed in, so a single instance can
+/// check any number of grids, one after another.
+/// </summary>
+public class formulaClac
+{
+    /// <summary>
+    /// Runs every rule in a fixed order and never stops at the first failure, so the result lists
+    /// all broken rules at once, one CR LF-terminated line per rule. Cell labels in the messages
+    /// are the raw array indices: 行6列3 is arrRptData[6, 3], with no offset. The array therefore
+    /// needs at least 32 rows (indices 0 to 31) and 29 columns (indices 0 to 28). A smaller array
+    /// throws IndexOutOfRangeException partway through, and a null array throws
+    /// NullReferenceException at the first read; either way no partial text comes back. Rows 0 to 5
+    /// and columns 0 to 2 are never read, and no cell is ever written.
+    /// </summary>
+    public string checkN4109(decimal[,] arrRptData)
+    {
+        // Stays empty only when every rule holds. Every failure appends text ending in CR LF, so
+        // an empty return means the grid passed and any other return means at least one rule
+        // broke.
+        string strResult = string.Empty;
+
+        // Both holders are overwritten before every comparison, so no value carries over from one
+        // rule into the next. Moving a rule changes only where its line falls in the output, never
+        // whether it fails.
+        decimal bjNum = new decimal(0);
+        decimal ljNum = new decimal(0);
+        // First of the vertical total rules: for each of columns 3 to 28, row 6 must equal rows 7
+        // through 18 summed. Each column is tested on its own, and a mismatch in one does not skip
+        // the others.
+        bjNum = arrRptData[6, 3];
+        // Twelve sub-rows, 7 through 18, make up the row-6 total. Row 19 is not part of this sum;
+        // it is a separate total checked below. If the running sum leaves decimal's range (about
+        // ±7.9e28), the addition throws OverflowException and the whole check ends without
+        // returning anything.
+        ljNum = arrRptData[7, 3] + arrRptData[8, 3] + arrRptData[9, 3] + arrRptData[10, 3] + arrRptData[11, 3] + arrRptData[12, 3] + arrRptData[13, 3] + arrRptData[14, 3] + arrRptData[15, 3] + arrRptData[16, 3] + arrRptData[17, 3] + arrRptData[18, 3];
+        // decimal comparison is exact and has no tolerance, so a total of 100.00 against sub-items
+        // summing to 100.01 fails. Trailing zeros do not affect equality, so 5.0 and 5 match, but
+        // ToString() keeps the scale each value carries, so a printed pair can look like "5.0==5".
+        if (bjNum != ljNum)
+        {
+            // The parenthesised pair prints the total first and the computed sum second. They are
+            // joined by "==" because that is the rule being checked, not because they are equal,
+            // and a line only appears when they differ. With 行6列3 at 118 and rows 7 to 18 summing
+            // to 120, the text appended is " 行6列3 =( 行7列3 + … + 行18列3 )(118==120)" followed by CR
+            // LF.
+            strResult = strResult + " 行6列3 =( 行7列3 + 行8列3 + 行9列3 + 行10列3 + 行11列3 + 行12列3 + 行13列3 + 行14列3 + 行15列3 + 行16列3 + 行17列3 + 行18列3 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+
+        // Column 4 follows the same row-6 rule as column 3. A single wrong sub-row figure shows up
+        // once for every column it belongs to. Example: rows 7 to 18 at 5 each give 60, so 行6列4
+        // must be exactly 60; a value of 59 prints "(59==60)".
+        bjNum = arrRptData[6, 4];
+        ljNum = arrRptData[7, 4] + arrRptData[8, 4] + arrRptData[9, 4] + arrRptData[10, 4] + arrRptData[11, 4] + arrRptData[12, 4] + arrRptData[13, 4] + arrRptData[14, 4] + arrRptData[15, 4] + arrRptData[16, 4] + arrRptData[17, 4] + arrRptData[18, 4];
+        if (bjNum != ljNum)
+        {
+            // bjNum.ToString() and ljNum.ToString() use the current thread culture, so the decimal
+            // separator in the printed pair follows the machine's regional settings rather than a
+            // fixed format.
+            strResult = strResult + " 行6列4 =( 行7列4 + 行8列4 + 行9列4 + 行10列4 + 行11列4 + 行12列4 + 行13列4 + 行14列4 + 行15列4 + 行16列4 + 行17列4 + 行18列4 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+
+        // Column 5. Column 3 is also required to be at least column 5 in every row. If this sum,
+        // the column-3 sum and every sub-row bound all pass, row 6 meets the bound too, so a row-6
+        // bound failure always comes with at least one other failed line.
+        bjNum = arrRptData[6, 5];
+        ljNum = arrRptData[7, 5] + arrRptData[8, 5] + arrRptData[9, 5] + arrRptData[10, 5] + arrRptData[11, 5] + arrRptData[12, 5] + arrRptData[13, 5] + arrRptData[14, 5] + arrRptData[15, 5] + arrRptData[16, 5] + arrRptData[17, 5] + arrRptData[18, 5];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行6列5 =( 行7列5 + 行8列5 + 行9列5 + 行10列5 + 行11列5 + 行12列5 + 行13列5 + 行14列5 + 行15列5 + 行16列5 + 行17列5 + 行18列5 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+
+        // Column 6. decimal cells cannot be null; a cell never assigned holds decimal's default of
+        // 0 and is summed as 0. Example: eleven sub-rows at 3 and one left at 0 give 33, so 行6列6
+        // must be 33, not 36.
+        bjNum = arrRptData[6, 6];
+        ljNum = arrRptData[7, 6] + arrRptData[8, 6] + arrRptData[9, 6] + arrRptData[10, 6] + arrRptData[11, 6] + arrRptData[12, 6] + arrRptData[13, 6] + arrRptData[14, 6] + arrRptData[15, 6] + arrRptData[16, 6] + arrRptData[17, 6] + arrRptData[18, 6];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行6列6 =( 行7列6 + 行8列6 + 行9列6 + 行10列6 + 行11列6 + 行12列6 + 行13列6 + 行14列6 + 行15列6 + 行16列6 + 行17列6 + 行18列6 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+
+        // Column 7. Negative sub-row values lower the sum rather than being rejected. Example: ten
+        // rows at 10, one at -5 and one at 5 add up to 100, and 行6列7 = 100 passes.
+        bjNum = arrRptData[6, 7];
+        ljNum = arrRptData[7, 7] + arrRptData[8, 7] + arrRptData[9, 7] + arrRptData[10, 7] + arrRptData[11, 7] + arrRptData[12, 7] + arrRptData[13, 7] + arrRptData[14, 7] + arrRptData[15, 7] + arrRptData[16, 7] + arrRptData[17, 7] + arrRptData[18, 7];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行6列7 =( 行7列7 + 行8列7 + 行9列7 + 行10列7 + 行11列7 + 行12列7 + 行13列7 + 行14列7 + 行15列7 + 行16列7 + 行17列7 + 行18列7 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+
+        // Column 8. This column also feeds the column-3 bound on columns 7+8+9, so a wrong 行6列8
+        // can fail both this sum and that combined bound.
+        bjNum = arrRptData[6, 8];
+        ljNum = arrRptData[7, 8] + arrRptData[8, 8] + arrRptData[9, 8] + arrRptData[10, 8] + arrRptData[11, 8] + arrRptData[12, 8] + arrRptData[13, 8] + arrRptData[14, 8] + arrRptData[15, 8] + arrRptData[16, 8] + arrRptData[17, 8] + arrRptData[18, 8];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行6列8 =( 行7列8 + 行8列8 + 行9列8 + 行10列8 + 行11列8 + 行12列8 + 行13列8 + 行14列8 + 行15列8 + 行16列8 + 行17列8 + 行18列8 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+
+        // Column 9, the last term of the 7+8+9 bound against column 3. Example: rows 7 to 18
+        // adding to 44 need 行6列9 = 44, and a typed 4.4 fails with "(4.4==44)".
+        bjNum = arrRptData[6, 9];
+        ljNum = arrRptData[7, 9] + arrRptData[8, 9] + arrRptData[9, 9] + arrRptData[10, 9] + arrRptData[11, 9] + arrRptData[12, 9] + arrRptData[13, 9] + arrRptData[14, 9] + arrRptData[15, 9] + arrRptData[16, 9] + arrRptData[17, 9] + arrRptData[18, 9];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行6列9 =( 行7列9 + 行8列9 + 行9列9 + 行10列9 + 行11列9 + 行12列9 + 行13列9 + 行14列9 + 行15列9 + 行16列9 + 行17列9 + 行18列9 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+
+        // Column 10, the last column that has a single-column bound against column 3 further down.
+        // Row 6 still has to match its sub-rows here exactly, bound or not.
+        bjNum = arrRptData[6, 10];
+        ljNum = arrRptData[7, 10] + arrRptData[8, 10] + arrRptData[9, 10] + arrRptData[10, 10] + arrRptData[11, 10] + arrRptData[12, 10] + arrRptData[13, 10] + arrRptData[14, 10] + arrRptData[15, 10] + arrRptData[16, 10] + arrRptData[17, 10] + arrRptData[18, 10];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行6列10 =( 行7列10 + 行8列10 + 行9列10 + 行10列10 + 行11列10 + 行12列10 + 行13列10 + 行14列10 + 行15列10 + 行16列10 + 行17列10 + 行18列10 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+
+        // Column 11 starts the first split of column 3. If every sub-row's split holds and columns
+        // 3 and 11 to 14 each sum correctly down the rows, row 6's split holds automatically.
+        bjNum = arrRptData[6, 11];
+        ljNum = arrRptData[7, 11] + arrRptData[8, 11] + arrRptData[9, 11] + arrRptData[10, 11] + arrRptData[11, 11] + arrRptData[12, 11] + arrRptData[13, 11] + arrRptData[14, 11] + arrRptData[15, 11] + arrRptData[16, 11] + arrRptData[17, 11] + arrRptData[18, 11];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行6列11 =( 行7列11 + 行8列11 + 行9列11 + 行10列11 + 行11列11 + 行12列11 + 行13列11 + 行14列11 + 行15列11 + 行16列11 + 行17列11 + 行18列11 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+
+        // Column 12. This column is summed in both the 11+12 and the 11+12+13 prefix comparisons,
+        // so a wrong row-6 figure here can add up to three lines.
+        bjNum = arrRptData[6, 12];
+        ljNum = arrRptData[7, 12] + arrRptData[8, 12] + arrRptData[9, 12] + arrRptData[10, 12] + arrRptData[11, 12] + arrRptData[12, 12] + arrRptData[13, 12] + arrRptData[14, 12] + arrRptData[15, 12] + arrRptData[16, 12] + arrRptData[17, 12] + arrRptData[18, 12];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行6列12 =( 行7列12 + 行8列12 + 行9列12 + 行10列12 + 行11列12 + 行12列12 + 行13列12 + 行14列12 + 行15列12 + 行16列12 + 行17列12 + 行18列12 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+
+        // Column 13, the third part of the 11–14 split and the last one that enters a prefix
+        // comparison on the 11 side.
+        bjNum = arrRptData[6, 13];
+        ljNum = arrRptData[7, 13] + arrRptData[8, 13] + arrRptData[9, 13] + arrRptData[10, 13] + arrRptData[11, 13] + arrRptData[12, 13] + arrRptData[13, 13] + arrRptData[14, 13] + arrRptData[15, 13] + arrRptData[16, 13] + arrRptData[17, 13] + arrRptData[18, 13];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行6列13 =( 行7列13 + 行8列13 + 行9列13 + 行10列13 + 行11列13 + 行12列13 + 行13列13 + 行14列13 + 行15列13 + 行16列13 + 行17列13 + 行18列13 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+
+        // Column 14, last of the first split. It is not used in any prefix comparison; only this
+        // sum and the split equality read it.
+        bjNum = arrRptData[6, 14];
+        ljNum = arrRptData[7, 14] + arrRptData[8, 14] + arrRptData[9, 14] + arrRptData[10, 14] + arrRptData[11, 14] + arrRptData[12, 14] + arrRptData[13, 14] + arrRptData[14, 14] + arrRptData[15, 14] + arrRptData[16, 14] + arrRptData[17, 14] + arrRptData[18, 14];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行6列14 =( 行7列14 + 行8列14 + 行9列14 + 行10列14 + 行11列14 + 行12列14 + 行13列14 + 行14列14 + 行15列14 + 行16列14 + 行17列14 + 行18列14 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+
+        // Column 15 starts the second split of column 3. Example: sub-rows of 2, 4, 6 … 24 add up
+        // to 156, and 行6列15 must match it exactly.
+        bjNum = arrRptData[6, 15];
+        ljNum = arrRptData[7, 15] + arrRptData[8, 15] + arrRptData[9, 15] + arrRptData[10, 15] + arrRptData[11, 15] + arrRptData[12, 15] + arrRptData[13, 15] + arrRptData[14, 15] + arrRptData[15, 15] + arrRptData[16, 15] + arrRptData[17, 15] + arrRptData[18, 15];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行6列15 =( 行7列15 + 行8列15 + 行9列15 + 行10列15 + 行11列15 + 行12列15 + 行13列15 + 行14列15 + 行15列15 + 行16列15 + 行17列15 + 行18列15 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+
+        // Column 16, the second term on the 15 side of the prefix comparisons.
+        bjNum = arrRptData[6, 16];
+        ljNum = arrRptData[7, 16] + arrRptData[8, 16] + arrRptData[9, 16] + arrRptData[10, 16] + arrRptData[11, 16] + arrRptData[12, 16] + arrRptData[13, 16] + arrRptData[14, 16] + arrRptData[15, 16] + arrRptData[16, 16] + arrRptData[17, 16] + arrRptData[18, 16];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行6列16 =( 行7列16 + 行8列16 + 行9列16 + 行10列16 + 行11列16 + 行12列16 + 行13列16 + 行14列16 + 行15列16 + 行16列16 + 行17列16 + 行18列16 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+
+        // Column 17, the third term on the 15 side and the last one that enters a prefix
+        // comparison.
+        bjNum = arrRptData[6, 17];
+        ljNum = arrRptData[7, 17] + arrRptData[8, 17] + arrRptData[9, 17] + arrRptData[10, 17] + arrRptData[11, 17] + arrRptData[12, 17] + arrRptData[13, 17] + arrRptData[14, 17] + arrRptData[15, 17] + arrRptData[16, 17] + arrRptData[17, 17] + arrRptData[18, 17];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行6列17 =( 行7列17 + 行8列17 + 行9列17 + 行10列17 + 行11列17 + 行12列17 + 行13列17 + 行14列17 + 行15列17 + 行16列17 + 行17列17 + 行18列17 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+
+        // Column 18, last of the second split; like column 14, it is read by the split equality
+        // and this sum only.
+        bjNum = arrRptData[6, 18];
+        ljNum = arrRptData[7, 18] + arrRptData[8, 18] + arrRptData[9, 18] + arrRptData[10, 18] + arrRptData[11, 18] + arrRptData[12, 18] + arrRptData[13, 18] + arrRptData[14, 18] + arrRptData[15, 18] + arrRptData[16, 18] + arrRptData[17, 18] + arrRptData[18, 18];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行6列18 =( 行7列18 + 行8列18 + 行9列18 + 行10列18 + 行11列18 + 行12列18 + 行13列18 + 行14列18 + 行15列18 + 行16列18 + 行17列18 + 行18列18 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+
+        // Column 19 starts the ten-column third split of column 3. Every column from here to 28
+        // gets the same row-6 sum rule.
+        bjNum = arrRptData[6, 19];
+        ljNum = arrRptData[7, 19] + arrRptData[8, 19] + arrRptData[9, 19] + arrRptData[10, 19] + arrRptData[11, 19] + arrRptData[12, 19] + arrRptData[13, 19] + arrRptData[14, 19] + arrRptData[15, 19] + arrRptData[16, 19] + arrRptData[17, 19] + arrRptData[18, 19];
+        if (bjNum != ljNum)
+        {
+            // Convert.ToChar(13) followed by Convert.ToChar(10) appends a carriage return and a
+            // line feed. These are the same two characters that "\r\n" gives in every other
+            // message, so a caller splitting the result on CR LF sees this rule's line like all
+            // the rest.
+            strResult = strResult + " 行6列19 =( 行7列19 + 行8列19 + 行9列19 + 行10列19 + 行11列19 + 行12列19 + 行13列19 + 行14列19 + 行15列19 + 行16列19 + 行17列19 + 行18列19 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + Convert.ToChar(13) + Convert.ToChar(10);
+        }
+
+
+        // Column 20. Example: rows 7 to 18 at 1.5 each give 18.0, which equals a stored 18 despite
+        // the different scale.
+        bjNum = arrRptData[6, 20];
+        ljNum = arrRptData[7, 20] + arrRptData[8, 20] + arrRptData[9, 20] + arrRptData[10, 20] + arrRptData[11, 20] + arrRptData[12, 20] + arrRptData[13, 20] + arrRptData[14, 20] + arrRptData[15, 20] + arrRptData[16, 20] + arrRptData[17, 20] + arrRptData[18, 20];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行6列20 =( 行7列20 + 行8列20 + 行9列20 + 行10列20 + 行11列20 + 行12列20 + 行13列20 + 行14列20 + 行15列20 + 行16列20 + 行17列20 + 行18列20 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+
+        // Column 21 of the third split; each of its sub-rows also has to satisfy that row's own
+        // 19–28 split further down.
+        bjNum = arrRptData[6, 21];
+        ljNum = arrRptData[7, 21] + arrRptData[8, 21] + arrRptData[9, 21] + arrRptData[10, 21] + arrRptData[11, 21] + arrRptData[12, 21] + arrRptData[13, 21] + arrRptData[14, 21] + arrRptData[15, 21] + arrRptData[16, 21] + arrRptData[17, 21] + arrRptData[18, 21];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行6列21 =( 行7列21 + 行8列21 + 行9列21 + 行10列21 + 行11列21 + 行12列21 + 行13列21 + 行14列21 + 行15列21 + 行16列21 + 行17列21 + 行18列21 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+
+        // Column 22. Rows 7 to 18 are always added in full; there is no way to leave a row out of
+        // a total.
+        bjNum = arrRptData[6, 22];
+        ljNum = arrRptData[7, 22] + arrRptData[8, 22] + arrRptData[9, 22] + arrRptData[10, 22] + arrRptData[11, 22] + arrRptData[12, 22] + arrRptData[13, 22] + arrRptData[14, 22] + arrRptData[15, 22] + arrRptData[16, 22] + arrRptData[17, 22] + arrRptData[18, 22];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行6列22 =( 行7列22 + 行8列22 + 行9列22 + 行10列22 + 行11列22 + 行12列22 + 行13列22 + 行14列22 + 行15列22 + 行16列22 + 行17列22 + 行18列22 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+
+        // Column 23 of the third split. Example: twelve values of 0.25 add to exactly 3.00, since
+        // decimal addition does not drift.
+        bjNum = arrRptData[6, 23];
+        ljNum = arrRptData[7, 23] + arrRptData[8, 23] + arrRptData[9, 23] + arrRptData[10, 23] + arrRptData[11, 23] + arrRptData[12, 23] + arrRptData[13, 23] + arrRptData[14, 23] + arrRptData[15, 23] + arrRptData[16, 23] + arrRptData[17, 23] + arrRptData[18, 23];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行6列23 =( 行7列23 + 行8列23 + 行9列23 + 行10列23 + 行11列23 + 行12列23 + 行13列23 + 行14列23 + 行15列23 + 行16列23 + 行17列23 + 行18列23 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+
+        // Column 24 of the third split, checked exactly like the others.
+        bjNum = arrRptData[6, 24];
+        ljNum = arrRptData[7, 24] + arrRptData[8, 24] + arrRptData[9, 24] + arrRptData[10, 24] + arrRptData[11, 24] + arrRptData[12, 24] + arrRptData[13, 24] + arrRptData[14, 24] + arrRptData[15, 24] + arrRptData[16, 24] + arrRptData[17, 24] + arrRptData[18, 24];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行6列24 =( 行7列24 + 行8列24 + 行9列24 + 行10列24 + 行11列24 + 行12列24 + 行13列24 + 行14列24 + 行15列24 + 行16列24 + 行17列24 + 行18列24 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+
+        // Column 25. Example: sub-rows adding to 1000 against 行6列25 = 999.99 fail, because there
+        // is no rounding before the comparison.
+        bjNum = arrRptData[6, 25];
+        ljNum = arrRptData[7, 25] + arrRptData[8, 25] + arrRptData[9, 25] + arrRptData[10, 25] + arrRptData[11, 25] + arrRptData[12, 25] + arrRptData[13, 25] + arrRptData[14, 25] + arrRptData[15, 25] + arrRptData[16, 25] + arrRptData[17, 25] + arrRptData[18, 25];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行6列25 =( 行7列25 + 行8列25 + 行9列25 + 行10列25 + 行11列25 + 行12列25 + 行13列25 + 行14列25 + 行15列25 + 行16列25 + 行17列25 + 行18列25 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+
+        // Column 26 of the third split, checked exactly like the others.
+        bjNum = arrRptData[6, 26];
+        ljNum = arrRptData[7, 26] + arrRptData[8, 26] + arrRptData[9, 26] + arrRptData[10, 26] + arrRptData[11, 26] + arrRptData[12, 26] + arrRptData[13, 26] + arrRptData[14, 26] + arrRptData[15, 26] + arrRptData[16, 26] + arrRptData[17, 26] + arrRptData[18, 26];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行6列26 =( 行7列26 + 行8列26 + 行9列26 + 行10列26 + 行11列26 + 行12列26 + 行13列26 + 行14列26 + 行15列26 + 行16列26 + 行17列26 + 行18列26 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+
+        // Column 27. A failure here does not stop column 28 or the row-19 block from being
+        // checked.
+        bjNum = arrRptData[6, 27];
+        ljNum = arrRptData[7, 27] + arrRptData[8, 27] + arrRptData[9, 27] + arrRptData[10, 27] + arrRptData[11, 27] + arrRptData[12, 27] + arrRptData[13, 27] + arrRptData[14, 27] + arrRptData[15, 27] + arrRptData[16, 27] + arrRptData[17, 27] + arrRptData[18, 27];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行6列27 =( 行7列27 + 行8列27 + 行9列27 + 行10列27 + 行11列27 + 行12列27 + 行13列27 + 行14列27 + 行15列27 + 行16列27 + 行17列27 + 行18列27 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+
+        // Column 28, the highest column index read anywhere, which is why the array needs at least
+        // 29 columns.
+        bjNum = arrRptData[6, 28];
+        ljNum = arrRptData[7, 28] + arrRptData[8, 28] + arrRptData[9, 28] + arrRptData[10, 28] + arrRptData[11, 28] + arrRptData[12, 28] + arrRptData[13, 28] + arrRptData[14, 28] + arrRptData[15, 28] + arrRptData[16, 28] + arrRptData[17, 28] + arrRptData[18, 28];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行6列28 =( 行7列28 + 行8列28 + 行9列28 + 行10列28 + 行11列28 + 行12列28 + 行13列28 + 行14列28 + 行15列28 + 行16列28 + 行17列28 + 行18列28 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        // Second vertical block: row 19 is the total of rows 20 through 31, for columns 3 to 28.
+        // It is independent of row 6; nothing here compares the row-6 and row-19 totals with each
+        // other.
+        bjNum = arrRptData[19, 3];
+        ljNum = arrRptData[20, 3] + arrRptData[21, 3] + arrRptData[22, 3] + arrRptData[23, 3] + arrRptData[24, 3] + arrRptData[25, 3] + arrRptData[26, 3] + arrRptData[27, 3] + arrRptData[28, 3] + arrRptData[29, 3] + arrRptData[30, 3] + arrRptData[31, 3];
+        if (bjNum != ljNum)
+        {
+            // Same message shape as the row-6 block, with 行19 as the total. Example: rows 20 to 31
+            // summing to 240 against 行19列3 = 250 print "(250==240)".
+            strResult = strResult + " 行19列3 =( 行20列3 + 行21列3 + 行22列3 + 行23列3 + 行24列3 + 行25列3 + 行26列3 + 行27列3 + 行28列3 + 行29列3 + 行30列3 + 行31列3 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        // Column 4 of the row-19 block; like row 6, a wrong sub-row figure fails once for every
+        // column it belongs to.
+        bjNum = arrRptData[19, 4];
+        ljNum = arrRptData[20, 4] + arrRptData[21, 4] + arrRptData[22, 4] + arrRptData[23, 4] + arrRptData[24, 4] + arrRptData[25, 4] + arrRptData[26, 4] + arrRptData[27, 4] + arrRptData[28, 4] + arrRptData[29, 4] + arrRptData[30, 4] + arrRptData[31, 4];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行19列4 =( 行20列4 + 行21列4 + 行22列4 + 行23列4 + 行24列4 + 行25列4 + 行26列4 + 行27列4 + 行28列4 + 行29列4 + 行30列4 + 行31列4 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        // Column 5 of the row-19 block. If this sum, the column-3 sum and every sub-row bound from
+        // rows 20 to 31 pass, row 19's own column-3 bound holds as well.
+        bjNum = arrRptData[19, 5];
+        ljNum = arrRptData[20, 5] + arrRptData[21, 5] + arrRptData[22, 5] + arrRptData[23, 5] + arrRptData[24, 5] + arrRptData[25, 5] + arrRptData[26, 5] + arrRptData[27, 5] + arrRptData[28, 5] + arrRptData[29, 5] + arrRptData[30, 5] + arrRptData[31, 5];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行19列5 =( 行20列5 + 行21列5 + 行22列5 + 行23列5 + 行24列5 + 行25列5 + 行26列5 + 行27列5 + 行28列5 + 行29列5 + 行30列5 + 行31列5 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        // Column 6 of the row-19 block. Example: rows 20 to 31 at 7 each give 84.
+        bjNum = arrRptData[19, 6];
+        ljNum = arrRptData[20, 6] + arrRptData[21, 6] + arrRptData[22, 6] + arrRptData[23, 6] + arrRptData[24, 6] + arrRptData[25, 6] + arrRptData[26, 6] + arrRptData[27, 6] + arrRptData[28, 6] + arrRptData[29, 6] + arrRptData[30, 6] + arrRptData[31, 6];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行19列6 =( 行20列6 + 行21列6 + 行22列6 + 行23列6 + 行24列6 + 行25列6 + 行26列6 + 行27列6 + 行28列6 + 行29列6 + 行30列6 + 行31列6 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        // Column 7 of the row-19 block, also a term in row 19's 7+8+9 bound.
+        bjNum = arrRptData[19, 7];
+        ljNum = arrRptData[20, 7] + arrRptData[21, 7] + arrRptData[22, 7] + arrRptData[23, 7] + arrRptData[24, 7] + arrRptData[25, 7] + arrRptData[26, 7] + arrRptData[27, 7] + arrRptData[28, 7] + arrRptData[29, 7] + arrRptData[30, 7] + arrRptData[31, 7];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行19列7 =( 行20列7 + 行21列7 + 行22列7 + 行23列7 + 行24列7 + 行25列7 + 行26列7 + 行27列7 + 行28列7 + 行29列7 + 行30列7 + 行31列7 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        // Column 8 of the row-19 block.
+        bjNum = arrRptData[19, 8];
+        ljNum = arrRptData[20, 8] + arrRptData[21, 8] + arrRptData[22, 8] + arrRptData[23, 8] + arrRptData[24, 8] + arrRptData[25, 8] + arrRptData[26, 8] + arrRptData[27, 8] + arrRptData[28, 8] + arrRptData[29, 8] + arrRptData[30, 8] + arrRptData[31, 8];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行19列8 =( 行20列8 + 行21列8 + 行22列8 + 行23列8 + 行24列8 + 行25列8 + 行26列8 + 行27列8 + 行28列8 + 行29列8 + 行30列8 + 行31列8 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        // Column 9 of the row-19 block.
+        bjNum = arrRptData[19, 9];
+        ljNum = arrRptData[20, 9] + arrRptData[21, 9] + arrRptData[22, 9] + arrRptData[23, 9] + arrRptData[24, 9] + arrRptData[25, 9] + arrRptData[26, 9] + arrRptData[27, 9] + arrRptData[28, 9] + arrRptData[29, 9] + arrRptData[30, 9] + arrRptData[31, 9];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行19列9 =( 行20列9 + 行21列9 + 行22列9 + 行23列9 + 行24列9 + 行25列9 + 行26列9 + 行27列9 + 行28列9 + 行29列9 + 行30列9 + 行31列9 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        // Column 10 of the row-19 block, the last column with a single bound against column 3.
+        bjNum = arrRptData[19, 10];
+        ljNum = arrRptData[20, 10] + arrRptData[21, 10] + arrRptData[22, 10] + arrRptData[23, 10] + arrRptData[24, 10] + arrRptData[25, 10] + arrRptData[26, 10] + arrRptData[27, 10] + arrRptData[28, 10] + arrRptData[29, 10] + arrRptData[30, 10] + arrRptData[31, 10];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行19列10 =( 行20列10 + 行21列10 + 行22列10 + 行23列10 + 行24列10 + 行25列10 + 行26列10 + 行27列10 + 行28列10 + 行29列10 + 行30列10 + 行31列10 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        // Column 11 starts the first split for row 19. Rows 20 to 31 feed it exactly as rows 7 to
+        // 18 feed row 6.
+        bjNum = arrRptData[19, 11];
+        ljNum = arrRptData[20, 11] + arrRptData[21, 11] + arrRptData[22, 11] + arrRptData[23, 11] + arrRptData[24, 11] + arrRptData[25, 11] + arrRptData[26, 11] + arrRptData[27, 11] + arrRptData[28, 11] + arrRptData[29, 11] + arrRptData[30, 11] + arrRptData[31, 11];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行19列11 =( 行20列11 + 行21列11 + 行22列11 + 行23列11 + 行24列11 + 行25列11 + 行26列11 + 行27列11 + 行28列11 + 行29列11 + 行30列11 + 行31列11 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        // Column 12 of the row-19 block.
+        bjNum = arrRptData[19, 12];
+        ljNum = arrRptData[20, 12] + arrRptData[21, 12] + arrRptData[22, 12] + arrRptData[23, 12] + arrRptData[24, 12] + arrRptData[25, 12] + arrRptData[26, 12] + arrRptData[27, 12] + arrRptData[28, 12] + arrRptData[29, 12] + arrRptData[30, 12] + arrRptData[31, 12];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行19列12 =( 行20列12 + 行21列12 + 行22列12 + 行23列12 + 行24列12 + 行25列12 + 行26列12 + 行27列12 + 行28列12 + 行29列12 + 行30列12 + 行31列12 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        // Column 13 of the row-19 block.
+        bjNum = arrRptData[19, 13];
+        ljNum = arrRptData[20, 13] + arrRptData[21, 13] + arrRptData[22, 13] + arrRptData[23, 13] + arrRptData[24, 13] + arrRptData[25, 13] + arrRptData[26, 13] + arrRptData[27, 13] + arrRptData[28, 13] + arrRptData[29, 13] + arrRptData[30, 13] + arrRptData[31, 13];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行19列13 =( 行20列13 + 行21列13 + 行22列13 + 行23列13 + 行24列13 + 行25列13 + 行26列13 + 行27列13 + 行28列13 + 行29列13 + 行30列13 + 行31列13 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        // Column 14 of the row-19 block, end of the first split.
+        bjNum = arrRptData[19, 14];
+        ljNum = arrRptData[20, 14] + arrRptData[21, 14] + arrRptData[22, 14] + arrRptData[23, 14] + arrRptData[24, 14] + arrRptData[25, 14] + arrRptData[26, 14] + arrRptData[27, 14] + arrRptData[28, 14] + arrRptData[29, 14] + arrRptData[30, 14] + arrRptData[31, 14];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行19列14 =( 行20列14 + 行21列14 + 行22列14 + 行23列14 + 行24列14 + 行25列14 + 行26列14 + 行27列14 + 行28列14 + 行29列14 + 行30列14 + 行31列14 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        // Column 15 starts the second split for row 19.
+        bjNum = arrRptData[19, 15];
+        ljNum = arrRptData[20, 15] + arrRptData[21, 15] + arrRptData[22, 15] + arrRptData[23, 15] + arrRptData[24, 15] + arrRptData[25, 15] + arrRptData[26, 15] + arrRptData[27, 15] + arrRptData[28, 15] + arrRptData[29, 15] + arrRptData[30, 15] + arrRptData[31, 15];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行19列15 =( 行20列15 + 行21列15 + 行22列15 + 行23列15 + 行24列15 + 行25列15 + 行26列15 + 行27列15 + 行28列15 + 行29列15 + 行30列15 + 行31列15 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        // Column 16 of the row-19 block.
+        bjNum = arrRptData[19, 16];
+        ljNum = arrRptData[20, 16] + arrRptData[21, 16] + arrRptData[22, 16] + arrRptData[23, 16] + arrRptData[24, 16] + arrRptData[25, 16] + arrRptData[26, 16] + arrRptData[27, 16] + arrRptData[28, 16] + arrRptData[29, 16] + arrRptData[30, 16] + arrRptData[31, 16];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行19列16 =( 行20列16 + 行21列16 + 行22列16 + 行23列16 + 行24列16 + 行25列16 + 行26列16 + 行27列16 + 行28列16 + 行29列16 + 行30列16 + 行31列16 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        // Column 17 of the row-19 block.
+        bjNum = arrRptData[19, 17];
+        ljNum = arrRptData[20, 17] + arrRptData[21, 17] + arrRptData[22, 17] + arrRptData[23, 17] + arrRptData[24, 17] + arrRptData[25, 17] + arrRptData[26, 17] + arrRptData[27, 17] + arrRptData[28, 17] + arrRptData[29, 17] + arrRptData[30, 17] + arrRptData[31, 17];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行19列17 =( 行20列17 + 行21列17 + 行22列17 + 行23列17 + 行24列17 + 行25列17 + 行26列17 + 行27列17 + 行28列17 + 行29列17 + 行30列17 + 行31列17 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        // Column 18 of the row-19 block, end of the second split.
+        bjNum = arrRptData[19, 18];
+        ljNum = arrRptData[20, 18] + arrRptData[21, 18] + arrRptData[22, 18] + arrRptData[23, 18] + arrRptData[24, 18] + arrRptData[25, 18] + arrRptData[26, 18] + arrRptData[27, 18] + arrRptData[28, 18] + arrRptData[29, 18] + arrRptData[30, 18] + arrRptData[31, 18];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行19列18 =( 行20列18 + 行21列18 + 行22列18 + 行23列18 + 行24列18 + 行25列18 + 行26列18 + 行27列18 + 行28列18 + 行29列18 + 行30列18 + 行31列18 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        // Column 19: the only place where the row index and the column index are both 19; the
+        // total cell is arrRptData[19, 19] and its sub-rows are arrRptData[20..31, 19].
+        bjNum = arrRptData[19, 19];
+        ljNum = arrRptData[20, 19] + arrRptData[21, 19] + arrRptData[22, 19] + arrRptData[23, 19] + arrRptData[24, 19] + arrRptData[25, 19] + arrRptData[26, 19] + arrRptData[27, 19] + arrRptData[28, 19] + arrRptData[29, 19] + arrRptData[30, 19] + arrRptData[31, 19];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行19列19 =( 行20列19 + 行21列19 + 行22列19 + 行23列19 + 行24列19 + 行25列19 + 行26列19 + 行27列19 + 行28列19 + 行29列19 + 行30列19 + 行31列19 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        // Column 20 of the row-19 block.
+        bjNum = arrRptData[19, 20];
+        ljNum = arrRptData[20, 20] + arrRptData[21, 20] + arrRptData[22, 20] + arrRptData[23, 20] + arrRptData[24, 20] + arrRptData[25, 20] + arrRptData[26, 20] + arrRptData[27, 20] + arrRptData[28, 20] + arrRptData[29, 20] + arrRptData[30, 20] + arrRptData[31, 20];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行19列20 =( 行20列20 + 行21列20 + 行22列20 + 行23列20 + 行24列20 + 行25列20 + 行26列20 + 行27列20 + 行28列20 + 行29列20 + 行30列20 + 行31列20 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        // Column 21 of the row-19 block.
+        bjNum = arrRptData[19, 21];
+        ljNum = arrRptData[20, 21] + arrRptData[21, 21] + arrRptData[22, 21] + arrRptData[23, 21] + arrRptData[24, 21] + arrRptData[25, 21] + arrRptData[26, 21] + arrRptData[27, 21] + arrRptData[28, 21] + arrRptData[29, 21] + arrRptData[30, 21] + arrRptData[31, 21];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行19列21 =( 行20列21 + 行21列21 + 行22列21 + 行23列21 + 行24列21 + 行25列21 + 行26列21 + 行27列21 + 行28列21 + 行29列21 + 行30列21 + 行31列21 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        // Column 22 of the row-19 block.
+        bjNum = arrRptData[19, 22];
+        ljNum = arrRptData[20, 22] + arrRptData[21, 22] + arrRptData[22, 22] + arrRptData[23, 22] + arrRptData[24, 22] + arrRptData[25, 22] + arrRptData[26, 22] + arrRptData[27, 22] + arrRptData[28, 22] + arrRptData[29, 22] + arrRptData[30, 22] + arrRptData[31, 22];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行19列22 =( 行20列22 + 行21列22 + 行22列22 + 行23列22 + 行24列22 + 行25列22 + 行26列22 + 行27列22 + 行28列22 + 行29列22 + 行30列22 + 行31列22 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        // Column 23 of the row-19 block.
+        bjNum = arrRptData[19, 23];
+        ljNum = arrRptData[20, 23] + arrRptData[21, 23] + arrRptData[22, 23] + arrRptData[23, 23] + arrRptData[24, 23] + arrRptData[25, 23] + arrRptData[26, 23] + arrRptData[27, 23] + arrRptData[28, 23] + arrRptData[29, 23] + arrRptData[30, 23] + arrRptData[31, 23];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行19列23 =( 行20列23 + 行21列23 + 行22列23 + 行23列23 + 行24列23 + 行25列23 + 行26列23 + 行27列23 + 行28列23 + 行29列23 + 行30列23 + 行31列23 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        // Column 24 of the row-19 block.
+        bjNum = arrRptData[19, 24];
+        ljNum = arrRptData[20, 24] + arrRptData[21, 24] + arrRptData[22, 24] + arrRptData[23, 24] + arrRptData[24, 24] + arrRptData[25, 24] + arrRptData[26, 24] + arrRptData[27, 24] + arrRptData[28, 24] + arrRptData[29, 24] + arrRptData[30, 24] + arrRptData[31, 24];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行19列24 =( 行20列24 + 行21列24 + 行22列24 + 行23列24 + 行24列24 + 行25列24 + 行26列24 + 行27列24 + 行28列24 + 行29列24 + 行30列24 + 行31列24 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        // Column 25 of the row-19 block.
+        bjNum = arrRptData[19, 25];
+        ljNum = arrRptData[20, 25] + arrRptData[21, 25] + arrRptData[22, 25] + arrRptData[23, 25] + arrRptData[24, 25] + arrRptData[25, 25] + arrRptData[26, 25] + arrRptData[27, 25] + arrRptData[28, 25] + arrRptData[29, 25] + arrRptData[30, 25] + arrRptData[31, 25];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行19列25 =( 行20列25 + 行21列25 + 行22列25 + 行23列25 + 行24列25 + 行25列25 + 行26列25 + 行27列25 + 行28列25 + 行29列25 + 行30列25 + 行31列25 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        // Column 26 of the row-19 block.
+        bjNum = arrRptData[19, 26];
+        ljNum = arrRptData[20, 26] + arrRptData[21, 26] + arrRptData[22, 26] + arrRptData[23, 26] + arrRptData[24, 26] + arrRptData[25, 26] + arrRptData[26, 26] + arrRptData[27, 26] + arrRptData[28, 26] + arrRptData[29, 26] + arrRptData[30, 26] + arrRptData[31, 26];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行19列26 =( 行20列26 + 行21列26 + 行22列26 + 行23列26 + 行24列26 + 行25列26 + 行26列26 + 行27列26 + 行28列26 + 行29列26 + 行30列26 + 行31列26 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        // Column 27 of the row-19 block.
+        bjNum = arrRptData[19, 27];
+        ljNum = arrRptData[20, 27] + arrRptData[21, 27] + arrRptData[22, 27] + arrRptData[23, 27] + arrRptData[24, 27] + arrRptData[25, 27] + arrRptData[26, 27] + arrRptData[27, 27] + arrRptData[28, 27] + arrRptData[29, 27] + arrRptData[30, 27] + arrRptData[31, 27];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行19列27 =( 行20列27 + 行21列27 + 行22列27 + 行23列27 + 行24列27 + 行25列27 + 行26列27 + 行27列27 + 行28列27 + 行29列27 + 行30列27 + 行31列27 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        // Column 28 of the row-19 block. Row 31, read here, is the highest row index used, which
+        // is why the array needs at least 32 rows.
+        bjNum = arrRptData[19, 28];
+        ljNum = arrRptData[20, 28] + arrRptData[21, 28] + arrRptData[22, 28] + arrRptData[23, 28] + arrRptData[24, 28] + arrRptData[25, 28] + arrRptData[26, 28] + arrRptData[27, 28] + arrRptData[28, 28] + arrRptData[29, 28] + arrRptData[30, 28] + arrRptData[31, 28];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行19列28 =( 行20列28 + 行21列28 + 行22列28 + 行23列28 + 行24列28 + 行25列28 + 行26列28 + 行27列28 + 行28列28 + 行29列28 + 行30列28 + 行31列28 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        // From here, each row 6 to 31 is checked with column 3 as an upper bound for column 4. The
+        // test fails only on "<", so equal values pass. With 50 against 50 nothing is added; with
+        // 50 against 51 the text " 行6列3 >= 行6列4 (50>=51)" is appended. Negative figures are
+        // compared by sign like any others.
+        bjNum = arrRptData[6, 3];
+        ljNum = arrRptData[6, 4];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行6列3 >= 行6列4 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        // Sub-rows get the same bound as the totals. Example: column 3 = 12 with column 4 = 12.5
+        // prints " 行7列3 >= 行7列4 (12>=12.5)".
+        bjNum = arrRptData[7, 3];
+        ljNum = arrRptData[7, 4];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行7列3 >= 行7列4 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[8, 3];
+        ljNum = arrRptData[8, 4];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行8列3 >= 行8列4 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[9, 3];
+        ljNum = arrRptData[9, 4];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行9列3 >= 行9列4 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[10, 3];
+        ljNum = arrRptData[10, 4];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行10列3 >= 行10列4 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[11, 3];
+        ljNum = arrRptData[11, 4];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行11列3 >= 行11列4 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[12, 3];
+        ljNum = arrRptData[12, 4];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行12列3 >= 行12列4 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[13, 3];
+        ljNum = arrRptData[13, 4];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行13列3 >= 行13列4 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[14, 3];
+        ljNum = arrRptData[14, 4];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行14列3 >= 行14列4 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[15, 3];
+        ljNum = arrRptData[15, 4];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行15列3 >= 行15列4 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[16, 3];
+        ljNum = arrRptData[16, 4];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行16列3 >= 行16列4 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[17, 3];
+        ljNum = arrRptData[17, 4];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行17列3 >= 行17列4 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[18, 3];
+        ljNum = arrRptData[18, 4];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行18列3 >= 行18列4 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        // Row 19 is a total row, but it sits in the same run as the sub-rows. A total that breaks
+        // the bound is reported here alongside any sub-row that does.
+        bjNum = arrRptData[19, 3];
+        ljNum = arrRptData[19, 4];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行19列3 >= 行19列4 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[20, 3];
+        ljNum = arrRptData[20, 4];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行20列3 >= 行20列4 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[21, 3];
+        ljNum = arrRptData[21, 4];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行21列3 >= 行21列4 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[22, 3];
+        ljNum = arrRptData[22, 4];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行22列3 >= 行22列4 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[23, 3];
+        ljNum = arrRptData[23, 4];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行23列3 >= 行23列4 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[24, 3];
+        ljNum = arrRptData[24, 4];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行24列3 >= 行24列4 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[25, 3];
+        ljNum = arrRptData[25, 4];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行25列3 >= 行25列4 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[26, 3];
+        ljNum = arrRptData[26, 4];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行26列3 >= 行26列4 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[27, 3];
+        ljNum = arrRptData[27, 4];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行27列3 >= 行27列4 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[28, 3];
+        ljNum = arrRptData[28, 4];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行28列3 >= 行28列4 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[29, 3];
+        ljNum = arrRptData[29, 4];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行29列3 >= 行29列4 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[30, 3];
+        ljNum = arrRptData[30, 4];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行30列3 >= 行30列4 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        // Row 31 is the last row checked for the column-4 bound; the column-5 run then starts
+        // again at row 6.
+        bjNum = arrRptData[31, 3];
+        ljNum = arrRptData[31, 4];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行31列3 >= 行31列4 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        // Column 5 must not exceed column 3, row by row from 6 to 31. Equal passes. Example: 80
+        // against 80.01 fails.
+        bjNum = arrRptData[6, 3];
+        ljNum = arrRptData[6, 5];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行6列3 >= 行6列5 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[7, 3];
+        ljNum = arrRptData[7, 5];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行7列3 >= 行7列5 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[8, 3];
+        ljNum = arrRptData[8, 5];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行8列3 >= 行8列5 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[9, 3];
+        ljNum = arrRptData[9, 5];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行9列3 >= 行9列5 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[10, 3];
+        ljNum = arrRptData[10, 5];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行10列3 >= 行10列5 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[11, 3];
+        ljNum = arrRptData[11, 5];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行11列3 >= 行11列5 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[12, 3];
+        ljNum = arrRptData[12, 5];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行12列3 >= 行12列5 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[13, 3];
+        ljNum = arrRptData[13, 5];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行13列3 >= 行13列5 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[14, 3];
+        ljNum = arrRptData[14, 5];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行14列3 >= 行14列5 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[15, 3];
+        ljNum = arrRptData[15, 5];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行15列3 >= 行15列5 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[16, 3];
+        ljNum = arrRptData[16, 5];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行16列3 >= 行16列5 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[17, 3];
+        ljNum = arrRptData[17, 5];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行17列3 >= 行17列5 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[18, 3];
+        ljNum = arrRptData[18, 5];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行18列3 >= 行18列5 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[19, 3];
+        ljNum = arrRptData[19, 5];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行19列3 >= 行19列5 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[20, 3];
+        ljNum = arrRptData[20, 5];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行20列3 >= 行20列5 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[21, 3];
+        ljNum = arrRptData[21, 5];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行21列3 >= 行21列5 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[22, 3];
+        ljNum = arrRptData[22, 5];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行22列3 >= 行22列5 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[23, 3];
+        ljNum = arrRptData[23, 5];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行23列3 >= 行23列5 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[24, 3];
+        ljNum = arrRptData[24, 5];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行24列3 >= 行24列5 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[25, 3];
+        ljNum = arrRptData[25, 5];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行25列3 >= 行25列5 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[26, 3];
+        ljNum = arrRptData[26, 5];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行26列3 >= 行26列5 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[27, 3];
+        ljNum = arrRptData[27, 5];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行27列3 >= 行27列5 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[28, 3];
+        ljNum = arrRptData[28, 5];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行28列3 >= 行28列5 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[29, 3];
+        ljNum = arrRptData[29, 5];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行29列3 >= 行29列5 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[30, 3];
+        ljNum = arrRptData[30, 5];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行30列3 >= 行30列5 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[31, 3];
+        ljNum = arrRptData[31, 5];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行31列3 >= 行31列5 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        // Column 6 bound against column 3, same shape. Rows 6 and 19 are included, so a total can
+        // fail even when every sub-row passes if its vertical sums are also broken.
+        bjNum = arrRptData[6, 3];
+        ljNum = arrRptData[6, 6];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行6列3 >= 行6列6 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[7, 3];
+        ljNum = arrRptData[7, 6];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行7列3 >= 行7列6 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[8, 3];
+        ljNum = arrRptData[8, 6];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行8列3 >= 行8列6 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[9, 3];
+        ljNum = arrRptData[9, 6];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行9列3 >= 行9列6 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[10, 3];
+        ljNum = arrRptData[10, 6];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行10列3 >= 行10列6 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[11, 3];
+        ljNum = arrRptData[11, 6];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行11列3 >= 行11列6 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[12, 3];
+        ljNum = arrRptData[12, 6];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行12列3 >= 行12列6 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[13, 3];
+        ljNum = arrRptData[13, 6];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行13列3 >= 行13列6 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[14, 3];
+        ljNum = arrRptData[14, 6];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行14列3 >= 行14列6 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[15, 3];
+        ljNum = arrRptData[15, 6];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行15列3 >= 行15列6 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[16, 3];
+        ljNum = arrRptData[16, 6];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行16列3 >= 行16列6 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[17, 3];
+        ljNum = arrRptData[17, 6];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行17列3 >= 行17列6 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[18, 3];
+        ljNum = arrRptData[18, 6];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行18列3 >= 行18列6 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[19, 3];
+        ljNum = arrRptData[19, 6];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行19列3 >= 行19列6 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[20, 3];
+        ljNum = arrRptData[20, 6];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行20列3 >= 行20列6 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[21, 3];
+        ljNum = arrRptData[21, 6];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行21列3 >= 行21列6 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[22, 3];
+        ljNum = arrRptData[22, 6];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行22列3 >= 行22列6 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[23, 3];
+        ljNum = arrRptData[23, 6];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行23列3 >= 行23列6 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[24, 3];
+        ljNum = arrRptData[24, 6];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行24列3 >= 行24列6 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[25, 3];
+        ljNum = arrRptData[25, 6];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行25列3 >= 行25列6 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[26, 3];
+        ljNum = arrRptData[26, 6];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行26列3 >= 行26列6 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[27, 3];
+        ljNum = arrRptData[27, 6];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行27列3 >= 行27列6 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[28, 3];
+        ljNum = arrRptData[28, 6];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行28列3 >= 行28列6 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[29, 3];
+        ljNum = arrRptData[29, 6];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行29列3 >= 行29列6 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[30, 3];
+        ljNum = arrRptData[30, 6];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行30列3 >= 行30列6 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[31, 3];
+        ljNum = arrRptData[31, 6];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行31列3 >= 行31列6 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        // Column 7 bound against column 3. The combined 7+8+9 bound further down covers the same
+        // columns, so one oversized column can produce two lines.
+        bjNum = arrRptData[6, 3];
+        ljNum = arrRptData[6, 7];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行6列3 >= 行6列7 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[7, 3];
+        ljNum = arrRptData[7, 7];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行7列3 >= 行7列7 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[8, 3];
+        ljNum = arrRptData[8, 7];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行8列3 >= 行8列7 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[9, 3];
+        ljNum = arrRptData[9, 7];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行9列3 >= 行9列7 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[10, 3];
+        ljNum = arrRptData[10, 7];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行10列3 >= 行10列7 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[11, 3];
+        ljNum = arrRptData[11, 7];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行11列3 >= 行11列7 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[12, 3];
+        ljNum = arrRptData[12, 7];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行12列3 >= 行12列7 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[13, 3];
+        ljNum = arrRptData[13, 7];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行13列3 >= 行13列7 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[14, 3];
+        ljNum = arrRptData[14, 7];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行14列3 >= 行14列7 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[15, 3];
+        ljNum = arrRptData[15, 7];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行15列3 >= 行15列7 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[16, 3];
+        ljNum = arrRptData[16, 7];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行16列3 >= 行16列7 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[17, 3];
+        ljNum = arrRptData[17, 7];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行17列3 >= 行17列7 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[18, 3];
+        ljNum = arrRptData[18, 7];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行18列3 >= 行18列7 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[19, 3];
+        ljNum = arrRptData[19, 7];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行19列3 >= 行19列7 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[20, 3];
+        ljNum = arrRptData[20, 7];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行20列3 >= 行20列7 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[21, 3];
+        ljNum = arrRptData[21, 7];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行21列3 >= 行21列7 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[22, 3];
+        ljNum = arrRptData[22, 7];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行22列3 >= 行22列7 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[23, 3];
+        ljNum = arrRptData[23, 7];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行23列3 >= 行23列7 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[24, 3];
+        ljNum = arrRptData[24, 7];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行24列3 >= 行24列7 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[25, 3];
+        ljNum = arrRptData[25, 7];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行25列3 >= 行25列7 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[26, 3];
+        ljNum = arrRptData[26, 7];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行26列3 >= 行26列7 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[27, 3];
+        ljNum = arrRptData[27, 7];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行27列3 >= 行27列7 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[28, 3];
+        ljNum = arrRptData[28, 7];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行28列3 >= 行28列7 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[29, 3];
+        ljNum = arrRptData[29, 7];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行29列3 >= 行29列7 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[30, 3];
+        ljNum = arrRptData[30, 7];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行30列3 >= 行30列7 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[31, 3];
+        ljNum = arrRptData[31, 7];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行31列3 >= 行31列7 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        // Column 8 bound against column 3. Example: column 3 = 0 with column 8 = 1 fails as
+        // "(0>=1)".
+        bjNum = arrRptData[6, 3];
+        ljNum = arrRptData[6, 8];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行6列3 >= 行6列8 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[7, 3];
+        ljNum = arrRptData[7, 8];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行7列3 >= 行7列8 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[8, 3];
+        ljNum = arrRptData[8, 8];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行8列3 >= 行8列8 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[9, 3];
+        ljNum = arrRptData[9, 8];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行9列3 >= 行9列8 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[10, 3];
+        ljNum = arrRptData[10, 8];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行10列3 >= 行10列8 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[11, 3];
+        ljNum = arrRptData[11, 8];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行11列3 >= 行11列8 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[12, 3];
+        ljNum = arrRptData[12, 8];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行12列3 >= 行12列8 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[13, 3];
+        ljNum = arrRptData[13, 8];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行13列3 >= 行13列8 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[14, 3];
+        ljNum = arrRptData[14, 8];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行14列3 >= 行14列8 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[15, 3];
+        ljNum = arrRptData[15, 8];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行15列3 >= 行15列8 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[16, 3];
+        ljNum = arrRptData[16, 8];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行16列3 >= 行16列8 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[17, 3];
+        ljNum = arrRptData[17, 8];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行17列3 >= 行17列8 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[18, 3];
+        ljNum = arrRptData[18, 8];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行18列3 >= 行18列8 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[19, 3];
+        ljNum = arrRptData[19, 8];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行19列3 >= 行19列8 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[20, 3];
+        ljNum = arrRptData[20, 8];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行20列3 >= 行20列8 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[21, 3];
+        ljNum = arrRptData[21, 8];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行21列3 >= 行21列8 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[22, 3];
+        ljNum = arrRptData[22, 8];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行22列3 >= 行22列8 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[23, 3];
+        ljNum = arrRptData[23, 8];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行23列3 >= 行23列8 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[24, 3];
+        ljNum = arrRptData[24, 8];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行24列3 >= 行24列8 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[25, 3];
+        ljNum = arrRptData[25, 8];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行25列3 >= 行25列8 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[26, 3];
+        ljNum = arrRptData[26, 8];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行26列3 >= 行26列8 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[27, 3];
+        ljNum = arrRptData[27, 8];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行27列3 >= 行27列8 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[28, 3];
+        ljNum = arrRptData[28, 8];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行28列3 >= 行28列8 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[29, 3];
+        ljNum = arrRptData[29, 8];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行29列3 >= 行29列8 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[30, 3];
+        ljNum = arrRptData[30, 8];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行30列3 >= 行30列8 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[31, 3];
+        ljNum = arrRptData[31, 8];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行31列3 >= 行31列8 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        // Column 9 bound against column 3, the last member of the 7+8+9 group.
+        bjNum = arrRptData[6, 3];
+        ljNum = arrRptData[6, 9];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行6列3 >= 行6列9 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[7, 3];
+        ljNum = arrRptData[7, 9];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行7列3 >= 行7列9 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[8, 3];
+        ljNum = arrRptData[8, 9];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行8列3 >= 行8列9 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[9, 3];
+        ljNum = arrRptData[9, 9];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行9列3 >= 行9列9 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[10, 3];
+        ljNum = arrRptData[10, 9];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行10列3 >= 行10列9 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[11, 3];
+        ljNum = arrRptData[11, 9];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行11列3 >= 行11列9 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[12, 3];
+        ljNum = arrRptData[12, 9];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行12列3 >= 行12列9 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[13, 3];
+        ljNum = arrRptData[13, 9];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行13列3 >= 行13列9 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[14, 3];
+        ljNum = arrRptData[14, 9];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行14列3 >= 行14列9 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[15, 3];
+        ljNum = arrRptData[15, 9];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行15列3 >= 行15列9 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[16, 3];
+        ljNum = arrRptData[16, 9];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行16列3 >= 行16列9 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[17, 3];
+        ljNum = arrRptData[17, 9];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行17列3 >= 行17列9 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[18, 3];
+        ljNum = arrRptData[18, 9];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行18列3 >= 行18列9 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[19, 3];
+        ljNum = arrRptData[19, 9];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行19列3 >= 行19列9 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[20, 3];
+        ljNum = arrRptData[20, 9];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行20列3 >= 行20列9 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[21, 3];
+        ljNum = arrRptData[21, 9];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行21列3 >= 行21列9 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[22, 3];
+        ljNum = arrRptData[22, 9];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行22列3 >= 行22列9 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[23, 3];
+        ljNum = arrRptData[23, 9];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行23列3 >= 行23列9 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[24, 3];
+        ljNum = arrRptData[24, 9];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行24列3 >= 行24列9 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[25, 3];
+        ljNum = arrRptData[25, 9];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行25列3 >= 行25列9 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[26, 3];
+        ljNum = arrRptData[26, 9];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行26列3 >= 行26列9 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[27, 3];
+        ljNum = arrRptData[27, 9];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行27列3 >= 行27列9 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[28, 3];
+        ljNum = arrRptData[28, 9];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行28列3 >= 行28列9 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[29, 3];
+        ljNum = arrRptData[29, 9];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行29列3 >= 行29列9 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[30, 3];
+        ljNum = arrRptData[30, 9];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行30列3 >= 行30列9 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[31, 3];
+        ljNum = arrRptData[31, 9];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行31列3 >= 行31列9 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        // Column 10 bound against column 3, the last single-column bound. Column 10 takes part in
+        // no sum across the row.
+        bjNum = arrRptData[6, 3];
+        ljNum = arrRptData[6, 10];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行6列3 >= 行6列10 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[7, 3];
+        ljNum = arrRptData[7, 10];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行7列3 >= 行7列10 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[8, 3];
+        ljNum = arrRptData[8, 10];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行8列3 >= 行8列10 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[9, 3];
+        ljNum = arrRptData[9, 10];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行9列3 >= 行9列10 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[10, 3];
+        ljNum = arrRptData[10, 10];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行10列3 >= 行10列10 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[11, 3];
+        ljNum = arrRptData[11, 10];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行11列3 >= 行11列10 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[12, 3];
+        ljNum = arrRptData[12, 10];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行12列3 >= 行12列10 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[13, 3];
+        ljNum = arrRptData[13, 10];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行13列3 >= 行13列10 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[14, 3];
+        ljNum = arrRptData[14, 10];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行14列3 >= 行14列10 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[15, 3];
+        ljNum = arrRptData[15, 10];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行15列3 >= 行15列10 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[16, 3];
+        ljNum = arrRptData[16, 10];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行16列3 >= 行16列10 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[17, 3];
+        ljNum = arrRptData[17, 10];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行17列3 >= 行17列10 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[18, 3];
+        ljNum = arrRptData[18, 10];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行18列3 >= 行18列10 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[19, 3];
+        ljNum = arrRptData[19, 10];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行19列3 >= 行19列10 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[20, 3];
+        ljNum = arrRptData[20, 10];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行20列3 >= 行20列10 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[21, 3];
+        ljNum = arrRptData[21, 10];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行21列3 >= 行21列10 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[22, 3];
+        ljNum = arrRptData[22, 10];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行22列3 >= 行22列10 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[23, 3];
+        ljNum = arrRptData[23, 10];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行23列3 >= 行23列10 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[24, 3];
+        ljNum = arrRptData[24, 10];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行24列3 >= 行24列10 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[25, 3];
+        ljNum = arrRptData[25, 10];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行25列3 >= 行25列10 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[26, 3];
+        ljNum = arrRptData[26, 10];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行26列3 >= 行26列10 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[27, 3];
+        ljNum = arrRptData[27, 10];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行27列3 >= 行27列10 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[28, 3];
+        ljNum = arrRptData[28, 10];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行28列3 >= 行28列10 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[29, 3];
+        ljNum = arrRptData[29, 10];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行29列3 >= 行29列10 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[30, 3];
+        ljNum = arrRptData[30, 10];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行30列3 >= 行30列10 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[31, 3];
+        ljNum = arrRptData[31, 10];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行31列3 >= 行31列10 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        // Column 3 must cover columns 7, 8 and 9 together. With non-negative figures this is
+        // stricter than the single-column bounds above, yet those are still run, so a column over
+        // the limit on its own gets its own line besides this one. Example: column 3 = 100 with
+        // 40, 35 and 30 passes each single bound but fails here as " 行6列3 >=( 行6列7 + 行6列8 + 行6列9
+        // )(100>=105)".
+        bjNum = arrRptData[6, 3];
+        ljNum = arrRptData[6, 7] + arrRptData[6, 8] + arrRptData[6, 9];
+        if (bjNum < ljNum)
+        {
+            // No space between ">=" and "(" here, unlike the single-column bounds; the label text
+            // differs between rule kinds and should not be matched by a fixed pattern.
+            strResult = strResult + " 行6列3 >=( 行6列7 + 行6列8 + 行6列9 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[7, 3];
+        ljNum = arrRptData[7, 7] + arrRptData[7, 8] + arrRptData[7, 9];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行7列3 >=( 行7列7 + 行7列8 + 行7列9 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[8, 3];
+        ljNum = arrRptData[8, 7] + arrRptData[8, 8] + arrRptData[8, 9];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行8列3 >=( 行8列7 + 行8列8 + 行8列9 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[9, 3];
+        ljNum = arrRptData[9, 7] + arrRptData[9, 8] + arrRptData[9, 9];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行9列3 >=( 行9列7 + 行9列8 + 行9列9 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[10, 3];
+        ljNum = arrRptData[10, 7] + arrRptData[10, 8] + arrRptData[10, 9];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行10列3 >=( 行10列7 + 行10列8 + 行10列9 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[11, 3];
+        ljNum = arrRptData[11, 7] + arrRptData[11, 8] + arrRptData[11, 9];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行11列3 >=( 行11列7 + 行11列8 + 行11列9 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[12, 3];
+        ljNum = arrRptData[12, 7] + arrRptData[12, 8] + arrRptData[12, 9];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行12列3 >=( 行12列7 + 行12列8 + 行12列9 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[13, 3];
+        ljNum = arrRptData[13, 7] + arrRptData[13, 8] + arrRptData[13, 9];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行13列3 >=( 行13列7 + 行13列8 + 行13列9 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[14, 3];
+        ljNum = arrRptData[14, 7] + arrRptData[14, 8] + arrRptData[14, 9];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行14列3 >=( 行14列7 + 行14列8 + 行14列9 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[15, 3];
+        ljNum = arrRptData[15, 7] + arrRptData[15, 8] + arrRptData[15, 9];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行15列3 >=( 行15列7 + 行15列8 + 行15列9 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[16, 3];
+        ljNum = arrRptData[16, 7] + arrRptData[16, 8] + arrRptData[16, 9];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行16列3 >=( 行16列7 + 行16列8 + 行16列9 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[17, 3];
+        ljNum = arrRptData[17, 7] + arrRptData[17, 8] + arrRptData[17, 9];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行17列3 >=( 行17列7 + 行17列8 + 行17列9 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[18, 3];
+        ljNum = arrRptData[18, 7] + arrRptData[18, 8] + arrRptData[18, 9];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行18列3 >=( 行18列7 + 行18列8 + 行18列9 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+        // Row 19 gets the combined bound like every other row; the rule does not tell totals and
+        // sub-rows apart.
+        bjNum = arrRptData[19, 3];
+        ljNum = arrRptData[19, 7] + arrRptData[19, 8] + arrRptData[19, 9];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行19列3 >=( 行19列7 + 行19列8 + 行19列9 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[20, 3];
+        ljNum = arrRptData[20, 7] + arrRptData[20, 8] + arrRptData[20, 9];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行20列3 >=( 行20列7 + 行20列8 + 行20列9 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[21, 3];
+        ljNum = arrRptData[21, 7] + arrRptData[21, 8] + arrRptData[21, 9];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行21列3 >=( 行21列7 + 行21列8 + 行21列9 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[22, 3];
+        ljNum = arrRptData[22, 7] + arrRptData[22, 8] + arrRptData[22, 9];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行22列3 >=( 行22列7 + 行22列8 + 行22列9 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[23, 3];
+        ljNum = arrRptData[23, 7] + arrRptData[23, 8] + arrRptData[23, 9];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行23列3 >=( 行23列7 + 行23列8 + 行23列9 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[24, 3];
+        ljNum = arrRptData[24, 7] + arrRptData[24, 8] + arrRptData[24, 9];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行24列3 >=( 行24列7 + 行24列8 + 行24列9 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[25, 3];
+        ljNum = arrRptData[25, 7] + arrRptData[25, 8] + arrRptData[25, 9];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行25列3 >=( 行25列7 + 行25列8 + 行25列9 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[26, 3];
+        ljNum = arrRptData[26, 7] + arrRptData[26, 8] + arrRptData[26, 9];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行26列3 >=( 行26列7 + 行26列8 + 行26列9 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[27, 3];
+        ljNum = arrRptData[27, 7] + arrRptData[27, 8] + arrRptData[27, 9];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行27列3 >=( 行27列7 + 行27列8 + 行27列9 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[28, 3];
+        ljNum = arrRptData[28, 7] + arrRptData[28, 8] + arrRptData[28, 9];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行28列3 >=( 行28列7 + 行28列8 + 行28列9 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[29, 3];
+        ljNum = arrRptData[29, 7] + arrRptData[29, 8] + arrRptData[29, 9];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行29列3 >=( 行29列7 + 行29列8 + 行29列9 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[30, 3];
+        ljNum = arrRptData[30, 7] + arrRptData[30, 8] + arrRptData[30, 9];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行30列3 >=( 行30列7 + 行30列8 + 行30列9 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[31, 3];
+        ljNum = arrRptData[31, 7] + arrRptData[31, 8] + arrRptData[31, 9];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行31列3 >=( 行31列7 + 行31列8 + 行31列9 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+        // Columns 11 to 14 must add up exactly to column 3. Together with the 15–18 and 19–28
+        // rules below, column 3 is split three different ways, and each split must reproduce it
+        // exactly: 100 = 60 + 25 + 10 + 5.
+        bjNum = arrRptData[6, 3];
+        ljNum = arrRptData[6, 11] + arrRptData[6, 12] + arrRptData[6, 13] + arrRptData[6, 14];
+        if (bjNum != ljNum)
+        {
+            // Example for this split: column 3 = 100 with 60, 25, 10 and 4 prints " 行6列3 =( 行6列11
+            // + 行6列12 + 行6列13 + 行6列14 )(100==99)".
+            strResult = strResult + " 行6列3 =( 行6列11 + 行6列12 + 行6列13 + 行6列14 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[7, 3];
+        ljNum = arrRptData[7, 11] + arrRptData[7, 12] + arrRptData[7, 13] + arrRptData[7, 14];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行7列3 =( 行7列11 + 行7列12 + 行7列13 + 行7列14 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[8, 3];
+        ljNum = arrRptData[8, 11] + arrRptData[8, 12] + arrRptData[8, 13] + arrRptData[8, 14];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行8列3 =( 行8列11 + 行8列12 + 行8列13 + 行8列14 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[9, 3];
+        ljNum = arrRptData[9, 11] + arrRptData[9, 12] + arrRptData[9, 13] + arrRptData[9, 14];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行9列3 =( 行9列11 + 行9列12 + 行9列13 + 行9列14 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[10, 3];
+        ljNum = arrRptData[10, 11] + arrRptData[10, 12] + arrRptData[10, 13] + arrRptData[10, 14];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行10列3 =( 行10列11 + 行10列12 + 行10列13 + 行10列14 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[11, 3];
+        ljNum = arrRptData[11, 11] + arrRptData[11, 12] + arrRptData[11, 13] + arrRptData[11, 14];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行11列3 =( 行11列11 + 行11列12 + 行11列13 + 行11列14 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[12, 3];
+        ljNum = arrRptData[12, 11] + arrRptData[12, 12] + arrRptData[12, 13] + arrRptData[12, 14];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行12列3 =( 行12列11 + 行12列12 + 行12列13 + 行12列14 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[13, 3];
+        ljNum = arrRptData[13, 11] + arrRptData[13, 12] + arrRptData[13, 13] + arrRptData[13, 14];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行13列3 =( 行13列11 + 行13列12 + 行13列13 + 行13列14 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[14, 3];
+        ljNum = arrRptData[14, 11] + arrRptData[14, 12] + arrRptData[14, 13] + arrRptData[14, 14];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行14列3 =( 行14列11 + 行14列12 + 行14列13 + 行14列14 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[15, 3];
+        ljNum = arrRptData[15, 11] + arrRptData[15, 12] + arrRptData[15, 13] + arrRptData[15, 14];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行15列3 =( 行15列11 + 行15列12 + 行15列13 + 行15列14 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[16, 3];
+        ljNum = arrRptData[16, 11] + arrRptData[16, 12] + arrRptData[16, 13] + arrRptData[16, 14];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行16列3 =( 行16列11 + 行16列12 + 行16列13 + 行16列14 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[17, 3];
+        ljNum = arrRptData[17, 11] + arrRptData[17, 12] + arrRptData[17, 13] + arrRptData[17, 14];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行17列3 =( 行17列11 + 行17列12 + 行17列13 + 行17列14 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[18, 3];
+        ljNum = arrRptData[18, 11] + arrRptData[18, 12] + arrRptData[18, 13] + arrRptData[18, 14];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行18列3 =( 行18列11 + 行18列12 + 行18列13 + 行18列14 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[19, 3];
+        ljNum = arrRptData[19, 11] + arrRptData[19, 12] + arrRptData[19, 13] + arrRptData[19, 14];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行19列3 =( 行19列11 + 行19列12 + 行19列13 + 行19列14 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[20, 3];
+        ljNum = arrRptData[20, 11] + arrRptData[20, 12] + arrRptData[20, 13] + arrRptData[20, 14];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行20列3 =( 行20列11 + 行20列12 + 行20列13 + 行20列14 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[21, 3];
+        ljNum = arrRptData[21, 11] + arrRptData[21, 12] + arrRptData[21, 13] + arrRptData[21, 14];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行21列3 =( 行21列11 + 行21列12 + 行21列13 + 行21列14 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[22, 3];
+        ljNum = arrRptData[22, 11] + arrRptData[22, 12] + arrRptData[22, 13] + arrRptData[22, 14];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行22列3 =( 行22列11 + 行22列12 + 行22列13 + 行22列14 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[23, 3];
+        ljNum = arrRptData[23, 11] + arrRptData[23, 12] + arrRptData[23, 13] + arrRptData[23, 14];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行23列3 =( 行23列11 + 行23列12 + 行23列13 + 行23列14 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[24, 3];
+        ljNum = arrRptData[24, 11] + arrRptData[24, 12] + arrRptData[24, 13] + arrRptData[24, 14];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行24列3 =( 行24列11 + 行24列12 + 行24列13 + 行24列14 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[25, 3];
+        ljNum = arrRptData[25, 11] + arrRptData[25, 12] + arrRptData[25, 13] + arrRptData[25, 14];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行25列3 =( 行25列11 + 行25列12 + 行25列13 + 行25列14 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[26, 3];
+        ljNum = arrRptData[26, 11] + arrRptData[26, 12] + arrRptData[26, 13] + arrRptData[26, 14];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行26列3 =( 行26列11 + 行26列12 + 行26列13 + 行26列14 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[27, 3];
+        ljNum = arrRptData[27, 11] + arrRptData[27, 12] + arrRptData[27, 13] + arrRptData[27, 14];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行27列3 =( 行27列11 + 行27列12 + 行27列13 + 行27列14 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[28, 3];
+        ljNum = arrRptData[28, 11] + arrRptData[28, 12] + arrRptData[28, 13] + arrRptData[28, 14];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行28列3 =( 行28列11 + 行28列12 + 行28列13 + 行28列14 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[29, 3];
+        ljNum = arrRptData[29, 11] + arrRptData[29, 12] + arrRptData[29, 13] + arrRptData[29, 14];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行29列3 =( 行29列11 + 行29列12 + 行29列13 + 行29列14 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[30, 3];
+        ljNum = arrRptData[30, 11] + arrRptData[30, 12] + arrRptData[30, 13] + arrRptData[30, 14];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行30列3 =( 行30列11 + 行30列12 + 行30列13 + 行30列14 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[31, 3];
+        ljNum = arrRptData[31, 11] + arrRptData[31, 12] + arrRptData[31, 13] + arrRptData[31, 14];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行31列3 =( 行31列11 + 行31列12 + 行31列13 + 行31列14 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        // Second exact split of column 3. When both this rule and the 11–14 rule pass for a row,
+        // the two groups have the same total, which is what makes the prefix comparisons further
+        // down meaningful.
+        bjNum = arrRptData[6, 3];
+        ljNum = arrRptData[6, 15] + arrRptData[6, 16] + arrRptData[6, 17] + arrRptData[6, 18];
+        if (bjNum != ljNum)
+        {
+            // Example: column 3 = 40 with 10, 10, 10 and 10 passes; changing column 18 to 11
+            // prints "(40==41)".
+            strResult = strResult + " 行6列3 =( 行6列15 + 行6列16 + 行6列17 + 行6列18 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[7, 3];
+        ljNum = arrRptData[7, 15] + arrRptData[7, 16] + arrRptData[7, 17] + arrRptData[7, 18];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行7列3 =( 行7列15 + 行7列16 + 行7列17 + 行7列18 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[8, 3];
+        ljNum = arrRptData[8, 15] + arrRptData[8, 16] + arrRptData[8, 17] + arrRptData[8, 18];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行8列3 =( 行8列15 + 行8列16 + 行8列17 + 行8列18 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[9, 3];
+        ljNum = arrRptData[9, 15] + arrRptData[9, 16] + arrRptData[9, 17] + arrRptData[9, 18];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行9列3 =( 行9列15 + 行9列16 + 行9列17 + 行9列18 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[10, 3];
+        ljNum = arrRptData[10, 15] + arrRptData[10, 16] + arrRptData[10, 17] + arrRptData[10, 18];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行10列3 =( 行10列15 + 行10列16 + 行10列17 + 行10列18 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[11, 3];
+        ljNum = arrRptData[11, 15] + arrRptData[11, 16] + arrRptData[11, 17] + arrRptData[11, 18];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行11列3 =( 行11列15 + 行11列16 + 行11列17 + 行11列18 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[12, 3];
+        ljNum = arrRptData[12, 15] + arrRptData[12, 16] + arrRptData[12, 17] + arrRptData[12, 18];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行12列3 =( 行12列15 + 行12列16 + 行12列17 + 行12列18 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[13, 3];
+        ljNum = arrRptData[13, 15] + arrRptData[13, 16] + arrRptData[13, 17] + arrRptData[13, 18];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行13列3 =( 行13列15 + 行13列16 + 行13列17 + 行13列18 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[14, 3];
+        ljNum = arrRptData[14, 15] + arrRptData[14, 16] + arrRptData[14, 17] + arrRptData[14, 18];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行14列3 =( 行14列15 + 行14列16 + 行14列17 + 行14列18 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[15, 3];
+        ljNum = arrRptData[15, 15] + arrRptData[15, 16] + arrRptData[15, 17] + arrRptData[15, 18];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行15列3 =( 行15列15 + 行15列16 + 行15列17 + 行15列18 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[16, 3];
+        ljNum = arrRptData[16, 15] + arrRptData[16, 16] + arrRptData[16, 17] + arrRptData[16, 18];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行16列3 =( 行16列15 + 行16列16 + 行16列17 + 行16列18 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[17, 3];
+        ljNum = arrRptData[17, 15] + arrRptData[17, 16] + arrRptData[17, 17] + arrRptData[17, 18];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行17列3 =( 行17列15 + 行17列16 + 行17列17 + 行17列18 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[18, 3];
+        ljNum = arrRptData[18, 15] + arrRptData[18, 16] + arrRptData[18, 17] + arrRptData[18, 18];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行18列3 =( 行18列15 + 行18列16 + 行18列17 + 行18列18 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[19, 3];
+        ljNum = arrRptData[19, 15] + arrRptData[19, 16] + arrRptData[19, 17] + arrRptData[19, 18];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行19列3 =( 行19列15 + 行19列16 + 行19列17 + 行19列18 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[20, 3];
+        ljNum = arrRptData[20, 15] + arrRptData[20, 16] + arrRptData[20, 17] + arrRptData[20, 18];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行20列3 =( 行20列15 + 行20列16 + 行20列17 + 行20列18 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[21, 3];
+        ljNum = arrRptData[21, 15] + arrRptData[21, 16] + arrRptData[21, 17] + arrRptData[21, 18];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行21列3 =( 行21列15 + 行21列16 + 行21列17 + 行21列18 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[22, 3];
+        ljNum = arrRptData[22, 15] + arrRptData[22, 16] + arrRptData[22, 17] + arrRptData[22, 18];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行22列3 =( 行22列15 + 行22列16 + 行22列17 + 行22列18 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[23, 3];
+        ljNum = arrRptData[23, 15] + arrRptData[23, 16] + arrRptData[23, 17] + arrRptData[23, 18];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行23列3 =( 行23列15 + 行23列16 + 行23列17 + 行23列18 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[24, 3];
+        ljNum = arrRptData[24, 15] + arrRptData[24, 16] + arrRptData[24, 17] + arrRptData[24, 18];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行24列3 =( 行24列15 + 行24列16 + 行24列17 + 行24列18 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[25, 3];
+        ljNum = arrRptData[25, 15] + arrRptData[25, 16] + arrRptData[25, 17] + arrRptData[25, 18];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行25列3 =( 行25列15 + 行25列16 + 行25列17 + 行25列18 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[26, 3];
+        ljNum = arrRptData[26, 15] + arrRptData[26, 16] + arrRptData[26, 17] + arrRptData[26, 18];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行26列3 =( 行26列15 + 行26列16 + 行26列17 + 行26列18 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[27, 3];
+        ljNum = arrRptData[27, 15] + arrRptData[27, 16] + arrRptData[27, 17] + arrRptData[27, 18];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行27列3 =( 行27列15 + 行27列16 + 行27列17 + 行27列18 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[28, 3];
+        ljNum = arrRptData[28, 15] + arrRptData[28, 16] + arrRptData[28, 17] + arrRptData[28, 18];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行28列3 =( 行28列15 + 行28列16 + 行28列17 + 行28列18 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[29, 3];
+        ljNum = arrRptData[29, 15] + arrRptData[29, 16] + arrRptData[29, 17] + arrRptData[29, 18];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行29列3 =( 行29列15 + 行29列16 + 行29列17 + 行29列18 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[30, 3];
+        ljNum = arrRptData[30, 15] + arrRptData[30, 16] + arrRptData[30, 17] + arrRptData[30, 18];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行30列3 =( 行30列15 + 行30列16 + 行30列17 + 行30列18 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[31, 3];
+        ljNum = arrRptData[31, 15] + arrRptData[31, 16] + arrRptData[31, 17] + arrRptData[31, 18];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行31列3 =( 行31列15 + 行31列16 + 行31列17 + 行31列18 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        // Ten columns, 19 through 28, form the third exact split of column 3. Overflow in this sum
+        // throws, just as in the column totals above.
+        bjNum = arrRptData[6, 3];
+        ljNum = arrRptData[6, 19] + arrRptData[6, 20] + arrRptData[6, 21] + arrRptData[6, 22] + arrRptData[6, 23] + arrRptData[6, 24] + arrRptData[6, 25] + arrRptData[6, 26] + arrRptData[6, 27] + arrRptData[6, 28];
+        if (bjNum != ljNum)
+        {
+            // Example: column 3 = 10 with columns 19 to 28 at 1 each passes; any one column at 2
+            // prints "(10==11)".
+            strResult = strResult + " 行6列3 =( 行6列19 + 行6列20 + 行6列21 + 行6列22 + 行6列23 + 行6列24 + 行6列25 + 行6列26 + 行6列27 + 行6列28 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[7, 3];
+        ljNum = arrRptData[7, 19] + arrRptData[7, 20] + arrRptData[7, 21] + arrRptData[7, 22] + arrRptData[7, 23] + arrRptData[7, 24] + arrRptData[7, 25] + arrRptData[7, 26] + arrRptData[7, 27] + arrRptData[7, 28];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行7列3 =( 行7列19 + 行7列20 + 行7列21 + 行7列22 + 行7列23 + 行7列24 + 行7列25 + 行7列26 + 行7列27 + 行7列28 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[8, 3];
+        ljNum = arrRptData[8, 19] + arrRptData[8, 20] + arrRptData[8, 21] + arrRptData[8, 22] + arrRptData[8, 23] + arrRptData[8, 24] + arrRptData[8, 25] + arrRptData[8, 26] + arrRptData[8, 27] + arrRptData[8, 28];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行8列3 =( 行8列19 + 行8列20 + 行8列21 + 行8列22 + 行8列23 + 行8列24 + 行8列25 + 行8列26 + 行8列27 + 行8列28 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[9, 3];
+        ljNum = arrRptData[9, 19] + arrRptData[9, 20] + arrRptData[9, 21] + arrRptData[9, 22] + arrRptData[9, 23] + arrRptData[9, 24] + arrRptData[9, 25] + arrRptData[9, 26] + arrRptData[9, 27] + arrRptData[9, 28];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行9列3 =( 行9列19 + 行9列20 + 行9列21 + 行9列22 + 行9列23 + 行9列24 + 行9列25 + 行9列26 + 行9列27 + 行9列28 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[10, 3];
+        ljNum = arrRptData[10, 19] + arrRptData[10, 20] + arrRptData[10, 21] + arrRptData[10, 22] + arrRptData[10, 23] + arrRptData[10, 24] + arrRptData[10, 25] + arrRptData[10, 26] + arrRptData[10, 27] + arrRptData[10, 28];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行10列3 =( 行10列19 + 行10列20 + 行10列21 + 行10列22 + 行10列23 + 行10列24 + 行10列25 + 行10列26 + 行10列27 + 行10列28 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[11, 3];
+        ljNum = arrRptData[11, 19] + arrRptData[11, 20] + arrRptData[11, 21] + arrRptData[11, 22] + arrRptData[11, 23] + arrRptData[11, 24] + arrRptData[11, 25] + arrRptData[11, 26] + arrRptData[11, 27] + arrRptData[11, 28];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行11列3 =( 行11列19 + 行11列20 + 行11列21 + 行11列22 + 行11列23 + 行11列24 + 行11列25 + 行11列26 + 行11列27 + 行11列28 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[12, 3];
+        ljNum = arrRptData[12, 19] + arrRptData[12, 20] + arrRptData[12, 21] + arrRptData[12, 22] + arrRptData[12, 23] + arrRptData[12, 24] + arrRptData[12, 25] + arrRptData[12, 26] + arrRptData[12, 27] + arrRptData[12, 28];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行12列3 =( 行12列19 + 行12列20 + 行12列21 + 行12列22 + 行12列23 + 行12列24 + 行12列25 + 行12列26 + 行12列27 + 行12列28 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[13, 3];
+        ljNum = arrRptData[13, 19] + arrRptData[13, 20] + arrRptData[13, 21] + arrRptData[13, 22] + arrRptData[13, 23] + arrRptData[13, 24] + arrRptData[13, 25] + arrRptData[13, 26] + arrRptData[13, 27] + arrRptData[13, 28];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行13列3 =( 行13列19 + 行13列20 + 行13列21 + 行13列22 + 行13列23 + 行13列24 + 行13列25 + 行13列26 + 行13列27 + 行13列28 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[14, 3];
+        ljNum = arrRptData[14, 19] + arrRptData[14, 20] + arrRptData[14, 21] + arrRptData[14, 22] + arrRptData[14, 23] + arrRptData[14, 24] + arrRptData[14, 25] + arrRptData[14, 26] + arrRptData[14, 27] + arrRptData[14, 28];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行14列3 =( 行14列19 + 行14列20 + 行14列21 + 行14列22 + 行14列23 + 行14列24 + 行14列25 + 行14列26 + 行14列27 + 行14列28 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[15, 3];
+        ljNum = arrRptData[15, 19] + arrRptData[15, 20] + arrRptData[15, 21] + arrRptData[15, 22] + arrRptData[15, 23] + arrRptData[15, 24] + arrRptData[15, 25] + arrRptData[15, 26] + arrRptData[15, 27] + arrRptData[15, 28];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行15列3 =( 行15列19 + 行15列20 + 行15列21 + 行15列22 + 行15列23 + 行15列24 + 行15列25 + 行15列26 + 行15列27 + 行15列28 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[16, 3];
+        ljNum = arrRptData[16, 19] + arrRptData[16, 20] + arrRptData[16, 21] + arrRptData[16, 22] + arrRptData[16, 23] + arrRptData[16, 24] + arrRptData[16, 25] + arrRptData[16, 26] + arrRptData[16, 27] + arrRptData[16, 28];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行16列3 =( 行16列19 + 行16列20 + 行16列21 + 行16列22 + 行16列23 + 行16列24 + 行16列25 + 行16列26 + 行16列27 + 行16列28 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[17, 3];
+        ljNum = arrRptData[17, 19] + arrRptData[17, 20] + arrRptData[17, 21] + arrRptData[17, 22] + arrRptData[17, 23] + arrRptData[17, 24] + arrRptData[17, 25] + arrRptData[17, 26] + arrRptData[17, 27] + arrRptData[17, 28];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行17列3 =( 行17列19 + 行17列20 + 行17列21 + 行17列22 + 行17列23 + 行17列24 + 行17列25 + 行17列26 + 行17列27 + 行17列28 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[18, 3];
+        ljNum = arrRptData[18, 19] + arrRptData[18, 20] + arrRptData[18, 21] + arrRptData[18, 22] + arrRptData[18, 23] + arrRptData[18, 24] + arrRptData[18, 25] + arrRptData[18, 26] + arrRptData[18, 27] + arrRptData[18, 28];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行18列3 =( 行18列19 + 行18列20 + 行18列21 + 行18列22 + 行18列23 + 行18列24 + 行18列25 + 行18列26 + 行18列27 + 行18列28 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[19, 3];
+        ljNum = arrRptData[19, 19] + arrRptData[19, 20] + arrRptData[19, 21] + arrRptData[19, 22] + arrRptData[19, 23] + arrRptData[19, 24] + arrRptData[19, 25] + arrRptData[19, 26] + arrRptData[19, 27] + arrRptData[19, 28];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行19列3 =( 行19列19 + 行19列20 + 行19列21 + 行19列22 + 行19列23 + 行19列24 + 行19列25 + 行19列26 + 行19列27 + 行19列28 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[20, 3];
+        ljNum = arrRptData[20, 19] + arrRptData[20, 20] + arrRptData[20, 21] + arrRptData[20, 22] + arrRptData[20, 23] + arrRptData[20, 24] + arrRptData[20, 25] + arrRptData[20, 26] + arrRptData[20, 27] + arrRptData[20, 28];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行20列3 =( 行20列19 + 行20列20 + 行20列21 + 行20列22 + 行20列23 + 行20列24 + 行20列25 + 行20列26 + 行20列27 + 行20列28 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[21, 3];
+        ljNum = arrRptData[21, 19] + arrRptData[21, 20] + arrRptData[21, 21] + arrRptData[21, 22] + arrRptData[21, 23] + arrRptData[21, 24] + arrRptData[21, 25] + arrRptData[21, 26] + arrRptData[21, 27] + arrRptData[21, 28];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行21列3 =( 行21列19 + 行21列20 + 行21列21 + 行21列22 + 行21列23 + 行21列24 + 行21列25 + 行21列26 + 行21列27 + 行21列28 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[22, 3];
+        ljNum = arrRptData[22, 19] + arrRptData[22, 20] + arrRptData[22, 21] + arrRptData[22, 22] + arrRptData[22, 23] + arrRptData[22, 24] + arrRptData[22, 25] + arrRptData[22, 26] + arrRptData[22, 27] + arrRptData[22, 28];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行22列3 =( 行22列19 + 行22列20 + 行22列21 + 行22列22 + 行22列23 + 行22列24 + 行22列25 + 行22列26 + 行22列27 + 行22列28 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[23, 3];
+        ljNum = arrRptData[23, 19] + arrRptData[23, 20] + arrRptData[23, 21] + arrRptData[23, 22] + arrRptData[23, 23] + arrRptData[23, 24] + arrRptData[23, 25] + arrRptData[23, 26] + arrRptData[23, 27] + arrRptData[23, 28];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行23列3 =( 行23列19 + 行23列20 + 行23列21 + 行23列22 + 行23列23 + 行23列24 + 行23列25 + 行23列26 + 行23列27 + 行23列28 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[24, 3];
+        ljNum = arrRptData[24, 19] + arrRptData[24, 20] + arrRptData[24, 21] + arrRptData[24, 22] + arrRptData[24, 23] + arrRptData[24, 24] + arrRptData[24, 25] + arrRptData[24, 26] + arrRptData[24, 27] + arrRptData[24, 28];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行24列3 =( 行24列19 + 行24列20 + 行24列21 + 行24列22 + 行24列23 + 行24列24 + 行24列25 + 行24列26 + 行24列27 + 行24列28 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[25, 3];
+        ljNum = arrRptData[25, 19] + arrRptData[25, 20] + arrRptData[25, 21] + arrRptData[25, 22] + arrRptData[25, 23] + arrRptData[25, 24] + arrRptData[25, 25] + arrRptData[25, 26] + arrRptData[25, 27] + arrRptData[25, 28];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行25列3 =( 行25列19 + 行25列20 + 行25列21 + 行25列22 + 行25列23 + 行25列24 + 行25列25 + 行25列26 + 行25列27 + 行25列28 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[26, 3];
+        ljNum = arrRptData[26, 19] + arrRptData[26, 20] + arrRptData[26, 21] + arrRptData[26, 22] + arrRptData[26, 23] + arrRptData[26, 24] + arrRptData[26, 25] + arrRptData[26, 26] + arrRptData[26, 27] + arrRptData[26, 28];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行26列3 =( 行26列19 + 行26列20 + 行26列21 + 行26列22 + 行26列23 + 行26列24 + 行26列25 + 行26列26 + 行26列27 + 行26列28 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[27, 3];
+        ljNum = arrRptData[27, 19] + arrRptData[27, 20] + arrRptData[27, 21] + arrRptData[27, 22] + arrRptData[27, 23] + arrRptData[27, 24] + arrRptData[27, 25] + arrRptData[27, 26] + arrRptData[27, 27] + arrRptData[27, 28];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行27列3 =( 行27列19 + 行27列20 + 行27列21 + 行27列22 + 行27列23 + 行27列24 + 行27列25 + 行27列26 + 行27列27 + 行27列28 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[28, 3];
+        ljNum = arrRptData[28, 19] + arrRptData[28, 20] + arrRptData[28, 21] + arrRptData[28, 22] + arrRptData[28, 23] + arrRptData[28, 24] + arrRptData[28, 25] + arrRptData[28, 26] + arrRptData[28, 27] + arrRptData[28, 28];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行28列3 =( 行28列19 + 行28列20 + 行28列21 + 行28列22 + 行28列23 + 行28列24 + 行28列25 + 行28列26 + 行28列27 + 行28列28 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[29, 3];
+        ljNum = arrRptData[29, 19] + arrRptData[29, 20] + arrRptData[29, 21] + arrRptData[29, 22] + arrRptData[29, 23] + arrRptData[29, 24] + arrRptData[29, 25] + arrRptData[29, 26] + arrRptData[29, 27] + arrRptData[29, 28];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行29列3 =( 行29列19 + 行29列20 + 行29列21 + 行29列22 + 行29列23 + 行29列24 + 行29列25 + 行29列26 + 行29列27 + 行29列28 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[30, 3];
+        ljNum = arrRptData[30, 19] + arrRptData[30, 20] + arrRptData[30, 21] + arrRptData[30, 22] + arrRptData[30, 23] + arrRptData[30, 24] + arrRptData[30, 25] + arrRptData[30, 26] + arrRptData[30, 27] + arrRptData[30, 28];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行30列3 =( 行30列19 + 行30列20 + 行30列21 + 行30列22 + 行30列23 + 行30列24 + 行30列25 + 行30列26 + 行30列27 + 行30列28 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[31, 3];
+        ljNum = arrRptData[31, 19] + arrRptData[31, 20] + arrRptData[31, 21] + arrRptData[31, 22] + arrRptData[31, 23] + arrRptData[31, 24] + arrRptData[31, 25] + arrRptData[31, 26] + arrRptData[31, 27] + arrRptData[31, 28];
+        if (bjNum != ljNum)
+        {
+            strResult = strResult + " 行31列3 =( 行31列19 + 行31列20 + 行31列21 + 行31列22 + 行31列23 + 行31列24 + 行31列25 + 行31列26 + 行31列27 + 行31列28 )" + "(" + bjNum.ToString() + "==" + ljNum.ToString() + ")" + "\r\n";
+        }
+        // Column 11 must be at least column 15. This opens a run of growing prefix comparisons
+        // between the 11–14 split and the 15–18 split: one column each here, then two, then three.
+        bjNum = arrRptData[6, 11];
+        ljNum = arrRptData[6, 15];
+        if (bjNum < ljNum)
+        {
+            // Example: 行6列11 = 30 and 行6列15 = 45 print " 行6列11 >= 行6列15 (30>=45)".
+            strResult = strResult + " 行6列11 >= 行6列15 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[7, 11];
+        ljNum = arrRptData[7, 15];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行7列11 >= 行7列15 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[8, 11];
+        ljNum = arrRptData[8, 15];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行8列11 >= 行8列15 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[9, 11];
+        ljNum = arrRptData[9, 15];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行9列11 >= 行9列15 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[10, 11];
+        ljNum = arrRptData[10, 15];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行10列11 >= 行10列15 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[11, 11];
+        ljNum = arrRptData[11, 15];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行11列11 >= 行11列15 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[12, 11];
+        ljNum = arrRptData[12, 15];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行12列11 >= 行12列15 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[13, 11];
+        ljNum = arrRptData[13, 15];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行13列11 >= 行13列15 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[14, 11];
+        ljNum = arrRptData[14, 15];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行14列11 >= 行14列15 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[15, 11];
+        ljNum = arrRptData[15, 15];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行15列11 >= 行15列15 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[16, 11];
+        ljNum = arrRptData[16, 15];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行16列11 >= 行16列15 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[17, 11];
+        ljNum = arrRptData[17, 15];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行17列11 >= 行17列15 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[18, 11];
+        ljNum = arrRptData[18, 15];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行18列11 >= 行18列15 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[19, 11];
+        ljNum = arrRptData[19, 15];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行19列11 >= 行19列15 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[20, 11];
+        ljNum = arrRptData[20, 15];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行20列11 >= 行20列15 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[21, 11];
+        ljNum = arrRptData[21, 15];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行21列11 >= 行21列15 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[22, 11];
+        ljNum = arrRptData[22, 15];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行22列11 >= 行22列15 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[23, 11];
+        ljNum = arrRptData[23, 15];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行23列11 >= 行23列15 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[24, 11];
+        ljNum = arrRptData[24, 15];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行24列11 >= 行24列15 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[25, 11];
+        ljNum = arrRptData[25, 15];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行25列11 >= 行25列15 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[26, 11];
+        ljNum = arrRptData[26, 15];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行26列11 >= 行26列15 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[27, 11];
+        ljNum = arrRptData[27, 15];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行27列11 >= 行27列15 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[28, 11];
+        ljNum = arrRptData[28, 15];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行28列11 >= 行28列15 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[29, 11];
+        ljNum = arrRptData[29, 15];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行29列11 >= 行29列15 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[30, 11];
+        ljNum = arrRptData[30, 15];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行30列11 >= 行30列15 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[31, 11];
+        ljNum = arrRptData[31, 15];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + " 行31列11 >= 行31列15 " + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        // The message starts with "(" instead of the leading space the other rules use, because
+        // the left side is a sum; code that parses these lines should not rely on the space. A
+        // pair can fail even when the single-column rule passed. Example: column 11 = 40 and
+        // column 15 = 35 pass above, but with column 12 = 10 and column 16 = 20 the pairs are 50
+        // and 55, giving "(50>=55)".
+        bjNum = arrRptData[6, 11] + arrRptData[6, 12];
+        ljNum = arrRptData[6, 15] + arrRptData[6, 16];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + "( 行6列11 + 行6列12 )>=( 行6列15 + 行6列16 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[7, 11] + arrRptData[7, 12];
+        ljNum = arrRptData[7, 15] + arrRptData[7, 16];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + "( 行7列11 + 行7列12 )>=( 行7列15 + 行7列16 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[8, 11] + arrRptData[8, 12];
+        ljNum = arrRptData[8, 15] + arrRptData[8, 16];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + "( 行8列11 + 行8列12 )>=( 行8列15 + 行8列16 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[9, 11] + arrRptData[9, 12];
+        ljNum = arrRptData[9, 15] + arrRptData[9, 16];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + "( 行9列11 + 行9列12 )>=( 行9列15 + 行9列16 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[10, 11] + arrRptData[10, 12];
+        ljNum = arrRptData[10, 15] + arrRptData[10, 16];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + "( 行10列11 + 行10列12 )>=( 行10列15 + 行10列16 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[11, 11] + arrRptData[11, 12];
+        ljNum = arrRptData[11, 15] + arrRptData[11, 16];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + "( 行11列11 + 行11列12 )>=( 行11列15 + 行11列16 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[12, 11] + arrRptData[12, 12];
+        ljNum = arrRptData[12, 15] + arrRptData[12, 16];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + "( 行12列11 + 行12列12 )>=( 行12列15 + 行12列16 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[13, 11] + arrRptData[13, 12];
+        ljNum = arrRptData[13, 15] + arrRptData[13, 16];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + "( 行13列11 + 行13列12 )>=( 行13列15 + 行13列16 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[14, 11] + arrRptData[14, 12];
+        ljNum = arrRptData[14, 15] + arrRptData[14, 16];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + "( 行14列11 + 行14列12 )>=( 行14列15 + 行14列16 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[15, 11] + arrRptData[15, 12];
+        ljNum = arrRptData[15, 15] + arrRptData[15, 16];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + "( 行15列11 + 行15列12 )>=( 行15列15 + 行15列16 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[16, 11] + arrRptData[16, 12];
+        ljNum = arrRptData[16, 15] + arrRptData[16, 16];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + "( 行16列11 + 行16列12 )>=( 行16列15 + 行16列16 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[17, 11] + arrRptData[17, 12];
+        ljNum = arrRptData[17, 15] + arrRptData[17, 16];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + "( 行17列11 + 行17列12 )>=( 行17列15 + 行17列16 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[18, 11] + arrRptData[18, 12];
+        ljNum = arrRptData[18, 15] + arrRptData[18, 16];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + "( 行18列11 + 行18列12 )>=( 行18列15 + 行18列16 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+        // Row 19 takes part in the two-column prefix rule like the sub-rows around it.
+        bjNum = arrRptData[19, 11] + arrRptData[19, 12];
+        ljNum = arrRptData[19, 15] + arrRptData[19, 16];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + "( 行19列11 + 行19列12 )>=( 行19列15 + 行19列16 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[20, 11] + arrRptData[20, 12];
+        ljNum = arrRptData[20, 15] + arrRptData[20, 16];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + "( 行20列11 + 行20列12 )>=( 行20列15 + 行20列16 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[21, 11] + arrRptData[21, 12];
+        ljNum = arrRptData[21, 15] + arrRptData[21, 16];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + "( 行21列11 + 行21列12 )>=( 行21列15 + 行21列16 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[22, 11] + arrRptData[22, 12];
+        ljNum = arrRptData[22, 15] + arrRptData[22, 16];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + "( 行22列11 + 行22列12 )>=( 行22列15 + 行22列16 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[23, 11] + arrRptData[23, 12];
+        ljNum = arrRptData[23, 15] + arrRptData[23, 16];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + "( 行23列11 + 行23列12 )>=( 行23列15 + 行23列16 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[24, 11] + arrRptData[24, 12];
+        ljNum = arrRptData[24, 15] + arrRptData[24, 16];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + "( 行24列11 + 行24列12 )>=( 行24列15 + 行24列16 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[25, 11] + arrRptData[25, 12];
+        ljNum = arrRptData[25, 15] + arrRptData[25, 16];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + "( 行25列11 + 行25列12 )>=( 行25列15 + 行25列16 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[26, 11] + arrRptData[26, 12];
+        ljNum = arrRptData[26, 15] + arrRptData[26, 16];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + "( 行26列11 + 行26列12 )>=( 行26列15 + 行26列16 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[27, 11] + arrRptData[27, 12];
+        ljNum = arrRptData[27, 15] + arrRptData[27, 16];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + "( 行27列11 + 行27列12 )>=( 行27列15 + 行27列16 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[28, 11] + arrRptData[28, 12];
+        ljNum = arrRptData[28, 15] + arrRptData[28, 16];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + "( 行28列11 + 行28列12 )>=( 行28列15 + 行28列16 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+        bjNum = arrRptData[29, 11] + arrRptData[29, 12];
+        ljNum = arrRptData[29, 15] + arrRptData[29, 16];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + "( 行29列11 + 行29列12 )>=( 行29列15 + 行29列16 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[30, 11] + arrRptData[30, 12];
+        ljNum = arrRptData[30, 15] + arrRptData[30, 16];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + "( 行30列11 + 行30列12 )>=( 行30列15 + 行30列16 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[31, 11] + arrRptData[31, 12];
+        ljNum = arrRptData[31, 15] + arrRptData[31, 16];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + "( 行31列11 + 行31列12 )>=( 行31列15 + 行31列16 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        // Three-column prefix of the two splits. No four-column prefix is compared: columns 11 to
+        // 14 and columns 15 to 18 are each required above to equal column 3 exactly. Once those
+        // rules pass, the four-column sums are equal, so a ">=" test between them could never
+        // fail.
+        bjNum = arrRptData[6, 11] + arrRptData[6, 12] + arrRptData[6, 13];
+        ljNum = arrRptData[6, 15] + arrRptData[6, 16] + arrRptData[6, 17];
+        if (bjNum < ljNum)
+        {
+            // Example: 40 + 10 + 20 = 70 against 35 + 20 + 20 = 75 fails with "(70>=75)", even
+            // though the one- and two-column prefixes (40 against 35, and 50 against 55) were each
+            // judged on their own.
+            strResult = strResult + "( 行6列11 + 行6列12 + 行6列13 )>=( 行6列15 + 行6列16 + 行6列17 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[7, 11] + arrRptData[7, 12] + arrRptData[7, 13];
+        ljNum = arrRptData[7, 15] + arrRptData[7, 16] + arrRptData[7, 17];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + "( 行7列11 + 行7列12 + 行7列13 )>=( 行7列15 + 行7列16 + 行7列17 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[8, 11] + arrRptData[8, 12] + arrRptData[8, 13];
+        ljNum = arrRptData[8, 15] + arrRptData[8, 16] + arrRptData[8, 17];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + "( 行8列11 + 行8列12 + 行8列13 )>=( 行8列15 + 行8列16 + 行8列17 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[9, 11] + arrRptData[9, 12] + arrRptData[9, 13];
+        ljNum = arrRptData[9, 15] + arrRptData[9, 16] + arrRptData[9, 17];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + "( 行9列11 + 行9列12 + 行9列13 )>=( 行9列15 + 行9列16 + 行9列17 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[10, 11] + arrRptData[10, 12] + arrRptData[10, 13];
+        ljNum = arrRptData[10, 15] + arrRptData[10, 16] + arrRptData[10, 17];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + "( 行10列11 + 行10列12 + 行10列13 )>=( 行10列15 + 行10列16 + 行10列17 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[11, 11] + arrRptData[11, 12] + arrRptData[11, 13];
+        ljNum = arrRptData[11, 15] + arrRptData[11, 16] + arrRptData[11, 17];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + "( 行11列11 + 行11列12 + 行11列13 )>=( 行11列15 + 行11列16 + 行11列17 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[12, 11] + arrRptData[12, 12] + arrRptData[12, 13];
+        ljNum = arrRptData[12, 15] + arrRptData[12, 16] + arrRptData[12, 17];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + "( 行12列11 + 行12列12 + 行12列13 )>=( 行12列15 + 行12列16 + 行12列17 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[13, 11] + arrRptData[13, 12] + arrRptData[13, 13];
+        ljNum = arrRptData[13, 15] + arrRptData[13, 16] + arrRptData[13, 17];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + "( 行13列11 + 行13列12 + 行13列13 )>=( 行13列15 + 行13列16 + 行13列17 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[14, 11] + arrRptData[14, 12] + arrRptData[14, 13];
+        ljNum = arrRptData[14, 15] + arrRptData[14, 16] + arrRptData[14, 17];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + "( 行14列11 + 行14列12 + 行14列13 )>=( 行14列15 + 行14列16 + 行14列17 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[15, 11] + arrRptData[15, 12] + arrRptData[15, 13];
+        ljNum = arrRptData[15, 15] + arrRptData[15, 16] + arrRptData[15, 17];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + "( 行15列11 + 行15列12 + 行15列13 )>=( 行15列15 + 行15列16 + 行15列17 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[16, 11] + arrRptData[16, 12] + arrRptData[16, 13];
+        ljNum = arrRptData[16, 15] + arrRptData[16, 16] + arrRptData[16, 17];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + "( 行16列11 + 行16列12 + 行16列13 )>=( 行16列15 + 行16列16 + 行16列17 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[17, 11] + arrRptData[17, 12] + arrRptData[17, 13];
+        ljNum = arrRptData[17, 15] + arrRptData[17, 16] + arrRptData[17, 17];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + "( 行17列11 + 行17列12 + 行17列13 )>=( 行17列15 + 行17列16 + 行17列17 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[18, 11] + arrRptData[18, 12] + arrRptData[18, 13];
+        ljNum = arrRptData[18, 15] + arrRptData[18, 16] + arrRptData[18, 17];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + "( 行18列11 + 行18列12 + 行18列13 )>=( 行18列15 + 行18列16 + 行18列17 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        // Row 19 takes part in the three-column prefix rule like the sub-rows around it.
+        bjNum = arrRptData[19, 11] + arrRptData[19, 12] + arrRptData[19, 13];
+        ljNum = arrRptData[19, 15] + arrRptData[19, 16] + arrRptData[19, 17];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + "( 行19列11 + 行19列12 + 行19列13 )>=( 行19列15 + 行19列16 + 行19列17 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[20, 11] + arrRptData[20, 12] + arrRptData[20, 13];
+        ljNum = arrRptData[20, 15] + arrRptData[20, 16] + arrRptData[20, 17];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + "( 行20列11 + 行20列12 + 行20列13 )>=( 行20列15 + 行20列16 + 行20列17 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[21, 11] + arrRptData[21, 12] + arrRptData[21, 13];
+        ljNum = arrRptData[21, 15] + arrRptData[21, 16] + arrRptData[21, 17];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + "( 行21列11 + 行21列12 + 行21列13 )>=( 行21列15 + 行21列16 + 行21列17 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[22, 11] + arrRptData[22, 12] + arrRptData[22, 13];
+        ljNum = arrRptData[22, 15] + arrRptData[22, 16] + arrRptData[22, 17];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + "( 行22列11 + 行22列12 + 行22列13 )>=( 行22列15 + 行22列16 + 行22列17 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[23, 11] + arrRptData[23, 12] + arrRptData[23, 13];
+        ljNum = arrRptData[23, 15] + arrRptData[23, 16] + arrRptData[23, 17];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + "( 行23列11 + 行23列12 + 行23列13 )>=( 行23列15 + 行23列16 + 行23列17 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[24, 11] + arrRptData[24, 12] + arrRptData[24, 13];
+        ljNum = arrRptData[24, 15] + arrRptData[24, 16] + arrRptData[24, 17];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + "( 行24列11 + 行24列12 + 行24列13 )>=( 行24列15 + 行24列16 + 行24列17 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[25, 11] + arrRptData[25, 12] + arrRptData[25, 13];
+        ljNum = arrRptData[25, 15] + arrRptData[25, 16] + arrRptData[25, 17];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + "( 行25列11 + 行25列12 + 行25列13 )>=( 行25列15 + 行25列16 + 行25列17 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[26, 11] + arrRptData[26, 12] + arrRptData[26, 13];
+        ljNum = arrRptData[26, 15] + arrRptData[26, 16] + arrRptData[26, 17];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + "( 行26列11 + 行26列12 + 行26列13 )>=( 行26列15 + 行26列16 + 行26列17 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[27, 11] + arrRptData[27, 12] + arrRptData[27, 13];
+        ljNum = arrRptData[27, 15] + arrRptData[27, 16] + arrRptData[27, 17];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + "( 行27列11 + 行27列12 + 行27列13 )>=( 行27列15 + 行27列16 + 行27列17 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[28, 11] + arrRptData[28, 12] + arrRptData[28, 13];
+        ljNum = arrRptData[28, 15] + arrRptData[28, 16] + arrRptData[28, 17];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + "( 行28列11 + 行28列12 + 行28列13 )>=( 行28列15 + 行28列16 + 行28列17 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[29, 11] + arrRptData[29, 12] + arrRptData[29, 13];
+        ljNum = arrRptData[29, 15] + arrRptData[29, 16] + arrRptData[29, 17];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + "( 行29列11 + 行29列12 + 行29列13 )>=( 行29列15 + 行29列16 + 行29列17 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[30, 11] + arrRptData[30, 12] + arrRptData[30, 13];
+        ljNum = arrRptData[30, 15] + arrRptData[30, 16] + arrRptData[30, 17];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + "( 行30列11 + 行30列12 + 行30列13 )>=( 行30列15 + 行30列16 + 行30列17 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+
+        bjNum = arrRptData[31, 11] + arrRptData[31, 12] + arrRptData[31, 13];
+        ljNum = arrRptData[31, 15] + arrRptData[31, 16] + arrRptData[31, 17];
+        if (bjNum < ljNum)
+        {
+            strResult = strResult + "( 行31列11 + 行31列12 + 行31列13 )>=( 行31列15 + 行31列16 + 行31列17 )" + "(" + bjNum.ToString() + ">=" + ljNum.ToString() + ")" + "\r\n";
+        }
+        // Returns the lines in rule order: the column sums for rows 6 and 19, then the per-row
+        // bounds against column 3, then the three exact splits of column 3, then the prefix
+        // comparisons. The last line also ends in CR LF, so there is no need to special-case it
+        // when splitting.
+        return strResult;
+    }
+}

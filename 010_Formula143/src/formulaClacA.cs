@@ -1,0 +1,17 @@
+public partial class formulaClac
+{
+    /// <summary>
+    /// Returns the same array instance, so caller changes affect the input.
+    /// </summary>
+    public decimal[,] ComputeN4216(decimal[,] arrRptData)
+    {
+        return arrRptData;
+    }
+
+    public string ComputeNExcel4216()
+    {
+        // Empty formula text for this item.
+        string excelRabbit = "";
+        return excelRabbit;
+    }
+}
