@@ -1,17 +1,9 @@
-using Excel = Microsoft.Office.Interop.Excel;
 using System.Windows.Forms;
 using System.Data.Sql;
 using System.Data.SqlClient;
 using System.Xml.XPath;
 using System.Runtime;
 using System.Web;
-using Microsoft.Office.Interop.Excel;
-using RALRAREX.Peps.Utility.BusinessLogicLayer;
-using RALRAREX.Peps.Utility.ImportLibrary;
-using RALRAREX.Peps.Work.BusinessLogicLayer.MD3300G_CostItem;
-using RALRAREX.Peps.Work.BusinessLogicLayer.MD3300SH_ShowME;
-using RALRAREX.Peps.Work.BusinessLogicLayer.ZZZZZ_TableCollection.ZZ00_ShowMEReport;
-using RALRAREX.Peps.Work.BusinessLogicLayer.ZZZZZ_TableCollection.ZZ00_ShowMEReport.V8Structure;
 
 public partial class formulaClac
 {

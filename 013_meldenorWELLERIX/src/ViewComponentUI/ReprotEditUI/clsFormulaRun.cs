@@ -3,7 +3,7 @@ using System.Threading;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.IO;
-using glo = meldenor.WELLERIX.GloSys;
+using glo = meldenor.WELLERIX.glo;
 
 namespace meldenor.WELLERIX.ViewComponentUI.ReprotEditUI
 {

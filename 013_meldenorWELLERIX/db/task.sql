@@ -1,0 +1,3 @@
+-- The tables of one task: {task} stands for the task id (ReportTask.TaskId).
+CREATE TABLE ReportClass_{task} (RepClassId varchar(10) PRIMARY KEY, RepClassBh varchar(10), RepClassName varchar(100));
+CREATE TABLE MTB01_{task} (MB0110 varchar(50) PRIMARY KEY, MB0101 varchar(200), MB0102 varchar(10), pptr varchar(50));
