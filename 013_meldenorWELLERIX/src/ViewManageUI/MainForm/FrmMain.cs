@@ -40,6 +40,7 @@ namespace meldenor.WELLERIX.ViewManageUI.MainForm
             Controls.Add(statusMain);
             MainMenuStrip = menuMain;
             AddTotalMenus();
+            AddViewMenus();
             AddSetupMenus();
             menuMain.Items.Add(new ToolStripMenuItem("退出(&X)", null, (s, e) => Close()));
             cboTask.SelectedIndexChanged += (s, e) => LoadTaskItems();
@@ -56,8 +57,12 @@ namespace meldenor.WELLERIX.ViewManageUI.MainForm
         /// <summary>单位 in use (MB0110).</summary>
         public string UMB0110 { get { return SelectedId(cboUnit); } }
 
-        /// <summary>Each issue's menu entries for the jobs on the task, class and unit in use.</summary>
+        /// <summary>报表 in use, chosen in the report tree.</summary>
+        public string URptId = "";
+
+        /// <summary>The menu entries of the jobs on the task, class, unit and report in use.</summary>
         partial void AddTotalMenus();
+        partial void AddViewMenus();
         partial void AddSetupMenus();
         /// <summary>Raised when the task, class or unit in use changes.</summary>
         partial void SelectionChanged();
