@@ -2,7 +2,7 @@
 /// Holds no fields. The result of checkN2525 depends only on its argument, so one instance can be
 /// reused across calls.
 /// </summary>
-public class formulaClac {
+public partial class formulaClac {
     /// <summary>
     /// Runs every rule in a fixed order and returns all failures, one line each, in that same
     /// order. It never stops at the first failure. arrRptData is indexed [row, column] and only

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 /// "5" with the sum of a group of cells in table "6" for the matching row. The result is a
 /// human-readable list of the checks that fail.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Returns one line per failed equality, or string.Empty when every row of every column group

@@ -4,7 +4,7 @@ using System;
 /// Holds the fixed cross-checks for one statistics grid. The class has no fields, so an instance
 /// carries no state between calls and each result depends only on the array passed in.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Runs every rule against arrRptData, read as [row, column], and returns one line of text per

@@ -2,7 +2,7 @@
 /// Holds the cross-row consistency rules for one report grid. The class keeps no fields, so one
 /// instance can check any number of grids, and one call never affects the next.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Checks the grid against eleven row rules and returns one text line for each failed rule and

@@ -3,7 +3,7 @@
 /// instance can be reused for any number of grids, and checks on different arrays do not affect
 /// each other.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Checks one filled-in report grid and returns the failures as text. The grid must have at

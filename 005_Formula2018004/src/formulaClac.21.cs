@@ -1,4 +1,3 @@
-using ExcelDna.Integration;
 
 public partial class formulaClac
 {

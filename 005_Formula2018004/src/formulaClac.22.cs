@@ -2,7 +2,7 @@
 /// Holds a single stateless check over one report grid. Nothing is kept between calls, so one
 /// instance can check any number of grids, and a call on one grid cannot affect a call on another.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Checks the grid against fixed cell rules and returns one text line for each rule that is

@@ -1,5 +1,5 @@
 //客户自定义报表公式函数文件
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Checks one report grid and returns every broken rule as text; an empty string means every

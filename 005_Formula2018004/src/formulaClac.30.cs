@@ -1,9 +1,4 @@
-using Excel = Microsoft.Office.Interop.Excel;
-using Office = Microsoft.Office.Core;
 
-using RenretecUtilOffice;
-using RenretecUtilExtension;
-using renretecReportControl;
 
 public partial class formulaClac
 {

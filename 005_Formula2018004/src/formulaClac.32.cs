@@ -1,4 +1,4 @@
-public class formulaClac {
+public partial class formulaClac {
     /// <summary>
     /// Always returns an empty string, never null, so callers need no null check.
     /// </summary>

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 /// <summary>
 /// 公式判定类
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// 横向校验

@@ -1,4 +1,3 @@
-using BaseComponent;
 using System.Data.Common;
 
 
@@ -6,7 +5,7 @@ using System.Data.Common;
 /// Holds one validation method and keeps no fields, so no state carries over from one call to the
 /// next.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Validates one filled report grid, given as a two-dimensional decimal array indexed [row,

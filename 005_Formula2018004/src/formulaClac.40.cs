@@ -2,7 +2,7 @@
 /// Holds the cross-table checks for one report set. It has no fields, so one instance can run
 /// checkW2536 any number of times and each result depends only on the dictionary passed in.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Runs 32 checks over the tables keyed "13", "15" and "16" and returns one text line for each

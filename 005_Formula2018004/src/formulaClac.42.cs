@@ -1,6 +1,6 @@
 using System;
 
-public class formulaClac {
+public partial class formulaClac {
 	
 	#region <<公式计算>>  行2537 计算行次 [W]
 	/// <summary>

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 /// looked up by its string key, so a missing key throws KeyNotFoundException, and an index past an
 /// array's bounds throws IndexOutOfRangeException.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Runs every rule in order and returns one line per failed rule, each ending in CR LF. An

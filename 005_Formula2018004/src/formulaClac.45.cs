@@ -9,7 +9,7 @@ using System.Collections.Generic;
  * 3  如表样2单位代码 += arrRptData[8][9] + arrRptData[9][9]; 累加，读取arrRptData[8][9]和arrRptData[9][9]，来自不同行，单位代码所在行arrRptData[2][9] 加上其它行。
  * 4  有时要先取整数，相加和除以100.0时，不能少分小计，余额未0，表样1和表样4都有
   */
-public class formulaClac
+public partial class formulaClac
 {
         /// <summary>
         /// 2539本单张报表内、表内不同列公式检查函数

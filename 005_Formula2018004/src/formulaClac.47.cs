@@ -1,4 +1,4 @@
-public class formulaClac{
+public partial class formulaClac{
     /// <summary>
     /// Runs every rule in a fixed order and never stops at the first failure. Each failing rule
     /// appends one line ending in "\r\n", so the output lists failures in the order they were

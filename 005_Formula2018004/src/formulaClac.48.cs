@@ -1,4 +1,3 @@
-using SurveyReportManagerExporting;
 
 public partial class formulaClac
 {

@@ -1,4 +1,4 @@
-public class formulaClac
+public partial class formulaClac
 {
 	/// <summary>
 	/// Each check fails only when the first cell is strictly smaller than the second, so equal

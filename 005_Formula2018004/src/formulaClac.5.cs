@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 
 //2021/8/13  A05-189 單一申報書增減等同新申報，小計、合計金額自動帶入,int轉為decimal,修改運算方式改為陣列,防止公式被修改
-public class formulaClac
+public partial class formulaClac
 {
     #region 以下為統計檢核
 

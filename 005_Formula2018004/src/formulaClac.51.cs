@@ -1,4 +1,3 @@
-using VISTA;
 using System.Data.SqlClient;
 
 public partial class formulaClac

@@ -1,6 +1,6 @@
 using System;
 
-public class formulaClac
+public partial class formulaClac
 {
 	/// <summary>
 	/// Returns every broken rule as its own line, each ending in Environment.NewLine, or

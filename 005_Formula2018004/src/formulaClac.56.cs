@@ -3,7 +3,7 @@
 /// two-dimensional decimal array. Every check reads the array and nothing is written back, so the
 /// caller's data is left unchanged.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     #region 检查N2549公式
 

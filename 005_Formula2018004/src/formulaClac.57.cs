@@ -3,7 +3,7 @@ using System.Collections.Generic;   //需要先引用此NameSpace
 
 // 程序注意事项：
 // 命名空间和类名字须与文件名、类名严格一致，上述类名必须是：formulaClac
-public class formulaClac
+public partial class formulaClac
 {
     //表29系统: 更新计算，存款证明】
     public string checkW2549(System.Collections.Generic.Dictionary<string, decimal[,]> dicRptData)

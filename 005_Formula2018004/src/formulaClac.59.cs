@@ -1,4 +1,4 @@
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Every index is fixed, so the array must have at least 10 rows and 18 columns, or an

@@ -2,7 +2,7 @@
 /// Holds the cross-row checks for one report layout. The class has no fields, so one instance can
 /// check any number of grids, including from several threads.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Checks the grid passed in and returns one text line for each broken rule. An empty string

@@ -3,7 +3,7 @@
 /// as [row, column]. Every rule is hard-coded, so a change to the layout means editing each
 /// affected block by hand.
 /// </summary>
-public class formulaClac {
+public partial class formulaClac {
 	/// <summary>
 	/// Returns an empty string when every rule holds. Otherwise it returns one CRLF-terminated line
 	/// per failed rule, in the order the rules appear below. The array must have at least 17 rows

@@ -4,7 +4,7 @@ using System.Data.SqlClient;
 /// Holds only this table's rules and has no fields. The result depends on nothing but the array
 /// passed in, and a call leaves nothing behind that would change a later call.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Runs every consistency rule for the table and returns one line per failed rule; the result

@@ -1,4 +1,3 @@
-namespace Formula_2018_004 {
     public partial class formulaClac {
         /// <summary>
         /// Returns the same array instance, so callers' edits affect the input.
@@ -12,4 +11,3 @@ namespace Formula_2018_004 {
             return result;
         }
     }
-}

@@ -1,5 +1,3 @@
-namespace 类的使用实验2ch
-{
     public partial class formulaClac
     {
         /// <summary>
@@ -349,4 +347,3 @@ namespace 类的使用实验2ch
             
         }
     }
-}
