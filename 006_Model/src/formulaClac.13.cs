@@ -4,7 +4,7 @@ using System.Collections.Generic;
 /// Holds one consistency check over a table-keyed map of decimal grids plus two calculation hooks;
 /// every member keeps no state between calls, so one instance can serve any number of reports.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     #region 一致性校验W................
     /// <summary>

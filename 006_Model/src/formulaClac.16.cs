@@ -4,7 +4,7 @@ using System.Data.SqlClient;
 /// <summary>
 ///格式校审公式
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     ///S18-2624.xml:林卡单位间往来统计表

@@ -6,7 +6,7 @@ using System.Collections.Generic;
 /// tables held as decimal grids and, when it fails, adds one text line naming the rule and the two
 /// compared values.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     //W2625
     //**校验公式：表[15]行9列9=表[12]行6列15

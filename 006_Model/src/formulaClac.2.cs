@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-public class formulaClac
+public partial class formulaClac
 {
 // - - - - - - - - - - 表2-6-1 终端电能表运行误差测试 - - - - - - - - - - 
     // --------------- 检查 ---------------

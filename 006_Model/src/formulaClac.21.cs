@@ -2,7 +2,7 @@
 /// Holds the consistency rules for one report layout. The checks only read fixed cells of the table
 /// passed in and never write to it, so the same array can be checked again after edits.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
 	/* Return a non-empty output string if a violation has been found.
 	 * Return an empty string otherwise.

@@ -6,7 +6,7 @@ using System.Collections.Generic;
 /// Each check method returns an empty string when every rule holds; otherwise it returns one line
 /// per failed rule, in the order the rules are written, each ending with Environment.NewLine.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     //检查公式(2634)
     public string checkN2634(decimal[,] arrRptData)

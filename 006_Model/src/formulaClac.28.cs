@@ -7,7 +7,7 @@ using System.Web;
 /// Row and column numbers in each message match the array indices exactly, so a reported cell can
 /// be found directly in arrRptData.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Each message embeds both values: (num1==num2) shows the stated total, then the computed sum.

@@ -1,14 +1,11 @@
-using BF.Base;
 using System;
 using System.Collections.Generic;
-using BF.RuleEngine;
-using BF.CommonClass;
 
 /// <summary>
 /// Holds only the report check below and has no fields, so one instance can run the check any
 /// number of times, on any report data.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Runs 48 checks, three for each of rows 5 through 20, and returns one line per failed check

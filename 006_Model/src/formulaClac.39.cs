@@ -2,7 +2,7 @@
 /// Holds the validation rules for one report form. The class has no state, so one instance can
 /// check any number of reports.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Returns an empty string when every rule passes. Otherwise it returns one line per failed

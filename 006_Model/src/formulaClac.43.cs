@@ -6,7 +6,7 @@ using Microsoft.CSharp;
 /// <summary>
 /// 校验公式
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// N2650

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 /// Each rule is a fixed cell-by-cell comparison between tables 42 and 31. The class holds no state,
 /// so one instance can be reused across reports.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
 	/// <summary>【勾稽公式】统一校验公式（W2652勾稽公式）
 	/// </summary>

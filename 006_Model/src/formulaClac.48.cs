@@ -2,7 +2,7 @@
 /// Holds the cross-checks for one report layout. The class has no fields, so a single instance can
 /// be reused for any number of arrays.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Checks one schedule held in arrRptData, indexed as [row, column]. It reads rows 10 through

@@ -6,7 +6,7 @@ using System.Text;
 /// Holds the validation and computation entry points for this form. Every check returns its
 /// mismatches as text, one line per failure, each ending in "\r\n".
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
 
   /// <summary>

@@ -1,4 +1,4 @@
-public class formulaClac
+public partial class formulaClac
 {
     #region 无表式提示
     /// <summary>

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using Common_Form;
-using Microsoft.Office.Interop.Excel;
 public partial class formulaClac
 {
     /// <summary>

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Writes columns 20, 22 and 23 of sheet "45" rows 9 to 24 in place and returns the same

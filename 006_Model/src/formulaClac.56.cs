@@ -4,7 +4,7 @@ using System.Collections.Generic;
 /// The class keeps no fields, so each call works only on the dictionary it is given and calls
 /// cannot affect one another.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Checks rows 5 to 21 of table "48", column 22, against two weighted sums built from the same

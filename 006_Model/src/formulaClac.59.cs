@@ -3,7 +3,7 @@ using System.Collections.Generic;
 /// <summary>
 /// Groups the check, compute and Excel-formula entry points for rule 2659.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <param name="dicRptData">rpt data by table, [row,colume]</param>
     public string checkW2659(Dictionary<string, decimal[,]> dicRptData)

@@ -3,7 +3,7 @@ using System;
 /// <summary>
 /// Report N2615 的摘要说明
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Checks one report table and returns every failed rule as its own line ending in "\r\n", in

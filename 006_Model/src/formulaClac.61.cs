@@ -4,7 +4,7 @@ using System.Collections.Generic;
 /// every rule holds; otherwise it returns one line per failed rule, and each line ends with a
 /// carriage return and line feed.
 /// </summary>
-public class formulaClac 
+public partial class formulaClac 
 {
     //--中间调整，考核项目分析
     public string checkW2660(Dictionary<string, decimal[,]> dicRptData)

@@ -2,7 +2,7 @@
 /// Runs one fixed set of sum checks over a report grid. Every check that fails appends one line to
 /// the result, so an empty string means the grid passed them all.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// The array must reach at least index 22 in its first dimension and index 15 in its second. A

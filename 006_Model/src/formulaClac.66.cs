@@ -1,7 +1,5 @@
 using Microsoft.VisualBasic;
 using System.Collections.Generic;
-using Excel;
-using OWC10;
 
 public partial class formulaClac
 {

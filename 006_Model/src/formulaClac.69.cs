@@ -1,7 +1,7 @@
 /// <summary>
 /// 公式校验
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// 公式校验

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 /// Each check method returns every failed rule as readable text. A run with no failures gives an
 /// empty string.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// 15表逻辑校验

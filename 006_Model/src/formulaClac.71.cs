@@ -3,7 +3,7 @@
 /// row and column numbers, so it must have at least 26 rows and 20 columns, or the checks throw
 /// IndexOutOfRangeException.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
 
     /// <summary>

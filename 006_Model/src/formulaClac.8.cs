@@ -5,7 +5,7 @@ using System.Collections.Generic;
 /// Each check method runs every one of its formulas with no early exit and returns one line per
 /// failed formula, each ending in "\r\n". An empty string means every formula held.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
     {
     #region 表2616
     /// <summary>

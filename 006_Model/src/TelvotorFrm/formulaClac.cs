@@ -1,10 +1,8 @@
-namespace TelvotorFrm
-{
     /// <summary>
     /// Holds the check and calculation routines for this report table. There are no fields, so an
     /// instance carries no state between calls, and each call works only on the array it is given.
     /// </summary>
-    public class formulaClac
+    public partial class formulaClac
     {
 
         /// <summary>
@@ -310,4 +308,3 @@ namespace TelvotorFrm
             return resultMess;
         }
     }
-}

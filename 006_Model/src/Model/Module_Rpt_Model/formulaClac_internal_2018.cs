@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 
-namespace Model.Module_Rpt_Model
-{
     public partial class formulaClac
     {
         /// <summary>
@@ -555,4 +553,3 @@ namespace Model.Module_Rpt_Model
 
         }
     }
-}
