@@ -2,7 +2,7 @@
 /// formulaClac has no fields, so a call depends only on the grid passed in. Repeated calls on the
 /// same unchanged grid return the same text, and calls on different grids do not affect each other.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     //@2158-單位加值型及非加值性文件銷量明細表
     public string checkN2158(decimal[,] arrRptData)

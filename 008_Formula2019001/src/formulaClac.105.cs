@@ -2,7 +2,7 @@
 /// Holds the consistency check for this report table. It has no fields, so a single instance can be
 /// reused for any number of calls.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Checks every fixed total in the report and returns all mismatches, one CRLF-terminated line

@@ -2,7 +2,7 @@
 /// Has no fields. Each call works only on the array it is given, so one instance can serve any
 /// number of reports.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
 	/// <summary>
 	/// Checks the report grid and returns one text line per failed check, or an empty string when

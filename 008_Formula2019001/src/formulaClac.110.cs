@@ -4,7 +4,6 @@ using System.Web.UI.HtmlControls;
 
 using System.Data.SqlClient;
 
-using Microsoft.Office.Interop.Excel;
 
 public partial class formulaClac
 {

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 /// rows: rows 8, 17 and 29 of table 71 plus rows 7, 19 and 31 of table 72. The rule is checked
 /// separately in each column from 3 to 31.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
 	/// <summary>
 	/// 依申请类企业现金流量表 A/z

@@ -2,7 +2,7 @@
 /// The class has no fields. checkN2172 works only on its argument and local variables, so one
 /// instance can check any number of sheets, and calls on separate arrays do not affect each other.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
 
     /// <summary>

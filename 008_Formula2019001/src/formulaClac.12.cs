@@ -2,7 +2,7 @@
 /// formulaClac holds the cross-cell checks for one report table. It has no fields, so an instance
 /// carries nothing from one call to the next, and one object can check several tables in turn.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Runs every rule against one table held as a two-dimensional decimal array and returns one

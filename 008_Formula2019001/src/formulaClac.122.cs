@@ -2,7 +2,7 @@
 /// This class holds one check method for this table. It keeps no fields, so the method carries
 /// nothing from one call to the next. The same array contents always give the same text.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
     {
         /// <summary>
         /// Checks a filled-in table held in arrRptData against 358 fixed rules, numbered in the

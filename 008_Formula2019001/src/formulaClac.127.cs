@@ -4,7 +4,7 @@ using System;
 /// Holds the consistency rules for one report form. The class has no fields, so nothing carries
 /// over from one call to the next, and the result depends only on the array passed in.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Checks arrRptData against the form's rules and returns each failed rule as one text line

@@ -1,5 +1,4 @@
 using System.Runtime.CompilerServices;
-using PartSN;
 using System.Data.OleDb;
 
 public partial class formulaClac

@@ -1,4 +1,4 @@
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// 校验表79行6列3至列22是否等于表79行7、行14、行26与表80行6、行18、行30同列之和，返回不符项的说明

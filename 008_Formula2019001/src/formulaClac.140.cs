@@ -1,7 +1,7 @@
 /// <summary>
 /// 檢核，如通過檢核，會回傳「」。
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Validates one report's amounts and returns every failed rule as one text line, or an empty

@@ -3,7 +3,7 @@
 /// hard-coded and repeated in the message text, so a layout change needs the indices and the labels
 /// edited together.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Returns one line for each failed check, or an empty string when every check holds, so ""

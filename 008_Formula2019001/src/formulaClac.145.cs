@@ -5,7 +5,7 @@ using System;
 /// grid, so the row and column numbers below are the report layout itself and have to change
 /// together with it.
 /// </summary>
-public class formulaClac {
+public partial class formulaClac {
     /// <summary>
     /// Checks the grid against 382 fixed rules and returns every breach, one per line, in the order
     /// the rules are written. An empty string means all rules held. Cells are read by absolute

@@ -3,7 +3,7 @@ using System;
 /// Holds the cross-total checks for one fixed report layout. No state is kept between calls, and
 /// the method reads nothing but its argument.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Runs 289 checks in a fixed order and returns an empty string when all of them pass.

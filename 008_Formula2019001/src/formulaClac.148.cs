@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Common;
 
     /// <summary>
     /// 函数计算类

@@ -4,7 +4,7 @@ using System;
 /// Holds the cross-total checks for one report table. It keeps no state between calls, so one
 /// instance can check any number of tables, and calls on different arrays do not affect each other.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Checks every total cell of the table in arrRptData against the sum of its parts and returns

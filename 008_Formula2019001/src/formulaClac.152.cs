@@ -1,4 +1,4 @@
-public class formulaClac { 
+public partial class formulaClac { 
         //-- N2193 --                
         public string checkN2193(decimal[,] arrRptData) {
             // Returns every mismatch appended as " <cell> =( <terms> )(<cell value>==<sum>)" plus

@@ -2,7 +2,7 @@
 /// Holds one check method for the asset impairment provision schedule (table 93). Every cell is
 /// read straight from the dictionary, so the class keeps no state between calls.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Needs keys "93", "94", "12", "14", "16", "18" and "20" in dicRptData, or the indexer throws

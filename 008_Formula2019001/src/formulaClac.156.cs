@@ -1,4 +1,3 @@
-using CU.Framework6001;
 using System.Data.OleDb;
 using System.Web;
 using System.Web.UI;

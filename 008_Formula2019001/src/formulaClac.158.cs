@@ -1,5 +1,3 @@
-using DRAMENIX_IDATA_Common;
-using databank;
 
 public partial class formulaClac
 {

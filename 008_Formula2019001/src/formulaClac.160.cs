@@ -2,7 +2,7 @@
 /// Holds the report formula for one fixed table layout. Every row and column index below is
 /// hard-coded to that layout, so any change to the table's shape needs matching edits here.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Fills the subtotal cells of arrRptData in place and returns the same array reference. The

@@ -1,4 +1,4 @@
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Edits the array in place; it needs at least 31 rows and 36 columns.

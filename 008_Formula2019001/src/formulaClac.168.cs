@@ -4,7 +4,7 @@ using System;
 /// Holds the total-versus-detail consistency check for one report table. The class keeps no state,
 /// so one instance can check any number of tables.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
 
 

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 /// <summary>
 /// (1)N2116公式计算
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     //1）	公式计算关系：表16.6.3=表16.7.3+表16.16.3+（表16.29.3+表16.30.3+表16.31.3）+表17.6.3+表17.19.3+表17.32.3；
     //     表16.6.4=表16.7.4+表16.16.4+（表16.29.4+表16.30.4+表16.31.4）+表17.6.4+表17.19.4+表17.32.4；

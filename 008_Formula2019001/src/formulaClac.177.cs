@@ -5,7 +5,7 @@ using System.Collections.Generic;
 /// This class holds the cross-table formula checks for the return. The method reads the data it is
 /// given and never changes the dictionary or its arrays.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Runs 136 agreement checks on the return and returns one text line for each check whose two

@@ -2,7 +2,7 @@
 /// Consistency rules for one report form. checkN2206 uses only its argument and locals, so calls on
 /// the same instance do not affect one another.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     // 有生物性或化学性危害作業場所

@@ -5,7 +5,7 @@ using System;
 /// between calls and can run any number of checks. Calls share data only if the caller passes them
 /// the same array.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
 	/// <summary>
 	/// Checks a grid read as arrRptData[row, column], where the row and column numbers match the

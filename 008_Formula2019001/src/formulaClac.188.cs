@@ -7,7 +7,7 @@
 * @brief 
 * 2019 바젤대량세부과목별익스포져현황(RPT_Y_N2210_2019.txt) Formula 제공
 */
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Compares two subtotal rows with their detail rows for every column from 3 to 26.

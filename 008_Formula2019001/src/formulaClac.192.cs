@@ -4,7 +4,7 @@ using System.Collections.Generic;
 /// Holds the balance checks run over one set of report tables, passed in as a dictionary keyed by
 /// table number. The class has no fields, so one instance can check any number of reports.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Runs four groups of checks against table "111" and returns one text line for each formula

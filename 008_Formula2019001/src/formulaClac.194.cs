@@ -6,7 +6,7 @@ using System;
 /// each message repeats the same indexes as text. If the grid layout changes, the index pairs and
 /// the label text have to be edited together, because nothing ties one to the other.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Checks the grid and returns one text line for every broken rule, or an empty string when all

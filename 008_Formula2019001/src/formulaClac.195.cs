@@ -8,7 +8,7 @@ using System.Collections.Generic;
 /// 1.2）公式校验
 /// 行6-32
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Runs 81 fixed checks on table 112: rows 6 to 32 inclusive (27 rows) in each of columns 3, 4

@@ -1,7 +1,7 @@
 using System.Data.SqlClient;
 using System.Windows.Forms;
 
-public class formulaClac {
+public partial class formulaClac {
     /// <summary>
     /// Tính toán dữ liệu cho trường hợp 2 không giảm(khai tại chỗ)
     /// </summary>

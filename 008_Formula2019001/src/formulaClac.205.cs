@@ -2,7 +2,7 @@
 /// The class has no fields, so its method depends only on the dictionary passed in. Any number of
 /// calls can use one instance.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Fills columns 26 and 27 of table "116" for rows 5 to 31 from counts in tables "115" and

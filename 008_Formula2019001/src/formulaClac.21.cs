@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Requires keys "18", "19", "20" and "2" in dicRptData. Their arrays must reach at least index

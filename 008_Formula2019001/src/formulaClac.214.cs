@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 
 //CalculateType:C#
-public class formulaClac 
+public partial class formulaClac 
 {
 	/// <summary>
 	/// Fills column 26 (weighted total) and column 27 (total per head) of sheet "119" for rows 5 to

@@ -2,7 +2,7 @@
 /// Holds the cross-checks for one report grid. The only member reads fixed cell positions and uses
 /// only local variables. Each call is therefore independent of earlier calls on the same instance.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     //N2.2.2.0
     public string checkN2220(decimal[,] arrRptData)

@@ -10,7 +10,7 @@ using System.Data.SqlClient;
 /// which cells are compared, and in what order, is set by the statements below and not by the
 /// array's contents.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Needs an array with at least 28 rows and 28 columns, because indices up to 27 are read in

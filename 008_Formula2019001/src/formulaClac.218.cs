@@ -1,19 +1,12 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using com.mivarel.pf.reportcy.report.alonzo;
-using com.mivarel.pf.report.util;
-using com.mivarel.pf.reportcy.xbrl.util;
-using com.mivarel.pf.reportcy.report.check.formula.process.fomurla.cs;
-using com.mivarel.pf.reportcy.report.formula.tranProcess;
-using com.mivarel.pf.reportcy.report.formula.tran;
-using com.mivarel.pf.reportcy.report.formula.process;
 
  /// <summary>
  /// Holds the hard-coded consistency rules for one report. The rules read cells from tables keyed
  /// "121", "122" and "120", and collect the failures as text. Nothing is kept between calls, so one
  /// instance can run the check any number of times.
  /// </summary>
- public class formulaClac
+ public partial class formulaClac
  {
  	/// <summary>
  	/// Returns an empty string when every rule holds. Otherwise it returns one line per failed

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 /// throws NullReferenceException. A smaller array throws IndexOutOfRangeException at the first
 /// missing cell. In both cases nothing is returned, not even the lines built up to that point.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// 審査 -> 検証 -> 公式DLL -> ※ 管轄外の医療給付の支払状況　別表１ -> A . B检查式 -> checkN2228

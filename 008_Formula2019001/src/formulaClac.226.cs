@@ -11,7 +11,7 @@ using System;
 /// of its detail cells in the same column. The class keeps no state, so one instance can be reused
 /// for any number of reports.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
 	/// <summary>
 	/// Returns an empty string when every subtotal matches; otherwise returns one line per

@@ -1,5 +1,3 @@
-using DevExpress.XtraReports.UI;
-using DevExpress.XtraReports.Parameters;
 
 /// <summary>
 /// 公式实现类

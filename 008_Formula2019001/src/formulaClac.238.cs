@@ -1,4 +1,3 @@
-using Constant;
 public partial class formulaClac {
     /// <summary>
     /// Hands back the same array object, so callers' edits show in both.

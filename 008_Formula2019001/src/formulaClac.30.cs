@@ -4,7 +4,7 @@ using System.Collections.Generic;
 /// Holds the hard-coded cross-table rules for one report layout. Table numbers are string keys and
 /// row and column numbers are array indices, written as literals in each rule.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Runs every consistency rule on one report and returns the concatenated text of the rules

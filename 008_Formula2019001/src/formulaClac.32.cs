@@ -2,7 +2,7 @@
 /// Holds the balance rules for one report form. It has no fields, so each call works only on the
 /// array it is given. The same instance can run the check any number of times.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     ///行合计平衡校验

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 /// table number key. The class keeps no state between calls, so the same instance can run checks on
 /// any number of data sets.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
 
     /// <summary>

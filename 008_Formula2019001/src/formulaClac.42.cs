@@ -2,7 +2,7 @@
 /// Holds the consistency checks for the report table. It has no fields and keeps no state between
 /// calls, so one instance can run checkN2136 on any number of tables.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Checks two sections of the table. In each section, the total row must equal the sum of the

@@ -3,7 +3,7 @@ using System.Runtime;
 
 
 //程式庫
-public class formulaClac
+public partial class formulaClac
    {
        /// <summary>
        /// 取得總行列

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 /// Holds one cross-table check between report tables "40" and "41". The class keeps no state, so
 /// any caller can create an instance and call the check as often as it needs.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Checks rows 5 to 31 of tables "40" and "41". Column 26 of table "41" must lie between a

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 
  
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Runs the same sum check for columns 3 through 28 of the table keyed "8", then one

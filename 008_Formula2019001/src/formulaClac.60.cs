@@ -2,7 +2,7 @@
 /// Holds no fields, so one instance can serve any number of calls with no state carried between
 /// them.
 /// </summary>
-public class formulaClac {
+public partial class formulaClac {
 /// <summary>
 /// Works in place on the arrays held under keys "40" and "41", and both keys must be present. A
 /// missing key throws KeyNotFoundException on the first statement, before any cell is written. Each

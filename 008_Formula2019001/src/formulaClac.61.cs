@@ -4,7 +4,7 @@ using System;
 /// Holds only the N214-2 check and keeps no fields, so one instance can be reused and calls do not
 /// affect each other.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// 报表N214-2公式

@@ -5,7 +5,7 @@ using System.Security.Cryptography;
 /// <summary>
 /// The class has no fields, so each call depends only on the dictionary passed in.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Checks rows 5 through 31 of table "45", column 26, against a lower and an upper weighted sum

@@ -1,4 +1,3 @@
-using output;
 using System;
 
 public partial class formulaClac {

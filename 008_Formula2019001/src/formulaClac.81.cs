@@ -4,7 +4,7 @@ using System.Collections.Generic;
 /// Holds no fields. The result of checkW2149 depends only on the dictionary passed in, so one
 /// instance can be reused across calls.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Checks rows 5 to 31. Each row's total in table 49 column 26 must be at least a lower

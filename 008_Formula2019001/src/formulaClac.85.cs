@@ -3,7 +3,7 @@ using System.Collections.Generic;
 /// Validator with one method and no fields. Each call reads only its dictionary argument and local
 /// variables, so nothing carries over from one call to the next.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
 	/// <summary>
 	/// Returns string.Empty when every rule holds. Otherwise it returns one line per failing rule,

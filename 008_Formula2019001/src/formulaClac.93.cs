@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 //2019-02-26 add : 依附件2:行業標準分類代碼表CA-20190220-01.1R3 調整行業標準分類項目之代碼
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Checks that column 26 of table "53" lies between two weighted sums for each of rows 5 to 31.

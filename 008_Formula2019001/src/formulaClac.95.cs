@@ -5,7 +5,7 @@ using System.Collections.Generic;
 /// Holds only the fixed-layout calculation for sheets "52" and "53". It keeps no state between
 /// calls, so one instance can be reused for any number of reports.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
 
     /// <summary>

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 /// on the dictionary passed in, and the same instance can run the checks again after the filer
 /// corrects the figures.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Runs 99 checks on tables "54", "55", "56" and "20". It returns one line per failed check, in

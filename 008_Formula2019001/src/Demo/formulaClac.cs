@@ -1,4 +1,3 @@
-namespace Demo {
     public partial class formulaClac {
 
 
@@ -19,4 +18,3 @@ namespace Demo {
         }
 
     }
-}

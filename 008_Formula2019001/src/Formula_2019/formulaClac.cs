@@ -1,5 +1,3 @@
-namespace Formula_2019
-{
     public partial class formulaClac
     {
         /// <summary>
@@ -22,4 +20,3 @@ namespace Formula_2019
         }
         #endregion
     }
-}

@@ -1,7 +1,5 @@
 using System;
 
-namespace Formula_2019_001
-{
     public partial class formulaClac
     {
         /// <summary>
@@ -13,4 +11,3 @@ namespace Formula_2019_001
             return a;
         }
     }
-}

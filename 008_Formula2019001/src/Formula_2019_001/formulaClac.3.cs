@@ -1,5 +1,3 @@
-namespace Formula_2019_001
-{
     public partial class formulaClac
     {
         /// <summary>
@@ -765,4 +763,3 @@ namespace Formula_2019_001
             return sResult;
         }
     }
-}

@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-namespace Formula_2019_001
-{
     public partial class formulaClac
     {
         //按N2195添加公式
@@ -332,4 +330,3 @@ namespace Formula_2019_001
 
 
     }
-}

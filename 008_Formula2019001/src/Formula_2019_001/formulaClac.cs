@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-namespace Formula_2019_001
-{
     public partial class formulaClac
     {
         /// <summary>
@@ -340,4 +338,3 @@ dicRptData["45"][31, 26] = dicRptData["44"][31, 4] * 20 + dicRptData["44"][31, 5
         }
 
     }
-}

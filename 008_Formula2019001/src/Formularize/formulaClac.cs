@@ -1,5 +1,3 @@
-namespace Formularize
-{
     public partial class formulaClac
     {
         /// <summary>
@@ -11,4 +9,3 @@ namespace Formularize
             return result;
         }
     }
-}

@@ -1,9 +1,7 @@
-namespace Reportflow
-{
     /// <summary>
     /// 算式
     /// </summary>
-    public class formulaClac
+    public partial class formulaClac
     {
         /// <summary>
         /// Checks one report grid and returns one text line for every failed rule. An empty string
@@ -2728,4 +2726,3 @@ namespace Reportflow
             return strMessage;
         }
     }
-}

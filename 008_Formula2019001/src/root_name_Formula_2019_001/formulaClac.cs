@@ -1,5 +1,3 @@
-namespace root_name_Formula_2019_001
-{
     public partial class formulaClac
     {
         /// <summary>
@@ -11,4 +9,3 @@ namespace root_name_Formula_2019_001
             return arrRptData;
         }
     }
-}

@@ -1,7 +1,5 @@
 #pragma warning disable 1591
 
-namespace Zenlerex.Fwk.Reports.Script.Binaries.Formula_2019_001
-{
     public partial class formulaClac
     {
         /// <summary>
@@ -891,4 +889,3 @@ namespace Zenlerex.Fwk.Reports.Script.Binaries.Formula_2019_001
         }
 
     }
-}
