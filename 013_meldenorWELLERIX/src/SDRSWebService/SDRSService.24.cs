@@ -644,5 +644,21 @@ namespace meldenor.WELLERIX.SDRSWebService {
         public void GetCurrJgTreeByTjAsync(string strTj, string strErr) {
             this.GetCurrJgTreeByTjAsync(strTj, strErr, null);
         }
+
+        public void GetCurrJgTreeByTjAsync(string strTj, string strErr, object userState) {
+            if ((this.GetCurrJgTreeByTjOperationCompleted == null)) {
+                this.GetCurrJgTreeByTjOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetCurrJgTreeByTjOperationCompleted);
+            }
+            this.InvokeAsync("GetCurrJgTreeByTj", new object[] {
+                        strTj,
+                        strErr}, this.GetCurrJgTreeByTjOperationCompleted, userState);
+        }
+
+        private void OnGetCurrJgTreeByTjOperationCompleted(object arg) {
+            if ((this.GetCurrJgTreeByTjCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs d = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetCurrJgTreeByTjCompleted(this, new GetCurrJgTreeByTjCompletedEventArgs(d.Results, d.Error, d.Cancelled, d.UserState));
+            }
+        }
     }
 }

@@ -2621,6 +2621,15 @@ namespace meldenor.WELLERIX.SDRSWebService {
             }
         }
         
+        public AuthHeader AuthHeaderValue {
+            get {
+                return this.authHeaderValueField;
+            }
+            set {
+                this.authHeaderValueField = value;
+            }
+        }
+        
         public event ExecHejiCompletedEventHandler ExecHejiCompleted;
         
         public event DeleteInfoCompletedEventHandler DeleteInfoCompleted;
@@ -3904,6 +3913,23 @@ namespace meldenor.WELLERIX.SDRSWebService {
         public event DelPsnCompletedEventHandler DelPsnCompleted;
 
         public event DelPsnChildSetCompletedEventHandler DelPsnChildSetCompleted;
+        
+        /// <summary>
+        /// True for an address on this machine (localhost) on a port of 1024 or above: such a service
+        /// is called with the current user's credentials unless UseDefaultCredentials was set.
+        /// </summary>
+        private bool IsLocalFileSystemWebService(string url) {
+            if (((url == null) 
+                        || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
+        }
     }
 
 }
