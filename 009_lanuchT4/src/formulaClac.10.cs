@@ -4,7 +4,7 @@ using System;
 /// two-dimensional Decimal array, indexed [row, column]. Nothing is kept between calls, so one
 /// instance can run any number of reports in turn.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Runs 74 equality checks and returns one text line for each check that fails. When every

@@ -2,7 +2,7 @@
 /// Holds a single stateless check with no fields, so one instance can be reused or shared freely
 /// between calls.
 /// </summary>
-public class formulaClac {
+public partial class formulaClac {
 	/// <summary>
 	/// Runs every total-equals-sum rule of this report against one grid and returns a text report
 	/// of the failures. An empty string means every rule held. Any other result is one line per

@@ -3,7 +3,7 @@
 /// row and column numbers, so the numbers in each message are the same as the array indices. Rows 0
 /// to 4 and columns 0 to 2 are never read.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Checks that each total row equals the sum of its component rows, for every data column from

@@ -1,7 +1,5 @@
 using System.Data.OleDb;
 using System.Collections.Generic;        // List 泛型
-using APP.DBOperate;
-using APP;
 using System.Messaging;
 using System.Web;
 

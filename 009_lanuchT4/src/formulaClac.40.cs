@@ -4,7 +4,7 @@ using System;
 /// Holds the consistency rules for one fixed report layout. The class has no fields and the method
 /// uses only locals, so one instance can serve any number of calls and no call affects another.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
 /// <summary>
 /// Runs every rule against arrRptData and returns the failed ones as text, one line per failed

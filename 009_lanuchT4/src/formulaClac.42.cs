@@ -1,6 +1,6 @@
 using System;
 //2019年基金报表校验公式C#
-public class formulaClac
+public partial class formulaClac
 {
     //校验公式:行7列3  =  行8列3  + 行17列3  + 行30列3  + 行31列3  + 行32列3 
     //校验公式:行7列4  =  行8列4  + 行17列4  + 行30列4  + 行31列4  + 行32列4 

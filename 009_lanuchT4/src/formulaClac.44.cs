@@ -2,7 +2,7 @@
 /// Holds the consistency rules for one report layout. The class has no fields, so one instance can
 /// check any number of tables without state carrying over between calls.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Checks one filled-in table and returns one line for every broken rule. An empty string means

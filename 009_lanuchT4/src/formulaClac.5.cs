@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-using CYVONEX.BLL.ReportingFormulaProcess;
-using CYVONEX.Utility;
 
 /// <summary>
 /// 表3106：与表2的差异校验

@@ -1,7 +1,3 @@
-using Neusoft.UFE.Operators;
-using Neusoft.UFE.Rep.Core;
-using Neusoft.UFE.Rep.Control;
-using Neusoft.UFE.Csharp.FormulaCommon;
 
 public partial class formulaClac
 {

@@ -1,7 +1,7 @@
 /// <summary>
 /// Formula calculator class
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Returns the upper-half-template grid

@@ -1,6 +1,5 @@
 using System.Xml.Xsl;
 using System.Collections.Generic;
-using Excel = Microsoft.Office.Interop.Excel;
 
 public partial class formulaClac
 {

@@ -4,7 +4,7 @@ using System;
 /// Holds the balance checks for one filing table; the class keeps no state, so each call depends
 /// only on the array it is given.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     #region <2019-002 checkN3150 讀取檔案驗證表N3150_1100_I固定值大額交易明細2驗證>
         /// <summary>

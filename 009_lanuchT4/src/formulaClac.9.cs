@@ -1,9 +1,6 @@
 using System;
 using System.Data.Services.Client;
 using System.Web;
-using UFIDA.U8.HtServices.Custom.RptCheck.DataLib.DataSource.EntityFramework;
-using UFIDA.U8.UAP.CustomTask.DBEntity.Entities;
-using UFIDA.U8.HtServices.Custom.HtFinanceManagement.Interfaces;
 
     public partial class formulaClac
     {

@@ -1,5 +1,3 @@
-namespace Formula_2019_002
-{
 public partial class formulaClac {
 /// <summary>
 /// Checks that each total cell in the report grid equals the sum of its detail cells, for every
@@ -739,6 +737,5 @@ public string checkN3148(decimal[,] arrRptData)
     // deduplication and no limit on the number of lines. The caller receives the full text.
     return rtnMsg;
 
-}
 }
 }

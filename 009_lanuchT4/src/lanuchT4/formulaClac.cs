@@ -1,7 +1,5 @@
 using System.Text;
 
-namespace lanuchT4
-{
     public partial class formulaClac
     {
         private const int N3145FirstColumn = 3;
@@ -57,4 +55,3 @@ namespace lanuchT4
             }
         }
     }
-}
