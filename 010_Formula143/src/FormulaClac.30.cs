@@ -5,7 +5,7 @@ using System.Collections.Generic;
 /// Report formulas that work on a dictionary of decimal grids keyed by strings such as "26" and
 /// "27", each grid indexed as [row, column].
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     #region ComputeW4127
     /// <summary>

@@ -4,7 +4,7 @@
 /// carry the same numbers. Changing an index in a rule means changing its label too, or the message
 /// names the wrong cell.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     //下面就是转换过来的函数
     public string  checkN4110(decimal[,] arrRptData)

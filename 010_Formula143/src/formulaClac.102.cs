@@ -3,7 +3,7 @@
 /// so one instance can check any number of tables, and one call cannot change the result of
 /// another.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Checks every rule against arrRptData and returns all failures as text, one line per broken

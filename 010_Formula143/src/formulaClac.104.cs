@@ -3,7 +3,7 @@ using System.Data.SqlClient;
 /// <summary>
 ///formulaClac 的摘要说明 
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Runs every rule on one report grid and returns one text line per failed rule. All rules run

@@ -2,7 +2,7 @@
 /// Holds one consistency check for a fixed table layout. Every cell position is hard-coded, so it
 /// only fits tables whose rows and columns sit exactly where these indices expect.
 /// </summary>
-public class formulaClac{
+public partial class formulaClac{
 /// <summary>
 /// Runs every rule against arrRptData and returns one line, ended by CRLF, for each rule that
 /// fails. It returns an empty string when all rules hold. The array must have at least 29 rows and

@@ -6,7 +6,7 @@ using System;
 /// between calls, so one instance can check any number of grids, one after another or side by side.
 /// The grid passed in is only read, never written.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// checkN4158

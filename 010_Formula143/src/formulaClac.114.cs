@@ -2,7 +2,7 @@
 /// Holds the checks for one report layout. The class keeps no fields, so one instance can check any
 /// number of tables, and the calls do not affect each other.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Runs every consistency rule for the table in a fixed order and returns one line per broken

@@ -7,7 +7,7 @@ using System.Data.SqlClient;
 using Microsoft.Win32;
 //驗證公式2019版_003
 //Formula
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Runs every rule of this report against arrRptData and returns all failures joined, one

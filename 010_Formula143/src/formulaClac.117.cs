@@ -4,7 +4,7 @@ using System;
 /// Holds the N4160 report calculation: ComputeN4160 works on the report's data table, and
 /// ComputeNExcel4160 supplies the same result as spreadsheet formula text.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     public decimal[,] ComputeN4160(decimal[,] arrRptData)
     {

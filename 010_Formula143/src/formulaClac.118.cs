@@ -1,11 +1,10 @@
-using Excel = Microsoft.Office.Interop.Excel;
 using System.Data.SqlClient;
 
 /// <summary>
 /// Holds no fields. checkN4161 keeps all its state in locals, so no state carries from one call to
 /// the next.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Runs every rule over arrRptData and returns one text line per failed rule, in the order the

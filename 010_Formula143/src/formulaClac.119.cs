@@ -1,4 +1,4 @@
-public class formulaClac {
+public partial class formulaClac {
     /// <summary>
     /// Checks that row 7 of table 61 equals the sum of rows 8 and 17 of table 61 plus rows 7 and 19
     /// of table 62, column by column. It returns one line per mismatching column, or an empty

@@ -2,7 +2,7 @@
 /// formulaClac keeps no fields, and the check reads only its argument. One instance can therefore
 /// serve any number of grids, and calls on different arrays do not affect each other.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Runs every rule of the form on one grid and returns the text of all failures. Lines appear

@@ -5,7 +5,7 @@ using System;
 /// run the check any number of times. Each call starts from an empty result and depends only on the
 /// array it is given.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// 校验

@@ -1,4 +1,3 @@
-using Rpt_Report_2019;
 
     //年度报表N表
     public partial class formulaClac

@@ -3,7 +3,7 @@
 /// instance can be reused for any number of tables, and each call depends only on the array passed
 /// in.
 /// </summary>
-public class formulaClac {
+public partial class formulaClac {
 
 /// <summary>
 /// Expects a table of at least 30 rows by 19 columns. Row indices 6 to 29 and column indices 3 to

@@ -2,7 +2,7 @@
 /// The class has no fields, so checkN4165 depends only on its argument and returns the same text
 /// for the same grid.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Checks a fixed set of rules on one report grid and returns one text line for each rule that

@@ -1,13 +1,4 @@
 using System.Dynamic;
-using Neo.Common;
-using Neo.ApplicationFramework.Common;
-using Neo.ApplicationFramework.Interface;
-using Neo.ApplicationFramework.Tools;
-using Neo.ApplicationFramework.Common.Cipher;
-using Neo.ExtensionMethod;
-using Neo.ApplicationFramework.Controller;
-using Neo.ApplicationFramework.Tools.Calendar;
-using Neo.ApplicationFramework.Tools.Misc;
 
 public partial class formulaClac
 {

@@ -3,7 +3,7 @@
 /// and column index, so the array passed in must follow exactly the layout these indices assume;
 /// the class keeps no layout data of its own.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 
 {
     /// <summary>

@@ -5,7 +5,7 @@ using System;
 /// Holds one fixed set of total checks on a report grid passed in as a two-dimensional decimal
 /// array. The class keeps no state, so one instance can run the check any number of times.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {	
 	/// <summary>
 	/// Runs 67 sum checks and returns one text line for each check that fails. The checks come in

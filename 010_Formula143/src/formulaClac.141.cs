@@ -5,7 +5,7 @@ using System.Xml.XPath;
 /// Holds the rule check for this table. It has no fields, so an instance keeps no state between
 /// calls.
 /// </summary>
-public class formulaClac{
+public partial class formulaClac{
 /// <summary>
 /// Checks one report table held in arrRptData, indexed [row, column], against a fixed list of
 /// rules. It returns one CR LF terminated line per failed rule, in the order the rules appear

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 /// grid keyed by table number. The row and column numbers in the messages match the array indices
 /// directly, so the grids are addressed by the report's own numbering.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Runs every rule and returns all failures as one string, or an empty string when every rule

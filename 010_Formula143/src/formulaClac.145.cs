@@ -2,7 +2,7 @@
 /// Holds the consistency rules for one report grid. It has no fields, so calls on the same instance
 /// are independent and need no reset between them.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Checks two families of rules on arrRptData and returns one CRLF-terminated line for each

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 /// <summary>
 ///金融支出准确性校验
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// 校验函数

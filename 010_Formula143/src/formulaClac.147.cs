@@ -2,7 +2,7 @@
 /// Holds the consistency check for one report layout. The class has no fields, so one instance can
 /// check any number of grids in turn without carrying anything from one call to the next.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Checks one filled-in report grid and returns a line for every total that does not equal the

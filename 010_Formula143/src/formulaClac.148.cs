@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Returns an empty string when every rule passes. Otherwise it returns one line per failed

@@ -3,7 +3,7 @@
 /// serve any number of calls, and the result depends only on the grid passed in and the current
 /// culture.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Checks every subtotal in a fixed grid and returns all mismatches as one string. The grid is

@@ -1,4 +1,4 @@
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Runs a fixed set of cross-table sum checks on the report data and returns every mismatch as

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Fills the total cells of sheet "79" in place and returns the same dictionary it was given.

@@ -2,7 +2,7 @@
 /// Holds the subtotal arithmetic for one fixed report layout. Every row and column index below is
 /// hard-coded to that layout, so any change to the grid's shape must be mirrored here cell by cell.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
    /// <summary>
    /// Fills the subtotals in place and returns the same array reference, so the caller's grid

@@ -2,7 +2,7 @@
 /// Holds the fixed cell layout for form 4180 and a check for form 4181. Rows and columns are
 /// zero-based array indexes into each form's decimal grid.
 /// </summary>
-public class formulaClac {
+public partial class formulaClac {
     /// <summary>
     /// Writes the total into the caller's own "80" array and returns the same dictionary, so the
     /// caller's data changes even if the return value is ignored. Both keys "80" and "82" must be

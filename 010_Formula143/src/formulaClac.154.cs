@@ -6,7 +6,7 @@
 /// here and left as they were. Decimal addition throws OverflowException rather than wrapping, so
 /// extreme amounts stop the method instead of giving a wrong total.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
 
     //#region - N4181-债券托管收入表 -

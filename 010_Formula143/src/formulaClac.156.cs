@@ -2,7 +2,7 @@
 /// Holds only the subtotal formula for this one report layout. It has no state, so one instance can
 /// be reused across calls.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
 	public decimal[,] ComputeN4182(decimal[,] arrRptData)
 	{

@@ -2,7 +2,7 @@
     /// Holds the acceptance check for one fixed report table layout. The class keeps no state, so
     /// one instance can check any number of tables, and calls do not affect each other.
     /// </summary>
-    public class formulaClac 
+    public partial class formulaClac 
     { 
         /// <summary>
         /// Runs 375 fixed rules over arrRptData and returns one line for each rule that fails, in

@@ -1,7 +1,7 @@
 /// <summary>
 ///formulaClac 的摘要说明
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Checks one filled-in report grid against fixed row and column rules and returns every rule

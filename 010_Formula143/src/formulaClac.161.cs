@@ -10,7 +10,7 @@ using System.Collections.Generic;
 /// check. Each check builds its expected value from other tables on its own, so no check depends on
 /// another passing.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
 
     //表84 各行の検算

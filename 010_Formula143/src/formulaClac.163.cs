@@ -1,10 +1,9 @@
-using FormulaCalculate;
 
 /// <summary>
 /// Each public method checks one report layout against fixed row and column positions. The cell
 /// positions are the rule, so moving a row in the report means editing every index below.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Returns an empty string when every checked total matches, otherwise one line per mismatch.

@@ -1,7 +1,7 @@
 /// <summary>
 /// formulaClac 的摘要描述
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// 檢查 N4186

@@ -12,7 +12,7 @@ using System.Collections.Generic;
 /// written. The same applies to an OverflowException from a decimal sum that exceeds the decimal
 /// range.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
 	/// <summary>
 	/// 將各細項金額寫入年度報表

@@ -1,7 +1,7 @@
 using System.Transactions;
 
 
-public class formulaClac
+public partial class formulaClac
 {
     #region RPT4187
 

@@ -7,7 +7,7 @@ using System;
 /// lives in the locals of checkN4114. The method only reads arrRptData and never writes to it, so
 /// the grid passed in is unchanged afterwards.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// checkN4114 runs a fixed list of 402 rules over arrRptData and returns one text line for each

@@ -2,7 +2,7 @@
 /// The class holds no fields, so the result depends only on the array passed in, and one instance
 /// can be reused across calls.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// 计算（nameof(N4188))，返回表内校验结果

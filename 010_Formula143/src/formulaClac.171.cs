@@ -1,12 +1,3 @@
-using DSP.CPA.Data;
-using DSP.CPA.Distribution;
-using DSP.CPA.TP;
-using Obritec.BLL;
-using Obritec.Formula;
-using DSP.ExcelXml;
-using DSP.DBService;
-using DSP.DBService.Repository;
-using MySql.Data.MySqlClient;
 
 public partial class formulaClac
 {

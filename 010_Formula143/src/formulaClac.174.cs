@@ -1,6 +1,5 @@
 #region
 
-using ebCommon;
 
 #endregion
 
@@ -8,7 +7,7 @@ using ebCommon;
 /// Holds the consistency rules for one report grid. The class has no fields, so one instance can
 /// serve any number of calls, and calls do not affect one another.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
   /// <summary>
   /// Runs every rule against arrRptData and returns one CRLF-terminated line per broken rule, or an

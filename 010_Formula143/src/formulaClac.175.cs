@@ -6,7 +6,7 @@ using System.Windows.Forms;
 /// Holds no state, so one instance can run any number of checks, and two threads can call it at the
 /// same time as long as neither changes the dictionary during the call.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
         {
             /// <summary>
             /// Runs every cross-check on the report tables and returns one text line per failed

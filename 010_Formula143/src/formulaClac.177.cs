@@ -1,5 +1,5 @@
 // ReSharper disable InconsistentNaming
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// 勾稽檢查

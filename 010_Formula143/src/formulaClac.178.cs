@@ -4,7 +4,7 @@ using System.Collections.Generic;
 /// Holds cross-table consistency checks for one report set. Each check compares a cell of table
 /// "90" against a figure derived from other tables and appends a line of text for every mismatch.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Runs three families of checks over rows 6 to 31 of table "90" and returns every failure as

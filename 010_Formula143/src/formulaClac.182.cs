@@ -4,7 +4,7 @@ using System;
 /// Holds the consistency checks for this report form. It has no fields, so separate calls share no
 /// data through the instance.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Runs every total-row rule for both tables in one grid and returns all failures together, so

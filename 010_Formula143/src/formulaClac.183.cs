@@ -1,7 +1,7 @@
 using System.Windows;
 
 
-public class formulaClac
+public partial class formulaClac
 {
     public decimal[,] ComputeN4192(decimal[,] arrRptData)
     {

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using workflow;
 using System.Windows.Forms;
 
 public partial class formulaClac

@@ -2,7 +2,7 @@
 /// Holds the total checks for one report layout. It has no fields, so one instance keeps nothing
 /// between calls and can be reused for any number of grids.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Runs 50 fixed total checks over arrRptData and returns the mismatch lines, or an empty

@@ -2,7 +2,7 @@
 /// Holds only the consistency check below. It keeps no fields, so one instance can check any number
 /// of grids and calls do not affect each other.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
 	/// <summary>
 	/// Checks one report grid and returns every failed rule, one line each, in the fixed order the

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 /// Holds the consistency checks for this report. The tables are passed in keyed by table number as
 /// a string; each value is a two-dimensional array indexed as [row, column].
 /// </summary>
-public class formulaClac {
+public partial class formulaClac {
 	
 	/// <summary>
 	/// Runs four groups of cross-table checks and returns every mismatch found, not just the first.

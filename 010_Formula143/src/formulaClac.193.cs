@@ -2,7 +2,7 @@
 /// This class has no fields or state. checkN4196 reads only its argument, so one instance can be
 /// reused for any number of reports, and calls on different arrays do not affect each other.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
 	
     /// <summary>

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Checks table 96 against the other tables for rows 6 through 31. It returns an empty string

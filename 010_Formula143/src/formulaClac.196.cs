@@ -6,7 +6,7 @@ using System.Data.OleDb;
 /// Holds one grid check. The class keeps no state, so one instance can check any number of grids in
 /// turn.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Checks two subtotal rules in every value column from 3 through 27 and returns every

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 /// Holds a single formula method for the report sheets keyed "97" and "98". It keeps no state of
 /// its own, so every result is written into the arrays the caller passes in.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     public Dictionary<string, decimal[,]> ComputeW4198(Dictionary<string, decimal[,]> dicRptData)
     {

@@ -2,7 +2,7 @@
 /// Holds the sum checks for this report. The class has no fields, so one instance can run the check
 /// any number of times and calls do not affect each other.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Runs fifty fixed sum rules over arrRptData and returns one text line for each rule that

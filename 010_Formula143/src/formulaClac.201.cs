@@ -1,4 +1,4 @@
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Expects a two-dimensional array with at least 31 rows and 27 columns. A smaller array throws

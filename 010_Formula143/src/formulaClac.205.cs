@@ -6,7 +6,7 @@ using System.Collections.Generic;
 /// 21 of table 101 against row 31 of each detail table. Each row pair is checked over columns 3
 /// through 28.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 
  {
     //101表 = 9表 + 11表 + 13表 + 15表 + 17表

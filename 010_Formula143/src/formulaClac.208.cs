@@ -1,7 +1,7 @@
 /// <summary>
 /// The class holds no fields, so each call works only on the dictionary it is given.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
 	/// <summary>
 	/// This runs four groups of equality checks over the report tables and returns the mismatches

@@ -1,6 +1,3 @@
-using DAL;
-using ReportService;
-using Model;
 using System;
 using System.Collections.Generic;
 

@@ -3,7 +3,7 @@
 /// has no fields and keeps no state, so one instance can check any number of tables and repeated
 /// calls on the same data give the same text.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Runs 402 fixed rules against arrRptData and returns one CRLF-terminated line per broken

@@ -8,7 +8,7 @@ using System.Text;
 //******************************************************************
 
 
-public class formulaClac
+public partial class formulaClac
 {
     #region 实现新的单表表内校验函数
 

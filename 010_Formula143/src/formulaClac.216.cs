@@ -1,6 +1,6 @@
 using System;
 
-public class formulaClac{
+public partial class formulaClac{
 	
 	public decimal[,] ComputeN4205(decimal[,] arrRptData)
 	{

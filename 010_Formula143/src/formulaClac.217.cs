@@ -1,4 +1,4 @@
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Reads arrRptData[row, column] for rows 6 through 27 and columns 3 through 27. The array must

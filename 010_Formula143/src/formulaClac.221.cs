@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 
 /// <summary> formula class </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary> Compute W4207 formula </summary>
     public Dictionary<string, decimal[,]> ComputeW4207(Dictionary<string, decimal[,]> dicRptData)

@@ -1,4 +1,4 @@
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Compares two total rows with the twelve rows listed under each, for data columns 3 through

@@ -1,4 +1,4 @@
-public class formulaClac
+public partial class formulaClac
 {
     //输入：原始数据arrRptData
     //输出：修改后的报表数据

@@ -4,7 +4,7 @@
 /// positions, and the same numbers appear verbatim in the messages, so a message's 行/列 values can
 /// be used directly as indexes into the array.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// The array must have at least 31 rows and 27 columns, otherwise the first index past its

@@ -2,7 +2,7 @@
 /// Has no fields, so an instance carries nothing from one call to the next; all input and output
 /// pass through the dictionary argument.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
 /// <summary>
 /// Fills columns 26 and 27 of "109" for rows 5 to 30 and changes no other cell, so rows 0 to 4,

@@ -11,7 +11,7 @@ using System.Web.UI.HtmlControls;
 /// </summary>
 
 
-public class formulaClac {
+public partial class formulaClac {
 
     /// <summary>
     /// Runs every check of this report against one grid and returns the failures as text. The first

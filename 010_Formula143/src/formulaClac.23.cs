@@ -5,7 +5,7 @@ using System.Web;
     /// The class has no fields, so nothing carries over between calls to checkN4117. Each call
     /// reads only the array it is given and builds its own result string.
     /// </summary>
-    public class formulaClac
+    public partial class formulaClac
     {
         #region ULD _IN_FORMULA_2019
         /// <summary>

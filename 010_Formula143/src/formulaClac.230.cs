@@ -2,7 +2,7 @@
 /// Holds the check for a single report layout. There are no fields, and the one method depends only
 /// on its argument, so the result for a given array never depends on earlier calls.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// 校核文件

@@ -3,7 +3,7 @@
 /// layout's rows or columns means editing the matching index pairs and the matching message text
 /// together.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Checks one report held as decimal[row, column] and returns every broken rule, one line each;

@@ -2,7 +2,7 @@
 /// Holds one rule-check method for a single report table. Every rule is written out cell by cell,
 /// so changing the table layout means editing each affected index and its message text by hand.
 /// </summary>
-public class formulaClac   //类名不要动
+public partial class formulaClac   //类名不要动
 {
     //审核方法中，获取报表数据生成二维数组并传入     //本方法名不要动
 

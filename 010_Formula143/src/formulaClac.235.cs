@@ -1,4 +1,4 @@
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Returns one line per failed formula, each starting with a space and ending in "\r\n", in the

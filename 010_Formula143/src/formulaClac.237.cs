@@ -5,7 +5,7 @@ using System.Data.SqlClient;
 /// so calls share no state: each call reads only the array it is given and builds its own result
 /// text.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
 	/// <summary>
 	/// Runs 375 checks over arrRptData, read as [row, column]. Each message prints the same row and

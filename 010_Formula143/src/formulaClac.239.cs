@@ -2,7 +2,7 @@
 /// Holds the consistency rules for one report grid. The class has no fields, so each check depends
 /// only on the array passed in, and the same grid always produces the same text.
 /// </summary>
-public class formulaClac {
+public partial class formulaClac {
 
     /// <summary>
     /// Runs every rule against the grid and returns one line for each rule that fails, in the order

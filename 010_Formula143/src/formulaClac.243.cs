@@ -6,7 +6,7 @@ using System.Collections.Generic;
 /// ComputeW4218 runs. Each call recomputes the same two output columns from the current inputs, so
 /// calling it twice on unchanged data gives the same result.
 /// </summary>
-public class formulaClac{
+public partial class formulaClac{
       //WF.W4218[F,AD] = 0-工資-元月[B,C]*20+0-工資-元月[B,D]*21+0-工資-元月[B,E]*22+0-工資-元月[B,F]*23+0-工資-元月[B,G]*24+0-工資-元月[B,H]*25+0-工資-元月[B,I]*26+0-工資-元月[B,J]*27+0-工資-元月[B,K]*28+0-工資-元月[B,L]*29+0-工資-元月[B,M]*30+0-工資-元月[B,N]*31+0-工資-元月[B,O]*32+0-工資-元月[B,P]*33+0-工資-元月[B,Q]*34+0-工資-元月[B,R]*35+0-工資-元月[B,S]*36+0-工資-元月[B,T]*37+0-工資-元月[B,U]*38+0-工資-元月[B,V]*39+0-工資-元月[B,W]*40+0-工資-元月[B,X]*41+0-工資-元月[B,Y]*42+0-工資-元月[B,Z]*43+0-工資-臨時工資[B,D]*44+0-工資-臨時工資[B,E]*45+0-工資-臨時工資[B,F]*46+0-工資-臨時工資[B,G]*47+0-工資-臨時工資[B,H]*48+0-工資-臨時工資[B,I]*49+0-工資-臨時工資[B,J]*50+0-工資-臨時工資[B,K]*51+0-工資-臨時工資[B,L]*52+0-工資-臨時工資[B,M]*53+0-工資-臨時工資[B,N]*54+0-工資-臨時工資[B,O]*55+0-工資-臨時工資[B,P]*56+0-工資-臨時工資[B,Q]*57+0-工資-臨時工資[B,R]*58+0-工資-臨時工資[B,S]*59+0-工資-臨時工資[B,T]*60+0-工資-臨時工資[B,U]*61+0-工資-臨時工資[B,V]*62+0-工資-臨時工資[B,W]*63+0-工資-臨時工資[B,X]*64+0-工資-臨時工資[B,Y]*65
       //WF.W4218[F,AE] = WF.W4218[F,AD]/WF.W4218[B,C]
       #region ComputeW4218

@@ -5,7 +5,7 @@
 /// through and discards any lines already built. Rows 0 to 4 and columns 0 to 2 are never read, so
 /// they may hold anything.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
 	/// <summary>
 	/// 2.1 “5合计”行的数值等于“6”至“17”各行相应列次数值之和。

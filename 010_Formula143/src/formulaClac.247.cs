@@ -2,7 +2,7 @@
 /// The class holds no state, so one instance can be reused or shared freely. Its only member builds
 /// a text report of failed total checks.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// The method reads fixed cells and never checks the array's bounds. The first dimension must

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 /// Holds one formula that fills two computed columns of report 120 from report 119 and from report
 /// 120's own earlier columns. It keeps no state; it works only through the dictionary passed in.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
 /// <summary>
 /// [120.公司分類貸款按產品與擔保品五大類大類統計表(交予 受評機構 評等)]

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 /// <summary>
 /// Holds no fields, so one instance can run the checks on any number of reports, one after another.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Checks sheet 26 against sheets 8, 27 and 28 and returns every failed rule as one string. All

@@ -1,4 +1,4 @@
-public class formulaClac
+public partial class formulaClac
 {
 
     #region 規則 integer n<=99

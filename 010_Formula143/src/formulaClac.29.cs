@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Text;
 
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Tables "26", "27" and "29" must all be present, or a KeyNotFoundException is thrown. Each

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 /// <summary>
 /// Holds a single audit rule and no fields, so one instance can serve any number of calls.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Applies two checks to report tables "28", "9" and "29" and returns one text line for each

@@ -6,7 +6,7 @@ using System.Transactions;
 /// Report cross-check: table 29 column 26 is compared against weighted sums of cells from table 28
 /// and table 29 in the same row, for rows 5 to 30.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Returns every failure message joined together, one per failing row and bound, each ending in

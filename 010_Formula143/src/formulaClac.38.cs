@@ -7,7 +7,7 @@ using System.Collections.Generic;
 /// column] with the column taken from ColumnVLLHAD. The class has no fields, so one instance can
 /// serve any number of calls.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// 本期回收金額

@@ -1,6 +1,6 @@
 // 声明命名空间
 using System.Web;
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Validates one sheet held as a grid indexed [row, column]. Rows 6 and 15 are subtotal rows.

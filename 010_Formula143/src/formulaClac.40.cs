@@ -4,7 +4,7 @@ using System.Collections.Generic;
 /// Holds the consistency rules for one report format. It keeps no fields, so one instance can check
 /// any number of reports, and a call only reads the cells it is given.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
 public string checkW4130(Dictionary<string, decimal[,]> dicRptData)
 {

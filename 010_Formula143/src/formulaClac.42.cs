@@ -1,7 +1,7 @@
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Checks the report grid in two blocks. Row 6 must equal the sum of rows 7 to 14, and row 15

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 /// Holds one validation routine for a single report. It has no fields, so one call cannot affect
 /// another through the instance.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Runs 74 independent checks over one report: 25 lower bounds, 25 upper bounds and 24 column

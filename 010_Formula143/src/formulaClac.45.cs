@@ -5,7 +5,7 @@ using Microsoft.VisualBasic;
 /// Holds report formulas that fill computed cells in sheet arrays keyed by sheet number. The method
 /// here works only on sheets "30" and "31".
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
 	/// <summary>
 	/// Fills sheet "31" columns 26 and 27 for rows 5 through 29. It returns the same dictionary it

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 /// grids. The row and column numbers in each message label are the same numbers used as array
 /// indices.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
 
 

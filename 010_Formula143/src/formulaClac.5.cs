@@ -1,6 +1,6 @@
 using System;
 
-public class formulaClac
+public partial class formulaClac
 {
  /// <summary>
  /// Checks a report table held as arrRptData[row, column] against its sum rules and returns one

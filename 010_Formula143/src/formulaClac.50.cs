@@ -4,7 +4,7 @@ using System;
 // 檢核公式
 // 期間集合科目表結構
 // ************************************************
-public class formulaClac
+public partial class formulaClac
 {
      /// <summary>
      /// Checks two total rows against their detail rows in every column from 3 to 26. arrRptData is

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 /// with a weighted sum of cells from the same row of tables 32 and 33. Nothing here keeps state
 /// between calls.
 /// </summary>
-public class formulaClac  
+public partial class formulaClac  
 {
     /// <summary>
     /// Runs 52 checks and returns the text of every failed one. Rows 5 to 30 each get two checks on

@@ -3,7 +3,7 @@ using System;
 /// This holds a single sheet formula and keeps no fields. The result depends only on the dictionary
 /// passed in, so two calls on the same data write the same values.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// This fills column 26 (weighted total) and column 27 (average) of sheet "35" for rows 5

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 /// Holds a single report check. The class has no fields, so an instance carries no state from one
 /// call to the next.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Checks rows 5 through 30 of the report. For each row, the value at table "37" column 26 must

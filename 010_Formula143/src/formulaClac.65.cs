@@ -6,7 +6,7 @@ using System.Collections.Generic;
 /// Holds report formulas that read and write cells of the report blocks kept in a dictionary keyed
 /// by block id. The method shown keeps no instance state between calls.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
 /// <summary>
 /// Fills columns 26 and 27 of rows 5 through 30 in block "37" from counts spread across blocks "36"

@@ -1,4 +1,4 @@
-public class formulaClac
+public partial class formulaClac
 {
 /// <summary>
 /// Checks a report grid of subtotal rows against their detail rows. Row 6 must equal the sum of

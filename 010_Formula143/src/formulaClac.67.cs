@@ -5,7 +5,7 @@ using System.Web;
 /// Holds the consistency rules for the statistical report tables. It keeps no state between calls,
 /// and all data comes from the dictionary passed to the check method.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Runs every consistency rule between tables 14, 38, 39 and 40 and returns the failures as

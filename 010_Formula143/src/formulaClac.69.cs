@@ -4,7 +4,7 @@ using System;
 /// Holds one check routine for the main table of report 4139. The routine is stateless, so a single
 /// instance can be reused for any number of reports.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /**
     主表校验公式实现

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 /// Consistency rules for one report. Each rule compares a total cell with a sum of cells and
 /// records the rule and both values when they differ.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Needs keys "8", "9" and "2" in dicRptData, or the lookup throws KeyNotFoundException. Table

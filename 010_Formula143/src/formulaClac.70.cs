@@ -5,7 +5,7 @@ using System.Collections.Generic;
 /// reused and a call depends only on its argument. The argument's arrays are only read, never
 /// written.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Runs every rule in a fixed order and collects one line per failure. The order is the lower

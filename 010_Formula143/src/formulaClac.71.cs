@@ -1,5 +1,3 @@
-using GSP.Model.Biz.UC.FormulaReport;
-using GSP.Model.Entity.UC.FormulaReport;
 
 public partial class formulaClac
 {

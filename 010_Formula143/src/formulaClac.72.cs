@@ -6,7 +6,7 @@ using System.Collections.Generic;
 /// written, in columns 26 and 27 of array rows 5 to 29. Array "38" is only read. Both steps change
 /// the caller's arrays in place.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Формула для расчета строк 2-26 (форм 1.4-139) 

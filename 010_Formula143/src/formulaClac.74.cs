@@ -3,7 +3,7 @@
 /// with the sum of its detail rows and adds one message line per mismatch. The class keeps no state
 /// between calls, so one instance can be reused for many grids.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// N4140 檢核規則 

@@ -1,14 +1,7 @@
 using System.Windows;
-using SPDBCL;
-using RPTCL;
-using DMLresetPath;
-using FMTCL;
-using FormulaX;
-using SPCL;
 using System.Data.SqlClient;
-using static RPTCL.RPTCL_Enums;
 
-public class formulaClac
+public partial class formulaClac
 {
     #region N4140
 

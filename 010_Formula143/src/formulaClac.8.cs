@@ -4,7 +4,7 @@ using System;
 /// Holds no fields; its one method works only on the array passed in, so a single instance can
 /// check any number of grids, one after another.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Runs every rule in a fixed order and never stops at the first failure, so the result lists

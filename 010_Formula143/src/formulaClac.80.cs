@@ -6,7 +6,7 @@ using System.Collections.Generic;
 /// instance can serve any number of reports. Everything the method uses arrives in its argument,
 /// and everything it produces is written back into that argument.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
 /// <summary>
 /// Fills columns 26 and 27 of sheet "41" for rows 5 through 30, using counts from sheets "40" and

@@ -5,7 +5,7 @@ using System;
 /// two-dimensional decimal grid and returns the mismatches it finds as text, so a caller only has
 /// to test for an empty string.
 /// </summary>
-public class formulaClac {
+public partial class formulaClac {
     /// <summary>
     /// 第4-5章 材料管理 核对
     /// </summary>

@@ -1,7 +1,7 @@
 /// <summary>
 /// Holds the cross-table checks for this report. It has no state of its own.
 /// </summary>
-public class formulaClac {
+public partial class formulaClac {
     /// <summary>
     /// Runs every cross-table check for tables 42, 43 and 45 and returns one line per failed check.
     /// The dictionary must hold the keys "42", "43" and "45". A missing key throws

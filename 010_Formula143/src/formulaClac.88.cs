@@ -4,7 +4,7 @@ using System;
 /// Holds the consistency check for one report layout. The class keeps no state, so one instance can
 /// run any number of checks.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Checks two groups of rows across columns 3 to 27. In each group, the total row must equal

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 /// Holds no fields, so one instance can serve any number of calls. Each call builds and returns its
 /// own message string.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
 /// <summary>
 /// For each row 5 to 30, checks that table 45 column 26 lies between a lower and an upper weighted

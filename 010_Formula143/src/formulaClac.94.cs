@@ -7,7 +7,7 @@ using System.Collections.Generic;
 /// <summary>
 /// 公式 
 ///</summary>
-public class formulaClac
+public partial class formulaClac
 {
 	/// <summary>
 	/// 材料费表（二）

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 
 //001公式编辑方法必须为public
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Compares eleven cells of table "46", column 4, rows 7 to 17, with cells of table "1", mostly

@@ -6,21 +6,13 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using System.Data.SqlClient;
 
-using drvDBase;
-using brvText;
-using brvHTML;
-using drvExcel;
-using NPOI.HSSF.Util;
-using NPOI.SS.UserModel;
-using NPOI.SS.Util;
-using NPOI.XSSF.UserModel;
 
 /// <summary>
 /// Validation rules for report table 4101. In the message labels, 行 is the row and 列 is the column.
 /// The column number is the position of the enum letter in the alphabet: col_d is column 4 and
 /// col_w is column 23.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     //4101
     public string checkN4101(decimal[,] arrRptData)

@@ -1,5 +1,3 @@
-namespace Formula143
-{
     public partial class formulaClac
     {
         /// <summary>
@@ -14,4 +12,3 @@ namespace Formula143
 
     }
 
-}

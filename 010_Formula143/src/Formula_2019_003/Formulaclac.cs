@@ -1,5 +1,3 @@
-namespace Formula_2019_003
-{
 	public partial class formulaClac
 	{		
 		/// <summary>
@@ -11,4 +9,3 @@ namespace Formula_2019_003
 			return value4192;
 		}		
 	}
-}

@@ -1,7 +1,4 @@
-using MVNO_API.DataObject;
 
-namespace MVNO_API
-{
     public partial class formulaClac
     {
         /// <summary>
@@ -13,4 +10,3 @@ namespace MVNO_API
             return result;
         }
     }
-}

@@ -1,10 +1,8 @@
-namespace pyrpt_cs
-{
     /// <summary>
     /// Holds the consistency checks for one filled-in report table. The method reads only its
     /// argument and local variables, so separate calls do not affect each other.
     /// </summary>
-    public class formulaClac
+    public partial class formulaClac
     {
         #region 检验用指标 4113
         /// <summary>
@@ -2642,4 +2640,3 @@ namespace pyrpt_cs
         }
         #endregion
     }
-}

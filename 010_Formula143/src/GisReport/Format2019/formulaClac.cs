@@ -1,7 +1,5 @@
 using System;
 
-namespace GisReport.Format2019
-{
 
     public partial class formulaClac
     {
@@ -146,4 +144,3 @@ namespace GisReport.Format2019
             return retVal;
         }
     }
-}

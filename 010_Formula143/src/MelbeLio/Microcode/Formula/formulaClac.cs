@@ -5,8 +5,6 @@ using Microsoft.VisualBasic.Logging;
 
 
 
-namespace MelbeLio.Microcode.Formula
-{
     public partial class formulaClac
     {
         /// <summary>
@@ -29,4 +27,3 @@ namespace MelbeLio.Microcode.Formula
         }
     }
 
-}

@@ -1,13 +1,11 @@
 using System;
 using System.Collections.Generic;
 
-namespace Report_2019_Formula_Check.checkFormula_2019.py
-{
     /// <summary>
     /// Holds the consistency rules tying table 36 to tables 13 and 37. It keeps no fields, so one
     /// instance can check any number of reports, and calls do not affect each other.
     /// </summary>
-    public class formulaClac
+    public partial class formulaClac
     {
         /// <summary>
         /// Runs two groups of checks over the tables in dicRptData and returns every failure as
@@ -383,4 +381,3 @@ namespace Report_2019_Formula_Check.checkFormula_2019.py
             return strChk;
         }
     }
-}
