@@ -1,7 +1,7 @@
 /// <summary>
 /// Builds query text only; the caller executes it.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
 
     /// <summary>

@@ -1,4 +1,4 @@
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Every check reads keys "17" and "18" directly, so a dictionary missing either key throws

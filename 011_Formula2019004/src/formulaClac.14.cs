@@ -6,7 +6,7 @@ using System.Text;
 /// column index, so any change to the report layout must be made in both the arithmetic and the
 /// message text of each block.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     #region 增加2019表5120（一）的公式处理
 

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 /// Holds the audit rules for this report. Each check method returns every failed rule as one line
 /// of text, and an empty string means every rule passed.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     #region 审核公式函数
 

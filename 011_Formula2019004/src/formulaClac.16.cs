@@ -4,7 +4,7 @@ using System.Collections.Generic;
 /// <summary>
 /// This holds the checks and the derived-cell logic for tables 5, 7, 8 and 22.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// This checks cross-table rules and returns every broken rule as one text. An empty string

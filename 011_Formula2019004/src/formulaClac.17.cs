@@ -5,7 +5,7 @@ using System.Collections.Generic;
 /// Each method reads cells by [row, column] with the same numbers the report uses, so the row and
 /// column figures in the messages match the array indices directly.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
 
     //====================================

@@ -1,4 +1,4 @@
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Reads rows 8 to 11 and columns 3 to 14 by fixed index, so the array must be at least 12 by

@@ -1,7 +1,3 @@
-using BLL_2019.DBService;
-using BLL_2019.FormulaService;
-using BLL_2019.ReportService;
-using BLL_2019.Utilities;
 using System.Web;
 
 public partial class formulaClac {

@@ -1,5 +1,3 @@
-namespace Formula_2019_004
-{
     /// <summary>
     /// 赋值和计算公式的类库
     /// </summary>
@@ -15,4 +13,3 @@ namespace Formula_2019_004
             return message;
         }
     }
-}
