@@ -2,7 +2,7 @@
 /// Holds the formula checks for one report table. The only member is stateless, so one instance can
 /// be reused for any number of reports.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Runs every rule on one report grid and returns one "\r\n"-ended line per failed rule, in the

@@ -3,7 +3,7 @@
 /// adds one text line naming the cells involved and showing both computed values. The grid is
 /// indexed as [row, column] using the worksheet's own row and column numbers.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// The result is an empty string when every rule holds. Otherwise it holds one line per failed

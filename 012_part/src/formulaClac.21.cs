@@ -6,7 +6,7 @@ using System;
 /// columns. A smaller grid throws IndexOutOfRangeException from the sums, and nothing here catches
 /// that.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     //机构基本情况表
     public decimal[,] ComputeN9113(decimal[,] arrRptData)

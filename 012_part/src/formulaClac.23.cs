@@ -3,7 +3,7 @@ using System;
 /// <summary>
 /// The class holds no state. Each call works only on the array it is given and can be reused.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
 	/// <summary>
 	/// Returns every broken rule as one line, each ending in CRLF, in the order the rules appear

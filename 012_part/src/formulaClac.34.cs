@@ -4,7 +4,7 @@ using System.Collections.Generic;
 /// <summary>
 /// Holds no fields, so one instance can run any number of checks and keeps nothing between calls.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Checks that, for each of columns 4 to 20, the total in table 21 row 6 equals the sum of

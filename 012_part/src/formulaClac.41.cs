@@ -4,7 +4,7 @@ using System.Collections.Generic;
 /// The class keeps no fields, so calls do not affect each other and one instance can serve any
 /// number of report sets. Its single check ties tables 25 and 26 together.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// 表25行5 = 表25行6 + 表26行47

@@ -4,7 +4,7 @@ using System;  //必要なusingディレクティブは変更しないでくだ�
 /// Holds the consistency rules for one fixed report layout. The class has no fields, so a call
 /// leaves nothing behind and one instance can check any number of reports in turn.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 { //クラス名は変更しないでください。
 
     /// <summary>

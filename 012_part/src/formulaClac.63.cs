@@ -1,10 +1,5 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using ZENLANIX.TB.DataMart.Rpt;
-using ZENLANIX.Util;
-using ZENLANIX.Framework;
-using ZENLANIX.Framework.Core;
-using ZENLANIX.TB.Framework.Rpt;
 
 public partial class formulaClac
 {

@@ -6,7 +6,7 @@ using System.Collections.Generic;
 /// row 8 is their total. Column 15 is a ratio and column 6 is rebuilt from columns 7 to 14. Every
 /// method indexes the grid directly, so it needs at least 32 rows and 20 columns.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
 
     /*

@@ -1,7 +1,5 @@
 using System;
 using System.Web;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
 
 public partial class formulaClac
 {
