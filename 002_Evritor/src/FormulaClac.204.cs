@@ -4,7 +4,7 @@ using System.Collections.Generic;
 /// This class holds no fields. Each call works only on its argument and local variables, so the
 /// result depends only on the dictionary that is passed in.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Runs every audit rule for this form and returns one line per broken rule, or an empty string

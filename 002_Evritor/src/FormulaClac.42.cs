@@ -5,7 +5,7 @@ using System.Collections.Generic;
 /// keyed by table number. The class keeps no state between calls, so one instance can run the check
 /// on any number of reports, and two calls on the same dictionary give the same text.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
 	/// <summary>
 	/// Checks every row from 5 through 31 of table 36 against weighted sums built from the same row

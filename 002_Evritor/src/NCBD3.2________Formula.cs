@@ -1,4 +1,4 @@
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// 被校验表名：NCBD32

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 /// <summary>
 /// 依申報資料計算表單20180522_1517
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// 檢核規則：表106各儲存格須等於對應之表106、表107及表8~表20儲存格合計

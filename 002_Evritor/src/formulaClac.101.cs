@@ -2,7 +2,7 @@
 /// Holds the cross-checks for one report layout. The class has no fields, so one instance can run
 /// checkN2077 on any number of arrays.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
 
     /// <summary>

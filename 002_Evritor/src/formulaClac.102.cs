@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 
 
-public class formulaClac
+public partial class formulaClac
 {
     #region 校验公役
 

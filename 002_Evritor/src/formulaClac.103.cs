@@ -1,7 +1,7 @@
 /// <summary>
 /// The class has no fields, so an instance carries no state from one call to the next.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
 	/// <summary>
 	/// The method runs every rule in a fixed order and never stops at the first failure. One wrong

@@ -4,7 +4,7 @@ using System;
 /// Has no fields and keeps nothing between calls. The result of checkN2085 depends only on the
 /// array passed in, and any instance gives the same text for the same grid.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Checks one report grid against 389 fixed rules. It returns one text entry per failed rule,

@@ -2,7 +2,7 @@
 /// Holds only this one check. There are no fields and no state carried between calls, so one
 /// instance can check any number of tables one after another.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
 
     /// <summary>

@@ -1,4 +1,4 @@
-public class formulaClac
+public partial class formulaClac
 {
 	/// <summary>
 	/// Writes row 2091 in place and returns the same array; it must have at least 2092 rows or

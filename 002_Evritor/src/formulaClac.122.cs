@@ -3,7 +3,7 @@
 /// passed in. Calls cannot affect one another, and the same instance can be reused for any number
 /// of reports.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
  {
  /// <summary>
  /// Checks one report grid and returns every failed rule as its own line ending in a carriage

@@ -2,7 +2,7 @@
 /// The class keeps no fields. Everything the check uses lives in locals of the call, and the grid
 /// is only read, never written.
 /// </summary>
-public class formulaClac{
+public partial class formulaClac{
     /// <summary>
     /// Runs every rule of the form in a fixed order and collects all failures rather than stopping
     /// at the first. The grid must be non-null and have at least 24 rows and 32 columns, because

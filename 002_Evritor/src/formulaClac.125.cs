@@ -2,7 +2,7 @@
 /// Holds the consistency checks for one report form. The class keeps no state, so one instance can
 /// run the check any number of times, and every call starts from an empty message list.
 /// </summary>
-public class formulaClac 
+public partial class formulaClac 
 { 
  /// <summary>
  /// Checks one filled-in grid and returns each failed rule as its own line ending in "\r\n". An

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 /// <summary>
 /// 填报平台计算逻辑类
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// 表间平衡校验，返回不平衡的公式信息

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 /// <summary>
 /// 公式计算/取数各种（各方公式的集合）
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
 #region //N2100表　計算式\表格
     //N2100表　計算式\表格

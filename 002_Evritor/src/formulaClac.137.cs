@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-public class formulaClac
+public partial class formulaClac
 {
     #region 校核运算
 

@@ -3,7 +3,6 @@ using System.Security.Cryptography;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
-using EVVETO_WebForms_formulaFool;
 
 public partial class formulaClac
 {

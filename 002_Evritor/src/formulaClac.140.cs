@@ -2,7 +2,7 @@
 /// Runs the consistency checks for one filled-in report grid. The class holds no state, and each
 /// call works only on the array passed to it, so one instance can check any number of grids.
 /// </summary>
-public class formulaClac {
+public partial class formulaClac {
     /// <summary>
     /// Returns every failed rule as one line of text. The checks run in a fixed order: the column
     /// totals for row 7, the column totals for row 20, the breakdown rule for each of rows 7 to 35,

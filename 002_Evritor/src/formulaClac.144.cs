@@ -5,7 +5,7 @@ using System.Collections.Generic;
 /// total cell and the cells it should equal when summed. It writes the rule and both values into
 /// the message text whenever they differ.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// dicRptData maps a table number, written as a string key such as "88", to that table's cells

@@ -3,7 +3,7 @@
 /// change to the table's rows or columns must be copied by hand into each affected condition and
 /// into the label text of its message.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
 
  /// <summary>

@@ -1,4 +1,3 @@
-using Excel = Microsoft.Office.Interop.Excel;
 using System.Windows.Forms;
 
 public partial class formulaClac

@@ -4,7 +4,7 @@ using System;
 /// Holds the consistency check for this report table. The method keeps no state between calls and
 /// never writes to the array it is given, so one instance can be reused across reports.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
 /// <summary>
 /// 检查公式：N2113 行5 = 行6至行17合计，行18 = 行19至行29合计（列3至列26）

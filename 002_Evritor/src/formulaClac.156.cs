@@ -5,7 +5,7 @@ using System.Collections.Generic;
 /// Has no fields, so an instance carries nothing between calls and each result depends only on the
 /// dictionary passed in.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Fills sheet "93" columns 26 and 27 for rows 5 to 33 from values already entered in sheets

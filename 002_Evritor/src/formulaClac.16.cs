@@ -7,7 +7,7 @@ using System;
 /// has no effect on the result. The class holds no state, so one instance can be reused for any
 /// number of grids.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Runs 306 fixed checks over the grid and returns one text line for each check that fails.

@@ -1,10 +1,9 @@
 using System.Data.SqlClient;
 
 using Microsoft.Win32.SafeHandles;
-using ExcelExt;
 using System.Windows.Controls;
 
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Always returns an empty string; callers get empty text, never null.

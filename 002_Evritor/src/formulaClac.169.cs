@@ -16,7 +16,7 @@ using System.Linq.Expressions;
 /// of detail cells in the same column. The array indices are the same row and column numbers that
 /// appear in the messages. Rows 0 to 4 and columns 0 to 2 are never read.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     //检查N2119
     public string checkN2119(Decimal[,] arrRptData)

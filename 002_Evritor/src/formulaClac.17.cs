@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Returns an empty string when the two cells match, otherwise one CRLF-terminated line naming

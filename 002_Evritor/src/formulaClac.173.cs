@@ -4,7 +4,7 @@ using System.Collections.Generic;
 /// The class holds no state beyond the one check method, so one instance can check any number of
 /// reports, one after another or at the same time.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
 	/// <summary>
 	/// Runs every rule in a fixed order and returns one line per failed rule. The dictionary is

@@ -3,7 +3,7 @@
 /// takes the whole sheet as a decimal grid and reports every total that does not equal the sum of
 /// its detail rows.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
 
 

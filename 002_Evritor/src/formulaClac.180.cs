@@ -2,7 +2,7 @@
 /// Holds only the fixed row formulas for the report pair "102" and "103". It keeps no state, so
 /// calls never share data except through the dictionary they are given.
 /// </summary>
-public class formulaClac {
+public partial class formulaClac {
 
     /// <summary>
     /// Fills two derived columns of the "103" matrix for rows 5 through 38, 34 rows in all, and

@@ -4,7 +4,7 @@ using System;
 /// Holds the cross-footing check for this report grid. No state is kept between calls, so one
 /// instance can run checkN2124 on any number of grids.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Checks two subtotal rows against the rows beneath them, over columns 3 to 27. Row 5 must

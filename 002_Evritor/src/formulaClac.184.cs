@@ -4,7 +4,7 @@ using System.Collections.Generic;
 /// <summary>
 /// The class has no fields, so every result depends only on the dictionary passed to ComputeW2125.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
   {
      /// <summary>
      /// Fills sheet 105 column 26 (weighted total) and column 27 (average) for rows 5 to 33

@@ -4,8 +4,6 @@ using System.Web.UI.WebControls;
 using System.Data.OleDb;
 using System.Data.SqlClient;
 
-using Oracle.DataAccess.Client;
-using Oracle.DataAccess.Types;
 
 
 using System.Net.Security;

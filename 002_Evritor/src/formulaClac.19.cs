@@ -2,7 +2,7 @@
 /// Has no fields, so calls share no state and the same instance can be used for any number of
 /// reports.
 /// </summary>
-public class formulaClac {
+public partial class formulaClac {
     /// <summary>
     /// Returns one line for each failed equation, or an empty string when every equation holds. The
     /// dictionary must contain the keys "29", "30", "31" and "8". A missing key throws

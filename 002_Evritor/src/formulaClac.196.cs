@@ -4,7 +4,7 @@ using System;
 /// The class holds no fields, so nothing carries over between calls. checkN2132 depends only on the
 /// grid it is given.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Checks every cross-cell rule of this form against arrRptData and returns one text line per

@@ -2,7 +2,7 @@
 /// Holds the relation checks for report grids. The shown method reads only the grid passed in and
 /// keeps no state between calls, so one instance can check any number of grids in turn.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     #region STEP 3 검증 체계 추가
     #region N2133 관계검증

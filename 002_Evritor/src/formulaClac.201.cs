@@ -4,7 +4,7 @@ using System.Collections.Generic;
 /// Holds the checks and calculations for sheet 2134 of the report bundle. The sheet data arrive as
 /// two-dimensional decimal arrays keyed by sheet number.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     #region '程式単位のシートチェック
 

@@ -1,7 +1,7 @@
 /// <summary>
 /// Holds no state, so each method depends only on its arguments.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
 
     /// <summary>计算公式（工业行业）</summary>

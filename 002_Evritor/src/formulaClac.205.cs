@@ -1,10 +1,5 @@
 using System;
 using System.Collections.Generic;
-using grproLib;
-using fastJSONLibQX;
-using Excel;
-using Form_DocLib;
-using DataProcessLib;
 
 public partial class formulaClac
 {

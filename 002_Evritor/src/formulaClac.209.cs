@@ -2,7 +2,7 @@
 /// Holds the consistency rules for one report layout in a single method. The class has no fields,
 /// so separate calls share no state and one instance can check any number of grids.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Checks a grid indexed as [row, column] against fixed rules and returns one text line per

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 /// passed dictionary and never writes into it, so calling it repeatedly on the same data gives the
 /// same text.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Runs 99 fixed equality rules over the tables keyed "118", "120", "121" and "122", and

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 /// <summary>
 /// 函数
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
 
     /// <summary>

@@ -2,7 +2,7 @@
 /// Holds the balance checks for report code N2143. There is no state between calls, so one instance
 /// can serve any number of tables.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
 		/// <summary>
 		/// Every check has the form "total row = sum of its detail rows" for each of the columns 3

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 /// <summary>
 /// Holds checkW2143. That method reads only the arrays passed in and keeps no state between calls.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Runs the same pair of checks on rows 5 to 30. The first pass requires table123[r,26] to be

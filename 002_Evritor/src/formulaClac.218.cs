@@ -1,4 +1,3 @@
-using Excel = Microsoft.Office.Interop.Excel;
 
 public partial class formulaClac
 {

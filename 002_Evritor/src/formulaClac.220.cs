@@ -1,13 +1,5 @@
 using System;
 using System.Data.Common;
-using UFIDA.U8.UAP.Services.BusinessRuleSet;
-using UFIDA.U8.UAP.Services.ReportFramework;
-using Infragistics.Documents.Excel;
-using UAP.AppFramework.ReportFramework;
-using UFIDA.U8.UAP.Services.ReportManage;
-using UFIDA.U8.UAP.Services.DataCollectAndUpload;
-using UFIDA.U8.UAP.BE.Common;
-using UFIDA.U8.UAP.Services.RangeMappingMap;
 
 public partial class formulaClac
 {

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 /// Consistency rules over the report tables. The class declares no fields and is not partial, so
 /// checkW2052 keeps no state between calls. Calling it twice on the same data gives the same text.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Checks rows 5 to 31 of table "32" and returns one text line per failed rule. For each row,

@@ -5,7 +5,7 @@ using System.Data.SqlClient;
 /// Holds the check formulas for this report table. The class as shown has no fields, so checkN2022
 /// depends only on its argument and can be called any number of times.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
 	/// <summary>
 	/// Runs every rule on arrRptData and returns one text line per failed rule, in the order the

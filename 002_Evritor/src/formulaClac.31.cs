@@ -7,7 +7,7 @@ using System.Collections.Generic;
 /// Holds the derived-column computation for this report. The class keeps no fields, so one instance
 /// can serve any number of calls.
 /// </summary>
-public class formulaClac{
+public partial class formulaClac{
 
     public Dictionary<string,decimal[,]> ComputeW2052(Dictionary<string,decimal[,]> dicRptData){
         /*二、计算*/

@@ -5,7 +5,7 @@ using System.ComponentModel.Composition; //导入标签名字控件
 /// Has no fields, so each call to checkW2053 starts from an empty message and depends only on the
 /// dictionary passed in.
 /// </summary>
-public class formulaClac   //公式计算方法类
+public partial class formulaClac   //公式计算方法类
 {
     ///  表页校验
     public string checkW2053(Dictionary<string, decimal[,]> dicRptData)

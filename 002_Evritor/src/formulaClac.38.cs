@@ -2,7 +2,7 @@
 /// Holds the check for rule N20_5-5 over a decimal report grid. The method keeps no state between
 /// calls and only reads the grid, never writes it, so one instance can check any number of grids.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// 校验代码: N20_5-5

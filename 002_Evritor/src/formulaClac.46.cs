@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Returns an empty string when every rule holds. Tables "37", "38", "39" and "12" must all be

@@ -1,7 +1,4 @@
 using System;
-using VersionedFormulaBase;
-using Spring.Context;
-using Spring.Context.Support;
 using System.Data.SqlClient;
 
 public partial class formulaClac

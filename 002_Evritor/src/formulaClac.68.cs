@@ -2,7 +2,7 @@
 /// Holds the subtotal checks for this report layout. It keeps no state between calls, so one
 /// instance can check any number of grids.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
 	/// <summary>
 	/// 列3～列27：行6 ＝ 行7 + … + 行25，行26 ＝ 行27 + … + 行38

@@ -1,6 +1,5 @@
 //--------------------------------------
 // 幫助使用到Excel的動態連結函式庫
-using Microsoft.Office.Interop.Excel;//幫助使用Excel
 using System.Text.RegularExpressions;// 尋找Ex..字串
 //--------------------------------------
 public partial class formulaClac

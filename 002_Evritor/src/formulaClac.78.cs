@@ -4,7 +4,7 @@ using System.Collections.Generic;
 /// The class has no fields, so checkW2068 works only from its argument. Separate calls cannot
 /// affect each other.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Runs 54 checks: a lower and an upper bound for each of rows 5 to 31. Each compares table 48

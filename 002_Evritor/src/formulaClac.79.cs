@@ -2,7 +2,7 @@
 /// This class has no fields, so every result depends only on the dictionary passed to its method,
 /// and one instance can be reused across calls.
 /// </summary>
-public class formulaClac {
+public partial class formulaClac {
 	/// <summary>
 	/// Fills two derived columns of sheet "48" for rows 5 through 31. Column 26 receives the
 	/// weighted total. Column 27 receives that total divided by sheet "47" column 3 and rounded to

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 /// Container for formula checks. It has no fields, so calls share no state and may run in any order
 /// or at the same time on separate data.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Checks three groups of consistency rules over tables "49", "50", "51" and "18" and returns

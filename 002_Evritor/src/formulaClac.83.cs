@@ -1,6 +1,4 @@
-using fmReportService;
 using System;
-using TTReportService;
 
 public partial class formulaClac
 {

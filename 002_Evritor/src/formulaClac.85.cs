@@ -6,7 +6,7 @@ using System.Collections.Generic;
 /// dictionary it receives. Running it twice on the same inputs writes the same results, because
 /// neither column it writes is among the columns it reads.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
 	/// <summary>
 	/// Fills columns 26 and 27 of sheet "50" for rows 5 through 38 inclusive, 34 rows in all. Every

@@ -1,4 +1,4 @@
-public class formulaClac
+public partial class formulaClac
 {
 	/// <summary>
 	/// Checks the report totals held in arrRptData, which is indexed [row, column]. The report's

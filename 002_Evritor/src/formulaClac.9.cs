@@ -2,7 +2,7 @@
 /// Cross-sheet checks and stubs for the accelerated depreciation schedule. Sheets are looked up by
 /// string key and cells by [row, column].
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// "W2032" Ground 公共系统申报附件1	固定资产加速折旧优惠明细表 <sheet id="0" name="Grid">

@@ -2,7 +2,7 @@
 /// Holds the report consistency check. The class has no fields, so one instance can run the check
 /// any number of times and repeated calls do not affect each other.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Checks that total rows equal the sum of their detail rows in every column from 3 to 26,

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 /// <summary>
 /// The class has no fields; all input and output pass through the dictionary argument.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Fills columns 26 and 27 of table "52" for rows 5 to 33. Column 26 gets the weighted total of

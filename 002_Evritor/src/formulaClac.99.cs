@@ -2,7 +2,7 @@
 /// Holds the consistency check for one report grid. The method reads only its argument and its own
 /// locals, so one instance can check any number of grids, one after another or at the same time.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Checks one report grid and returns every inconsistency as text. An empty string means all

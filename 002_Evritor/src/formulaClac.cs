@@ -4,7 +4,7 @@ using System;
 /// Validation rules for one statistics grid of patients discharged after surgery. The class has no
 /// fields, so each call depends only on the array it is given.
 /// </summary>
-public class formulaClac// 封装统计_综合报表1_出院病人手术情况
+public partial class formulaClac// 封装统计_综合报表1_出院病人手术情况
 {
     /// <summary>
     /// Returns one text line per failed rule, or an empty string when every rule passes. Cells are

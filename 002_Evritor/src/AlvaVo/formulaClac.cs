@@ -1,5 +1,3 @@
-namespace AlvaVo
-{
     public partial class formulaClac
     {
         /// <summary>
@@ -730,4 +728,3 @@ namespace AlvaVo
             return retVal;
         }
     }
-}

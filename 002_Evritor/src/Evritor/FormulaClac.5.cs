@@ -1,12 +1,10 @@
 using System;
 
-namespace Evritor
-{
     /// <summary>
     /// Holds the arithmetic rules for one report form. The class has no fields, so one instance can
     /// serve any number of calls, and one call never changes the outcome of another.
     /// </summary>
-    public class formulaClac
+    public partial class formulaClac
     {
         /// <summary>
         /// Checks one filled-in report held in a two-dimensional decimal array and returns every
@@ -2148,4 +2146,3 @@ namespace Evritor
             return strResult;
         }
     }
-}

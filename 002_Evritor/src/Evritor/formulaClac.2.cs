@@ -1,7 +1,5 @@
 using System;
 
-namespace Evritor
-{
     public partial class formulaClac
     {
    /// <summary>
@@ -456,4 +454,3 @@ namespace Evritor
             return strMessage;
         }
     }
-}

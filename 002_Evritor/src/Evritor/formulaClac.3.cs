@@ -1,7 +1,5 @@
 using Microsoft.VisualBasic;
 
-namespace Evritor
-{
     public partial class formulaClac
     {
         /// <summary>
@@ -12,4 +10,3 @@ namespace Evritor
             return arrRptData;
         }
     }
-}

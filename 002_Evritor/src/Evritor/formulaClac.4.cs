@@ -1,7 +1,5 @@
 using System;
 
-namespace Evritor
-{
     public partial class formulaClac
     {
         /// <summary>
@@ -13,4 +11,3 @@ namespace Evritor
             return a;
         }
     }
-}

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-namespace Evritor
-{
     public partial class formulaClac
     {
         /// <summary>
@@ -793,4 +791,3 @@ namespace Evritor
             return it;
         }
     }
-}

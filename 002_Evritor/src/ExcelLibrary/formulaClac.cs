@@ -1,14 +1,7 @@
-using Microsoft.Office.Tools.Excel.Extensions;
-using Microsoft.VisualStudio.Tools.Applications.Runtime;
-using Excel = Microsoft.Office.Interop.Excel;
-using Microsoft.Office.Core;
 using System.Windows.Forms;
-using ExcelLibrary;
 
 
 
-namespace ExcelLibrary
-{
     public partial class formulaClac
     {
         /// <summary>
@@ -26,4 +19,3 @@ namespace ExcelLibrary
             return s;
         }
     }
-}

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 
-namespace FENBENO_DataQuery
-{
     //公式计算体系
     public partial class formulaClac
     {
@@ -319,4 +317,3 @@ namespace FENBENO_DataQuery
         }
     }
     
-}

@@ -1,12 +1,6 @@
 using System.Data.SqlClient;
 
-using MicrosoftMoneyType;
-using Extension;
-using MFiClass.DataAccess;
-using MFiClass.BillingControl.App;
 
-namespace Formula
-{
     public partial class formulaClac
     {
         /// <summary>
@@ -446,4 +440,3 @@ namespace Formula
             return strCheckMsge;
         }
     }
-}

@@ -1,5 +1,3 @@
-namespace FormulaClac
-{
     public partial class formulaClac
     {
         /// <summary>
@@ -10,4 +8,3 @@ namespace FormulaClac
                return arrRptData;
            }
     }
-}

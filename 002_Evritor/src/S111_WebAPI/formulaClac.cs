@@ -2,8 +2,6 @@ using Microsoft.VisualBasic.CompilerServices;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
-namespace S111_WebAPI
-{
 	public partial class formulaClac
 	{
 		/// <summary>
@@ -14,4 +12,3 @@ namespace S111_WebAPI
 			return arrRptData;
 		}
 	}
-}

@@ -1,4 +1,3 @@
-namespace Aims.API.STLDataImports {
     public partial class formulaClac {
         /// <summary>
         /// Returns the same array instance, so caller changes affect both references.
@@ -7,4 +6,3 @@ namespace Aims.API.STLDataImports {
             return arrRptData;
         }
     }
-}

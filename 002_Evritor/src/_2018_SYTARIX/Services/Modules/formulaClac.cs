@@ -1,15 +1,6 @@
-using Ionic.Zlib;
 using System.Runtime.InteropServices.ComTypes;
 using System.Web;
-using Kendo.Mvc.Extensions;
-using _2018_SYTARIX.Services.DAL;
-using _2018_SYTARIX.Services.Modules.Excel;
-using excel = Microsoft.Office.Interop.Excel;
-using Excel;
-using excelUI = Microsoft.Office.Interop.Excel;
 
-namespace _2018_SYTARIX.Services.Modules
-{
     public partial class formulaClac
     {
         /// <summary>
@@ -23,4 +14,3 @@ namespace _2018_SYTARIX.Services.Modules
             return result;
         }
     }
-}
