@@ -2,7 +2,7 @@
 /// Holds the checks for one report page. It has no fields, so calls share no state and the result
 /// depends only on the array passed in.
 /// </summary>
-public class formulaClac {
+public partial class formulaClac {
     /// <summary>
     /// Checks one page of figures against fixed cross-foot rules and returns every broken rule as
     /// text. The array must be non-null and two-dimensional, with at least 27 rows and 32 columns,

@@ -1,4 +1,4 @@
-public class formulaClac
+public partial class formulaClac
 {
 
     /// <param name="arrRptData">data [row,column]</param>

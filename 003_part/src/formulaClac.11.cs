@@ -6,7 +6,7 @@
 /// therefore have at least 28 rows and 29 columns, or an IndexOutOfRangeException is thrown. Rows
 /// 0–5 and columns 0–2 are never read.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     #region N2229
     /// <summary>

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 /// <summary>公式正在计算的类</summary>
 //公式规则校验
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Runs forty equality checks over three tables taken from dicRptData by the keys "14", "15"

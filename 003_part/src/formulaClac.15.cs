@@ -4,7 +4,7 @@ using System.Collections.Generic;
 /// The class has no fields, so an instance keeps no state between calls and one instance can run
 /// the check any number of times. All of its logic sits in the single method below.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Checks rows 5 to 24 so that table 15 column 26 lies between a lower and an upper weighted

@@ -1,4 +1,3 @@
-using RuleEngine;
 using Microsoft.CSharp;
 using System.CodeDom.Compiler;
 public partial class formulaClac

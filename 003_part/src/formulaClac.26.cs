@@ -11,7 +11,7 @@ using System.Collections.Generic;
 /// once in each half of the report. The method only reads the arrays and uses no state beyond its
 /// locals.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
 	// #2239 Check
 	public string checkW2239(Dictionary<string, decimal[,]> dicRptData)

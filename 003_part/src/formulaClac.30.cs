@@ -2,7 +2,7 @@
 /// Holds only this checking routine and keeps no state, so one instance can be reused or shared
 /// across calls.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
 	//0002表，检查关系
 	public string checkN2240(decimal [,] arrRptData)

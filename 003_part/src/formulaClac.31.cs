@@ -4,7 +4,7 @@ using System.Collections.Generic;
 /// Holds cross-cell consistency rules for report forms. Each table is a decimal grid addressed as
 /// [row, column] and looked up by its table number as a string key.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Runs every consistency rule for the report and returns one line per failed rule, each ending

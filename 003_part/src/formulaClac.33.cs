@@ -11,7 +11,7 @@
 /// 6、执行 【功能】-【公式校验】 的时候，系统执行当前文件夹下所有 .cs 文件，请勿在当前文件夹下贿赂非规范化的校验代码文件
 /// * 7、注意：请勿手工修改校验代码文件的名称，否则会更新不成功
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
   /// <summary>
   /// Tests every rule of this report against arrRptData, indexed as [row, column] with the same

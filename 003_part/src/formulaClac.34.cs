@@ -6,7 +6,7 @@ using System.Text;
 /// <summary>
 ///formulaClac 的摘要说明
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Checks rows 5 to 26 of table 21: column 26 must not be below the sum weighted 18/66, nor

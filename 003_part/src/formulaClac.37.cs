@@ -6,7 +6,7 @@ using Microsoft.Win32;
 /// keeps no state between calls, so one instance can check any number of sheets, one after another
 /// or at the same time.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
          /// <summary>
          /// Runs every rule of the sheet against arrRptData, which is indexed [row, column] using

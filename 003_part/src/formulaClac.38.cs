@@ -4,7 +4,7 @@ using System.Data.SqlClient;
 
 
 
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Validates one report grid and returns every broken rule as its own CRLF-terminated line. An

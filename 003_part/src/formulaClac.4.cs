@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Excel;
 public partial class formulaClac
 {
 

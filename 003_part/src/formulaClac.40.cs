@@ -6,7 +6,7 @@ using System;
     /// It has no fields and keeps nothing between calls, so one instance can check any number of
     /// grids.
     /// </summary>
-    public class formulaClac
+    public partial class formulaClac
     {
        
 

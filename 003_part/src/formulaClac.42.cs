@@ -2,7 +2,7 @@
 /// Holds no fields. The method reads only its argument and keeps nothing between calls, so repeated
 /// calls on the same grid return the same text.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Runs every consistency rule for one report table held in a decimal grid indexed [row,

@@ -2,7 +2,7 @@
 /// The class has no fields, and checkN2249 reads only its argument. One instance can check any
 /// number of tables, and a result depends on nothing but the array passed in.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     //>>>>>>>>>>>>>>>>checkN2249>>>>>>>>>>>>>>>>
     public string checkN2249(decimal[,] arrRptData)

@@ -1,4 +1,4 @@
-public class formulaClac
+public partial class formulaClac
 {
     #region 新增校验 中英对照
     /// <param name="arrRptData">报表数据</param>

@@ -2,7 +2,7 @@
 /// Holds the check for one report form. It keeps no fields, so each call depends only on the array
 /// passed in, and separate calls share nothing.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Checks one report table and returns one CRLF-terminated line per broken rule, or an empty

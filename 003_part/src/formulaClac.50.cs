@@ -2,7 +2,7 @@
 /// This class holds a single check method. It keeps no state, so one instance can be reused for any
 /// number of tables.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Reads cells with first index 7 to 28 and second index 3 to 36, so the array must have at

@@ -2,7 +2,7 @@
 /// Holds the rule set for one report table and has no fields. Each call depends only on the array
 /// passed in, so one instance can check any number of tables.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// 行7列3=∑行08列3至行26列3

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-public class formulaClac
+public partial class formulaClac
 {
     //格式检验4
     public string checkW2254(Dictionary<string, decimal[,]> dicRptData)

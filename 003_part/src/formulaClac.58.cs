@@ -1,10 +1,8 @@
-using ADOX;
-using ADODB;
 using Microsoft.VisualBasic;
 /// <summary>
 /// Holds the rule set for one report layout. It has no fields, so calls never affect each other.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
 	/// <summary>
 	/// Runs every rule against one table and returns the failures as text. The array is indexed

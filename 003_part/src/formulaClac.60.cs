@@ -1,7 +1,7 @@
 /// <summary>
 ///后台算式验证
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     public string checkN2257(decimal[,] arrRptData)
     {

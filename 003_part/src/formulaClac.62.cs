@@ -1,7 +1,7 @@
 using System.Text;
 using System.Data.OleDb;
 
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// 本链接检测公式专为表2258设定

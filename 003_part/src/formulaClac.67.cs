@@ -2,7 +2,7 @@
 /// Holds the consistency checks for table 40 together with the compute and spreadsheet entry points
 /// that go with the 2260 identifier.
 /// </summary>
-public class formulaClac {
+public partial class formulaClac {
     /// <summary>
     /// Runs a fixed list of cross-table equality checks on the report data and returns one text
     /// line per failed check. Every key ("4" to "9", "37" and "40") must be present in the

@@ -2,7 +2,7 @@
 /// The check below keeps all its working values in locals, so calls do not affect one another and
 /// the same instance can run any number of checks in a row.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
 
 

@@ -6,7 +6,7 @@
   /// detail tables. A missing key throws KeyNotFoundException, and a cell outside an array's bounds
   /// throws IndexOutOfRangeException. Nothing is caught, so one absent table stops the whole check.
   /// </summary>
-  public class formulaClac {
+  public partial class formulaClac {
     /// <summary>
     /// Returns an empty string when every row balances. Otherwise it returns one line per failing
     /// row, each ending in "\r\n", and the lines follow the row order checked. Callers can treat an

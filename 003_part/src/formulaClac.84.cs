@@ -2,7 +2,7 @@
 /// Holds the checks for one report table. Every check reads fixed cells of a two-dimensional
 /// decimal array indexed as [row, column]. It returns all failures as one text block.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
    /// <summary>
    /// Checks the table in arrRptData and returns one line of text per failed check, or string.Empty

@@ -6,7 +6,7 @@ using System;
 /// rows and 27 columns, because the highest index read is [26, 26]. A smaller array throws
 /// IndexOutOfRangeException partway through, and the messages built so far are lost.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Returns one line for each failed check, or an empty string when every check passes. Each

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 /// The class has no fields and keeps no state between calls. Everything the formula reads or writes
 /// arrives through the dictionary argument, so one instance can serve repeated calls.
 /// </summary>
-public class formulaClac {
+public partial class formulaClac {
 	/// <summary>
 	/// Fills sheet "48" in place and returns the same dictionary it was given, so the caller's
 	/// arrays change even if the return value is ignored. Keys "47" and "48" must both be present.

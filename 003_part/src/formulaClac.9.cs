@@ -3,7 +3,7 @@ using System.Web;
 /// <summary>
 /// formulaClac 的摘要说明
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Checks one filled grid against fixed cell rules. Every failing rule comes back as its own CR

@@ -1,7 +1,7 @@
 /// <summary>
 ///     审核11月报
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     #region 审核数据-----------------------
     //检查农村金融服务情况统计表

@@ -3,7 +3,7 @@
 /// nothing between runs. The same grid always gives the same text under the same culture;
 /// decimal.ToString follows the current culture for the decimal separator.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Runs 348 fixed rules over arrRptData: 26 column rules, then 14 rules applied to each of rows

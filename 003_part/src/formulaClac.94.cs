@@ -3,7 +3,7 @@ using System;
 /// <summary>
 ///公式自动生成工具
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// 表id：N2271

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 /// Holds the cell-formula check for this report. It keeps no state between calls, so one instance
 /// can run the check repeatedly and a result never depends on an earlier call.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Checks one fixed set of cells and returns every failure as text. An empty string means all

@@ -2,7 +2,7 @@
 /// Holds the calculation and validation entry points for reports 2271 and 2272. None of them keep
 /// state between calls.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Returns the same array instance it receives, so the caller sees no computed cells added for

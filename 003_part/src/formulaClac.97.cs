@@ -2,7 +2,7 @@
 /// Holds the cross-table bound checks for one report form. The class has no fields, so a single
 /// instance can check any number of reports, and calls never affect each other.
 /// </summary>
-public class formulaClac{
+public partial class formulaClac{
     /// <summary>
     /// Tests every row from 5 through 27 against two bounds and returns a text list of the checks
     /// that failed. The target cell is column 26 of table "52". The lower bound must not exceed it

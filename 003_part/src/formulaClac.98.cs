@@ -8,13 +8,7 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using System.Data.Common;
 using Microsoft.VisualBasic; 
-using Formula;
-using System.Web.Int.Utilities;
-using Formula.Helper;
-using ExpertPdf.HtmlToPdf;
-using Microsoft.Win32.TaskScheduler;
 using System.Net.Mail;
-using IronPython.Hosting;
 
 public partial class formulaClac
 {

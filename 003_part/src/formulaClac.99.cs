@@ -1,7 +1,7 @@
 /// <summary>
 /// The class holds no fields, so the result of its method depends only on the dictionary passed in.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
    /// <summary>
    /// Fills sheet "52" columns 26 and 27 for rows 5 to 27 in place and changes no other cell. Both

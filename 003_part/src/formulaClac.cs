@@ -2,7 +2,7 @@
 /// Holds the consistency rules for one report layout. The cells are addressed by fixed row and
 /// column indexes, so the rules only fit tables that follow this layout.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {public string checkN2221(decimal[,] arrRptData)
 {string strErr=string.Empty;decimal L8 =0; decimal R8=0;
 L8=arrRptData[8, 4];
