@@ -2,7 +2,7 @@
 /// Holds the rule checks for one statement layout. The class has no fields, so calls share no
 /// state, and the same instance can be reused for any number of statements.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {   
     /// <summary>
     /// Runs every rule of the statement against arrRptData, read as [row, column], and returns each

@@ -1,4 +1,4 @@
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Returns the same array instance, not a copy; caller's edits affect both.

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 /// Holds the computation for form 2432. Only ComputeW2432 changes any data; the other two members
 /// return without computing anything.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Returns the array it was given without reading or changing it.

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 /// Holds the cross-table checks for filing 2330; the table keys and row and column indexes are
 /// fixed, so a change in either table's layout must be mirrored here.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// 2330/申報書/檢查

@@ -3,7 +3,7 @@
 /// array. Array indexes are used directly as the row and column numbers in the messages, so
 /// arrRptData[8,3] is reported as 行8列3. No rule reads index 0, rows 1 to 6 or columns 1 and 2.
 /// </summary>
-public class formulaClac{
+public partial class formulaClac{
 /// <summary>
 /// Returns one CRLF-terminated line per broken rule, or an empty string when every rule holds.
 /// Every rule is evaluated and nothing stops early, so one bad cell can produce several lines. The

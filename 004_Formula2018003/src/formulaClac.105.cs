@@ -3,7 +3,7 @@
 /// method reads only the array it is given and never writes to it. The same array can therefore be
 /// checked again or passed on unchanged.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
 	/// <summary>
 	/// Runs every rule over arrRptData and returns one line per broken rule, each ending in

@@ -6,7 +6,7 @@ using System.Web;
 /// The class keeps no state. All values live in locals of checkN2385, so separate calls do not see
 /// each other's data.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
     {
        /// <summary>
        /// Checks one report grid and returns one CR LF-terminated line per broken rule. An empty

@@ -2,7 +2,7 @@
 /// Holds the checks for one fixed report layout. The class keeps no fields, so calls do not affect
 /// one another, and each call reads only the array passed in.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <param name="arrRptData">取得格式內容的陣列</param>
     /// <returns>回傳字串檢核訊息</returns>

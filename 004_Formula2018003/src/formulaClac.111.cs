@@ -3,7 +3,7 @@
 /// its argument and never writes to it. One instance can therefore check any number of grids, and
 /// two calls on the same unchanged array return the same text.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
 
 	/// <summary>

@@ -2,7 +2,7 @@
  /// Holds the consistency rules for one fixed report layout. The method shown uses only its
  /// argument and its own locals.
  /// </summary>
- public class formulaClac
+ public partial class formulaClac
   { 
     /// <summary>
     /// Runs every rule against arrRptData and returns one text line per failing rule, or an empty

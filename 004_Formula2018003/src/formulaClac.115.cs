@@ -1,4 +1,4 @@
-public class formulaClac
+public partial class formulaClac
 {
 	/// <summary>
 	/// Returns an empty string when every rule holds, and one CRLF-terminated line per failure. The

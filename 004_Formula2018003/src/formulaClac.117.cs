@@ -2,7 +2,7 @@
 /// Holds this one checker and no fields, so an instance keeps no state between calls. Calling
 /// checkN2390 again on the same instance gives a result based only on the array passed in.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
 
 /// <summary>

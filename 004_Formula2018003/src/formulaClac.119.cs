@@ -1,4 +1,4 @@
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Validates one report table held in arrRptData and returns every failed rule as its own

@@ -10,7 +10,7 @@ using System.Windows.Forms;
 /// The class keeps no fields. The result of a check depends only on the array passed in, so one
 /// instance can serve any number of calls.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Runs every rule over one report table and returns one entry for each rule that fails, in the

@@ -5,7 +5,7 @@ using System;
 /// so the checks only make sense for a table laid out exactly as these indexes expect. Any change
 /// to the report's rows or columns needs matching edits here in both the sums and the message text.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Returns one line per total cell whose value differs from the sum of its parts, or an empty

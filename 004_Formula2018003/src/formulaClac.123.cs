@@ -1,5 +1,5 @@
 using System;using System.Collections.Generic;using System.Linq;using System.Text;
-public class formulaClac
+public partial class formulaClac
 {
         /// <summary>
         /// Returns an empty string when every rule holds. Otherwise it returns one CRLF-terminated

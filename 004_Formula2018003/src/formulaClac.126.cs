@@ -2,7 +2,7 @@
 /// <summary>
 /// 调用示例：如核心指标审核公式计算
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// 校验：1. 行8=行9+行10+行11+行12+行13+行14+行15+行16+行17+行18+行19+行20+行21+行22+行23+行24+行25 （列3至列16）

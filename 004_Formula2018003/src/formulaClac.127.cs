@@ -1,4 +1,4 @@
-public class formulaClac
+public partial class formulaClac
 {
     #region:2018年度一般企业所得税纳税申报表（A类）
     /// <summary>

@@ -1,4 +1,4 @@
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Compares report "76" against report "75" column by column and returns one line per broken

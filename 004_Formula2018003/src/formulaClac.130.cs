@@ -1,4 +1,4 @@
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Returns an empty string when every check passes, and one line per failed check otherwise.

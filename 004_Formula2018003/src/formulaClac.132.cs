@@ -2,7 +2,7 @@
 /// Holds the cross-check formulas for report N2398. Each check method returns the text of every
 /// rule that failed, one per line, and an empty string when all rules hold.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     #region N2398 
     /// <summary> 

@@ -1,4 +1,4 @@
-public class formulaClac
+public partial class formulaClac
 {						
 	/// <summary>
 	/// Returns one line per failed check, each ending in CR LF, or an empty string when every check

@@ -1,4 +1,4 @@
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// This checks table 79 against table 77, column by column, for columns 3 to 23. Row 34 must

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 /// Holds the check, compute and export steps for report 2400; the compute and export steps do no
 /// work of their own.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Checks rows 34 and 35 of sheet "80", columns 3 through 17, against sheets "78" and "77".

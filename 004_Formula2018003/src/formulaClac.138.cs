@@ -2,7 +2,7 @@
 /// Holds the cross-check rules for this report layout. It has no fields, so checkN2401 works only
 /// on its argument and its locals, and separate calls share no state.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
 
     /// <summary>

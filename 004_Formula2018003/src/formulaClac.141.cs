@@ -2,7 +2,7 @@
 /// Holds one cross-check routine for a single report layout. It keeps no state, so one instance can
 /// check any number of tables.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Reads cells at row indices 6 to 26 and column indices 3 to 27, so both dimensions of

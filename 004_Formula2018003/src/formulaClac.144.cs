@@ -5,7 +5,7 @@ using System;
 /// number of grids, and each call builds its result from scratch. checkN2405 is its only member. It
 /// reads the grid but never writes to it.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     //驗證公式
     public string checkN2405(decimal[,] arrRptData)

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 /// Each method checks one rule set over one filing and returns every failure at once, so one call
 /// shows the filer all mismatches together.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     #region //2405
 

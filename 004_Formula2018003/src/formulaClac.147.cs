@@ -2,7 +2,7 @@
 /// This class holds the calculation and check routines for the high-tech enterprise R&amp;D
 /// reports. It keeps no state, so one instance can serve any number of calls.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
 // 高新技术企业研发活动人员情况表
     public decimal[,] ComputeN2406(decimal[,] arrRptData)

@@ -2,7 +2,7 @@
 /// Holds the consistency rules for one fixed report layout as straight-line checks on fixed cell
 /// positions. The class keeps no fields, so one instance can check any number of tables.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Takes the table as a two-dimensional decimal array indexed [row, column]. Only rows 6 to 26

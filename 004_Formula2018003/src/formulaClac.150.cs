@@ -1,6 +1,4 @@
 using System;
-using BE.Rpt.Res.Server;
-using BE.Rpt;
 
 /// <summary>
 /// 格式验证用公式

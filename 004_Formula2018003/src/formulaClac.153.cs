@@ -5,7 +5,7 @@ using System.Collections.Generic;
 /// Has no fields and keeps no state between calls. Each call works only on the dictionary passed
 /// in.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
 	/// <summary>
 	/// Writes only columns 26 and 27 of sheet "89", for rows 5 to 33, and reads only sheets "88"

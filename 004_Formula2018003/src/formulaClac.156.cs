@@ -6,7 +6,7 @@ using System.Collections.Generic;
 /// a value built from other cells. A failed rule appends one line to a message string. Rules are
 /// independent: a failing rule never stops later rules from running.
 /// </summary>
-public class formulaClac {
+public partial class formulaClac {
 
     /// <summary>
     /// Returns every mismatch as one line ending in "\r\n", in the order the checks run. Returns an

@@ -4,7 +4,7 @@ using System;
 /// Holds the recalculation, spreadsheet formula and total-versus-detail check steps for the
 /// loss-reserve report template. It keeps no state, so one instance can be reused across reports.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Recalculation step for this report. It returns the same array reference it was given,

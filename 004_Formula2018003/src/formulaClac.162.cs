@@ -1,4 +1,3 @@
-using Cynobex.ReportEntryTranslator;
 using System.Resources;
 using System.Data.OleDb;
 using System.Runtime;

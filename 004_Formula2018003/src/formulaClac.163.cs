@@ -6,7 +6,7 @@ using System.Collections.Generic;
 /// sheets must be present in the dictionary and must have at least 26 rows and 28 columns.
 /// Otherwise the first sum throws before anything is written.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Updates the passed dictionary's arrays in place and returns the same dictionary, so the

@@ -1,4 +1,4 @@
-public class formulaClac
+public partial class formulaClac
 {
 
    /// <summary>

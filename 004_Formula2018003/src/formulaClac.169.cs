@@ -2,7 +2,7 @@
 /// The class keeps no fields. Its only method reads its argument and builds a new string, so one
 /// instance can serve any number of calls.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
 	
 	//附表二2018年度全国计划生育家庭发展能力提升试点县（市、区）项目工作资金使用情况统计表

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 /// Holds the cross-table checks for report 2335. Tables are passed as 2-D decimal arrays keyed by
 /// table number as a string, and each array is indexed as [row, column].
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     //2335表格的验证
     public string checkW2335(Dictionary<string, decimal[,]> dicRptData)

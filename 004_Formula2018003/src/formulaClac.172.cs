@@ -6,7 +6,7 @@ using System.Collections.Generic;
 /// Holds the check method and has no fields. Nothing is kept between calls, and every call starts
 /// from an empty result.
 /// </summary>
-public class formulaClac{
+public partial class formulaClac{
     /// <summary>
     /// Runs every rule for this form against the sheets in dicRptData, keyed by sheet number as a
     /// string: "97", "96" and the odd numbers "5" to "19". Each decimal[,] is indexed as [row,

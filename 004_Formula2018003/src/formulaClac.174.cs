@@ -1,4 +1,3 @@
-using Microsoft.Office.Interop.Excel;
 using System.Windows.Forms;
 
 
@@ -6,7 +5,7 @@ using System.Windows.Forms;
 /// Report formulas keyed by report code: each Compute method rewrites the grid or gives a
 /// spreadsheet hint, and each check method returns the text of every failed total-equals-sum rule.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Returns the same array instance it was given, so the caller sees no change and no copy is

@@ -2,7 +2,7 @@
 /// Holds the subtotal checks for one report grid. The class keeps no state, so calls with different
 /// grids do not affect each other.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// 檢查N2421

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using C1.C1Excel;
 
 public partial class formulaClac
 {

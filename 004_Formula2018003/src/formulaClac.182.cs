@@ -2,7 +2,7 @@
 /// Holds one checking method for a single report table. It keeps no state, so one instance can
 /// check any number of tables.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Checks one filled-in table and returns one line per broken rule, each ending in "\r\n". It

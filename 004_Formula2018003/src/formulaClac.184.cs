@@ -2,7 +2,7 @@
 /// Holds only the report checks. All indices are taken as sheet row and column numbers, with no
 /// offset. Rows below 6 and columns below 3 are never read, but they must still exist in the array.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
 /// <summary>
 /// Runs every rule on the report grid and returns one text line per failed rule, in the order the

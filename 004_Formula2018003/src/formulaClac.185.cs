@@ -3,7 +3,7 @@
 /// is, and checkN2424 holds the only real rule: the total row must equal the sum of its detail rows
 /// in each data column.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Returns the same array reference it was given, with no values computed or changed. Callers

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 /// Holds the cross-check rules for one set of report tables. It keeps no fields, so one instance
 /// can run the checks any number of times.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Runs three families of cross-table rules over dicRptData and returns one line per failed

@@ -1,11 +1,6 @@
-using CarverDialogs;
-using Common;
 using System.Data.SqlClient;
-using DataMoudle.DAO;
-using DataMoudle.DBO;
-using DataMoudle;
 
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Returns the same array reference, so caller edits affect the input.

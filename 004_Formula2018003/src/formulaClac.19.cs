@@ -1,14 +1,9 @@
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
-using CrystalDecisions.Windows.Forms;
 using System.Reflection.Emit;
 using System.Drawing.Imaging;
-using Microsoft.Office.Core;
-using Microsoft.Office.Interop.Excel;
 using Microsoft.CSharp.RuntimeBinder;
 using Microsoft.VisualBasic;
 using System.Reflection.Emit;
-public class formulaClac
+public partial class formulaClac
 {
 	////==更列2337上半部分報表營業額
     public decimal[,]   ComputeN2337(decimal[,] arrRptData)

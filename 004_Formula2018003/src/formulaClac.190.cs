@@ -1,4 +1,3 @@
-using AjaxControlToolkit;
 using System;
 using System.Collections.Generic;
 using System.Web;

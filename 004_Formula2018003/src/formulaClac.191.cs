@@ -2,7 +2,7 @@
 /// Holds one checking method for a report table that arrives as a two-dimensional decimal array.
 /// The class keeps no state, so the method can be called any number of times and in any order.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {    
 /// <summary>
 /// Checks two groups of rows. In each column from 3 through 27, a total row must equal the sum of

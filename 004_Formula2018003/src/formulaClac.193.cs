@@ -2,7 +2,7 @@
 /// Holds report consistency checks that read a decimal grid by fixed row and column indexes; the
 /// rows and columns are fixed by the report layout, not by the array's size.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Checks two subtotal rules in each of columns 3 to 26: row 5 must equal the sum of rows 6 to

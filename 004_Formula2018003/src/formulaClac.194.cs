@@ -3,7 +3,7 @@ using System.Collections.Generic;
 /// <summary>
 /// 1.  计算公式
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Runs every cross-table rule on the filled-in tables and returns one line for each rule that

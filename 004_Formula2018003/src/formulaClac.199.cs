@@ -2,7 +2,7 @@
 /// Validation rules for one report table. Its only member takes the whole grid and returns a text
 /// list of every rule the grid breaks.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Checks the report table held in arrRptData. Rows 6 to 13 and columns 3 to 28 are read, so

@@ -4,7 +4,7 @@ using System.Linq;
 /// The class keeps no fields. The result depends only on the array passed in, so one instance can
 /// check any number of reports in turn.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Checks the report in arrRptData against every rule in a fixed order. It returns one line per

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 /// Holds the consistency check, recalculation and spreadsheet export for this report sheet. Only
 /// the consistency check does any work.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Runs 26 checks, one for each total column from 3 to 28. Each check compares row 6 of table

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 /// <summary>
 /// 表间校验类 2431
 /// </summary>	
-public class formulaClac
+public partial class formulaClac
 {
 
 	/// <summary>

@@ -1,7 +1,7 @@
 using System;
 
 
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Returns the same array it receives, unchanged; callers get back the same reference and no

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 /// Holds the cross-table consistency rules for one report. There are no fields, so nothing carries
 /// over from one call to the next.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Runs every rule and returns all the failures joined together. Each failure is one line that

@@ -7,7 +7,7 @@ using System.Web;
 /// the grid needs at least 14 rows and 32 columns. A smaller grid throws IndexOutOfRangeException
 /// at the first cell out of range, and no partial result is returned.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
 	/// <summary>
 	/// Returns one line for each broken rule, each ending in "\r\n", in the order the checks run

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 
 
- public class formulaClac
+ public partial class formulaClac
     {
         
         /// <summary>

@@ -2,7 +2,7 @@
 /// Has no fields, so each call to checkN2435 depends only on the array passed in. Separate calls do
 /// not affect each other.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 
 {
 

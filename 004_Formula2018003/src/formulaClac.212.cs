@@ -4,7 +4,7 @@ using System.Collections.Generic;
 /// Holds consistency rules for report tables keyed by table number. It has no fields, so separate
 /// calls share nothing.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Runs every rule in a fixed order and returns all mismatch lines joined together, or an empty

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 /// Holds no state, so one instance can run the formula any number of times. Running it twice on the
 /// same input gives the same result, because no input cell is written here.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
 	/// <summary>
 	/// Writes columns 26 and 27 of sheet "117" for rows 5 through 28 straight into the caller's

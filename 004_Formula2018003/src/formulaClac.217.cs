@@ -4,7 +4,7 @@ using System.Collections.Generic;
 /// Holds report consistency checks. checkW2438 takes report tables keyed by table number, each a
 /// decimal[,] read by [row, column], and returns its failed rules as text.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// 国外贷款使用情况（部分项目）（万美元）

@@ -3,7 +3,7 @@
 /// affect each other and one instance can serve many calls; all work is done on the dictionary
 /// passed in.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Fills two output columns of sheet "119" for rows 5 to 30. Column 26 gets the weighted total

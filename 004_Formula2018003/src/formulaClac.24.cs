@@ -7,7 +7,7 @@ using System.Data.SqlClient;
 /// instance can run checkW2348 any number of times on different data, and it never changes the
 /// arrays it reads.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Runs every cross-table equation for this report and returns one text line per equation that

@@ -11,7 +11,7 @@ using System.Web.UI.WebControls.WebParts;
 /// Holds the calculation and check steps for one report layout. It keeps no state, so one instance
 /// can be reused for any number of grids.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Returns the same array instance it receives, with no element changed, so the caller's grid

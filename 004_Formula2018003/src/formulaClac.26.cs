@@ -2,7 +2,7 @@
 /// No fields: each call works only on its locals and the given dictionary, so calls do not affect
 /// each other.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
 	/// <summary>
 	/// Runs three groups of checks on the tables keyed "28", "29" and "31" and returns every

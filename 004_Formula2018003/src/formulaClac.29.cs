@@ -1,6 +1,5 @@
 using System;
 
-using FormulaTranslate;
 
 public partial class formulaClac
 {

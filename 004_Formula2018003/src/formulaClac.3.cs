@@ -2,7 +2,7 @@
 /// Holds the consistency checks for one report form. It has no fields, so an instance carries no
 /// state from one call to the next.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
 
     /// <summary>

@@ -10,7 +10,7 @@ using System.Web.UI.HtmlControls;
 /// Holds the sum checks for one report grid. Nothing here keeps state between calls, so one
 /// instance can run checkN2351 any number of times.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
 
     /// <summary>

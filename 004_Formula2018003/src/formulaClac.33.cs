@@ -5,7 +5,7 @@ using System.Collections.Generic;
 /// Holds the cross-sheet range rules for one statistical report. The class keeps no state, so one
 /// instance can run the check any number of times and each call starts from an empty message.
 /// </summary>
-public class formulaClac {
+public partial class formulaClac {
   /// <summary>
   /// Checks that the total in column 26 of sheet "31" lies inside a band for every row from 5 to
   /// 31. Each bound is a weighted sum of that row's cells on sheets "30" and "31". Both keys must

@@ -1,13 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
-using Excel = Microsoft.Office.Interop.Excel;
-using CPA.DataAccess;
 /// <summary>
 /// formulaClac holds report formulas that work directly on the caller's arrays. The member shown
 /// keeps no state between calls.
 /// </summary>
-public class formulaClac 
+public partial class formulaClac 
 {
 /// <summary>
 /// Fills sheet "31" columns 26 (weighted total) and 27 (average, two decimals) for rows 5 through

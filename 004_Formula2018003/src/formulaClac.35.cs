@@ -2,7 +2,7 @@
 /// Groups the calculation and check routines for one report form. It holds no state, so any
 /// instance can be reused across calls and threads.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Always returns string.Empty and reads no data. Callers get the same result as a calculation

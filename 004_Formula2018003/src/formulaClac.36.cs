@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Text;
 
-public class formulaClac
+public partial class formulaClac
 {
     #region 公式检查
     /// <summary>

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 /// <summary>
 /// Holds the rules for one report form. The class has no fields, so one call never affects another.
 /// </summary>
-public class formulaClac 
+public partial class formulaClac 
     { 
  
     /// <summary>

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-public class formulaClac
+public partial class formulaClac
 {
 	/// <summary>
 	/// Fills two columns of the "33" grid for rows 5 through 25 and returns the same dictionary it

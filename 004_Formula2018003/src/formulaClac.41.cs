@@ -1,6 +1,6 @@
 using System;
 
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Checks two groups of column totals in a report grid. The array is indexed as [row, column],

@@ -2,7 +2,7 @@
 /// The class keeps no state between calls. Each call reads only the dictionary it is given and
 /// never writes to it.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Runs 42 checks: 21 comparisons against table "13", then 21 breakdown sums. It returns one

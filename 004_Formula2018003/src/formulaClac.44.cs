@@ -3,7 +3,7 @@ using System.Collections.Generic;
 /// Holds this one rule check and keeps no fields. One instance can run checkW2355 any number of
 /// times, and the calls do not affect each other.
 /// </summary>
-public class formulaClac {
+public partial class formulaClac {
   /// <summary>
   /// Checks rows 5 to 31 of table 35. For each row, column 26 must lie between a lower and an upper
   /// weighted sum of table 34 columns 4–27 and table 35 columns 3–25 from that row. dicRptData must

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 /// keeps no state between calls, so one instance can run the check any number of times on different
 /// data.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Checks one set of report tables and returns the failures as text. dicRptData must hold the

@@ -3,7 +3,7 @@ using System;
 /// Holds the submission checks for one report form. Each check method reads fixed cells from the
 /// grid it is given and holds no state between calls.
 /// </summary>
-public class formulaClac {
+public partial class formulaClac {
     /// <param name="arrRptData">报表数组,逻辑序号是基于报表格式文件的; 实际值是基于填报界面表格控件的</param>
     /// <returns>公式判断处理结果,正确时返回空串</returns>
     public string checkN2323(Decimal[,] arrRptData)

@@ -1,7 +1,7 @@
 /// <summary>
 /// 计算公式类
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
 
 	/// <summary>

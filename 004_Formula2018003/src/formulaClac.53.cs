@@ -3,7 +3,7 @@ using System.Collections.Generic;
 /// Holds the consistency rules for one report form as a single method. The class keeps no state
 /// between calls, so one instance can run the check any number of times.
 /// </summary>
-public class formulaClac{
+public partial class formulaClac{
 /// <summary>
 /// Runs four fixed groups of cross-table checks and returns every failed rule as one line of text.
 /// All checks always run, with no early exit, so a single call reports every failure at once. The

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 /// The class has no fields and the method uses only its argument. Any instance gives the same
 /// result, and separate calls share no state.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Fills two columns of sheet "39" for rows 5 through 33. Column 26 gets the age-weighted total

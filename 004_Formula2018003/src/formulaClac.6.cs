@@ -1,4 +1,4 @@
-public class formulaClac
+public partial class formulaClac
 {
     public string checkN2328(decimal [,] arrRptData)
     {

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 /// <summary>
 /// The class has no fields, so the result of a call depends only on its argument.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Runs every rule of this section against the tables in dicRptData and returns all broken

@@ -1,10 +1,9 @@
-using LRP;
 
 /// <summary>
 /// Stateless holder for the grid check; it keeps no fields, so one instance can be reused for any
 /// number of grids.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Checks that each total cell equals the sum of the detail cells beneath it, for columns 3

@@ -4,7 +4,7 @@
 /// keeps no fields, so one instance can serve any number of calls, and each call touches only the
 /// dictionary it is handed.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Fills columns 26 and 27 of sheet "43" for rows 5 to 33. Column 26 gets a weighted total and

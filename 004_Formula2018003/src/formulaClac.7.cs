@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-public class formulaClac
+public partial class formulaClac
 {
 
     /// <summary>

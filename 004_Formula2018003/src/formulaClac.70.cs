@@ -1,4 +1,4 @@
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Always returns an empty string, so a caller that joins its result with other check messages

@@ -1,7 +1,7 @@
 /// <summary>
 /// 不同的表格只需修改本文件即可，其他文件不用修改。
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// 2364表内重分类的方法

@@ -4,7 +4,7 @@ using System.Text;
 /// Cross-table consistency rules for 表44, 表45 and 表47. The class keeps no state, so one instance
 /// can run the check any number of times, and each call starts from an empty result.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Runs 66 fixed rules and returns one line for each rule that fails, in the order the rules

@@ -6,7 +6,7 @@ using System.Collections.Generic;
 /// of calls. Two calls on the same dictionary at the same time would both write into the same
 /// arrays.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Fills two derived columns of sheet "45" for rows 5 through 25: the weighted total in column

@@ -2,7 +2,7 @@
 /// Consistency rules for one statistical report. The class holds no state, so one instance can
 /// serve any number of reports. Each call depends only on the dictionary passed in.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Checks tables "46", "17" and "47" and returns one line for each failed check. The order is

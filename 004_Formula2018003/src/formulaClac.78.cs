@@ -4,7 +4,7 @@ using System.Collections.Generic;
 /// Has no fields. Its one method works only on its argument and locals, so nothing is kept between
 /// calls.
 /// </summary>
-public  class formulaClac
+public  partial class formulaClac
 {
 	/// <summary>
 	/// Runs 54 bound checks on rows 5 to 31 of the tables keyed "46" and "47" and returns every

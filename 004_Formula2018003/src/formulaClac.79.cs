@@ -5,7 +5,7 @@ using System.Collections.Generic;
 /// Has no fields. All input and output pass through the dictionary argument, so results depend only
 /// on the arrays handed in.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Fills columns 26 and 27 of sheet "47" for rows 5 to 31, in place. Preconditions: the

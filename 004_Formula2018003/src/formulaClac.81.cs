@@ -5,7 +5,7 @@ using System.Collections.Generic;
 /// keyed by table number. Every rule reads cells straight from the dictionary and nothing is kept
 /// between calls, so an instance carries no state and the method can be called again on other data.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Runs 67 equality rules in a fixed order and returns one line per failed rule, or an empty

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 /// class declares no fields. The check therefore depends only on the dictionary passed in, and
 /// calls do not affect each other.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// 校验表49第26列与表48、表49各列加权合计的上下限关系，以及表49第5行与表49第6行、表51相关行的合计关系。

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 /// <summary>
 /// 按照原来系统里的公式完整复现的版本
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
 
     public Dictionary<string, decimal[,]> ComputeW2369(Dictionary<string, decimal[,]> dicRptData)

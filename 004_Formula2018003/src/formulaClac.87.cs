@@ -5,7 +5,7 @@ using System;
 /// into every check and every message by hand, so a change in the layout means editing each block
 /// and its message text together.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// The grid must have at least 30 rows and 28 columns, because rows 5 to 29 and columns 3 to 27

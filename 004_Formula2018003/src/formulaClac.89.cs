@@ -2,7 +2,7 @@
 /// Holds the cross-footing check for one detail sheet. The method shares no state between calls, so
 /// one instance may be reused for any number of sheets.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Returns one CRLF-terminated line per failed rule, or an empty string when every subtotal

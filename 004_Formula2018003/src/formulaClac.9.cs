@@ -2,7 +2,7 @@
 /// The class has no fields, so each call to checkN2330 depends only on the grid passed in. One
 /// instance can be reused for any number of tables.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Checks one report grid and returns text listing every broken rule, or an empty string when

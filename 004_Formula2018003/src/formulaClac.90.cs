@@ -6,7 +6,7 @@ using System.Collections.Generic;
 /// counts for weights 20 to 66 are split across the arrays under keys "50" and "51". The class has
 /// no fields, so nothing carries over from one call to the next.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Works in place. Both arrays are read, only sheet "51" is written, and the same dictionary

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 /// two-dimensional decimal array and returns the failed rules as text. The class keeps no state
 /// between calls, so the same instance can check any number of grids.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
 /*以上公式开始编写-----------------------------------------------------------------------------*/
     public string checkN2372(decimal[,] arrRptData)

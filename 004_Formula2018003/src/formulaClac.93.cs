@@ -2,7 +2,7 @@
 /// Holds the consistency checks for one table layout. The class keeps no fields, so a single
 /// instance can serve any number of calls.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// The array is indexed row first, column second and must have at least 17 rows (0 to 16) and

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 /// <summary>
 /// Holds the consistency check for form 2374 between tables 54 and 53, plus two compute hooks.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
 
 	/// <summary>

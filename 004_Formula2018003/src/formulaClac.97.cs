@@ -7,7 +7,7 @@ using Microsoft.CSharp;
 	/// This class has no fields, so an instance holds no state between calls and the same one can
 	/// run any number of checks.
 	/// </summary>
-	public class formulaClac
+	public partial class formulaClac
 	{
 		#region 测试用例公式，基本不用动
 		/// <summary>

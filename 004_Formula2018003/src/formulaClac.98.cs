@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Checks, for every column from 3 to 31, that table 59 row 7 equals table 59 row 8 plus table

@@ -4,7 +4,7 @@ using System;
 /// Holds one rule set for one grid layout. The class has no fields, so each call works only on its
 /// argument and its own locals.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Runs every rule against arrRptData in a fixed order and returns all failures joined

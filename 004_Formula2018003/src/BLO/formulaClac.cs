@@ -1,5 +1,3 @@
-namespace BLO
-{
     public partial class formulaClac
     {
 
@@ -15,4 +13,3 @@ namespace BLO
         }
     }
 
-}

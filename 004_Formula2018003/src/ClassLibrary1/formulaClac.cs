@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 
-namespace ClassLibrary1
-{
-    public class formulaClac
+    public partial class formulaClac
     {
         ///<summary>
         /// 表50、表48、表19、表51 之间的审核公式
@@ -88,4 +86,3 @@ namespace ClassLibrary1
             return sRst;
         }   
     }
-}

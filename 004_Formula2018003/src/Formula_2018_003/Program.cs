@@ -1,7 +1,5 @@
 using System;
 
-namespace Formula_2018_003
-{
     public partial class formulaClac
     {
 
@@ -15,4 +13,3 @@ namespace Formula_2018_003
             return sND;
         }
     }
-}

@@ -1,5 +1,3 @@
-namespace Formula_2018_003
-{
     public partial class formulaClac
     {
         /// <summary>
@@ -10,4 +8,3 @@ namespace Formula_2018_003
             return arrRptData;
         }
     }
-}

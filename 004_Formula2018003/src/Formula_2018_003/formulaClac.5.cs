@@ -1,5 +1,3 @@
-namespace Formula_2018_003
-{
     public partial class formulaClac
     {
         /// <summary>
@@ -12,4 +10,3 @@ namespace Formula_2018_003
             return comentario;
         }
     }
-}

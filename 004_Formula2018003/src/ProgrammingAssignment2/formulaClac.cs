@@ -1,5 +1,3 @@
-namespace ProgrammingAssignment2
-{
     public partial class formulaClac
     {
         public string ComputeNExcel2365()
@@ -8,4 +6,3 @@ namespace ProgrammingAssignment2
             return result;
         }
     }
-}

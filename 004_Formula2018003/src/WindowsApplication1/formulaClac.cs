@@ -1,10 +1,6 @@
 using System.Windows.Forms;
-using RPTTOOL;
-using AIO;
 using System.Data.SqlClient;
 
-namespace WindowsApplication1
-{
     public partial class formulaClac
     {
         /// <summary>
@@ -133,4 +129,3 @@ namespace WindowsApplication1
             return strRt;
         }
     }
-}

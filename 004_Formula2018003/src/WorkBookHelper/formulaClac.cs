@@ -1,13 +1,9 @@
 #region
 
 using System;
-using FormulaValidator;
-using VBWorkBook;
 
 #endregion
 
-namespace WorkBookHelper
-{
     public partial class formulaClac
     {
         /// <summary>
@@ -26,4 +22,3 @@ namespace WorkBookHelper
             return m;
         }
     }
-}

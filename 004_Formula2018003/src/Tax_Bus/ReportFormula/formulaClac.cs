@@ -1,5 +1,3 @@
-namespace Tax_Bus.ReportFormula
-{
     /// <summary>
     ///formulaClac 的摘要说明
     /// </summary>
@@ -188,4 +186,3 @@ namespace Tax_Bus.ReportFormula
             return terms;
         }
     }
-}

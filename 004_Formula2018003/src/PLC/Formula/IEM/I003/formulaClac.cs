@@ -1,10 +1,6 @@
-using IXVEVO.NorleRo.Common;
-using IXVEVO.NorleRo.PLEFormula;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 
-namespace PLC.Formula.IEM.I003
-{
     public partial class formulaClac
     {
        /// <summary>
@@ -15,4 +11,3 @@ namespace PLC.Formula.IEM.I003
             return arrRptData;
        }
     }
-}
