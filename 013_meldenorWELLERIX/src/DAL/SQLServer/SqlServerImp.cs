@@ -172,6 +172,10 @@ namespace meldenor.WELLERIX.DAL.SQLServer
             try
             {
                 this.mcmd.CommandText = sql;
+                if (this.misBeginTran)
+                {
+                    mcmd.Transaction = this.mtran;
+                }
                 if (parameters != null)
                 {
                     foreach (DbParameter dbp in parameters)
@@ -227,7 +231,7 @@ namespace meldenor.WELLERIX.DAL.SQLServer
             {
                 mcmd.CommandText = sql;
                 // While a transaction is open, every command on this connection must be enlisted
-                // in it, or MySql.Data refuses to run it.
+                // in it, or SqlClient refuses to run it.
                 if (this.misBeginTran)
                 {
                     mcmd.Transaction = this.mtran;
@@ -445,38 +449,38 @@ namespace meldenor.WELLERIX.DAL.SQLServer
 
         public string Escape(string data)
         {
-            // Quotes are doubled and backslashes doubled for use inside MySQL string literals. For
-            // example, O'R\x becomes O''R\\x.
+            // Quotes are doubled for use inside SQL Server string literals; a backslash is no escape
+            // there and stays. For example, O'R\x becomes O''R\x.
             data = data.Replace("'", "''");
-            data = data.Replace(@"\", @"\\");
             return data;
         }
 
         public Int64 LastInsertRowId()
         {
             string strErr = "";
-            // LAST_INSERT_ID is per session in MySQL. It only reflects an insert made on the same
-            // open connection, for example inside a transaction.
-            return this.ExecuteScalar<Int64>("select last_insert_id();", ref strErr);
+            // @@IDENTITY is per session (SCOPE_IDENTITY would end with the insert's batch). It only
+            // reflects an insert made on the same open connection, for example inside a transaction.
+            return this.ExecuteScalar<Int64>("select @@IDENTITY;", ref strErr);
         }
 
         public DataTable GetColumnStatus(string tableName)
         {
             string strErr = "";
-            return Select("SELECT * FROM information_schema.COLUMNS where table_name=@tableName and TABLE_SCHEMA=@schema;", ref strErr, new Dictionary<string, object> { { "@tableName", tableName }, { "@schema", this.mDataBase } });
+            // INFORMATION_SCHEMA lists the connected database only.
+            return Select("SELECT * FROM INFORMATION_SCHEMA.COLUMNS where TABLE_NAME=@tableName;", ref strErr, new Dictionary<string, object> { { "@tableName", tableName } });
         }
 
         public bool GetColumnStatus(string tableName, string strField)
         {
             string strErr = "";
-            Select("SELECT * FROM information_schema.COLUMNS where table_name=@tableName and TABLE_SCHEMA=@schema;", ref strErr, new Dictionary<string, object> { { "@tableName", tableName }, { "@schema", this.mDataBase } });
+            Select("SELECT * FROM INFORMATION_SCHEMA.COLUMNS where TABLE_NAME=@tableName;", ref strErr, new Dictionary<string, object> { { "@tableName", tableName } });
             return false;
         }
 
         public DataTable GetTableList()
         {
             string err="";
-            DataTable retD = Select("select table_name,table_type from information_schema.tables where  TABLE_SCHEMA=@schema;", ref err, new Dictionary<string, object> { { "@schema", this.mDataBase } });
+            DataTable retD = Select("select TABLE_NAME,TABLE_TYPE from INFORMATION_SCHEMA.TABLES;", ref err);
             DataTable d = new DataTable();
             d.Columns.Add("Tables");
             for (int i = 0; i < retD.Rows.Count; i++)
@@ -687,9 +691,9 @@ namespace meldenor.WELLERIX.DAL.SQLServer
         public void RenameTable(string tableFrom, string tableTo)
         {
             string err="";
-            // Backticks inside the names are doubled so each name stays one quoted identifier. A
-            // null name becomes an empty string.
-            Execute(string.Format("alter table `{0}` rename to `{1}`;", (tableFrom ?? "").Replace("`", "``"), (tableTo ?? "").Replace("`", "``")),ref err);
+            // sp_rename takes both names as values, so they need no quoting. A null name becomes an
+            // empty string.
+            Execute("exec sp_rename @tableFrom, @tableTo;", ref err, new Dictionary<string, object> { { "@tableFrom", tableFrom ?? "" }, { "@tableTo", tableTo ?? "" } });
         }
 
         public void DropTable(string table)
@@ -700,13 +704,15 @@ namespace meldenor.WELLERIX.DAL.SQLServer
         public void AttachDatabase(string database, string alias)
         {
             string strErr = "";
-            this.Execute(string.Format("attach '{0}' as {1};", database, alias),ref strErr);
+            // SQL Server attaches the database file to the server, with the alias as its database
+            // name. Both go as values; the server builds the statement with them quoted.
+            this.Execute("declare @sql nvarchar(max) = N'create database ' + quotename(@alias) + N' on (filename = N''' + replace(@database, N'''', N'''''') + N''') for attach;'; exec (@sql);", ref strErr, new Dictionary<string, object> { { "@database", database }, { "@alias", alias } });
         }
 
         public void DetachDatabase(string alias)
         {
             string strErr = "";
-            this.Execute(string.Format("detach {0};", alias), ref strErr);
+            this.Execute("exec sp_detach_db @alias;", ref strErr, new Dictionary<string, object> { { "@alias", alias } });
         }
 
 
