@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Data;
 using System.Collections;
 using System.Drawing;
-using ComponentFactory.Krypton.Toolkit;
 using meldenor.WELLERIX.ServiceBLL ;
 using System.Text;
 using System.Collections.Generic;
