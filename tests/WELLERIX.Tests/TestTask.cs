@@ -1,7 +1,12 @@
 using System;
+using System.Data;
 using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
 using meldenor.WELLERIX;
 using meldenor.WELLERIX.DAL;
+using meldenor.WELLERIX.ServiceBLL;
+using meldenor.WELLERIX.ViewManageUI.MainForm;
 using Xunit;
 
 namespace WELLERIX.Tests
@@ -35,6 +40,32 @@ namespace WELLERIX.Tests
             glo.config.DatabaseType = "SQLite";
             glo.config.DatabaseFile = file;
             return file;
+        }
+
+        /// <summary>The main window with the test task, its class, the unit and the report in use.</summary>
+        public static FrmMain MainWindow(string unit, string rptId)
+        {
+            FrmMain frm = new FrmMain();
+            Select(frm, "cboTask", TaskId);
+            Select(frm, "cboClass", ClassId);
+            Select(frm, "cboUnit", unit);
+            frm.URptId = rptId;
+            return frm;
+        }
+
+        /// <summary>Chooses an item of one of the main window's combo boxes, as the user does.</summary>
+        public static void Select(FrmMain frm, string combo, string id)
+        {
+            ToolStripComboBox cbo = (ToolStripComboBox)typeof(FrmMain).GetField(combo, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frm);
+            cbo.ComboBox.SelectedValue = id;
+            Assert.Equal(id, cbo.ComboBox.SelectedValue);
+        }
+
+        /// <summary>A stored value of the test task.</summary>
+        public static decimal Value(string unit, string rptId, int row, int col)
+        {
+            DataTable dt = new rptTotalReportHandler().getTableNewReportValue(TaskId, rptId, unit);
+            return Convert.ToDecimal(dt.Select("Row=" + row + " and Col=" + col)[0]["NumberValue"]);
         }
     }
 }

@@ -1,0 +1,45 @@
+using meldenor.WELLERIX.ViewManageUI.MainForm;
+using Xunit;
+using static WELLERIX.Tests.TestTask;
+
+namespace WELLERIX.Tests
+{
+    /// <summary>统计 and 汇总 from the main window on the test task.</summary>
+    public class TotalsTests
+    {
+        [Fact]
+        public void TotalsOfTheReportAndTheClassAreTheSumsOfTheUnitsRows()
+        {
+            Create();
+            FrmMain frm = MainWindow(Unit1, Report1);
+            Assert.Equal("统计完成", frm.TotalReport());
+            Assert.Equal(30m, Value(Unit1, Report1, 7, 4));
+            Assert.Equal(10m, Value(Unit1, Report1, 9, 4));
+            Assert.Equal(20m, Value(Unit1, Report1, 10, 4));
+            Assert.Equal(0m, Value(Unit1, Report2, 6, 4));
+
+            Assert.Equal("统计完成", frm.TotalClass());
+            Assert.Equal(30m, Value(Unit1, Report2, 6, 4));
+            Assert.Equal(10m, Value(Unit1, Report2, 8, 4));
+        }
+
+        [Fact]
+        public void AllUnitsOfTheClassAreTotalledAndOnlyASummaryUnitSummarizes()
+        {
+            Create();
+            FrmMain frm = MainWindow(Summary, Report1);
+            Assert.Equal("统计完成: 2个单位", frm.TotalClassUnits());
+            Assert.Equal(30m, Value(Unit1, Report1, 7, 4));
+            // the unit's record of class 002 is left out
+            Assert.Equal(5m, Value(Unit2, Report1, 7, 4));
+            Assert.Equal(0m, Value(Summary, Report1, 7, 4));
+
+            Assert.Equal("汇总完成", frm.Summarize());
+            Assert.Equal(35m, Value(Summary, Report1, 7, 4));
+            Assert.Equal(15m, Value(Summary, Report2, 8, 4));
+
+            Select(frm, "cboUnit", Unit1);
+            Assert.Equal("本单位不是汇总单位, 不予汇总", frm.Summarize());
+        }
+    }
+}
