@@ -3,19 +3,6 @@ using System.Data;
 using System.Resources;
 using System.Security.Principal;
 using System.Windows.Forms;
-using ComponentFactory.Krypton.Toolkit;
-using FlexCell;
-using meldenor.WELLERIX.ClassLibrary.Common;
-using meldenor.WELLERIX.ClassLibrary.DataAccess;
-using meldenor.WELLERIX.ClassLibrary.Report;
-using meldenor.WELLERIX.ClassLibrary.Tool;
-using meldenor.WELLERIX.Common;
-using meldenor.WELLERIX.Download;
-using meldenor.WELLERIX.Login.Ui.LoginFull;
-using meldenor.WELLERIX.MainUi;
-using meldenor.WELLERIX.ViewManageUI.ComFunctions;
-using meldenor.WELLERIX.ViewManageUI.Dialog;
-using meldenor.WELLERIX.ViewManageUI.Dialog.Integrity;
 
 namespace meldenor.WELLERIX.ViewManageUI.TotalForm
 {
