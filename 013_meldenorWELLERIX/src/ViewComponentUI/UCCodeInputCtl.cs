@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Security.Permissions;
 using System.CodeDom.Compiler;
 using Microsoft.VisualBasic;
-using CodeWithXmlEditor;
 using System.Resources; 
 using meldenor.WELLERIX.ServiceBLL;
 

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using meldenor.WELLERIX.ViewManageUI.SysForm;
 using meldenor.WELLERIX.DAL;
 using System.Data;
-using meldenor.WELLERIX.ViewComponentUI.Component;
 using meldenor.WELLERIX.ServiceBLL;
 using meldenor.WELLERIX.ViewComponentUI;
 

@@ -3,10 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using meldenor.WELLERIX.ServiceBLL;
 
-using meldenor.WELLERIX.ModelInterFace;
 
-using meldenor.WELLERIX.DBAccessIM;
-using meldenor.WELLERIX.Common;
 
 using System.Web;
 using System.Web.Services;

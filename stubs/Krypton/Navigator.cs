@@ -1,0 +1,116 @@
+// Stand-in for the Krypton navigator (namespace ComponentFactory.Krypton.Navigator): no package serves it and its
+// published binaries don't run under Mono. Only the members that WELLERIX calls, written from those callers: a
+// navigator of pages is a TabControl of TabPages.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using ComponentFactory.Krypton.Toolkit;
+
+namespace ComponentFactory.Krypton.Navigator
+{
+    /// <summary>When the navigator shows its own buttons: None shows none.</summary>
+    public enum ButtonDisplayLogic
+    {
+        None
+    }
+
+    /// <summary>Whether a navigator button is shown.</summary>
+    public enum ButtonDisplay
+    {
+        Hide
+    }
+
+    /// <summary>The navigator's own buttons (a tab control has none to show).</summary>
+    public class NavigatorButton
+    {
+        public ButtonDisplayLogic ButtonDisplayLogic { get; set; }
+        public ButtonDisplay CloseButtonDisplay { get; set; }
+    }
+
+    /// <summary>The panel behind the pages.</summary>
+    public class NavigatorPanel
+    {
+        public PaletteBackStyle PanelBackStyle { get; set; }
+    }
+
+    /// <summary>The pages of a navigator, its tabs.</summary>
+    public class KryptonPageCollection
+    {
+        private readonly KryptonNavigator owner;
+
+        internal KryptonPageCollection(KryptonNavigator owner)
+        {
+            this.owner = owner;
+        }
+
+        public int Count
+        {
+            get { return owner.TabPages.Count; }
+        }
+
+        public KryptonPage this[int index]
+        {
+            get { return (KryptonPage)owner.TabPages[index]; }
+        }
+
+        public void Add(KryptonPage page)
+        {
+            owner.TabPages.Add(page);
+        }
+
+        public void AddRange(KryptonPage[] pages)
+        {
+            owner.TabPages.AddRange(pages);
+        }
+    }
+
+    /// <summary>A set of pages shown one at a time; SelectedPageChanged is raised when another page is shown.</summary>
+    public class KryptonNavigator : TabControl, ISupportInitialize
+    {
+        public KryptonNavigator()
+        {
+            Button = new NavigatorButton();
+            Panel = new NavigatorPanel();
+            Pages = new KryptonPageCollection(this);
+        }
+
+        public NavigatorButton Button { get; }
+        public NavigatorPanel Panel { get; }
+        public KryptonPageCollection Pages { get; }
+
+        public event EventHandler SelectedPageChanged;
+
+        protected override void OnSelectedIndexChanged(EventArgs e)
+        {
+            base.OnSelectedIndexChanged(e);
+            SelectedPageChanged?.Invoke(this, e);
+        }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+    }
+
+    /// <summary>One page of a navigator.</summary>
+    public class KryptonPage : TabPage, ISupportInitialize
+    {
+        public Size AutoHiddenSlideSize { get; set; }
+        public int Flags { get; set; }
+        public bool LastVisibleSet { get; set; }
+        public string ToolTipTitle { get; set; }
+        public string UniqueName { get; set; }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+    }
+}
