@@ -1,13 +1,16 @@
 -- The test task (TestTask.cs): {task} stands for its id. Two reports of class 001 of the formula library
 -- Formula_2018_004 (2521 = 表1, 2522 = 表2), a summary unit 01 over the reporting units 0101 and 0102, and the
--- person records (MT0101) that the reports total: A0104 sex (1, 2), A0180 the amount that the cells sum.
+-- person records (MT0101) that the reports total, with two indicators of this task: A0104 sex (1, 2), A0180 the
+-- amount that the cells sum.
+ALTER TABLE MT0101_{task} ADD COLUMN A0104 varchar(10);
+ALTER TABLE MT0101_{task} ADD COLUMN A0180 decimal(18,2);
 INSERT INTO ReportTask VALUES ('{task}', '测试任务');
 INSERT INTO ReportClass_{task} VALUES ('001', '01', '统计报表');
 INSERT INTO MTB01_{task} (MB0110, MB0101, MB0102, pptr, Rpt001) VALUES ('01', '汇总单位', '1', '', '1'),
   ('0101', '甲单位', '2', '01', '1'), ('0102', '乙单位', '2', '01', '1');
 INSERT INTO MDataCollect_{task} VALUES ('MT0101', '人员信息', 'A001', '');
-INSERT INTO MT0101_{task} VALUES ('1', '0101', '001', '张三', '1', 10), ('2', '0101', '001', '李四', '2', 20),
-  ('3', '0102', '001', '王五', '1', 5), ('4', '0102', '002', '赵六', '2', 7);
+INSERT INTO MT0101_{task} (ID, MA0100, MB0110, RepClassId, MA0105, A0104, A0180) VALUES ('1', '1', '0101', '001', '张三', '1', 10),
+  ('2', '2', '0101', '001', '李四', '2', 20), ('3', '3', '0102', '001', '王五', '1', 5), ('4', '4', '0102', '002', '赵六', '2', 7);
 INSERT INTO ReportFormat_{task} (TaskId, RepClassID, ReportId, ReportBh, ReportBHDesc, ReportName, ReportRows, ReportCols,
   ReportStyle, AllowEdit, isuse, RowColDesc, ReporExpress, TableSQL, TotalClass, ReportData) VALUES
   ('{task}', '001', '2521', '1', '表1', '人员情况', 27, 23, 1, 0, 1, '', '#BEGIN行校验公式
