@@ -312,6 +312,7 @@ namespace meldenor.WELLERIX.ViewManageUI.MainForm
             txt.Dock = DockStyle.Fill;
             txt.Text = strText;
             frm.Controls.Add(txt);
+            frm.Shown += (s, e) => txt.Select(0, 0);
             frm.ShowDialog(this);
         }
         #endregion
