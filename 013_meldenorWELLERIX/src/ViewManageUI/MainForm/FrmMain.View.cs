@@ -56,10 +56,6 @@ namespace meldenor.WELLERIX.ViewManageUI.MainForm
                 dt.Columns.Add("ReportId");
                 dt.Columns.Add("ReportStyle");
             }
-            if (!dt.Columns.Contains("ReportBHDesc"))
-            {
-                dt.Columns.Add("ReportBHDesc", typeof(string), "ReportBh");
-            }
             ctlTitles.LoadData(dt.DefaultView);
             if (URptId != "" && dt.Select("ReportId='" + URptId.Replace("'", "''") + "'").Length > 0)
             {
