@@ -16,8 +16,8 @@ namespace meldenor.WELLERIX.ViewManageUI.MainForm
     /// </summary>
     public partial class FrmMain
     {
-        private ctlRptTitles ctlTitles;
-        private IReportEdit rptEdit;
+        internal ctlRptTitles ctlTitles;
+        internal IReportEdit rptEdit;
 
         partial void AddViewMenus()
         {
@@ -27,7 +27,7 @@ namespace meldenor.WELLERIX.ViewManageUI.MainForm
             splitMain.Panel1.Controls.Add(ctlTitles);
 
             ToolStripMenuItem menu = new ToolStripMenuItem("报表(&R)");
-            menu.DropDownItems.Add("保存报表数据", null, (s, e) => SaveReport());
+            menu.DropDownItems.Add("保存报表数据", null, (s, e) => Report(SaveReport()));
             menu.DropDownItems.Add("导出 Excel...", null, (s, e) => AskExportXls());
             menu.DropDownItems.Add(new ToolStripSeparator());
             menu.DropDownItems.Add("报表格式另存为...", null, (s, e) => AskSaveFormatToFile());
@@ -109,21 +109,15 @@ namespace meldenor.WELLERIX.ViewManageUI.MainForm
             MessageBox.Show(this, text, Text);
         }
 
-        private void SaveReport()
+        /// <summary>保存报表数据: the cells edited in the report in use.</summary>
+        internal string SaveReport()
         {
             string strErr = "";
             if (rptEdit == null)
             {
-                Report("请先选择报表");
+                return "请先选择报表";
             }
-            else if (rptEdit.SaveReport(ref strErr))
-            {
-                Report("报表数据已保存");
-            }
-            else
-            {
-                Report(strErr);
-            }
+            return rptEdit.SaveReport(ref strErr) ? "报表数据已保存" : strErr;
         }
 
         #region 导出 Excel
@@ -144,7 +138,7 @@ namespace meldenor.WELLERIX.ViewManageUI.MainForm
         }
 
         /// <summary>导出 Excel: the cells of the report in use for the unit in use; .xlsx files in the 2007 format.</summary>
-        private string ExportXls(string fileName)
+        internal string ExportXls(string fileName)
         {
             string strErr = "";
             DataTable rptValue;
@@ -183,7 +177,7 @@ namespace meldenor.WELLERIX.ViewManageUI.MainForm
         }
 
         /// <summary>报表格式另存为: the stored format (ReportData) of the report in use, written to the file.</summary>
-        private string SaveFormatToFile(string fileName)
+        internal string SaveFormatToFile(string fileName)
         {
             clsReportTable rpt;
             try
@@ -199,7 +193,7 @@ namespace meldenor.WELLERIX.ViewManageUI.MainForm
         }
 
         /// <summary>报表格式从文件载入: the file becomes the stored format of the report in use.</summary>
-        private string LoadFormatFromFile(string fileName)
+        internal string LoadFormatFromFile(string fileName)
         {
             string strErr = "";
             clsReportTable rpt;
@@ -217,7 +211,7 @@ namespace meldenor.WELLERIX.ViewManageUI.MainForm
         }
 
         /// <summary>分析表按单位取数: the cells of the analysis report in use take the values of the unit in use.</summary>
-        private string SetAnalysisDataByUnit()
+        internal string SetAnalysisDataByUnit()
         {
             clsReportTable rpt = new clsReportTable();
             string unitName = cboUnit.ComboBox.SelectedItem == null ? "" : ((DataRowView)cboUnit.ComboBox.SelectedItem)["Name"].ToString();
@@ -230,7 +224,7 @@ namespace meldenor.WELLERIX.ViewManageUI.MainForm
         }
 
         /// <summary>分析表数据清空: the cells of the analysis report in use set to 0.</summary>
-        private string ClearAnalysisData()
+        internal string ClearAnalysisData()
         {
             return new clsReportTable().SetDataNull(URptId) ? "分析表数据已清空" : "清空失败";
         }
