@@ -26,6 +26,8 @@ namespace meldenor.WELLERIX.ViewComponentUI.ReprotEditUI
             grdRpt.AllowUserToOrderColumns = false;
             grdRpt.RowHeadersVisible = false;
             grdRpt.DataError += grdRpt_DataError;
+            // The columns are made again whenever the grid is bound (also when it is placed on a form).
+            grdRpt.DataBindingComplete += (s, e) => SetColumns();
             Controls.Add(grdRpt);
         }
 
@@ -36,7 +38,7 @@ namespace meldenor.WELLERIX.ViewComponentUI.ReprotEditUI
             {
                 misReadOnly = value;
                 grdRpt.ReadOnly = value;
-                SetRowNumberReadOnly();
+                SetColumns();
             }
         }
 
@@ -50,20 +52,16 @@ namespace meldenor.WELLERIX.ViewComponentUI.ReprotEditUI
         {
             mdtGrid = GetReportTable(taskId, reportId, strMB0110, ref strErr, out mdtRptValue);
             grdRpt.DataSource = mdtGrid;
-            if (mdtGrid == null)
-            {
-                return false;
-            }
+            return mdtGrid != null;
+        }
+
+        private void SetColumns()
+        {
             foreach (DataGridViewColumn col in grdRpt.Columns)
             {
                 col.SortMode = DataGridViewColumnSortMode.NotSortable;
+                col.Width = col.Name == "行" ? 40 : 70;
             }
-            SetRowNumberReadOnly();
-            return true;
-        }
-
-        private void SetRowNumberReadOnly()
-        {
             if (grdRpt.Columns.Contains("行"))
             {
                 grdRpt.Columns["行"].ReadOnly = true;

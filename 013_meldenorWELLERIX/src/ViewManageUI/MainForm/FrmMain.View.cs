@@ -25,6 +25,8 @@ namespace meldenor.WELLERIX.ViewManageUI.MainForm
             ctlTitles.Dock = DockStyle.Fill;
             ctlTitles.EventselRptHandle += (s, node) => ShowReport(node.NodeData);
             splitMain.Panel1.Controls.Add(ctlTitles);
+            // The split is placed once the window has its size: before that the container is too narrow for it.
+            Load += (s, e) => splitMain.SplitterDistance = 260;
 
             ToolStripMenuItem menu = new ToolStripMenuItem("报表(&R)");
             menu.DropDownItems.Add("保存报表数据", null, (s, e) => Report(SaveReport()));
