@@ -65,9 +65,15 @@ namespace ComponentFactory.Krypton.Navigator
         }
     }
 
-    /// <summary>A set of pages shown one at a time; SelectedPageChanged is raised when another page is shown.</summary>
+    /// <summary>
+    /// A set of pages shown one at a time. SelectedPageChanged is raised when the user shows another page; a page set
+    /// through SelectedIndex by code raises nothing and leaves the focus where it is (FrmSelCode shows its search page
+    /// while the user types, and the typing stays in its text box).
+    /// </summary>
     public class KryptonNavigator : TabControl, ISupportInitialize
     {
+        private bool selectingByCode;
+
         public KryptonNavigator()
         {
             Button = new NavigatorButton();
@@ -79,12 +85,35 @@ namespace ComponentFactory.Krypton.Navigator
         public NavigatorPanel Panel { get; }
         public KryptonPageCollection Pages { get; }
 
+        public new int SelectedIndex
+        {
+            get { return base.SelectedIndex; }
+            set
+            {
+                // The tab control takes the focus when its page changes: it goes back where it was.
+                Form form = FindForm();
+                Control active = form == null ? null : form.ActiveControl;
+                selectingByCode = true;
+                try
+                {
+                    base.SelectedIndex = value;
+                }
+                finally
+                {
+                    selectingByCode = false;
+                }
+                if (active != null && active != this && !active.Focused && active.CanFocus)
+                    active.Focus();
+            }
+        }
+
         public event EventHandler SelectedPageChanged;
 
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
             base.OnSelectedIndexChanged(e);
-            SelectedPageChanged?.Invoke(this, e);
+            if (!selectingByCode)
+                SelectedPageChanged?.Invoke(this, e);
         }
 
         public void BeginInit()
