@@ -16,9 +16,10 @@ namespace meldenor.WELLERIX.ViewComponentUI
             initializeTvwAll(true);
         }
 
-        protected override DataTable SelectJg(string strSql, ref string strErr)
+        protected override DataTable SelectJg()
         {
-            return clsLocalSqliteTools.Select(strSql, ref strErr);
+            string strErr = "";
+            return clsLocalSqliteTools.Select("select * from MTB01_" + UTaskId + " order by MB0110", ref strErr);
         }
     }
 }

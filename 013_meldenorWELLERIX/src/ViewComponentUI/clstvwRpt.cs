@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using meldenor.WELLERIX.DAL;
+using meldenor.WELLERIX.ServiceBLL;
 
 namespace meldenor.WELLERIX.ViewComponentUI
 {
@@ -23,7 +24,7 @@ namespace meldenor.WELLERIX.ViewComponentUI
             Dictionary<string, object> ds = new Dictionary<string, object>();
             ds.Add("RepClassId", URepClassId);
             DataTable dtClass = dbhelper.Select("select RepClassBh, RepClassName from ReportClass_" + UTaskId + " where RepClassId = @RepClassId", ref strErr, ds);
-            DataTable dtRpt = dbhelper.Select("select ReportId, ReportBh, ReportName, IsUse from ReportFormat_" + UTaskId + " where RepClassId = @RepClassId order by ReportBh", ref strErr, ds);
+            DataTable dtRpt = new rptTotalReportHandler().getTotalReportFormAll2(UTaskId, URepClassId);
             tvwRpt.BeginUpdate();
             tvwRpt.Nodes.Clear();
             if (dtClass != null && dtRpt != null)

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using meldenor.WELLERIX.DAL;
+using meldenor.WELLERIX.ServiceBLL;
 
 namespace meldenor.WELLERIX.ViewComponentUI
 {
@@ -23,8 +23,7 @@ namespace meldenor.WELLERIX.ViewComponentUI
         /// <summary>Loads the units; with bClear the tree is emptied first.</summary>
         public void initializeTvwAll(bool bClear)
         {
-            string strErr = "";
-            mdtJg = SelectJg("select * from MTB01_" + UTaskId + " order by MB0110", ref strErr);
+            mdtJg = SelectJg();
             tvwJg.BeginUpdate();
             if (bClear)
             {
@@ -113,10 +112,9 @@ namespace meldenor.WELLERIX.ViewComponentUI
         }
 
         /// <summary>The units' rows, from the task's database.</summary>
-        protected virtual DataTable SelectJg(string strSql, ref string strErr)
+        protected virtual DataTable SelectJg()
         {
-            IDataHandler dbhelper = DbFactory.createDBHandler();
-            return dbhelper.Select(strSql, ref strErr);
+            return new reportJgHandler().getTotaltvwJgAllField(UTaskId);
         }
 
         protected static IEnumerable<TreeNode> AllNodes(TreeNodeCollection nodes)

@@ -108,7 +108,7 @@ namespace meldenor.WELLERIX.ViewManageUI.MainForm
         private void Report(string text)
         {
             lblStatus.Text = text;
-            MessageBox.Show(this, text, Text);
+            ShowText(Text, text);
         }
 
         /// <summary>保存报表数据: the cells edited in the report in use.</summary>
