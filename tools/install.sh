@@ -2,7 +2,7 @@
 # Installs what the build, the tests and the program need on a clean Debian machine:
 # Mono (runs the net48 program and test host), Xvfb (a display where there is none), libgdiplus (WinForms drawing),
 # SQLite's library (System.Data.SQLite maps e_sqlite3 to it) and its shell (the build makes gbdbNULL.db with it), a font with CJK glyphs, ImageMagick and xdotool (screenshots and driving the program under Xvfb)
-# and MariaDB (the MySQL server of the data-layer tests).
+# and MariaDB (the MySQL server of the data layer's tests).
 set -e
 need=""
 for p in mono-devel xvfb xauth libgdiplus libsqlite3-0 sqlite3 fonts-droid-fallback imagemagick xdotool mariadb-server; do

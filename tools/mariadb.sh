@@ -1,5 +1,5 @@
 #!/bin/sh
-# Starts MariaDB, the MySQL server of the data-layer tests, on 127.0.0.1:3307 as a background process with its own
+# Starts MariaDB, the MySQL server of the data layer's tests, on 127.0.0.1:3307 as a background process with its own
 # data folder under /tmp, unless it already answers there, and makes the test database wellerix_test and its user
 # wellerix (password wellerix). Its own port keeps it apart from a MariaDB service the package may have started.
 dir=/tmp/wellerix-mariadb

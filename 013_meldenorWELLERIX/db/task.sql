@@ -1,7 +1,7 @@
 -- The tables of one task: {task} stands for the task id (ReportTask.TaskId).
 CREATE TABLE ReportClass_{task} (RepClassId varchar(10) PRIMARY KEY, RepClassBh varchar(10), RepClassName varchar(100));
 CREATE TABLE MTB01_{task} (MB0110 varchar(50) PRIMARY KEY, MB0101 varchar(200), MB0102 varchar(10), pptr varchar(50));
--- setup-forms: information sets, staff tables, code sets and recent codes, a unit's report data and memos (the data
+-- Information sets, staff tables, code sets and recent codes, a unit's report data and memos (the data
 -- exchange copies them with MRptValue_).
 CREATE TABLE MDataCollect_{task} (SetId varchar(20) PRIMARY KEY, Description varchar(100), TypeId varchar(10));
 CREATE TABLE MT0101_{task} (ID varchar(32) PRIMARY KEY, MA0100 varchar(50), MB0110 varchar(50), RepClassId varchar(10), MA0105 varchar(50), MA0106 varchar(20), MA0109 varchar(10), MA0115 varchar(200));
@@ -10,7 +10,7 @@ CREATE TABLE CodeItem_{task} (CodeId varchar(20), Code varchar(50), Pptr varchar
 CREATE TABLE CodeRecent_{task} (UserId varchar(50), CodeId varchar(20), Code varchar(50), UseTime varchar(20), PRIMARY KEY (UserId, CodeId, Code));
 CREATE TABLE MRptData_{task} (MB0110 varchar(50), ReportId varchar(20), ReportData text, PRIMARY KEY (MB0110, ReportId));
 CREATE TABLE MRptMemo_{task} (MB0110 varchar(50), ReportId varchar(20), Memo text, PRIMARY KEY (MB0110, ReportId));
--- totals-core: the unit's flags per report class (Rpt<RepClassId> = '1': the unit reports that class; MB0102 '1' summary
+-- The unit's flags per report class (Rpt<RepClassId> = '1': the unit reports that class; MB0102 '1' summary
 -- unit, '2' reporting unit), report formats, data areas, total cells, values, data sets and total counts.
 ALTER TABLE MTB01_{task} ADD COLUMN Rpt001 varchar(1) DEFAULT '0';
 ALTER TABLE MTB01_{task} ADD COLUMN Rpt002 varchar(1) DEFAULT '0';

@@ -44,21 +44,6 @@ namespace ComponentFactory.Krypton.Navigator
             this.owner = owner;
         }
 
-        public int Count
-        {
-            get { return owner.TabPages.Count; }
-        }
-
-        public KryptonPage this[int index]
-        {
-            get { return (KryptonPage)owner.TabPages[index]; }
-        }
-
-        public void Add(KryptonPage page)
-        {
-            owner.TabPages.Add(page);
-        }
-
         public void AddRange(KryptonPage[] pages)
         {
             owner.TabPages.AddRange(pages);

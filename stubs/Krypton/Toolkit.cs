@@ -3,7 +3,6 @@
 // plain WinForms controls: a text box with side buttons (KryptonTextBox, ButtonSpecAny) and the palette styles set
 // by the Designers.
 using System;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 
@@ -38,23 +37,16 @@ namespace ComponentFactory.Krypton.Toolkit
     public class ButtonSpecAnyCollection
     {
         private readonly KryptonTextBox owner;
-        private readonly List<ButtonSpecAny> items = new List<ButtonSpecAny>();
 
         internal ButtonSpecAnyCollection(KryptonTextBox owner)
         {
             this.owner = owner;
         }
 
-        public void Add(ButtonSpecAny spec)
-        {
-            items.Add(spec);
-            owner.AddSpecButton(spec);
-        }
-
         public void AddRange(ButtonSpecAny[] specs)
         {
             foreach (ButtonSpecAny spec in specs)
-                Add(spec);
+                owner.AddSpecButton(spec);
         }
     }
 

@@ -43,16 +43,14 @@ namespace BrightIdeasSoftware
     /// <summary>A click on a cell: its column among those shown, and 1 for a click, 2 for a double click.</summary>
     public class CellClickEventArgs : EventArgs
     {
-        public CellClickEventArgs(int columnIndex, int clickCount, object model)
+        public CellClickEventArgs(int columnIndex, int clickCount)
         {
             ColumnIndex = columnIndex;
             ClickCount = clickCount;
-            Model = model;
         }
 
         public int ColumnIndex { get; }
         public int ClickCount { get; }
-        public object Model { get; }
     }
 
     /// <summary>A list view whose items show model objects; each item's Tag is its model.</summary>
@@ -286,7 +284,7 @@ namespace BrightIdeasSoftware
             if (hit.Item == null)
                 return;
             int column = hit.SubItem == null ? 0 : hit.Item.SubItems.IndexOf(hit.SubItem);
-            CellClick?.Invoke(this, new CellClickEventArgs(column, clicks, hit.Item.Tag));
+            CellClick?.Invoke(this, new CellClickEventArgs(column, clicks));
         }
 
         protected override void OnResize(EventArgs e)
