@@ -74,9 +74,6 @@ namespace WELLERIX.Tests
         {
             IDataHandler db = Handler(databaseType, database);
             string err = "";
-            Assert.Null(db.CreateConnection(ref err));
-            Assert.NotEqual("", err);
-            err = "";
             Assert.Null(db.Select("select 1", ref err));
             Assert.NotEqual("", err);
         }

@@ -4,9 +4,7 @@ namespace meldenor.WELLERIX.DAL.SQLServer
     using System.Collections.Generic;
     using System.Data;
     using System.Data.Common;
-    using System.IO;
     using System.Linq;
-    using System.Text;
     using System.Data.SqlClient;
 
     /// <summary>
@@ -21,8 +19,6 @@ namespace meldenor.WELLERIX.DAL.SQLServer
 
         private string mDataSource = "";
 
-        private string mDataBase = "";
-
         SqlConnection mconn;
 
         SqlCommand mcmd;
@@ -34,13 +30,6 @@ namespace meldenor.WELLERIX.DAL.SQLServer
         public SqlServerImp(string DataSource)
         {
             this.mDataSource = DataSource;
-        }
-
-        public SqlServerImp(string DataSource, string strDataBase)
-        {
-            this.mDataSource = DataSource;
-            this.mDataBase = strDataBase;
-
         }
 
         public string getDbType()
@@ -263,38 +252,6 @@ namespace meldenor.WELLERIX.DAL.SQLServer
             }
         }
 
-        public object ExecuteScalar(string sql, ref string strErr)
-        {
-            if (this.CreateCommand(ref strErr) == null)
-            {
-                return null;
-            }
-            try
-            {
-                mcmd.CommandText = sql;
-                if (this.misBeginTran)
-                {
-                    mcmd.Transaction = this.mtran;
-                }
-                return mcmd.ExecuteScalar();
-            }
-            catch (Exception e)
-            {
-
-                strErr = e.Source + ":" + e.Message;
-                NLogger.WriteText(SqlServerImp.LogFile, DBVERSION + strErr);
-                return false;
-            }
-            finally
-            {
-                if (this.misBeginTran == false)
-                {
-                    this.CloseConnection();
-                }
-
-            }
-        }
-
         public object ExecuteScalar(string sql, ref string strErr, Dictionary<string, object> dicParameters = null)
         {
             IEnumerable<DbParameter> dbp = GetParametersList(dicParameters);
@@ -397,38 +354,6 @@ namespace meldenor.WELLERIX.DAL.SQLServer
             }
         }
 
-        public dataType ExecuteScalar<dataType>(string sql, ref string strErr)
-        {
-            if (this.CreateCommand(ref strErr) == null)
-            {
-                return default(dataType);
-            }
-            try
-            {
-                mcmd.CommandText = sql;
-                if (this.misBeginTran)
-                {
-                    mcmd.Transaction = this.mtran;
-                }
-                object result = mcmd.ExecuteScalar();
-                return (dataType)Convert.ChangeType(result, typeof(dataType));
-            }
-            catch (Exception e)
-            {
-                strErr = e.Source + ":" + e.Message;
-                NLogger.WriteText(SqlServerImp.LogFile, DBVERSION + strErr);
-                return default(dataType);
-            }
-            finally
-            {
-                if (this.misBeginTran == false)
-                {
-                    this.CloseConnection();
-                }
-
-            }
-        }
-
         /// <summary>
         /// A null dictionary yields an empty list, so callers can always enumerate the result.
         /// </summary>
@@ -447,22 +372,6 @@ namespace meldenor.WELLERIX.DAL.SQLServer
             return patameters;
         }
 
-        public string Escape(string data)
-        {
-            // Quotes are doubled for use inside SQL Server string literals; a backslash is no escape
-            // there and stays. For example, O'R\x becomes O''R\x.
-            data = data.Replace("'", "''");
-            return data;
-        }
-
-        public Int64 LastInsertRowId()
-        {
-            string strErr = "";
-            // @@IDENTITY is per session (SCOPE_IDENTITY would end with the insert's batch). It only
-            // reflects an insert made on the same open connection, for example inside a transaction.
-            return this.ExecuteScalar<Int64>("select @@IDENTITY;", ref strErr);
-        }
-
         public DataTable GetColumnStatus(string tableName)
         {
             string strErr = "";
@@ -470,49 +379,12 @@ namespace meldenor.WELLERIX.DAL.SQLServer
             return Select("SELECT * FROM INFORMATION_SCHEMA.COLUMNS where TABLE_NAME=@tableName;", ref strErr, new Dictionary<string, object> { { "@tableName", tableName } });
         }
 
-        public bool GetColumnStatus(string tableName, string strField)
-        {
-            string strErr = "";
-            Select("SELECT * FROM INFORMATION_SCHEMA.COLUMNS where TABLE_NAME=@tableName;", ref strErr, new Dictionary<string, object> { { "@tableName", tableName } });
-            return false;
-        }
-
-        public DataTable GetTableList()
-        {
-            string err="";
-            DataTable retD = Select("select TABLE_NAME,TABLE_TYPE from INFORMATION_SCHEMA.TABLES;", ref err);
-            DataTable d = new DataTable();
-            d.Columns.Add("Tables");
-            for (int i = 0; i < retD.Rows.Count; i++)
-            {
-                // string.Concat turns a DBNull table_type into an empty string instead of
-                // throwing.
-                string type = string.Concat(retD.Rows[i]["table_type"]);
-                // Only real tables are listed. Views report "VIEW" and are skipped.
-                if (type == "BASE TABLE")
-                {
-                    d.Rows.Add(retD.Rows[i]["table_name"]);
-                }
-            }
-            return d;
-
-        }
-
-        private string GetSelectSql(DataSet ds, string strTbName)
+        private string GetSelectSql(DataTable dtmp)
         {
             string sql = "";
-            DataTable dtmp;
-            if (strTbName == "")
-            {
-                dtmp = ds.Tables[0];
-                strTbName = dtmp.TableName;
-            }
-            else
-            {
-                dtmp = ds.Tables[strTbName];
-            }
+            string strTbName = dtmp.TableName;
             // Only columns that really exist in the table go into the SELECT. This keeps computed
-            // or extra DataSet columns out of the generated insert, update and delete commands.
+            // or extra DataTable columns out of the generated insert, update and delete commands.
             DataTable dtCST = this.GetColumnStatus(strTbName);
             foreach (DataColumn dc in dtmp.Columns)
             {
@@ -528,68 +400,45 @@ namespace meldenor.WELLERIX.DAL.SQLServer
             return sql;
         }
 
-        public bool SaveDataSet(DataSet ds, string strTableName, ref string strErr)
+        public bool SaveDataTable(DataTable dt, ref string strErr)
         {
-            string sql = "";
+            if (dt.TableName == "")
+            {
+                strErr = "数据表没有表名";
+                return false;
+            }
             if (this.CreateConnection(ref strErr) == null)
             {
                 return false;
             }
             try
             {
-                // A transaction is started here only if none is open yet.
-                if (misBeginTran == false)
+                SqlDataAdapter adapter = new SqlDataAdapter(GetSelectSql(dt), mconn);
+                // The command builder derives INSERT, UPDATE and DELETE from the SELECT.
+                // UPDATE and DELETE need a primary or unique key in the selected columns.
+                SqlCommandBuilder builder = new SqlCommandBuilder(adapter);
+                // With OverwriteChanges the WHERE clause checks only the key, not the original
+                // values, so the last writer wins.
+                builder.ConflictOption = ConflictOption.OverwriteChanges;
+                // While a transaction is open, the select and all three generated commands are
+                // enlisted in it, so the save commits or rolls back with the caller's transaction.
+                if (this.misBeginTran)
                 {
-                    this.BeginTransaction();
-                }
-                foreach (DataTable dt in ds.Tables)
-                {
-                    // A DataTable can belong to only one DataSet, so a copy is put into a fresh
-                    // DataSet for the adapter.
-                    DataSet dst = new DataSet();
-                    dst.Tables.Add(dt.Copy());
-                    // The copy's name is set again so the adapter's table mapping below finds it.
-                    dst.Tables[0].TableName = dt.TableName;
-
-                    sql = GetSelectSql(ds, strTableName);
-                    if (sql == "")
-                    {
-                        strErr = "没有更新列";
-                        Rollback();
-                        return false;
-                    }
-
-                    SqlDataAdapter adapter = new SqlDataAdapter(sql, mconn);
-                    // The command builder derives INSERT, UPDATE and DELETE from the SELECT.
-                    // UPDATE and DELETE need a primary or unique key in the selected columns.
-                    SqlCommandBuilder builder = new SqlCommandBuilder(adapter);
-                    // The select and all three generated commands must share the transaction, so
-                    // the whole save commits or rolls back together.
                     adapter.SelectCommand.Transaction = mtran;
-                    adapter.UpdateCommand = builder.GetUpdateCommand();
-                    adapter.DeleteCommand = builder.GetDeleteCommand();
-                    adapter.InsertCommand = builder.GetInsertCommand();
-                    adapter.UpdateCommand.Transaction = mtran;
-                    adapter.DeleteCommand.Transaction = mtran;
-                    adapter.InsertCommand.Transaction = mtran;
-                    // A named table is updated through its name. An unnamed one uses the adapter's
-                    // default "Table" mapping.
-                    if (dt.TableName != "")
-                    {
-                        adapter.Update(dst, dt.TableName);
-                    }
-                    if (dt.TableName == "")
-                    {
-                        adapter.Update(dst);
-                    }
                 }
-
-                Commit();
+                adapter.UpdateCommand = builder.GetUpdateCommand();
+                adapter.DeleteCommand = builder.GetDeleteCommand();
+                adapter.InsertCommand = builder.GetInsertCommand();
+                adapter.UpdateCommand.Transaction = adapter.SelectCommand.Transaction;
+                adapter.DeleteCommand.Transaction = adapter.SelectCommand.Transaction;
+                adapter.InsertCommand.Transaction = adapter.SelectCommand.Transaction;
+                // Each row is applied according to its RowState. Rows that were saved are marked
+                // unchanged.
+                adapter.Update(dt);
                 return true;
             }
             catch (Exception e)
             {
-                Rollback();
                 strErr = e.Source + ":" + e.Message;
                 NLogger.WriteText(SqlServerImp.LogFile, DBVERSION + strErr);
                 return false;
@@ -601,123 +450,6 @@ namespace meldenor.WELLERIX.DAL.SQLServer
                     CloseConnection();
                 }
             }
-        }
-
-        public bool SaveDataTable(DataTable dt, ref string strErr)
-        {
-            return false;
-        }
-
-        public bool SaveSqlBulkCopy(DataTable dt, string strTableName, ref string strErr)
-        {
-            dt.TableName = strTableName;
-            return this.SaveDataTable(dt, ref strErr);
-        }
-
-
-        private static string DataTableToCsv(DataTable table)
-        {
-            var result = new StringBuilder();
-            foreach (DataRow row in table.Rows)
-            {
-                for (int i = 0; i < table.Columns.Count; i++)
-                {
-                    DataColumn column = table.Columns[i];
-                    if (i != 0)
-                    {
-                        result.Append(",");
-                    }
-
-                    // Only string values containing a comma are quoted, with inner quotes doubled.
-                    // For example, a"b,c becomes "a""b,c".
-                    if (column.DataType == typeof(string) && row[column].ToString().Contains(","))
-                    {
-                        result.Append("\"" + row[column].ToString().Replace("\"", "\"\"") + "\"");
-                    }
-                    else
-                    {
-                        result.Append(row[column].ToString());
-                    }
-                }
-
-                result.AppendLine();
-            }
-
-            return result.ToString();
-        }
-
-        private static void ExportCSV(DataTable table, string path)
-        {
-            bool hasData = false;
-            int columnsCount = table.Columns.Count;
-            // The file is overwritten, not appended, and written as UTF-8.
-            using (StreamWriter writer = new StreamWriter(path, false, Encoding.UTF8))
-            {
-                // The first column writes no leading comma. Each later one is preceded by one,
-                // giving a header line like Id,Name.
-                foreach (DataColumn col in table.Columns)
-                {
-                    if (!hasData)
-                        hasData = true;
-                    else
-                        writer.Write(',');
-                    writer.Write(col.ColumnName);
-                }
-                writer.WriteLine();
-
-                foreach (DataRow row in table.Rows)
-                {
-                    // The flag is reset so each row starts without a leading comma.
-                    hasData = false;
-                    foreach (DataColumn col in table.Columns)
-                    {
-                        if (!hasData)
-                            hasData = true;
-                        else
-                            writer.Write(',');
-                        if (col.DataType == typeof(string) && row[col].ToString().Contains(","))
-                        {
-                            writer.Write("\"" + row[col].ToString().Replace("\"", "\"\"") + "\"");
-                        }
-                        else
-                            writer.Write(row[col].ToString());
-
-                    }
-                    writer.WriteLine();
-                }
-            }
-        }
-
-        public void RenameTable(string tableFrom, string tableTo)
-        {
-            string err="";
-            // sp_rename takes both names as values, so they need no quoting. A null name becomes an
-            // empty string.
-            Execute("exec sp_rename @tableFrom, @tableTo;", ref err, new Dictionary<string, object> { { "@tableFrom", tableFrom ?? "" }, { "@tableTo", tableTo ?? "" } });
-        }
-
-        public void DropTable(string table)
-        {
-
-        }
-
-        public void AttachDatabase(string database, string alias)
-        {
-            string strErr = "";
-            // SQL Server attaches the database file to the server, with the alias as its database
-            // name. Both go as values; the server builds the statement with them quoted.
-            this.Execute("declare @sql nvarchar(max) = N'create database ' + quotename(@alias) + N' on (filename = N''' + replace(@database, N'''', N'''''') + N''') for attach;'; exec (@sql);", ref strErr, new Dictionary<string, object> { { "@database", database }, { "@alias", alias } });
-        }
-
-        public void DetachDatabase(string alias)
-        {
-            string strErr = "";
-            this.Execute("exec sp_detach_db @alias;", ref strErr, new Dictionary<string, object> { { "@alias", alias } });
-        }
-
-
-        public void BackUpDatabase(string database, string strPath)
-        {
         }
     }
 }
