@@ -23,13 +23,12 @@ namespace WELLERIX.Tests
             Create();
             Sql("insert into MRptValue_{task} values ('0101', '2521', 4, 7, 30)");
             FrmMain frm = MainWindow(Unit1, "");
-            TreeView tvw = (TreeView)typeof(ctlRptTitles).GetField("tvwJg", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frm.ctlTitles);
+            TreeView tvw = Tree(frm);
             TreeNode node = tvw.Nodes[1].Nodes[0];
             Assert.Equal("表1---人员情况", node.Text);
             Assert.Equal(2, tvw.Nodes[1].Nodes.Count);
 
-            typeof(ctlRptTitles).GetMethod("tvwJg_NodeMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(frm.ctlTitles, new object[] { tvw, new TreeNodeMouseClickEventArgs(node, MouseButtons.Left, 1, 0, 0) });
+            Click(frm, node);
             Assert.Equal(Report1, frm.URptId);
             ctlRptGrid grid = Assert.IsType<ctlRptTotalReport>(frm.rptEdit);
             Assert.Equal(27, grid.UdtGrid.Rows.Count);
@@ -39,6 +38,37 @@ namespace WELLERIX.Tests
             Assert.Equal("报表数据已保存", frm.SaveReport());
             Assert.Equal(12m, Value(Unit1, Report1, 9, 4));
             Assert.Equal(30m, Value(Unit1, Report1, 7, 4));
+        }
+
+        [Fact]
+        public void TheTreeOfAWindowWithNoTaskIsEmptyAndAClickOnItDoesNothing()
+        {
+            Create();
+            Sql("delete from ReportTask");
+            FrmMain frm = new FrmMain();
+            TreeView tvw = Tree(frm);
+            foreach (TreeNode node in tvw.Nodes)
+            {
+                Click(frm, node);
+                Assert.Empty(node.Nodes);
+            }
+            Assert.Equal("", frm.URptId);
+            Assert.Null(frm.rptEdit);
+        }
+
+        [Fact]
+        public void AfterTheTotalMenuTheViewShowsTheStoredTotal()
+        {
+            Create();
+            FrmMain frm = MainWindow(Unit1, "");
+            Click(frm, Tree(frm).Nodes[1].Nodes[0]);
+            ToolStripMenuItem menu = (ToolStripMenuItem)((MenuStrip)typeof(FrmMain).GetField("menuMain", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frm)).Items[0];
+            using (Dialogs dialogs = new Dialogs(DialogResult.OK))
+            {
+                menu.DropDownItems[0].PerformClick();
+                Assert.Equal(new[] { "统计完成" }, dialogs.Texts);
+            }
+            Assert.Equal(30m, ((ctlRptGrid)frm.rptEdit).UdtGrid.Rows[6]["4"]);
         }
 
         [Fact]
@@ -88,6 +118,18 @@ namespace WELLERIX.Tests
 
             Assert.Equal("分析表数据已清空", frm.ClearAnalysisData());
             Assert.Equal(0m, Convert.ToDecimal(new clsReportTable().GetDataByunit("FX1").Select("CellReportID='2521'")[0]["CellValue"]));
+        }
+
+        private static TreeView Tree(FrmMain frm)
+        {
+            return (TreeView)typeof(ctlRptTitles).GetField("tvwJg", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frm.ctlTitles);
+        }
+
+        /// <summary>A click on a node of the report tree, as the user makes it.</summary>
+        private static void Click(FrmMain frm, TreeNode node)
+        {
+            typeof(ctlRptTitles).GetMethod("tvwJg_NodeMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(frm.ctlTitles, new object[] { node.TreeView, new TreeNodeMouseClickEventArgs(node, MouseButtons.Left, 1, 0, 0) });
         }
 
         private static void Sql(string sql)

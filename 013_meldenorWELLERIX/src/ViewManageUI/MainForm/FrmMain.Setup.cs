@@ -19,12 +19,12 @@ namespace meldenor.WELLERIX.ViewManageUI.MainForm
             ToolStripMenuItem mnuSetup = new ToolStripMenuItem("设置(&S)");
             ToolStripMenuItem mnuBatAdd = new ToolStripMenuItem("批量增加");
             ToolStripMenuItem mnuSelCode = new ToolStripMenuItem("代码选择");
-            mnuSetup.DropDownItems.Add(new ToolStripMenuItem("套表设置", null, (s, e) => ShowSetupDialog(NewFrmSet())));
+            mnuSetup.DropDownItems.Add(new ToolStripMenuItem("套表设置", null, (s, e) => { ShowSetupDialog(NewFrmSet()); LoadReportTree(); }));
             mnuSetup.DropDownItems.Add(new ToolStripMenuItem("单位选择", null, (s, e) => ShowSetupDialog(NewFrmSetUnit())));
-            mnuSetup.DropDownItems.Add(new ToolStripMenuItem("报表选择", null, (s, e) => ShowSetupDialog(NewFrmRptSet())));
+            mnuSetup.DropDownItems.Add(new ToolStripMenuItem("报表选择", null, (s, e) => { ShowSetupDialog(NewFrmRptSet()); LoadReportTree(); }));
             mnuSetup.DropDownItems.Add(new ToolStripSeparator());
             mnuSetup.DropDownItems.Add(new ToolStripMenuItem("接收数据", null, (s, e) => { ShowSetupDialog(NewFrmReviceTotalData(false)); LoadTaskItems(); }));
-            mnuSetup.DropDownItems.Add(new ToolStripMenuItem("合并数据", null, (s, e) => ShowSetupDialog(NewFrmReviceTotalData(true))));
+            mnuSetup.DropDownItems.Add(new ToolStripMenuItem("合并数据", null, (s, e) => { ShowSetupDialog(NewFrmReviceTotalData(true)); LoadTaskItems(); }));
             mnuSetup.DropDownItems.Add(new ToolStripSeparator());
             mnuSetup.DropDownItems.Add(mnuBatAdd);
             mnuSetup.DropDownItems.Add(mnuSelCode);

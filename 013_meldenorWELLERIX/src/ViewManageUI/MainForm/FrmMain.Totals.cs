@@ -18,13 +18,13 @@ namespace meldenor.WELLERIX.ViewManageUI.MainForm
         partial void AddTotalMenus()
         {
             ToolStripMenuItem menu = new ToolStripMenuItem("统计(&T)");
-            menu.DropDownItems.Add("统计本表", null, (s, e) => RunJob("统计本表", TotalReport));
-            menu.DropDownItems.Add("统计本类报表", null, (s, e) => RunJob("统计本类报表", TotalClass));
-            menu.DropDownItems.Add("统计本类全部单位", null, (s, e) => RunJob("统计本类全部单位", TotalClassUnits));
-            menu.DropDownItems.Add("汇总", null, (s, e) => RunJob("汇总", Summarize));
+            menu.DropDownItems.Add("统计本表", null, (s, e) => { RunJob("统计本表", TotalReport); ShowReport(URptId); });
+            menu.DropDownItems.Add("统计本类报表", null, (s, e) => { RunJob("统计本类报表", TotalClass); ShowReport(URptId); });
+            menu.DropDownItems.Add("统计本类全部单位", null, (s, e) => { RunJob("统计本类全部单位", TotalClassUnits); ShowReport(URptId); });
+            menu.DropDownItems.Add("汇总", null, (s, e) => { RunJob("汇总", Summarize); ShowReport(URptId); });
             menu.DropDownItems.Add(new ToolStripSeparator());
             menu.DropDownItems.Add("校核", null, (s, e) => RunJob("校核", CheckReport));
-            menu.DropDownItems.Add("计算", null, (s, e) => RunJob("计算", ComputeReport));
+            menu.DropDownItems.Add("计算", null, (s, e) => { RunJob("计算", ComputeReport); ShowReport(URptId); });
             menu.DropDownItems.Add("校核式", null, (s, e) => RunJob("校核式", () =>
             {
                 string strCode = InputText("校核式", "校核式 (VB 函数体, 如 Return 1 + 2):");

@@ -25,6 +25,8 @@ namespace meldenor.WELLERIX.ViewManageUI.MainForm
             ctlTitles.Dock = DockStyle.Fill;
             ctlTitles.EventselRptHandle += (s, node) => ShowReport(node.NodeData);
             splitMain.Panel1.Controls.Add(ctlTitles);
+            // The tree starts empty: with no task to choose, SelectionChanged never loads it.
+            LoadReportTree();
             // The split is placed once the window has its size: before that the container is too narrow for it.
             Load += (s, e) => splitMain.SplitterDistance = 260;
 
@@ -84,6 +86,7 @@ namespace meldenor.WELLERIX.ViewManageUI.MainForm
             {
                 return;
             }
+            lblStatus.Text = "用户: " + glo.UserId;
             DataTable dtForm = new rptTotalReportHandler().getTotalReportFormOne(UTaskId, reportId);
             if (dtForm == null || dtForm.Rows.Count == 0)
             {
@@ -159,10 +162,15 @@ namespace meldenor.WELLERIX.ViewManageUI.MainForm
         #region 报表格式与分析表
         private void AskSaveFormatToFile()
         {
+            if (URptId == "")
+            {
+                Report("请先选择报表");
+                return;
+            }
             SaveFileDialog dlg = new SaveFileDialog();
             dlg.Filter = "报表格式 (*.xml)|*.xml|*.*|*.*";
             dlg.FileName = URptId + ".xml";
-            if (URptId != "" && dlg.ShowDialog(this) == DialogResult.OK)
+            if (dlg.ShowDialog(this) == DialogResult.OK)
             {
                 Report(SaveFormatToFile(dlg.FileName));
             }
@@ -170,9 +178,14 @@ namespace meldenor.WELLERIX.ViewManageUI.MainForm
 
         private void AskLoadFormatFromFile()
         {
+            if (URptId == "")
+            {
+                Report("请先选择报表");
+                return;
+            }
             OpenFileDialog dlg = new OpenFileDialog();
             dlg.Filter = "报表格式 (*.xml)|*.xml|*.*|*.*";
-            if (URptId != "" && dlg.ShowDialog(this) == DialogResult.OK)
+            if (dlg.ShowDialog(this) == DialogResult.OK)
             {
                 Report(LoadFormatFromFile(dlg.FileName));
             }
@@ -215,6 +228,10 @@ namespace meldenor.WELLERIX.ViewManageUI.MainForm
         /// <summary>分析表按单位取数: the cells of the analysis report in use take the values of the unit in use.</summary>
         internal string SetAnalysisDataByUnit()
         {
+            if (URptId == "")
+            {
+                return "请先选择报表";
+            }
             clsReportTable rpt = new clsReportTable();
             string unitName = cboUnit.ComboBox.SelectedItem == null ? "" : ((DataRowView)cboUnit.ComboBox.SelectedItem)["Name"].ToString();
             if (!rpt.SaveFxSet(URptId, UTaskId, UMB0110, unitName) || !rpt.SetDataNull(URptId) || !rpt.SetDataByunit(URptId, UTaskId, UMB0110, unitName))
@@ -228,6 +245,10 @@ namespace meldenor.WELLERIX.ViewManageUI.MainForm
         /// <summary>分析表数据清空: the cells of the analysis report in use set to 0.</summary>
         internal string ClearAnalysisData()
         {
+            if (URptId == "")
+            {
+                return "请先选择报表";
+            }
             return new clsReportTable().SetDataNull(URptId) ? "分析表数据已清空" : "清空失败";
         }
         #endregion
