@@ -1,3 +1,4 @@
+using meldenor.WELLERIX.DAL;
 using meldenor.WELLERIX.ViewComponentUI.ReprotEditUI;
 using meldenor.WELLERIX.ViewManageUI.MainForm;
 using Xunit;
@@ -28,13 +29,29 @@ namespace WELLERIX.Tests
         }
 
         [Fact]
-        public void ComputeKeepsTheValuesOfItsReportAndReportsAMissingMethod()
+        public void ComputeKeepsTheValuesOfItsReportWithoutItsMissingMethod()
         {
             Create();
             FrmMain frm = MainWindow(Unit1, Report1);
             frm.TotalReport();
-            Assert.Equal("计算完成\r\n不存在表达式ComputeW2521", frm.ComputeReport());
+            Assert.Equal("计算完成", frm.ComputeReport());
             Assert.Equal(30m, Value(Unit1, Report1, 7, 4));
+        }
+
+        [Fact]
+        public void AReportIsCheckedWithTheMethodsTheLibraryHolds()
+        {
+            Create();
+            // the library holds checkN2523 but no checkW2523, and no method of report 2500
+            string err = "";
+            Assert.True(DbFactory.createDBHandler().Execute("update ReportFormat_" + TaskId + " set ReportId = '2523' where ReportId = '2521'", ref err), err);
+            FrmMain frm = MainWindow(Unit1, "2523");
+            Assert.Equal("校核通过: 表1的校核公式都成立", frm.CheckReport());
+
+            Assert.True(DbFactory.createDBHandler().Execute("update ReportFormat_" + TaskId + " set ReportId = '2500' where ReportId = '2523'", ref err), err);
+            frm.URptId = "2500";
+            Assert.Equal("表1没有校核公式", frm.CheckReport());
+            Assert.Equal("表1没有计算公式", frm.ComputeReport());
         }
 
         [Fact]

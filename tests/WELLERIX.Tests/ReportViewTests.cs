@@ -57,6 +57,26 @@ namespace WELLERIX.Tests
         }
 
         [Fact]
+        public void ACellOutsideTheDataAreaCannotBeEdited()
+        {
+            Create();
+            ctlRptGrid grid = (ctlRptGrid)ctlRptFactory.createReportEdit("1");
+            string err = "";
+            Assert.True(grid.LoadReport(TaskId, Report1, Unit1, ref err), err);
+            using (Form frm = new Form())
+            {
+                frm.Controls.Add(grid);
+                frm.Show();
+                DataGridView grd = (DataGridView)typeof(ctlRptGrid).GetField("grdRpt", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(grid);
+                // the data area of 表1 starts at row 7, col 4
+                grd.CurrentCell = grd.Rows[0].Cells["1"];
+                Assert.False(grd.BeginEdit(true));
+                grd.CurrentCell = grd.Rows[6].Cells["4"];
+                Assert.True(grd.BeginEdit(true));
+            }
+        }
+
+        [Fact]
         public void TheReportFormatIsSavedToAFileAndLoadedFromOne()
         {
             Create();

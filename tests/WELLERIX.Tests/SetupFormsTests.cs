@@ -73,6 +73,27 @@ namespace WELLERIX.Tests
             Assert.Equal("2|0101|001|李四", string.Join("|", dt.Rows[0].ItemArray));
         }
 
+        [Fact]
+        public void BatchAddForAClassWithoutAStaffListAddsNothing()
+        {
+            TestTask.Create();
+            string err = "";
+            IDataHandler db = DbFactory.createDBHandler();
+            Assert.True(db.Execute("insert into ReportClass_" + TestTask.TaskId + " values ('006', '06', '其他报表')", ref err), err);
+            using (FrmMain main = TestTask.MainWindow(TestTask.Unit1, TestTask.Report1))
+            {
+                TestTask.Select(main, "cboClass", "006");
+                using (FrmBatT01Add frm = main.NewFrmBatT01Add("MT0105_" + TestTask.TaskId, "考核人员"))
+                using (Dialogs dialogs = new Dialogs(DialogResult.Yes))
+                {
+                    frm.Show();
+                    CodeSelectTests.Call(frm, "tbtnRunAdd_Click", null, EventArgs.Empty);
+                    Assert.Equal(DialogResult.OK, frm.DialogResult);
+                }
+            }
+            Assert.Empty(db.Select("select * from MT0105_" + TestTask.TaskId, ref err).Rows);
+        }
+
         /// <summary>The first root's text, then whether it and each of its children is checked.</summary>
         private static string Checks(TreeView tvw)
         {

@@ -35,10 +35,14 @@ namespace meldenor.WELLERIX.ServiceBLL
         /// <summary>
         /// Adds the rows ticked in dtPsn (column "sel") to the staff table strTableName of the report class and unit,
         /// with the columns both tables have and a new ID. A person (MA0100) the table already holds for the class and
-        /// unit is added again only with biRepeat.
+        /// unit is added again only with biRepeat. A null dtPsn (no list loaded) adds nothing.
         /// </summary>
         public bool MDataPsnBatAdd(string TaskId, string RepClassId, string MB0110, string strTableName, DataTable dtPsn, bool biRepeat)
         {
+            if (dtPsn == null)
+            {
+                return true;
+            }
             string strErr = "";
             DataTable dtTarget = getTableMData(strTableName, RepClassId, MB0110, false);
             dtTarget.TableName = strTableName;

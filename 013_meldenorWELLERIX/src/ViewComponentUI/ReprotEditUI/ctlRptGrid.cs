@@ -26,6 +26,18 @@ namespace meldenor.WELLERIX.ViewComponentUI.ReprotEditUI
             grdRpt.AllowUserToOrderColumns = false;
             grdRpt.RowHeadersVisible = false;
             grdRpt.DataError += grdRpt_DataError;
+            // The 请输入数值 mark goes when the edit ends; Mono ends a cancelled edit (Escape) with no CellEndEdit, only
+            // removing the editing control.
+            grdRpt.CellEndEdit += (s, e) => grdRpt.Rows[e.RowIndex].Cells[e.ColumnIndex].ErrorText = "";
+            grdRpt.ControlRemoved += (s, e) =>
+            {
+                if (grdRpt.CurrentCell != null && !grdRpt.IsCurrentCellInEditMode)
+                {
+                    grdRpt.CurrentCell.ErrorText = "";
+                }
+            };
+            // Only the cells of the value table (the data area and the cells already stored) are saved; no other cell is edited.
+            grdRpt.CellBeginEdit += (s, e) => e.Cancel = mdtRptValue.Select("Row=" + (e.RowIndex + 1) + " and Col=" + grdRpt.Columns[e.ColumnIndex].Name).Length == 0;
             // The columns are made again whenever the grid is bound (also when it is placed on a form).
             grdRpt.DataBindingComplete += (s, e) => SetColumns();
             Controls.Add(grdRpt);
@@ -43,7 +55,7 @@ namespace meldenor.WELLERIX.ViewComponentUI.ReprotEditUI
         }
 
         /// <summary>The grid's table: column "行" (the row number), then a column per report column, named "1", "2", ...</summary>
-        public DataTable UdtGrid
+        internal DataTable UdtGrid
         {
             get { return mdtGrid; }
         }

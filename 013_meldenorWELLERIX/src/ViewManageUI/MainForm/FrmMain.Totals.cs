@@ -151,11 +151,15 @@ namespace meldenor.WELLERIX.ViewManageUI.MainForm
             return dt.Rows.Count == 0 ? "" : dt.Rows[0]["ReportBh"].ToString();
         }
 
-        /// <summary>A formula method's text, or clsFormulaRun's error when it gives none.</summary>
+        /// <summary>A formula method's text, or clsFormulaRun's error when it gives none; null when the library holds no such method.</summary>
         private static string RunText(clsFormulaRun run, string strMethod, object arg)
         {
             string strErr = "";
             string strText = Convert.ToString(run.Run(strMethod, arg, ref strErr));
+            if (strErr == "不存在表达式" + strMethod)
+            {
+                return null;
+            }
             return strText == "" ? strErr : strText;
         }
 
@@ -173,7 +177,12 @@ namespace meldenor.WELLERIX.ViewManageUI.MainForm
             rptTotalReportHandler handler = new rptTotalReportHandler();
             Dictionary<string, decimal[,]> dicRptData = ReportData(handler, new Dictionary<string, string>());
             string strBh = ReportBh(handler);
-            string strText = RunText(run, "checkN" + URptId, dicRptData[strBh]) + RunText(run, "checkW" + URptId, dicRptData);
+            string strTextN = RunText(run, "checkN" + URptId, dicRptData[strBh]), strTextW = RunText(run, "checkW" + URptId, dicRptData);
+            if (strTextN == null && strTextW == null)
+            {
+                return "表" + strBh + "没有校核公式";
+            }
+            string strText = strTextN + strTextW;
             return strText == "" ? "校核通过: 表" + strBh + "的校核公式都成立" : strText;
         }
 
@@ -203,6 +212,10 @@ namespace meldenor.WELLERIX.ViewManageUI.MainForm
             {
                 dicRptData = dicResult;
             }
+            if (strErrN == "不存在表达式ComputeN" + URptId && strErrW == "不存在表达式ComputeW" + URptId)
+            {
+                return "表" + strBh + "没有计算公式";
+            }
             foreach (KeyValuePair<string, decimal[,]> item in dicRptData)
             {
                 DataTable dtValue = handler.getTableNewReportValue(UTaskId, dicBh2Id[item.Key], UMB0110);
@@ -222,7 +235,7 @@ namespace meldenor.WELLERIX.ViewManageUI.MainForm
             string strText = "计算完成";
             foreach (string strRunErr in new string[] { strErrN, strErrW })
             {
-                if (strRunErr != "")
+                if (strRunErr != "" && !strRunErr.StartsWith("不存在表达式"))
                 {
                     strText = strText + "\r\n" + strRunErr;
                 }
