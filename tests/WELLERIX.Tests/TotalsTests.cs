@@ -1,3 +1,4 @@
+using meldenor.WELLERIX.DAL;
 using meldenor.WELLERIX.ViewManageUI.MainForm;
 using Xunit;
 using static WELLERIX.Tests.TestTask;
@@ -40,6 +41,33 @@ namespace WELLERIX.Tests
 
             Select(frm, "cboUnit", Unit1);
             Assert.Equal("本单位不是汇总单位, 不予汇总", frm.Summarize());
+        }
+
+        [Fact]
+        public void EachUnitOfTheClassGetsItsSumWithCentsAfterAWholeSum()
+        {
+            Create();
+            string err = "";
+            Assert.True(DbFactory.createDBHandler().Execute("insert into MT0101_" + TaskId + " (ID, MA0100, MB0110, RepClassId, MA0105, A0104, A0180)"
+                + " values ('5', '5', '0102', '001', '钱七', '1', 0.25)", ref err), err);
+            FrmMain frm = MainWindow(Summary, Report1);
+            Assert.Equal("统计完成: 2个单位", frm.TotalClassUnits());
+            Assert.Equal(30m, Value(Unit1, Report1, 7, 4));
+            Assert.Equal(5.25m, Value(Unit2, Report1, 7, 4));
+        }
+
+        [Fact]
+        public void AUnitWhoseRecordsNoLongerMatchACellGetsZeroThere()
+        {
+            Create();
+            FrmMain frm = MainWindow(Summary, Report1);
+            Assert.Equal("统计完成: 2个单位", frm.TotalClassUnits());
+            Assert.Equal(5m, Value(Unit2, Report1, 9, 4));
+            string err = "";
+            Assert.True(DbFactory.createDBHandler().Execute("update MT0101_" + TaskId + " set A0104 = '2' where ID = '3'", ref err), err);
+            Assert.Equal("统计完成: 2个单位", frm.TotalClassUnits());
+            Assert.Equal(0m, Value(Unit2, Report1, 9, 4));
+            Assert.Equal(5m, Value(Unit2, Report1, 10, 4));
         }
     }
 }

@@ -814,7 +814,15 @@ namespace meldenor.WELLERIX.ViewComponentUI.ReprotEditUI
                 // T.MB0110".
                 strSql = glo.StringFormat.ReplaceEx(strSql, "select", "select " + strTableName + ".MB0110,", 0);
                 strSql = strSql  + strWhere;
+                // TYPES (System.Data.SQLite) declares the types of the select's columns: the value column is
+                // decimal for every unit, not the type of the first unit's sum (a whole sum is an integer in SQLite).
+                strSql = "TYPES text, decimal; " + strSql;
                 DataTable dt = mclsSqlite.Select(strSql, ref strErr);
+                // Every unit of the batch starts from 0; the grouped query returns only the units with records.
+                foreach (DataRow dr in mdtRptValue.Select("Col=" + drt["Col"] + " and Row=" + drt["Row"]))
+                {
+                    dr["NumberValue"] = 0;
+                }
 
                 foreach (DataRow dr in dt.Rows)
                 {
