@@ -156,11 +156,17 @@ namespace meldenor.WELLERIX.ViewManageUI.MainForm
         {
             string strErr = "";
             string strText = Convert.ToString(run.Run(strMethod, arg, ref strErr));
-            if (strErr == "不存在表达式" + strMethod)
+            if (MissingMethod(strErr, strMethod))
             {
                 return null;
             }
             return strText == "" ? strErr : strText;
+        }
+
+        /// <summary>Whether clsFormulaRun's error says that the task's library holds no such method.</summary>
+        private static bool MissingMethod(string strErr, string strMethod)
+        {
+            return strErr == "不存在表达式" + strMethod;
         }
 
         /// <summary>校核: checkN&lt;ReportId&gt; on the report in use, checkW&lt;ReportId&gt; on all reports of the class.</summary>
@@ -212,7 +218,8 @@ namespace meldenor.WELLERIX.ViewManageUI.MainForm
             {
                 dicRptData = dicResult;
             }
-            if (strErrN == "不存在表达式ComputeN" + URptId && strErrW == "不存在表达式ComputeW" + URptId)
+            bool blNoN = MissingMethod(strErrN, "ComputeN" + URptId), blNoW = MissingMethod(strErrW, "ComputeW" + URptId);
+            if (blNoN && blNoW)
             {
                 return "表" + strBh + "没有计算公式";
             }
@@ -233,9 +240,9 @@ namespace meldenor.WELLERIX.ViewManageUI.MainForm
                 }
             }
             string strText = "计算完成";
-            foreach (string strRunErr in new string[] { strErrN, strErrW })
+            foreach (string strRunErr in new string[] { blNoN ? "" : strErrN, blNoW ? "" : strErrW })
             {
-                if (strRunErr != "" && !strRunErr.StartsWith("不存在表达式"))
+                if (strRunErr != "")
                 {
                     strText = strText + "\r\n" + strRunErr;
                 }
