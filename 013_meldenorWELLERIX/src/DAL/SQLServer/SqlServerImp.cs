@@ -299,17 +299,8 @@ namespace meldenor.WELLERIX.DAL.SQLServer
 
         public dataType ExecuteScalar<dataType>(string sql, ref string strErr, Dictionary<string, object> dicParameters = null)
         {
-            List<DbParameter> paramters = null;
-            if (dicParameters != null)
-            {
-                paramters = new List<DbParameter>();
-                foreach (KeyValuePair<string, object> kvp in dicParameters)
-                {
-                    paramters.Add(new SqlParameter(kvp.Key, kvp.Value));
-                }
-            }
-
-            return this.ExecuteScalar<dataType>(sql, ref strErr, paramters);
+            IEnumerable<DbParameter> dbp = GetParametersList(dicParameters);
+            return this.ExecuteScalar<dataType>(sql, ref strErr, dbp);
         }
 
         public dataType ExecuteScalar<dataType>(string sql, ref string strErr, IEnumerable<DbParameter> parameters = null)
