@@ -3,7 +3,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using BrightIdeasSoftware;
 using meldenor.WELLERIX;
-using meldenor.WELLERIX.DAL;
 using meldenor.WELLERIX.ViewComponentUI.CommonForm;
 using meldenor.WELLERIX.ViewManageUI.MainForm;
 using Xunit;
@@ -16,9 +15,8 @@ namespace WELLERIX.Tests
         public void CodeIsFoundByThePinyinInitialsOfItsNameAndIsRecentAfterThePick()
         {
             TestTask.Create();
-            string err = "";
-            Assert.True(DbFactory.createDBHandler().Execute("insert into CodeItem_" + TestTask.TaskId + " (CodeId, Code, Pptr, Flag, Description) values "
-                + "('ab01', '01', 'ab01', 0, '汉族'), ('ab01', '02', 'ab01', 0, '蒙古族'), ('ab01', '03', 'ab01', 0, '回族')", ref err), err);
+            TestTask.Sql("insert into CodeItem_{task} (CodeId, Code, Pptr, Flag, Description) values "
+                + "('ab01', '01', 'ab01', 0, '汉族'), ('ab01', '02', 'ab01', 0, '蒙古族'), ('ab01', '03', 'ab01', 0, '回族')");
             glo.UserId = "u1";
             using (FrmMain main = TestTask.MainWindow(TestTask.Unit1, TestTask.Report1))
             {

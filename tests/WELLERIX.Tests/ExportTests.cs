@@ -1,5 +1,4 @@
 using System.IO;
-using meldenor.WELLERIX.DAL;
 using meldenor.WELLERIX.ViewManageUI.MainForm;
 using NPOI.SS.UserModel;
 using Xunit;
@@ -16,8 +15,7 @@ namespace WELLERIX.Tests
         public void TheExportedFileReadsBackWithTheReportsCells(string extension)
         {
             Create();
-            string err = "";
-            Assert.True(DbFactory.createDBHandler().Execute("insert into MRptValue_" + TaskId + " values ('0101', '2521', 4, 7, 30)", ref err), err);
+            Sql("insert into MRptValue_{task} values ('0101', '2521', 4, 7, 30)");
             FrmMain frm = MainWindow(Unit1, Report1);
             string file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + extension);
             frm.ExportXls(file);

@@ -1,4 +1,3 @@
-using meldenor.WELLERIX.DAL;
 using meldenor.WELLERIX.ViewComponentUI.ReprotEditUI;
 using meldenor.WELLERIX.ViewManageUI.MainForm;
 using Xunit;
@@ -43,12 +42,11 @@ namespace WELLERIX.Tests
         {
             Create();
             // the library holds checkN2523 but no checkW2523, and no method of report 2500
-            string err = "";
-            Assert.True(DbFactory.createDBHandler().Execute("update ReportFormat_" + TaskId + " set ReportId = '2523' where ReportId = '2521'", ref err), err);
+            Sql("update ReportFormat_{task} set ReportId = '2523' where ReportId = '2521'");
             FrmMain frm = MainWindow(Unit1, "2523");
             Assert.Equal("校核通过: 表1的校核公式都成立", frm.CheckReport());
 
-            Assert.True(DbFactory.createDBHandler().Execute("update ReportFormat_" + TaskId + " set ReportId = '2500' where ReportId = '2523'", ref err), err);
+            Sql("update ReportFormat_{task} set ReportId = '2500' where ReportId = '2523'");
             frm.URptId = "2500";
             Assert.Equal("表1没有校核公式", frm.CheckReport());
             Assert.Equal("表1没有计算公式", frm.ComputeReport());

@@ -4,7 +4,6 @@ using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using meldenor.WELLERIX;
-using meldenor.WELLERIX.DAL;
 using meldenor.WELLERIX.ViewComponentUI.ReprotEditUI;
 using meldenor.WELLERIX.ViewComponentUI.RptEditUI;
 using meldenor.WELLERIX.ViewManageUI.MainForm;
@@ -150,12 +149,6 @@ namespace WELLERIX.Tests
         {
             typeof(ctlRptTitles).GetMethod("tvwJg_NodeMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
                 .Invoke(frm.ctlTitles, new object[] { node.TreeView, new TreeNodeMouseClickEventArgs(node, MouseButtons.Left, 1, 0, 0) });
-        }
-
-        private static void Sql(string sql)
-        {
-            string err = "";
-            Assert.True(DbFactory.createDBHandler().Execute(sql.Replace("{task}", TaskId), ref err), err);
         }
     }
 }

@@ -61,6 +61,13 @@ namespace WELLERIX.Tests
             Assert.Equal(id, cbo.ComboBox.SelectedValue);
         }
 
+        /// <summary>Runs SQL on the test task's database; {task} stands for the task id.</summary>
+        public static void Sql(string sql)
+        {
+            string err = "";
+            Assert.True(DbFactory.createDBHandler().Execute(sql.Replace("{task}", TaskId), ref err), err);
+        }
+
         /// <summary>A stored value of the test task.</summary>
         public static decimal Value(string unit, string rptId, int row, int col)
         {

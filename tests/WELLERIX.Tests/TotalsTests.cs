@@ -1,4 +1,3 @@
-using meldenor.WELLERIX.DAL;
 using meldenor.WELLERIX.ViewManageUI.MainForm;
 using Xunit;
 using static WELLERIX.Tests.TestTask;
@@ -47,9 +46,7 @@ namespace WELLERIX.Tests
         public void EachUnitOfTheClassGetsItsSumWithCentsAfterAWholeSum()
         {
             Create();
-            string err = "";
-            Assert.True(DbFactory.createDBHandler().Execute("insert into MT0101_" + TaskId + " (ID, MA0100, MB0110, RepClassId, MA0105, A0104, A0180)"
-                + " values ('5', '5', '0102', '001', '钱七', '1', 0.25)", ref err), err);
+            Sql("insert into MT0101_{task} (ID, MA0100, MB0110, RepClassId, MA0105, A0104, A0180) values ('5', '5', '0102', '001', '钱七', '1', 0.25)");
             FrmMain frm = MainWindow(Summary, Report1);
             Assert.Equal("统计完成: 2个单位", frm.TotalClassUnits());
             Assert.Equal(30m, Value(Unit1, Report1, 7, 4));
@@ -63,8 +60,7 @@ namespace WELLERIX.Tests
             FrmMain frm = MainWindow(Summary, Report1);
             Assert.Equal("统计完成: 2个单位", frm.TotalClassUnits());
             Assert.Equal(5m, Value(Unit2, Report1, 9, 4));
-            string err = "";
-            Assert.True(DbFactory.createDBHandler().Execute("update MT0101_" + TaskId + " set A0104 = '2' where ID = '3'", ref err), err);
+            Sql("update MT0101_{task} set A0104 = '2' where ID = '3'");
             Assert.Equal("统计完成: 2个单位", frm.TotalClassUnits());
             Assert.Equal(0m, Value(Unit2, Report1, 9, 4));
             Assert.Equal(5m, Value(Unit2, Report1, 10, 4));
