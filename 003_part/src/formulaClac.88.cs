@@ -89,10 +89,11 @@ public partial class formulaClac {
 		try { dicRptData["48"][22, 27] = Math.Round(dicRptData["48"][22, 26] / dicRptData["47"][22, 3], 2); } catch { dicRptData["48"][22, 27] = 0; };
 		try { dicRptData["48"][23, 27] = Math.Round(dicRptData["48"][23, 26] / dicRptData["47"][23, 3], 2); } catch { dicRptData["48"][23, 27] = 0; };
 		try { dicRptData["48"][24, 27] = Math.Round(dicRptData["48"][24, 26] / dicRptData["47"][24, 3], 2); } catch { dicRptData["48"][24, 27] = 0; };
-		// Last ratio statement; the ratio block covers rows 5 through 25, one statement per row.
+		// The ratio block covers rows 5 through 26, one statement per row.
 		// Rows do not depend on each other, so adding or removing one row's statement leaves every
 		// other row's result unchanged.
 		try { dicRptData["48"][25, 27] = Math.Round(dicRptData["48"][25, 26] / dicRptData["47"][25, 3], 2); } catch { dicRptData["48"][25, 27] = 0; };
+		try { dicRptData["48"][26, 27] = Math.Round(dicRptData["48"][26, 26] / dicRptData["47"][26, 3], 2); } catch { dicRptData["48"][26, 27] = 0; };
 		// The returned object is the same instance that was passed in, already changed. A caller
 		// cannot use it to keep an untouched copy of the input.
 		return dicRptData;
