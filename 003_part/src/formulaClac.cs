@@ -188,8 +188,8 @@ R8=arrRptData[15, 21];
  if (L8<R8) {strErr += " 行15列20 >= 行15列21 ("+ L8+">="+ R8 +")" + '\r' + '\n'; } 
  // This reports only when the cell is greater than zero, so a zero or a negative value passes
  // without a line. The label in the message is fixed text and is written out as it stands.
- if (arrRptData[15, 18] > 0) {strErr += " 行15列16 不应有数（请核实）" + '\r' + '\n'; } 
- if (arrRptData[15, 21] > 0) {strErr += " 行15列19 不应有数（请核实）" + '\r' + '\n'; } 
+ if (arrRptData[15, 16] > 0) {strErr += " 行15列16 不应有数（请核实）" + '\r' + '\n'; } 
+ if (arrRptData[15, 19] > 0) {strErr += " 行15列19 不应有数（请核实）" + '\r' + '\n'; } 
  // These two row 8 cells must stay empty. They still take part in the row 8 column sum above and
  // in the row sums from line 9, so a value here can also cause lines in those groups.
  if (arrRptData[8, 15] > 0) {strErr += " 行8列15 不应有数（请核实）" + '\r' + '\n'; } 

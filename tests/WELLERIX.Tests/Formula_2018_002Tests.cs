@@ -20,6 +20,11 @@ namespace WELLERIX.Tests
             data[5, 3] = 5;
             Assert.Equal("", run.Run("checkN2261", data, ref err));
 
+            // checkN2221: row 15 column 16 may hold no value.
+            data = new decimal[27, 28];
+            data[15, 16] = 5;
+            Assert.Contains(" 行15列16 不应有数（请核实）", (string)run.Run("checkN2221", data, ref err));
+
             // ComputeW2222: table 2 column 27 = table 1 columns 4 and 5 of the next row - table 2 column 4.
             var tables = new Dictionary<string, decimal[,]> { { "1", new decimal[16, 6] }, { "2", new decimal[15, 31] } };
             tables["1"][8, 4] = 100;
