@@ -10,26 +10,6 @@ public partial class formulaClac
     /// </summary>
     public decimal[,] ComputeN9120(decimal[,] arrRptData)
     {
-        //8
-        arrRptData[7, 3] = arrRptData[8, 3] + arrRptData[17, 3] + arrRptData[26, 3];
-        // Row 7 is the grand-total row. For each column it adds rows 8, 17 and 26. Column 15 is
-        // left out here and in both group blocks below. That column holds a per-thousand rate, and
-        // rates are not additive, so each row gets its own rate in the last step.
-        arrRptData[7, 4] = arrRptData[8, 4] + arrRptData[17, 4] + arrRptData[26, 4];
-        arrRptData[7, 5] = arrRptData[8, 5] + arrRptData[17, 5] + arrRptData[26, 5];
-        arrRptData[7, 6] = arrRptData[8, 6] + arrRptData[17, 6] + arrRptData[26, 6];
-        arrRptData[7, 7] = arrRptData[8, 7] + arrRptData[17, 7] + arrRptData[26, 7];
-        arrRptData[7, 8] = arrRptData[8, 8] + arrRptData[17, 8] + arrRptData[26, 8];
-        arrRptData[7, 9] = arrRptData[8, 9] + arrRptData[17, 9] + arrRptData[26, 9];
-        arrRptData[7, 10] = arrRptData[8, 10] + arrRptData[17, 10] + arrRptData[26, 10];
-        arrRptData[7, 11] = arrRptData[8, 11] + arrRptData[17, 11] + arrRptData[26, 11];
-        arrRptData[7, 12] = arrRptData[8, 12] + arrRptData[17, 12] + arrRptData[26, 12];
-        arrRptData[7, 13] = arrRptData[8, 13] + arrRptData[17, 13] + arrRptData[26, 13];
-        arrRptData[7, 14] = arrRptData[8, 14] + arrRptData[17, 14] + arrRptData[26, 14];
-        arrRptData[7, 16] = arrRptData[8, 16] + arrRptData[17, 16] + arrRptData[26, 16];
-        arrRptData[7, 17] = arrRptData[8, 17] + arrRptData[17, 17] + arrRptData[26, 17];
-        arrRptData[7, 18] = arrRptData[8, 18] + arrRptData[17, 18] + arrRptData[26, 18];
-        arrRptData[7, 19] = arrRptData[8, 19] + arrRptData[17, 19] + arrRptData[26, 19];
         //10
         arrRptData[17, 3] = arrRptData[18, 3] +  arrRptData[19, 3] + arrRptData[20, 3] + arrRptData[21, 3] + arrRptData[22, 3] + arrRptData[23, 3] + arrRptData[24, 3] + arrRptData[25, 3];
         // Row 17 is a group row that adds the eight detail rows 18 to 25, column by column. Column
@@ -68,6 +48,26 @@ public partial class formulaClac
         arrRptData[26, 17] = arrRptData[27, 17] + arrRptData[28, 17] + arrRptData[29, 17] + arrRptData[30, 17] + arrRptData[31, 17] + arrRptData[32, 17] + arrRptData[33, 17] + arrRptData[34, 17] + arrRptData[35, 17] + arrRptData[36, 17] + arrRptData[37, 17];
         arrRptData[26, 18] = arrRptData[27, 18] + arrRptData[28, 18] + arrRptData[29, 18] + arrRptData[30, 18] + arrRptData[31, 18] + arrRptData[32, 18] + arrRptData[33, 18] + arrRptData[34, 18] + arrRptData[35, 18] + arrRptData[36, 18] + arrRptData[37, 18];
         arrRptData[26, 19] = arrRptData[27, 19] + arrRptData[28, 19] + arrRptData[29, 19] + arrRptData[30, 19] + arrRptData[31, 19] + arrRptData[32, 19] + arrRptData[33, 19] + arrRptData[34, 19] + arrRptData[35, 19] + arrRptData[36, 19] + arrRptData[37, 19];
+        //8
+        arrRptData[7, 3] = arrRptData[8, 3] + arrRptData[17, 3] + arrRptData[26, 3];
+        // Row 7 is the grand-total row. For each column it adds rows 8, 17 and 26. Column 15 is
+        // left out here and in both group blocks above. That column holds a per-thousand rate, and
+        // rates are not additive, so each row gets its own rate in the last step.
+        arrRptData[7, 4] = arrRptData[8, 4] + arrRptData[17, 4] + arrRptData[26, 4];
+        arrRptData[7, 5] = arrRptData[8, 5] + arrRptData[17, 5] + arrRptData[26, 5];
+        arrRptData[7, 6] = arrRptData[8, 6] + arrRptData[17, 6] + arrRptData[26, 6];
+        arrRptData[7, 7] = arrRptData[8, 7] + arrRptData[17, 7] + arrRptData[26, 7];
+        arrRptData[7, 8] = arrRptData[8, 8] + arrRptData[17, 8] + arrRptData[26, 8];
+        arrRptData[7, 9] = arrRptData[8, 9] + arrRptData[17, 9] + arrRptData[26, 9];
+        arrRptData[7, 10] = arrRptData[8, 10] + arrRptData[17, 10] + arrRptData[26, 10];
+        arrRptData[7, 11] = arrRptData[8, 11] + arrRptData[17, 11] + arrRptData[26, 11];
+        arrRptData[7, 12] = arrRptData[8, 12] + arrRptData[17, 12] + arrRptData[26, 12];
+        arrRptData[7, 13] = arrRptData[8, 13] + arrRptData[17, 13] + arrRptData[26, 13];
+        arrRptData[7, 14] = arrRptData[8, 14] + arrRptData[17, 14] + arrRptData[26, 14];
+        arrRptData[7, 16] = arrRptData[8, 16] + arrRptData[17, 16] + arrRptData[26, 16];
+        arrRptData[7, 17] = arrRptData[8, 17] + arrRptData[17, 17] + arrRptData[26, 17];
+        arrRptData[7, 18] = arrRptData[8, 18] + arrRptData[17, 18] + arrRptData[26, 18];
+        arrRptData[7, 19] = arrRptData[8, 19] + arrRptData[17, 19] + arrRptData[26, 19];
 
         
         // Column 6 becomes the row total of category columns 7 to 14 for every row from 7 to 37,

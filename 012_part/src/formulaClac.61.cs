@@ -187,26 +187,6 @@ public partial class formulaClac
 	/// </summary>
 	public decimal[,] ComputeN9137(decimal[,] arrRptData)
     {
-        //第07行=Σ第08行+Σ第11行+Σ第14行+Σ第15行+Σ第16行+Σ第17行+Σ第18行
-		arrRptData[7,5] = arrRptData[8,5] + arrRptData[11,5] + arrRptData[14,5] + arrRptData[15,5] + arrRptData[16,5] + arrRptData[17,5] + arrRptData[18,5];
-		// Column 7 of row 7 is set here, but the column total further down overwrites it, so the
-		// value kept comes from columns 8 to 15.
-		arrRptData[7,6] = arrRptData[8,6] + arrRptData[11,6] + arrRptData[14,6] + arrRptData[15,6] + arrRptData[16,6] + arrRptData[17,6] + arrRptData[18,6];
-		arrRptData[7,7] = arrRptData[8,7] + arrRptData[11,7] + arrRptData[14,7] + arrRptData[15,7] + arrRptData[16,7] + arrRptData[17,7] + arrRptData[18,7];
-		arrRptData[7,8] = arrRptData[8,8] + arrRptData[11,8] + arrRptData[14,8] + arrRptData[15,8] + arrRptData[16,8] + arrRptData[17,8] + arrRptData[18,8];
-		arrRptData[7,9] = arrRptData[8,9] + arrRptData[11,9] + arrRptData[14,9] + arrRptData[15,9] + arrRptData[16,9] + arrRptData[17,9] + arrRptData[18,9];
-		arrRptData[7,10] = arrRptData[8,10] + arrRptData[11,10] + arrRptData[14,10] + arrRptData[15,10] + arrRptData[16,10] + arrRptData[17,10] + arrRptData[18,10];
-		arrRptData[7,11] = arrRptData[8,11] + arrRptData[11,11] + arrRptData[14,11] + arrRptData[15,11] + arrRptData[16,11] + arrRptData[17,11] + arrRptData[18,11];
-		arrRptData[7,12] = arrRptData[8,12] + arrRptData[11,12] + arrRptData[14,12] + arrRptData[15,12] + arrRptData[16,12] + arrRptData[17,12] + arrRptData[18,12];
-		arrRptData[7,13] = arrRptData[8,13] + arrRptData[11,13] + arrRptData[14,13] + arrRptData[15,13] + arrRptData[16,13] + arrRptData[17,13] + arrRptData[18,13];
-		arrRptData[7,14] = arrRptData[8,14] + arrRptData[11,14] + arrRptData[14,14] + arrRptData[15,14] + arrRptData[16,14] + arrRptData[17,14] + arrRptData[18,14];
-		arrRptData[7,15] = arrRptData[8,15] + arrRptData[11,15] + arrRptData[14,15] + arrRptData[15,15] + arrRptData[16,15] + arrRptData[17,15] + arrRptData[18,15];
-		//arrRptData[7,16]((「第07行 [第07列]*1,000 /[第06列」)算術四捨五入至整數)
-		arrRptData[7,17] = arrRptData[8,17] + arrRptData[11,17] + arrRptData[14,17] + arrRptData[15,17] + arrRptData[16,17] + arrRptData[17,17] + arrRptData[18,17];
-		arrRptData[7,18] = arrRptData[8,18] + arrRptData[11,18] + arrRptData[14,18] + arrRptData[15,18] + arrRptData[16,18] + arrRptData[17,18] + arrRptData[18,18];
-		arrRptData[7,19] = arrRptData[8,19] + arrRptData[11,19] + arrRptData[14,19] + arrRptData[15,19] + arrRptData[16,19] + arrRptData[17,19] + arrRptData[18,19];
-		arrRptData[7,20] = arrRptData[8,20] + arrRptData[11,20] + arrRptData[14,20] + arrRptData[15,20] + arrRptData[16,20] + arrRptData[17,20] + arrRptData[18,20];
-		
 		//第11行=Σ第12行+Σ第13行
 		arrRptData[11,5] = arrRptData[12,5] + arrRptData[13,5];
 		arrRptData[11,6] = arrRptData[12,6] + arrRptData[13,6];
@@ -258,6 +238,26 @@ public partial class formulaClac
 		arrRptData[11,19] = arrRptData[12,19] + arrRptData[13,19];
 		arrRptData[11,20] = arrRptData[12,20] + arrRptData[13,20];
 		
+        //第07行=Σ第08行+Σ第11行+Σ第14行+Σ第15行+Σ第16行+Σ第17行+Σ第18行
+		arrRptData[7,5] = arrRptData[8,5] + arrRptData[11,5] + arrRptData[14,5] + arrRptData[15,5] + arrRptData[16,5] + arrRptData[17,5] + arrRptData[18,5];
+		// Column 7 of row 7 is set here, but the column total further down overwrites it, so the
+		// value kept comes from columns 8 to 15.
+		arrRptData[7,6] = arrRptData[8,6] + arrRptData[11,6] + arrRptData[14,6] + arrRptData[15,6] + arrRptData[16,6] + arrRptData[17,6] + arrRptData[18,6];
+		arrRptData[7,7] = arrRptData[8,7] + arrRptData[11,7] + arrRptData[14,7] + arrRptData[15,7] + arrRptData[16,7] + arrRptData[17,7] + arrRptData[18,7];
+		arrRptData[7,8] = arrRptData[8,8] + arrRptData[11,8] + arrRptData[14,8] + arrRptData[15,8] + arrRptData[16,8] + arrRptData[17,8] + arrRptData[18,8];
+		arrRptData[7,9] = arrRptData[8,9] + arrRptData[11,9] + arrRptData[14,9] + arrRptData[15,9] + arrRptData[16,9] + arrRptData[17,9] + arrRptData[18,9];
+		arrRptData[7,10] = arrRptData[8,10] + arrRptData[11,10] + arrRptData[14,10] + arrRptData[15,10] + arrRptData[16,10] + arrRptData[17,10] + arrRptData[18,10];
+		arrRptData[7,11] = arrRptData[8,11] + arrRptData[11,11] + arrRptData[14,11] + arrRptData[15,11] + arrRptData[16,11] + arrRptData[17,11] + arrRptData[18,11];
+		arrRptData[7,12] = arrRptData[8,12] + arrRptData[11,12] + arrRptData[14,12] + arrRptData[15,12] + arrRptData[16,12] + arrRptData[17,12] + arrRptData[18,12];
+		arrRptData[7,13] = arrRptData[8,13] + arrRptData[11,13] + arrRptData[14,13] + arrRptData[15,13] + arrRptData[16,13] + arrRptData[17,13] + arrRptData[18,13];
+		arrRptData[7,14] = arrRptData[8,14] + arrRptData[11,14] + arrRptData[14,14] + arrRptData[15,14] + arrRptData[16,14] + arrRptData[17,14] + arrRptData[18,14];
+		arrRptData[7,15] = arrRptData[8,15] + arrRptData[11,15] + arrRptData[14,15] + arrRptData[15,15] + arrRptData[16,15] + arrRptData[17,15] + arrRptData[18,15];
+		//arrRptData[7,16]((「第07行 [第07列]*1,000 /[第06列」)算術四捨五入至整數)
+		arrRptData[7,17] = arrRptData[8,17] + arrRptData[11,17] + arrRptData[14,17] + arrRptData[15,17] + arrRptData[16,17] + arrRptData[17,17] + arrRptData[18,17];
+		arrRptData[7,18] = arrRptData[8,18] + arrRptData[11,18] + arrRptData[14,18] + arrRptData[15,18] + arrRptData[16,18] + arrRptData[17,18] + arrRptData[18,18];
+		arrRptData[7,19] = arrRptData[8,19] + arrRptData[11,19] + arrRptData[14,19] + arrRptData[15,19] + arrRptData[16,19] + arrRptData[17,19] + arrRptData[18,19];
+		arrRptData[7,20] = arrRptData[8,20] + arrRptData[11,20] + arrRptData[14,20] + arrRptData[15,20] + arrRptData[16,20] + arrRptData[17,20] + arrRptData[18,20];
+		
 		//第07列=Σ第08列+Σ第09列+Σ第10列+Σ第11列+Σ第12列+Σ第13列+Σ第14列+Σ第15列
 		arrRptData[7,7] = arrRptData[7,8] + arrRptData[7,9] + arrRptData[7,10] + arrRptData[7,11] + arrRptData[7,12] + arrRptData[7,13] + arrRptData[7,14] + arrRptData[7,15];
 		arrRptData[8,7] = arrRptData[8,8] + arrRptData[8,9] + arrRptData[8,10] + arrRptData[8,11] + arrRptData[8,12] + arrRptData[8,13] + arrRptData[8,14] + arrRptData[8,15];
@@ -274,18 +274,18 @@ public partial class formulaClac
         //end
 
 
-        try { arrRptData[7,16] = Math.Round(arrRptData[7,7] * 1000 / arrRptData[7,6], 0); } catch { arrRptData[7,16] = 0; }
-        try { arrRptData[8,16] = Math.Round(arrRptData[8,7] * 1000 / arrRptData[8,6], 0); } catch { arrRptData[8,16] = 0; }
-        try { arrRptData[9,16] = Math.Round(arrRptData[9,7] * 1000 / arrRptData[9,6], 0); } catch { arrRptData[9,16] = 0; }
-        try { arrRptData[10,16] = Math.Round(arrRptData[10,7] * 1000 / arrRptData[10,6], 0); } catch { arrRptData[10,16] = 0; }
-        try { arrRptData[11,16] = Math.Round(arrRptData[11,7] * 1000 / arrRptData[11,6], 0); } catch { arrRptData[11,16] = 0; }
-        try { arrRptData[12,16] = Math.Round(arrRptData[12,7] * 1000 / arrRptData[12,6], 0); } catch { arrRptData[12,16] = 0; }
-        try { arrRptData[13,16] = Math.Round(arrRptData[13,7] * 1000 / arrRptData[13,6], 0); } catch { arrRptData[13,16] = 0; }
-        try { arrRptData[14,16] = Math.Round(arrRptData[14,7] * 1000 / arrRptData[14,6], 0); } catch { arrRptData[14,16] = 0; }
-        try { arrRptData[15,16] = Math.Round(arrRptData[15,7] * 1000 / arrRptData[15,6], 0); } catch { arrRptData[15,16] = 0; }
-        try { arrRptData[16,16] = Math.Round(arrRptData[16,7] * 1000 / arrRptData[16,6], 0); } catch { arrRptData[16,16] = 0; }
-        try { arrRptData[17,16] = Math.Round(arrRptData[17,7] * 1000 / arrRptData[17,6], 0); } catch { arrRptData[17,16] = 0; }
-        try { arrRptData[18,16] = Math.Round(arrRptData[18,7] * 1000 / arrRptData[18,6], 0); } catch { arrRptData[18,16] = 0; }
+        try { arrRptData[7,16] = Math.Round(arrRptData[7,7] * 1000 / arrRptData[7,6], 0, MidpointRounding.AwayFromZero); } catch { arrRptData[7,16] = 0; }
+        try { arrRptData[8,16] = Math.Round(arrRptData[8,7] * 1000 / arrRptData[8,6], 0, MidpointRounding.AwayFromZero); } catch { arrRptData[8,16] = 0; }
+        try { arrRptData[9,16] = Math.Round(arrRptData[9,7] * 1000 / arrRptData[9,6], 0, MidpointRounding.AwayFromZero); } catch { arrRptData[9,16] = 0; }
+        try { arrRptData[10,16] = Math.Round(arrRptData[10,7] * 1000 / arrRptData[10,6], 0, MidpointRounding.AwayFromZero); } catch { arrRptData[10,16] = 0; }
+        try { arrRptData[11,16] = Math.Round(arrRptData[11,7] * 1000 / arrRptData[11,6], 0, MidpointRounding.AwayFromZero); } catch { arrRptData[11,16] = 0; }
+        try { arrRptData[12,16] = Math.Round(arrRptData[12,7] * 1000 / arrRptData[12,6], 0, MidpointRounding.AwayFromZero); } catch { arrRptData[12,16] = 0; }
+        try { arrRptData[13,16] = Math.Round(arrRptData[13,7] * 1000 / arrRptData[13,6], 0, MidpointRounding.AwayFromZero); } catch { arrRptData[13,16] = 0; }
+        try { arrRptData[14,16] = Math.Round(arrRptData[14,7] * 1000 / arrRptData[14,6], 0, MidpointRounding.AwayFromZero); } catch { arrRptData[14,16] = 0; }
+        try { arrRptData[15,16] = Math.Round(arrRptData[15,7] * 1000 / arrRptData[15,6], 0, MidpointRounding.AwayFromZero); } catch { arrRptData[15,16] = 0; }
+        try { arrRptData[16,16] = Math.Round(arrRptData[16,7] * 1000 / arrRptData[16,6], 0, MidpointRounding.AwayFromZero); } catch { arrRptData[16,16] = 0; }
+        try { arrRptData[17,16] = Math.Round(arrRptData[17,7] * 1000 / arrRptData[17,6], 0, MidpointRounding.AwayFromZero); } catch { arrRptData[17,16] = 0; }
+        try { arrRptData[18,16] = Math.Round(arrRptData[18,7] * 1000 / arrRptData[18,6], 0, MidpointRounding.AwayFromZero); } catch { arrRptData[18,16] = 0; }
 
         return arrRptData;
     }

@@ -24,6 +24,25 @@ namespace WELLERIX.Tests
             run.Run("ComputeN9102", data, ref err);
             Assert.Equal(2938m, data[7, 15]);
             Assert.Equal("", err);
+
+            // ComputeN9120: grand total row 7 adds group rows 17 and 26 after they are summed.
+            data = new decimal[38, 20];
+            data[18, 5] = 1000;
+            data[18, 7] = 5;
+            data[27, 5] = 1000;
+            data[27, 7] = 3;
+            run.Run("ComputeN9120", data, ref err);
+            Assert.Equal(8m, data[7, 6]);
+            Assert.Equal(4m, data[7, 15]);
+
+            // ComputeN9137: row 7 sums row 8 after row 8 is summed; 1 * 1000 / 2000 rounds half up to 1.
+            data = new decimal[19, 21];
+            data[9, 6] = 2000;
+            data[9, 8] = 1;
+            run.Run("ComputeN9137", data, ref err);
+            Assert.Equal(2000m, data[7, 6]);
+            Assert.Equal(1m, data[7, 16]);
+
         }
     }
 }
