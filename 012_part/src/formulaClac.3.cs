@@ -133,10 +133,12 @@ public partial class formulaClac
         }
        
         valLeft = arrRptData[7, 15];
-        valRight = arrRptData[8, 15] + arrRptData[9, 15] + arrRptData[10, 15] + arrRptData[11, 15] + arrRptData[12, 15] + arrRptData[13, 15] + arrRptData[14, 15] + arrRptData[15, 15] + arrRptData[16, 15] + arrRptData[17, 15] + arrRptData[18, 15] + arrRptData[19, 15];
+        // Column 15 is a per-mille ratio, so row 7 is compared with its own ratio, computed the way
+        // ComputeN9102 computes it.
+        valRight = arrRptData[7, 5] == 0 ? 0 : System.Math.Round(arrRptData[7, 6] * 1000 / arrRptData[7, 5], 0);
         if (valLeft != valRight)
         {
-            strMessage += " 行7列15 =( 行8列15 + 行9列15 + 行10列15 + 行11列15 + 行12列15 + 行13列15 + 行14列15 + 行15列15 + 行16列15 + 行17列15 + 行18列15 + 行19列15 )(" + valLeft + "==" + valRight + ")" + '\r' + '\n';
+            strMessage += " 行7列15 =( 行7列6 * 1000 / 行7列5 )(" + valLeft + "==" + valRight + ")" + '\r' + '\n';
         }
       
         valLeft = arrRptData[7, 16];
@@ -257,10 +259,11 @@ public partial class formulaClac
         }
 
         valLeft = arrRptData[20, 15];
-        valRight = arrRptData[21, 15] + arrRptData[22, 15] + arrRptData[23, 15] + arrRptData[24, 15] + arrRptData[25, 15] + arrRptData[26, 15] + arrRptData[27, 15] + arrRptData[28, 15] + arrRptData[29, 15] + arrRptData[30, 15] + arrRptData[31, 15] + arrRptData[32, 15];
+        // As for row 7, the row 20 ratio is compared with its own ratio as ComputeN9102 computes it.
+        valRight = arrRptData[20, 5] == 0 ? 0 : System.Math.Round(arrRptData[20, 6] * 1000 / arrRptData[20, 5], 0);
         if (valLeft != valRight)
         {
-            strMessage += " 行20列15 =( 行21列15 + 行22列15 + 行23列15 + 行24列15 + 行25列15 + 行26列15 + 行27列15 + 行28列15 + 行29列15 + 行30列15 + 行31列15 + 行32列15 )(" + valLeft + "==" + valRight + ")" + '\r' + '\n';
+            strMessage += " 行20列15 =( 行20列6 * 1000 / 行20列5 )(" + valLeft + "==" + valRight + ")" + '\r' + '\n';
         }
 
         valLeft = arrRptData[20, 16];

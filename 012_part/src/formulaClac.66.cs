@@ -46,10 +46,10 @@ public partial class formulaClac
         if (x != y) _errMsg += @" 行6列8 =( 行7列8 + 行8列8 + 行9列8 + 行10列8 + 行11列8 + 行12列8 + 行13列8 + 行14列8 + 行15列8 + 行16列8 )(" + x.ToString() + @"==" + y.ToString() + ")\r\n";
         //檢核 行6列 == (行7列 + 行8列 + 行9列 + 行10列 + 行11列 + 行12列 + 行13列 + 行14列 + 行15列 + 行16列);
         x = arrRptData[6, 9];
-        // Column 9 is read as stored. The result of this check depends on whether ComputeN9141 has
-        // already filled column 9 for these rows.
-        y = arrRptData[7, 9] + arrRptData[8, 9] + arrRptData[9, 9] + arrRptData[10, 9] + arrRptData[11, 9] + arrRptData[12, 9] + arrRptData[13, 9] + arrRptData[14, 9] + arrRptData[15, 9] + arrRptData[16, 9];
-        if (x != y) _errMsg += @" 行6列9 =( 行7列9 + 行8列9 + 行9列9 + 行10列9 + 行11列9 + 行12列9 + 行13列9 + 行14列9 + 行15列9 + 行16列9 )(" + x.ToString() + @"==" + y.ToString() + ")\r\n";
+        // Column 9 is read as stored and compared with the row 6 ratio, computed the way
+        // ComputeN9141 computes it.
+        y = arrRptData[6, 5] == 0 ? 0 : Math.Round(arrRptData[6, 6] * 1000 / arrRptData[6, 5], 0);
+        if (x != y) _errMsg += @" 行6列9 =( 行6列6 * 1000 / 行6列5 )(" + x.ToString() + @"==" + y.ToString() + ")\r\n";
         // The horizontal rule below is checked row by row for total row 6 and for detail rows 7 to
         // 16. Column 6 must equal column 7 plus column 8 in each of them.
         x = arrRptData[6, 6];
@@ -269,10 +269,10 @@ public partial class formulaClac
         if (x != y) _errMsg += @" 行6列8 =( 行7列8 + 行8列8 + 行9列8 + 行10列8 + 行11列8 + 行12列8 + 行13列8 + 行14列8 + 行15列8 + 行16列8 )(" + x.ToString() + @"==" + y.ToString() + ")\r\n";
         //檢核 行6列 == (行7列 + 行8列 + 行9列 + 行10列 + 行11列 + 行12列 + 行13列 + 行14列 + 行15列 + 行16列);
         x = arrRptData[6, 9];
-        // As in N9141, this compares stored column 9 values, so it depends on whether ComputeN9142
-        // ran first.
-        y = arrRptData[7, 9] + arrRptData[8, 9] + arrRptData[9, 9] + arrRptData[10, 9] + arrRptData[11, 9] + arrRptData[12, 9] + arrRptData[13, 9] + arrRptData[14, 9] + arrRptData[15, 9] + arrRptData[16, 9];
-        if (x != y) _errMsg += @" 行6列9 =( 行7列9 + 行8列9 + 行9列9 + 行10列9 + 行11列9 + 行12列9 + 行13列9 + 行14列9 + 行15列9 + 行16列9 )(" + x.ToString() + @"==" + y.ToString() + ")\r\n";
+        // As in N9141, the stored column 9 value is compared with the row 6 ratio, computed the
+        // way ComputeN9142 computes it.
+        y = arrRptData[6, 5] == 0 ? 0 : Math.Round(arrRptData[6, 6] * 1000 / arrRptData[6, 5], 0);
+        if (x != y) _errMsg += @" 行6列9 =( 行6列6 * 1000 / 行6列5 )(" + x.ToString() + @"==" + y.ToString() + ")\r\n";
         // Row-wise rule for N9142: column 6 must equal column 7 plus column 8 for rows 6 to 16.
         x = arrRptData[6, 6];
         y = arrRptData[6, 7] + arrRptData[6, 8];

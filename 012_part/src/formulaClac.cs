@@ -124,10 +124,12 @@ public partial class formulaClac
 			}
 
             left = arrRptData[32,15];
-            right = arrRptData[33,15] + arrRptData[34,15] + arrRptData[35,15] + arrRptData[36,15] + arrRptData[37,15] + arrRptData[38,15] + arrRptData[39,15] + arrRptData[40,15] + arrRptData[41,15] + arrRptData[42,15] + arrRptData[43,15];
+            // Column 15 is a per-mille ratio, so row 32 is compared with its own ratio, computed the
+            // way ComputeN9101 computes it.
+            right = arrRptData[32,5] == 0 ? 0 : System.Math.Round(arrRptData[32,6] * 1000 / arrRptData[32,5], 0);
 			if (!(left == right))
 			{
-                stb.Append(@" 行32列15 =( 行33列15 + 行34列15 + 行35列15 + 行36列15 + 行37列15 + 行38列15 + 行39列15 + 行40列15 + 行41列15 + 行42列15 + 行43列15 )(" + left.ToString() + "==" + right.ToString() + ")\r\n");
+                stb.Append(@" 行32列15 =( 行32列6 * 1000 / 行32列5 )(" + left.ToString() + "==" + right.ToString() + ")\r\n");
 			}
 
             left = arrRptData[32,16];

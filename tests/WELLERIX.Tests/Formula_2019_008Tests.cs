@@ -43,6 +43,13 @@ namespace WELLERIX.Tests
             Assert.Equal(2000m, data[7, 6]);
             Assert.Equal(1m, data[7, 16]);
 
+            // checkN9141 after ComputeN9141: row 6's per-mille value is its own ratio, not the sum of the rows' ratios.
+            data = new decimal[17, 10];
+            data[6, 5] = 2000; data[6, 6] = 3; data[6, 7] = 3;
+            data[7, 5] = 1000; data[7, 6] = 1; data[7, 7] = 1;
+            data[8, 5] = 1000; data[8, 6] = 2; data[8, 7] = 2;
+            run.Run("ComputeN9141", data, ref err);
+            Assert.Equal("", run.Run("checkN9141", data, ref err));
         }
     }
 }
