@@ -224,7 +224,7 @@ namespace meldenor.WELLERIX.ServiceBLL
             {
                 Dictionary<string, object> dicParameters = new Dictionary<string, object>();
                 dicParameters.Add("@name", strTableName.ToLower());
-                return dbhelper.ExecuteScalar("select sql from sqlite_master where lower(name)=@name", ref strErr, dicParameters).ToString();
+                return Convert.ToString(dbhelper.ExecuteScalar("select sql from sqlite_master where lower(name)=@name", ref strErr, dicParameters));
             }
             // Other databases: the table's columns, with their types left to SQLite.
             DataTable dt = dbhelper.Select("select * from " + strTableName + " where 1=0", ref strErr);

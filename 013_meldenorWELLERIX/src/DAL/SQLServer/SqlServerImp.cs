@@ -285,7 +285,7 @@ namespace meldenor.WELLERIX.DAL.SQLServer
             {
                 strErr = e.Source + ":" + e.Message;
                 NLogger.WriteText(SqlServerImp.LogFile, DBVERSION + strErr);
-                return false;
+                return null;
             }
             finally
             {

@@ -297,7 +297,7 @@ namespace meldenor.WELLERIX.DAL.SQLite
             {
                 strErr = ex.Source + ":" + ex.Message + ":" + sql;
                 NLogger.WriteText(LogFile , DBVERSION   + strErr);
-                return false;
+                return null;
             }
             finally
             {
@@ -339,7 +339,7 @@ namespace meldenor.WELLERIX.DAL.SQLite
             {
                 strErr = ex.Source + ":" + ex.Message + ":" + sql;
                 NLogger.WriteText(LogFile , DBVERSION   + ex.Message);
-                return false;
+                return null;
             }
 
             finally
@@ -473,7 +473,6 @@ namespace meldenor.WELLERIX.DAL.SQLite
         public string Escape(string data)
         {
             data = data.Replace("'", "''");
-            data = data.Replace("\\", "\\\\");
             return data;
         }
 

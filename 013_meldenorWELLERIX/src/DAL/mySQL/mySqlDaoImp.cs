@@ -279,7 +279,7 @@ namespace meldenor.WELLERIX.DAL.mySQL
 
                 strErr = e.Source + ":" + e.Message;
                 NLogger.WriteText(mySqlDaoImp.LogFile, DBVERSION + strErr);
-                return false;
+                return null;
             }
             finally
             {
@@ -324,7 +324,7 @@ namespace meldenor.WELLERIX.DAL.mySQL
             {
                 strErr = e.Source + ":" + e.Message;
                 NLogger.WriteText(mySqlDaoImp.LogFile, DBVERSION + strErr);
-                return false;
+                return null;
             }
             finally
             {

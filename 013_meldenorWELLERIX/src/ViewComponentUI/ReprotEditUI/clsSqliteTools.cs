@@ -327,10 +327,8 @@ namespace meldenor.WELLERIX.ViewComponentUI.ReprotEditUI
         public string Escape(string data)
         {
             // Doubling single quotes matches SQL string literals; SQLite treats backslash as an
-            // ordinary character, so the second replace adds backslashes that stay in the stored
-            // text.
+            // ordinary character, so it stays as it is.
             data = data.Replace("'", "''");
-            data = data.Replace("\\", "\\\\");
             return data;
         }
 
