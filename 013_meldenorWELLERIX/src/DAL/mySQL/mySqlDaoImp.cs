@@ -172,6 +172,10 @@ namespace meldenor.WELLERIX.DAL.mySQL
             try
             {
                 this.mcmd.CommandText = sql;
+                if (this.misBeginTran)
+                {
+                    mcmd.Transaction = this.mtran;
+                }
                 if (parameters != null)
                 {
                     foreach (DbParameter dbp in parameters)
@@ -531,12 +535,14 @@ namespace meldenor.WELLERIX.DAL.mySQL
             {
                 return false;
             }
+            bool ownTran = false;
             try
             {
                 // A transaction is started here only if none is open yet.
                 if (misBeginTran == false)
                 {
                     this.BeginTransaction();
+                    ownTran = true;
                 }
                 foreach (DataTable dt in ds.Tables)
                 {
@@ -547,11 +553,14 @@ namespace meldenor.WELLERIX.DAL.mySQL
                     // The copy's name is set again so the adapter's table mapping below finds it.
                     dst.Tables[0].TableName = dt.TableName;
 
-                    sql = GetSelectSql(ds, strTableName);
+                    sql = GetSelectSql(ds, ds.Tables.Count == 1 ? strTableName : dt.TableName);
                     if (sql == "")
                     {
                         strErr = "没有更新列";
-                        Rollback();
+                        if (ownTran)
+                        {
+                            Rollback();
+                        }
                         return false;
                     }
 
@@ -580,12 +589,19 @@ namespace meldenor.WELLERIX.DAL.mySQL
                     }
                 }
 
-                Commit();
+                if (ownTran)
+                {
+                    this.mtran.Commit();
+                    this.misBeginTran = false;
+                }
                 return true;
             }
             catch (Exception e)
             {
-                Rollback();
+                if (ownTran)
+                {
+                    Rollback();
+                }
                 strErr = e.Source + ":" + e.Message;
                 NLogger.WriteText(mySqlDaoImp.LogFile, DBVERSION + strErr);
                 return false;
