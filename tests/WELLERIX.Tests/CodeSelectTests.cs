@@ -38,6 +38,9 @@ namespace WELLERIX.Tests
                     DataListView lvwRecent = Field<DataListView>(again, "lvwRecent");
                     Assert.Single(lvwRecent.Items);
                     Assert.Equal("蒙古族", lvwRecent.Items[0].SubItems[1].Text);
+                    // a star inside the search text is taken as a plain character
+                    Field<TextBox>(again, "txtCode").Text = "0*1";
+                    Assert.Empty(Field<DataListView>(again, "lvwCode").Items);
                 }
             }
         }

@@ -380,13 +380,13 @@ namespace meldenor.WELLERIX.ViewComponentUI.CommonForm
                     // Rows are added in code order, so a parent must already be in dtCode to keep
                     // its link. A row whose parent was filtered out is moved under the root key
                     // and shown at top level.
+                    object[] items = drCode.ItemArray;
                     if (dtCode.Select("code='" + drCode["pptr"].ToString() + "'").Length == 0)
                     {
-                        // drCode comes from mdtCode.Select, so this also changes pptr in mdtCode
-                        // itself.
-                        drCode["pptr"] = strPptrWhere;
+                        // Only the copy added to dtCode is changed; mdtCode keeps its pptr.
+                        items[dtCode.Columns["pptr"].Ordinal] = strPptrWhere;
                     }
-                    dtCode.Rows.Add(drCode.ItemArray);
+                    dtCode.Rows.Add(items);
                 }
                 dtvw = new DataView(dtCode, strWhere, strSort, DataViewRowState.CurrentRows);
             }
@@ -500,17 +500,29 @@ namespace meldenor.WELLERIX.ViewComponentUI.CommonForm
         {
             // Quotes are doubled for the RowFilter literal. Code matches as a prefix, while spell
             // and Description match anywhere. For example, "ab" gives Code like 'ab%'.
-            string strCode = txtCode.Text.Replace("'", "''");
+            string strCode = EscapeLikeValue(txtCode.Text);
             // Any change, clearing included, shows the search tab.
             this.tabPage.SelectedIndex = 2;
                string strWhere = "flag=0";
-                if (mWhere != string.Empty) strWhere = strWhere + " and  " + mWhere;
+                if (mWhere != string.Empty) strWhere = strWhere + " and  (" + mWhere + ")";
                 if (txtCode.Text == "")
                 {
                     mdvLvw.RowFilter = strWhere ;
                     return;
                 }
                 mdvLvw.RowFilter = "(Code like '" + strCode + "%' or spell like '%" + strCode + "%' or Description like '%" + strCode + "%') and " + strWhere;
+        }
+
+        private static string EscapeLikeValue(string value)
+        {
+            System.Text.StringBuilder sb = new System.Text.StringBuilder(value.Length);
+            foreach (char c in value)
+            {
+                if (c == '*' || c == '%' || c == '[' || c == ']') sb.Append('[').Append(c).Append(']');
+                else if (c == '\'') sb.Append("''");
+                else sb.Append(c);
+            }
+            return sb.ToString();
         }
 
         private void txtCode_KeyDown(object sender, KeyEventArgs e)
