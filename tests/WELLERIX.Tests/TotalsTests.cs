@@ -21,6 +21,12 @@ namespace WELLERIX.Tests
             Assert.Equal("统计完成", frm.TotalClass());
             Assert.Equal(30m, Value(Unit1, Report2, 6, 4));
             Assert.Equal(10m, Value(Unit1, Report2, 8, 4));
+
+            // a gate query without a row leaves the cells as they are
+            Sql("update ReportFormat_{task} set TableSQL = 'select 1 from MT0101_{task} where 1=0' where ReportId = '2521'");
+            Sql("update MT0101_{task} set A0180 = 40 where ID = '1'");
+            Assert.Equal("统计完成", frm.TotalReport());
+            Assert.Equal(30m, Value(Unit1, Report1, 7, 4));
         }
 
         [Fact]

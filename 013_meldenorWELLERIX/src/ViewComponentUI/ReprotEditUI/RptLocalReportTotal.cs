@@ -298,7 +298,7 @@ namespace meldenor.WELLERIX.ViewComponentUI.ReprotEditUI
 
                 // A gate result of "" or "0" means the report's condition is not met; the cells
                 // keep the values they were loaded with.
-                strExpr = mclsSqlite.ExecuteScalar(strBigsql, ref strErr).ToString();
+                strExpr = Convert.ToString(mclsSqlite.ExecuteScalar(strBigsql, ref strErr));
                 if (strExpr == "" || strExpr == "0")
                 {
                     //不满足条件
@@ -342,7 +342,7 @@ namespace meldenor.WELLERIX.ViewComponentUI.ReprotEditUI
 
                 }
                 mclsSqlite.Select("select * from sqlite_master", ref strErr);
-                strExpr = mclsSqlite.ExecuteScalar(strSql + strWhere, ref strErr).ToString();
+                strExpr = Convert.ToString(mclsSqlite.ExecuteScalar(strSql + strWhere, ref strErr));
                 // A non-numeric or empty result is stored as 0, so a cell with no matching data
                 // reads as zero rather than blank.
                 if (glo.StringFormat.isStrNumber(strExpr))
@@ -775,7 +775,7 @@ namespace meldenor.WELLERIX.ViewComponentUI.ReprotEditUI
             if (strBigsql != "")
             {
 
-                strExpr = mclsSqlite.ExecuteScalar(strBigsql, ref strErr).ToString();
+                strExpr = Convert.ToString(mclsSqlite.ExecuteScalar(strBigsql, ref strErr));
                 if (strExpr == "" || strExpr == "0")
                 {
                     //不满足条件
@@ -829,6 +829,10 @@ namespace meldenor.WELLERIX.ViewComponentUI.ReprotEditUI
                     string strMBcode = dr[0].ToString();
                     strExpr = dr[1].ToString();
                      DataRow row = mdtRptValue.Rows.Find(new object[] { strMBcode, drt["Col"].ToString(), drt["Row"].ToString() });
+                    if (row == null)
+                    {
+                        continue;
+                    }
                     if (glo.StringFormat.isStrNumber(strExpr))
                     {
                         row["NumberValue"] = Convert.ToDecimal(strExpr);
@@ -872,7 +876,8 @@ namespace meldenor.WELLERIX.ViewComponentUI.ReprotEditUI
             {
                 // The gate reads the first column of the first row returned from the main
                 // database.
-                strExpr = gs.Select(strBigsql, ref strErr).Rows[0][0].ToString();
+                DataTable dtGate = gs.Select(strBigsql, ref strErr);
+                strExpr = dtGate.Rows.Count == 0 ? "" : dtGate.Rows[0][0].ToString();
                 if (strExpr == "" || strExpr == "0")
                 {
                     //不满足条件
