@@ -11,7 +11,10 @@ namespace WELLERIX.Tests
         public void ARowRuleAndATableRuleBecomeTheirCheckMethods()
         {
             Create();
+            Sql("update ReportFormat_{task} set ReporExpress = '#BEGIN列校验公式\n4<>5\n#END\n' || ReporExpress where ReportId = '2521'");
             string code = MainWindow(Unit1, Report1).FormulaCode();
+            // 列校验公式 4<>5 in a block closed by a plain #END
+            Assert.Contains("    db1=arrRptData[7,4];\n    db2=arrRptData[7,5];\n    if  (!(db1!= db2 )) \n", code);
             // 行校验公式 7=9+10+11, once per column of the data area (4 to 23)
             Assert.Contains("public string checkN2521(decimal[,] arrRptData ) \n", code);
             Assert.Contains("    db1=arrRptData[7,4];\n    db2=(arrRptData[9,4]+arrRptData[10,4]+arrRptData[11,4]);\n    if  (!(db1== db2 )) \n"

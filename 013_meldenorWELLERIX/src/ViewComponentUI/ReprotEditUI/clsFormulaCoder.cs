@@ -33,7 +33,10 @@ namespace meldenor.WELLERIX.ViewComponentUI.ReprotEditUI
                 return "";
             }
 
-            LoadFormulae(ref strErr);
+            if (!LoadFormulae(ref strErr))
+            {
+                return "";
+            }
 
             return FormulaeNCheckCSharp(ref strErr) + FormulaeWCheckCSharp(ref strErr)
                    + FormulaeNCalcCSharp(ref strErr) + FormulaeWCalcCSharp(ref strErr) + FormulaeNExcelCalcCSharp(ref strErr);
@@ -50,7 +53,10 @@ namespace meldenor.WELLERIX.ViewComponentUI.ReprotEditUI
                 return "";
             }
             mArrFormulae = strFormulae.Split('\n');
-            LoadFormulae(ref strErr);
+            if (!LoadFormulae(ref strErr))
+            {
+                return "";
+            }
             return FormulaeNCheckCSharp(ref strErr) + FormulaeWCheckCSharp(ref strErr)
                    + FormulaeNCalcCSharp(ref strErr) + FormulaeWCalcCSharp(ref strErr) + FormulaeNExcelCalcCSharp(ref strErr);
         }
@@ -136,6 +142,10 @@ namespace meldenor.WELLERIX.ViewComponentUI.ReprotEditUI
                                 if (strOpera == "=")
                                 {
                                     strOpera = "==";
+                                }
+                                else if (strOpera == "<>")
+                                {
+                                    strOpera = "!=";
                                 }
 
                                 strFomulae2 += "    if  (!(db1" + strOpera + " db2 )) \n";
@@ -240,6 +250,10 @@ namespace meldenor.WELLERIX.ViewComponentUI.ReprotEditUI
                         if (strOpera == "=")
                         {
                             strOpera = "==";
+                        }
+                        else if (strOpera == "<>")
+                        {
+                            strOpera = "!=";
                         }
 
                         strFomulae2 += "    if  (!(db1" + strOpera + " db2 )) \n";
@@ -1052,7 +1066,7 @@ namespace meldenor.WELLERIX.ViewComponentUI.ReprotEditUI
                     strFlagType = strTmpForm.Substring(6);
                 }
 
-                if (strTmpForm.Length > 6 && strTmpForm.Substring(0, 4) == "#END")
+                if (strTmpForm.Length >= 4 && strTmpForm.Substring(0, 4) == "#END")
                 {
                     if (strFlagType == "")
                     {
