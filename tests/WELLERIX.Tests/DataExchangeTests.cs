@@ -25,15 +25,19 @@ namespace WELLERIX.Tests
             using (Dialogs dialogs = new Dialogs(DialogResult.Yes))
             {
                 frm.Show();
-                Assert.False((bool)CodeSelectTests.Call(frm, "OpenRevFile", otherTask));
-                Assert.True((bool)CodeSelectTests.Call(frm, "OpenRevFile", package));
                 TreeView tvwJg = CodeSelectTests.Field<TreeView>(frm, "tvwJg");
                 tvwJg.SelectedNode = tvwJg.Nodes[0].Nodes[1];
+                // a refused package leaves no package open, not even the one opened before it
+                Assert.True((bool)CodeSelectTests.Call(frm, "OpenRevFile", package));
+                Assert.False((bool)CodeSelectTests.Call(frm, "OpenRevFile", otherTask));
+                CodeSelectTests.Call(frm, "btnOk_Click", null, EventArgs.Empty);
+                Assert.True((bool)CodeSelectTests.Call(frm, "OpenRevFile", package));
                 CodeSelectTests.Call(frm, "btnOk_Click", null, EventArgs.Empty);
 
-                Assert.Equal(5, dialogs.Texts.Count);
+                Assert.Equal(6, dialogs.Texts.Count);
                 Assert.Equal("不是【" + T + "】年度数据文件!", dialogs.Texts[0]);
-                Assert.Equal("接收完成", dialogs.Texts[4]);
+                Assert.Equal("没有选择文件!", dialogs.Texts[1]);
+                Assert.Equal("接收完成", dialogs.Texts[5]);
             }
             Assert.Equal(new[] { "01|汇总单位||1", "0101|甲单位|01|1", "0102|外单位|01|1", "010201|甲单位|0102|1", "010202|乙单位|0102|1" },
                 Rows("select MB0110, MB0101, pptr, Rpt001 from MTB01_" + T + " order by MB0110"));

@@ -124,6 +124,8 @@ namespace meldenor.WELLERIX.ViewManageUI.SendRevice
             // that the open SQLite connection still holds.
             if (this.clsLocalSqliteTools != null)
                 clsLocalSqliteTools.FreeConnection();
+            clsLocalSqliteTools = null;
+            this.tvwRevJg.Nodes.Clear();
             // The old extract is deleted first, so the existence check after unzipping proves that
             // this archive really held the database.
             if(File.Exists(mDatabaseFile))
@@ -146,6 +148,8 @@ namespace meldenor.WELLERIX.ViewManageUI.SendRevice
             if (dtTask == null)
             {
                 MessageBox.Show(this, "不是数据文件", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                clsLocalSqliteTools.FreeConnection();
+                clsLocalSqliteTools = null;
                 return false;
             }
             // Only the first ReportTask row is compared, and the file must belong to the same task
@@ -153,6 +157,8 @@ namespace meldenor.WELLERIX.ViewManageUI.SendRevice
             if (dtTask.Rows[0]["TaskId"].ToString() != this.UTaskId)
             {
                 MessageBox.Show(this, "不是【" + this.UTaskId + "】年度数据文件!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                clsLocalSqliteTools.FreeConnection();
+                clsLocalSqliteTools = null;
                 return false;
             }
 
@@ -404,8 +410,13 @@ namespace meldenor.WELLERIX.ViewManageUI.SendRevice
             this.rptServiceDataSendHandler.RevBeginTransaction();
             // mtb01 for the unit is written first, then its existing statistics are cleared. Both
             // run inside the transaction begun above.
-            this.rptServiceDataSendHandler.ReviceGetDataB0110Trans(strTableName, strB0110, dtmtb01, ref strErr);//接收mtb01
-            this.rptServiceDataSendHandler.ReviceTotalDataIni(UTaskId, strB0110, ref strErr);      //清除IS数据
+            if (!this.rptServiceDataSendHandler.ReviceGetDataB0110Trans(strTableName, strB0110, dtmtb01, ref strErr)//接收mtb01
+                || !this.rptServiceDataSendHandler.ReviceTotalDataIni(UTaskId, strB0110, ref strErr))      //清除IS数据
+            {
+                this.rptServiceDataSendHandler.RevRollTransaction();
+                MessageBox.Show(this, strErr, "错误", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return false;
+            }
             // bi starts false, so a file with no importable table ends in a rollback rather than a
             // commit.
             bool bi = false;
@@ -516,7 +527,11 @@ namespace meldenor.WELLERIX.ViewManageUI.SendRevice
                 dtclass = null;
                 // Clears the target unit's data for this class and returns in dtclass the tables
                 // that belong to it.
-                this.rptServiceDataSendHandler.ReviceTotalDataIni_byclass(UTaskId, strDB0110, vwchkf.Value,ref dtclass, ref strErr);
+                if (!this.rptServiceDataSendHandler.ReviceTotalDataIni_byclass(UTaskId, strDB0110, vwchkf.Value,ref dtclass, ref strErr))
+                {
+                    bi = false;
+                    break;
+                }
                 dttableno = rptServiceDataSendHandler.Gettablenobyclass(UTaskId, vwchkf.Value);
                 // ds is rebuilt for every class, so the rid numbering restarts at rid0 and the
                 // previous class's ids are not carried over.
@@ -539,6 +554,7 @@ namespace meldenor.WELLERIX.ViewManageUI.SendRevice
                 if (dbtableno.Length > 0)
                     dbtableno = dbtableno.Substring(1);
 
+                bool biTableOk = true;
                 foreach (DataRow dr in dtclass.Rows)
                 {
                     strTableName = dr["setid"].ToString();
@@ -554,9 +570,14 @@ namespace meldenor.WELLERIX.ViewManageUI.SendRevice
                         strErr = "";
                         bi = this.rptServiceDataSendHandler.MegerDataTable(strDB0110, dt, ref strErr);
                         if (!bi)
+                        {
+                            biTableOk = false;
                             break;
+                        }
                     }
                 }
+                if (!biTableOk)
+                    break;
 
                 // Skipped when the class has no report ids. Otherwise data, values and memos are
                 // copied for those reports only.
