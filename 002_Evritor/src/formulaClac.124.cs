@@ -17,7 +17,7 @@ public partial class formulaClac{
     {
         // Failure lines are built up here in rule order. Each append copies the text built so far,
         // and the result holds at most 245 lines because each rule adds at most one.
-        string strErrReslt = string.Empty;
+        string strErrResult = string.Empty;
         // di holds the side that must be the total or the larger side, and dj the side it is
         // compared with. Both are overwritten before every rule, so no value carries over between
         // rules. Reordering blocks changes only the order of the output lines. The initial 0 is
@@ -61,7 +61,7 @@ public partial class formulaClac{
             // appended one at a time to a string, so each becomes text. Written as ('\r' + '\n'),
             // they would add as integers to 23, and "23" would be appended instead of a line
             // break.
-            strErrReslt = strErrReslt + " 行7列3 =( 行8列3 + 行9列3 + 行10列3 + 行11列3 + 行12列3 + 行13列3 + 行14列3 + 行15列3 + 行16列3 + 行17列3 + 行18列3 + 行19列3 + 行20列3 + 行21列3 + 行22列3 + 行23列3 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n' ;
+            strErrResult = strErrResult + " 行7列3 =( 行8列3 + 行9列3 + 行10列3 + 行11列3 + 行12列3 + 行13列3 + 行14列3 + 行15列3 + 行16列3 + 行17列3 + 行18列3 + 行19列3 + 行20列3 + 行21列3 + 行22列3 + 行23列3 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n' ;
         }
         //【行7列4 =( 行8列4 + 行9列4 + 行10列4 + 行11列4 + 行12列4 + 行13列4 + 行14列4 + 行15列4 + 行16列4 + 行17列4 + 行18列4 + 行19列4 + 行20列4 + 行21列4 + 行22列4 + 行23列4 )】
         di = arrRptData[7, 4]; // 行7列4
@@ -85,7 +85,7 @@ public partial class formulaClac{
             + arrRptData[23, 4]; // 行8列4 + 行9列4 + 行10列4 + 行11列4 + 行12列4 + 行13列4 + 行14列4 + 行15列4 + 行16列4 + 行17列4 + 行18列4 + 行19列4 + 行20列4 + 行21列4 + 行22列4 + 行23列4
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行7列4 =( 行8列4 + 行9列4 + 行10列4 + 行11列4 + 行12列4 + 行13列4 + 行14列4 + 行15列4 + 行16列4 + 行17列4 + 行18列4 + 行19列4 + 行20列4 + 行21列4 + 行22列4 + 行23列4 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行7列4 =( 行8列4 + 行9列4 + 行10列4 + 行11列4 + 行12列4 + 行13列4 + 行14列4 + 行15列4 + 行16列4 + 行17列4 + 行18列4 + 行19列4 + 行20列4 + 行21列4 + 行22列4 + 行23列4 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行7列5 =( 行8列5 + 行9列5 + 行10列5 + 行11列5 + 行12列5 + 行13列5 + 行14列5 + 行15列5 + 行16列5 + 行17列5 + 行18列5 + 行19列5 + 行20列5 + 行21列5 + 行22列5 + 行23列5 )】
         di = arrRptData[7, 5]; // 行7列5
@@ -107,7 +107,7 @@ public partial class formulaClac{
             + arrRptData[23, 5]; // 行8列5 + 行9列5 + 行10列5 + 行11列5 + 行12列5 + 行13列5 + 行14列5 + 行15列5 + 行16列5 + 行17列5 + 行18列5 + 行19列5 + 行20列5 + 行21列5 + 行22列5 + 行23列5
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行7列5 =( 行8列5 + 行9列5 + 行10列5 + 行11列5 + 行12列5 + 行13列5 + 行14列5 + 行15列5 + 行16列5 + 行17列5 + 行18列5 + 行19列5 + 行20列5 + 行21列5 + 行22列5 + 行23列5 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行7列5 =( 行8列5 + 行9列5 + 行10列5 + 行11列5 + 行12列5 + 行13列5 + 行14列5 + 行15列5 + 行16列5 + 行17列5 + 行18列5 + 行19列5 + 行20列5 + 行21列5 + 行22列5 + 行23列5 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行7列6 =( 行8列6 + 行9列6 + 行10列6 + 行11列6 + 行12列6 + 行13列6 + 行14列6 + 行15列6 + 行16列6 + 行17列6 + 行18列6 + 行19列6 + 行20列6 + 行21列6 + 行22列6 + 行23列6 )】
         di = arrRptData[7, 6]; // 行7列6
@@ -129,7 +129,7 @@ public partial class formulaClac{
             + arrRptData[23, 6]; // 行8列6 + 行9列6 + 行10列6 + 行11列6 + 行12列6 + 行13列6 + 行14列6 + 行15列6 + 行16列6 + 行17列6 + 行18列6 + 行19列6 + 行20列6 + 行21列6 + 行22列6 + 行23列6
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行7列6 =( 行8列6 + 行9列6 + 行10列6 + 行11列6 + 行12列6 + 行13列6 + 行14列6 + 行15列6 + 行16列6 + 行17列6 + 行18列6 + 行19列6 + 行20列6 + 行21列6 + 行22列6 + 行23列6 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行7列6 =( 行8列6 + 行9列6 + 行10列6 + 行11列6 + 行12列6 + 行13列6 + 行14列6 + 行15列6 + 行16列6 + 行17列6 + 行18列6 + 行19列6 + 行20列6 + 行21列6 + 行22列6 + 行23列6 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行7列7 =( 行8列7 + 行9列7 + 行10列7 + 行11列7 + 行12列7 + 行13列7 + 行14列7 + 行15列7 + 行16列7 + 行17列7 + 行18列7 + 行19列7 + 行20列7 + 行21列7 + 行22列7 + 行23列7 )】
         di = arrRptData[7, 7]; // 行7列7
@@ -151,7 +151,7 @@ public partial class formulaClac{
             + arrRptData[23, 7]; // 行8列7 + 行9列7 + 行10列7 + 行11列7 + 行12列7 + 行13列7 + 行14列7 + 行15列7 + 行16列7 + 行17列7 + 行18列7 + 行19列7 + 行20列7 + 行21列7 + 行22列7 + 行23列7
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行7列7 =( 行8列7 + 行9列7 + 行10列7 + 行11列7 + 行12列7 + 行13列7 + 行14列7 + 行15列7 + 行16列7 + 行17列7 + 行18列7 + 行19列7 + 行20列7 + 行21列7 + 行22列7 + 行23列7 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行7列7 =( 行8列7 + 行9列7 + 行10列7 + 行11列7 + 行12列7 + 行13列7 + 行14列7 + 行15列7 + 行16列7 + 行17列7 + 行18列7 + 行19列7 + 行20列7 + 行21列7 + 行22列7 + 行23列7 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行7列8 =( 行8列8 + 行9列8 + 行10列8 + 行11列8 + 行12列8 + 行13列8 + 行14列8 + 行15列8 + 行16列8 + 行17列8 + 行18列8 + 行19列8 + 行20列8 + 行21列8 + 行22列8 + 行23列8 )】
         di = arrRptData[7, 8]; // 行7列8
@@ -173,7 +173,7 @@ public partial class formulaClac{
             + arrRptData[23, 8]; // 行8列8 + 行9列8 + 行10列8 + 行11列8 + 行12列8 + 行13列8 + 行14列8 + 行15列8 + 行16列8 + 行17列8 + 行18列8 + 行19列8 + 行20列8 + 行21列8 + 行22列8 + 行23列8
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行7列8 =( 行8列8 + 行9列8 + 行10列8 + 行11列8 + 行12列8 + 行13列8 + 行14列8 + 行15列8 + 行16列8 + 行17列8 + 行18列8 + 行19列8 + 行20列8 + 行21列8 + 行22列8 + 行23列8 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行7列8 =( 行8列8 + 行9列8 + 行10列8 + 行11列8 + 行12列8 + 行13列8 + 行14列8 + 行15列8 + 行16列8 + 行17列8 + 行18列8 + 行19列8 + 行20列8 + 行21列8 + 行22列8 + 行23列8 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行7列9 =( 行8列9 + 行9列9 + 行10列9 + 行11列9 + 行12列9 + 行13列9 + 行14列9 + 行15列9 + 行16列9 + 行17列9 + 行18列9 + 行19列9 + 行20列9 + 行21列9 + 行22列9 + 行23列9 )】
         di = arrRptData[7, 9]; // 行7列9
@@ -195,7 +195,7 @@ public partial class formulaClac{
             + arrRptData[23, 9]; // 行8列9 + 行9列9 + 行10列9 + 行11列9 + 行12列9 + 行13列9 + 行14列9 + 行15列9 + 行16列9 + 行17列9 + 行18列9 + 行19列9 + 行20列9 + 行21列9 + 行22列9 + 行23列9
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行7列9 =( 行8列9 + 行9列9 + 行10列9 + 行11列9 + 行12列9 + 行13列9 + 行14列9 + 行15列9 + 行16列9 + 行17列9 + 行18列9 + 行19列9 + 行20列9 + 行21列9 + 行22列9 + 行23列9 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行7列9 =( 行8列9 + 行9列9 + 行10列9 + 行11列9 + 行12列9 + 行13列9 + 行14列9 + 行15列9 + 行16列9 + 行17列9 + 行18列9 + 行19列9 + 行20列9 + 行21列9 + 行22列9 + 行23列9 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行7列10 =( 行8列10 + 行9列10 + 行10列10 + 行11列10 + 行12列10 + 行13列10 + 行14列10 + 行15列10 + 行16列10 + 行17列10 + 行18列10 + 行19列10 + 行20列10 + 行21列10 + 行22列10 + 行23列10 )】
         di = arrRptData[7, 10]; // 行7列10
@@ -217,7 +217,7 @@ public partial class formulaClac{
             + arrRptData[23, 10]; // 行8列10 + 行9列10 + 行10列10 + 行11列10 + 行12列10 + 行13列10 + 行14列10 + 行15列10 + 行16列10 + 行17列10 + 行18列10 + 行19列10 + 行20列10 + 行21列10 + 行22列10 + 行23列10
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行7列10 =( 行8列10 + 行9列10 + 行10列10 + 行11列10 + 行12列10 + 行13列10 + 行14列10 + 行15列10 + 行16列10 + 行17列10 + 行18列10 + 行19列10 + 行20列10 + 行21列10 + 行22列10 + 行23列10 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行7列10 =( 行8列10 + 行9列10 + 行10列10 + 行11列10 + 行12列10 + 行13列10 + 行14列10 + 行15列10 + 行16列10 + 行17列10 + 行18列10 + 行19列10 + 行20列10 + 行21列10 + 行22列10 + 行23列10 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行7列11 =( 行8列11 + 行9列11 + 行10列11 + 行11列11 + 行12列11 + 行13列11 + 行14列11 + 行15列11 + 行16列11 + 行17列11 + 行18列11 + 行19列11 + 行20列11 + 行21列11 + 行22列11 + 行23列11 )】
         di = arrRptData[7, 11]; // 行7列11
@@ -239,7 +239,7 @@ public partial class formulaClac{
             + arrRptData[23, 11]; // 行8列11 + 行9列11 + 行10列11 + 行11列11 + 行12列11 + 行13列11 + 行14列11 + 行15列11 + 行16列11 + 行17列11 + 行18列11 + 行19列11 + 行20列11 + 行21列11 + 行22列11 + 行23列11
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行7列11 =( 行8列11 + 行9列11 + 行10列11 + 行11列11 + 行12列11 + 行13列11 + 行14列11 + 行15列11 + 行16列11 + 行17列11 + 行18列11 + 行19列11 + 行20列11 + 行21列11 + 行22列11 + 行23列11 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行7列11 =( 行8列11 + 行9列11 + 行10列11 + 行11列11 + 行12列11 + 行13列11 + 行14列11 + 行15列11 + 行16列11 + 行17列11 + 行18列11 + 行19列11 + 行20列11 + 行21列11 + 行22列11 + 行23列11 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行7列12 =( 行8列12 + 行9列12 + 行10列12 + 行11列12 + 行12列12 + 行13列12 + 行14列12 + 行15列12 + 行16列12 + 行17列12 + 行18列12 + 行19列12 + 行20列12 + 行21列12 + 行22列12 + 行23列12 )】
         di = arrRptData[7, 12]; // 行7列12
@@ -261,7 +261,7 @@ public partial class formulaClac{
             + arrRptData[23, 12]; // 行8列12 + 行9列12 + 行10列12 + 行11列12 + 行12列12 + 行13列12 + 行14列12 + 行15列12 + 行16列12 + 行17列12 + 行18列12 + 行19列12 + 行20列12 + 行21列12 + 行22列12 + 行23列12
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行7列12 =( 行8列12 + 行9列12 + 行10列12 + 行11列12 + 行12列12 + 行13列12 + 行14列12 + 行15列12 + 行16列12 + 行17列12 + 行18列12 + 行19列12 + 行20列12 + 行21列12 + 行22列12 + 行23列12 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行7列12 =( 行8列12 + 行9列12 + 行10列12 + 行11列12 + 行12列12 + 行13列12 + 行14列12 + 行15列12 + 行16列12 + 行17列12 + 行18列12 + 行19列12 + 行20列12 + 行21列12 + 行22列12 + 行23列12 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行7列13 =( 行8列13 + 行9列13 + 行10列13 + 行11列13 + 行12列13 + 行13列13 + 行14列13 + 行15列13 + 行16列13 + 行17列13 + 行18列13 + 行19列13 + 行20列13 + 行21列13 + 行22列13 + 行23列13 )】
         di = arrRptData[7, 13]; // 行7列13
@@ -283,7 +283,7 @@ public partial class formulaClac{
             + arrRptData[23, 13]; // 行8列13 + 行9列13 + 行10列13 + 行11列13 + 行12列13 + 行13列13 + 行14列13 + 行15列13 + 行16列13 + 行17列13 + 行18列13 + 行19列13 + 行20列13 + 行21列13 + 行22列13 + 行23列13
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行7列13 =( 行8列13 + 行9列13 + 行10列13 + 行11列13 + 行12列13 + 行13列13 + 行14列13 + 行15列13 + 行16列13 + 行17列13 + 行18列13 + 行19列13 + 行20列13 + 行21列13 + 行22列13 + 行23列13 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行7列13 =( 行8列13 + 行9列13 + 行10列13 + 行11列13 + 行12列13 + 行13列13 + 行14列13 + 行15列13 + 行16列13 + 行17列13 + 行18列13 + 行19列13 + 行20列13 + 行21列13 + 行22列13 + 行23列13 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行7列14 =( 行8列14 + 行9列14 + 行10列14 + 行11列14 + 行12列14 + 行13列14 + 行14列14 + 行15列14 + 行16列14 + 行17列14 + 行18列14 + 行19列14 + 行20列14 + 行21列14 + 行22列14 + 行23列14 )】
         di = arrRptData[7, 14]; // 行7列14
@@ -305,7 +305,7 @@ public partial class formulaClac{
             + arrRptData[23, 14]; // 行8列14 + 行9列14 + 行10列14 + 行11列14 + 行12列14 + 行13列14 + 行14列14 + 行15列14 + 行16列14 + 行17列14 + 行18列14 + 行19列14 + 行20列14 + 行21列14 + 行22列14 + 行23列14
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行7列14 =( 行8列14 + 行9列14 + 行10列14 + 行11列14 + 行12列14 + 行13列14 + 行14列14 + 行15列14 + 行16列14 + 行17列14 + 行18列14 + 行19列14 + 行20列14 + 行21列14 + 行22列14 + 行23列14 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行7列14 =( 行8列14 + 行9列14 + 行10列14 + 行11列14 + 行12列14 + 行13列14 + 行14列14 + 行15列14 + 行16列14 + 行17列14 + 行18列14 + 行19列14 + 行20列14 + 行21列14 + 行22列14 + 行23列14 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行7列15 =( 行8列15 + 行9列15 + 行10列15 + 行11列15 + 行12列15 + 行13列15 + 行14列15 + 行15列15 + 行16列15 + 行17列15 + 行18列15 + 行19列15 + 行20列15 + 行21列15 + 行22列15 + 行23列15 )】
         di = arrRptData[7, 15]; // 行7列15
@@ -327,7 +327,7 @@ public partial class formulaClac{
             + arrRptData[23, 15]; // 行8列15 + 行9列15 + 行10列15 + 行11列15 + 行12列15 + 行13列15 + 行14列15 + 行15列15 + 行16列15 + 行17列15 + 行18列15 + 行19列15 + 行20列15 + 行21列15 + 行22列15 + 行23列15
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行7列15 =( 行8列15 + 行9列15 + 行10列15 + 行11列15 + 行12列15 + 行13列15 + 行14列15 + 行15列15 + 行16列15 + 行17列15 + 行18列15 + 行19列15 + 行20列15 + 行21列15 + 行22列15 + 行23列15 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行7列15 =( 行8列15 + 行9列15 + 行10列15 + 行11列15 + 行12列15 + 行13列15 + 行14列15 + 行15列15 + 行16列15 + 行17列15 + 行18列15 + 行19列15 + 行20列15 + 行21列15 + 行22列15 + 行23列15 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行7列16 =( 行8列16 + 行9列16 + 行10列16 + 行11列16 + 行12列16 + 行13列16 + 行14列16 + 行15列16 + 行16列16 + 行17列16 + 行18列16 + 行19列16 + 行20列16 + 行21列16 + 行22列16 + 行23列16 )】
         di = arrRptData[7, 16]; // 行7列16
@@ -349,7 +349,7 @@ public partial class formulaClac{
             + arrRptData[23, 16]; // 行8列16 + 行9列16 + 行10列16 + 行11列16 + 行12列16 + 行13列16 + 行14列16 + 行15列16 + 行16列16 + 行17列16 + 行18列16 + 行19列16 + 行20列16 + 行21列16 + 行22列16 + 行23列16
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行7列16 =( 行8列16 + 行9列16 + 行10列16 + 行11列16 + 行12列16 + 行13列16 + 行14列16 + 行15列16 + 行16列16 + 行17列16 + 行18列16 + 行19列16 + 行20列16 + 行21列16 + 行22列16 + 行23列16 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行7列16 =( 行8列16 + 行9列16 + 行10列16 + 行11列16 + 行12列16 + 行13列16 + 行14列16 + 行15列16 + 行16列16 + 行17列16 + 行18列16 + 行19列16 + 行20列16 + 行21列16 + 行22列16 + 行23列16 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行7列17 =( 行8列17 + 行9列17 + 行10列17 + 行11列17 + 行12列17 + 行13列17 + 行14列17 + 行15列17 + 行16列17 + 行17列17 + 行18列17 + 行19列17 + 行20列17 + 行21列17 + 行22列17 + 行23列17 )】
         di = arrRptData[7, 17]; // 行7列17
@@ -371,7 +371,7 @@ public partial class formulaClac{
             + arrRptData[23, 17]; // 行8列17 + 行9列17 + 行10列17 + 行11列17 + 行12列17 + 行13列17 + 行14列17 + 行15列17 + 行16列17 + 行17列17 + 行18列17 + 行19列17 + 行20列17 + 行21列17 + 行22列17 + 行23列17
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行7列17 =( 行8列17 + 行9列17 + 行10列17 + 行11列17 + 行12列17 + 行13列17 + 行14列17 + 行15列17 + 行16列17 + 行17列17 + 行18列17 + 行19列17 + 行20列17 + 行21列17 + 行22列17 + 行23列17 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行7列17 =( 行8列17 + 行9列17 + 行10列17 + 行11列17 + 行12列17 + 行13列17 + 行14列17 + 行15列17 + 行16列17 + 行17列17 + 行18列17 + 行19列17 + 行20列17 + 行21列17 + 行22列17 + 行23列17 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行7列18 =( 行8列18 + 行9列18 + 行10列18 + 行11列18 + 行12列18 + 行13列18 + 行14列18 + 行15列18 + 行16列18 + 行17列18 + 行18列18 + 行19列18 + 行20列18 + 行21列18 + 行22列18 + 行23列18 )】
         di = arrRptData[7, 18]; // 行7列18
@@ -393,7 +393,7 @@ public partial class formulaClac{
             + arrRptData[23, 18]; // 行8列18 + 行9列18 + 行10列18 + 行11列18 + 行12列18 + 行13列18 + 行14列18 + 行15列18 + 行16列18 + 行17列18 + 行18列18 + 行19列18 + 行20列18 + 行21列18 + 行22列18 + 行23列18
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行7列18 =( 行8列18 + 行9列18 + 行10列18 + 行11列18 + 行12列18 + 行13列18 + 行14列18 + 行15列18 + 行16列18 + 行17列18 + 行18列18 + 行19列18 + 行20列18 + 行21列18 + 行22列18 + 行23列18 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行7列18 =( 行8列18 + 行9列18 + 行10列18 + 行11列18 + 行12列18 + 行13列18 + 行14列18 + 行15列18 + 行16列18 + 行17列18 + 行18列18 + 行19列18 + 行20列18 + 行21列18 + 行22列18 + 行23列18 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行7列19 =( 行8列19 + 行9列19 + 行10列19 + 行11列19 + 行12列19 + 行13列19 + 行14列19 + 行15列19 + 行16列19 + 行17列19 + 行18列19 + 行19列19 + 行20列19 + 行21列19 + 行22列19 + 行23列19 )】
         di = arrRptData[7, 19]; // 行7列19
@@ -415,7 +415,7 @@ public partial class formulaClac{
             + arrRptData[23, 19]; // 行8列19 + 行9列19 + 行10列19 + 行11列19 + 行12列19 + 行13列19 + 行14列19 + 行15列19 + 行16列19 + 行17列19 + 行18列19 + 行19列19 + 行20列19 + 行21列19 + 行22列19 + 行23列19
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行7列19 =( 行8列19 + 行9列19 + 行10列19 + 行11列19 + 行12列19 + 行13列19 + 行14列19 + 行15列19 + 行16列19 + 行17列19 + 行18列19 + 行19列19 + 行20列19 + 行21列19 + 行22列19 + 行23列19 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行7列19 =( 行8列19 + 行9列19 + 行10列19 + 行11列19 + 行12列19 + 行13列19 + 行14列19 + 行15列19 + 行16列19 + 行17列19 + 行18列19 + 行19列19 + 行20列19 + 行21列19 + 行22列19 + 行23列19 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行7列20 =( 行8列20 + 行9列20 + 行10列20 + 行11列20 + 行12列20 + 行13列20 + 行14列20 + 行15列20 + 行16列20 + 行17列20 + 行18列20 + 行19列20 + 行20列20 + 行21列20 + 行22列20 + 行23列20 )】
         di = arrRptData[7, 20]; // 行7列20
@@ -437,7 +437,7 @@ public partial class formulaClac{
             + arrRptData[23, 20]; // 行8列20 + 行9列20 + 行10列20 + 行11列20 + 行12列20 + 行13列20 + 行14列20 + 行15列20 + 行16列20 + 行17列20 + 行18列20 + 行19列20 + 行20列20 + 行21列20 + 行22列20 + 行23列20
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行7列20 =( 行8列20 + 行9列20 + 行10列20 + 行11列20 + 行12列20 + 行13列20 + 行14列20 + 行15列20 + 行16列20 + 行17列20 + 行18列20 + 行19列20 + 行20列20 + 行21列20 + 行22列20 + 行23列20 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行7列20 =( 行8列20 + 行9列20 + 行10列20 + 行11列20 + 行12列20 + 行13列20 + 行14列20 + 行15列20 + 行16列20 + 行17列20 + 行18列20 + 行19列20 + 行20列20 + 行21列20 + 行22列20 + 行23列20 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行7列21 =( 行8列21 + 行9列21 + 行10列21 + 行11列21 + 行12列21 + 行13列21 + 行14列21 + 行15列21 + 行16列21 + 行17列21 + 行18列21 + 行19列21 + 行20列21 + 行21列21 + 行22列21 + 行23列21 )】
         di = arrRptData[7, 21]; // 行7列21
@@ -459,7 +459,7 @@ public partial class formulaClac{
             + arrRptData[23, 21]; // 行8列21 + 行9列21 + 行10列21 + 行11列21 + 行12列21 + 行13列21 + 行14列21 + 行15列21 + 行16列21 + 行17列21 + 行18列21 + 行19列21 + 行20列21 + 行21列21 + 行22列21 + 行23列21
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行7列21 =( 行8列21 + 行9列21 + 行10列21 + 行11列21 + 行12列21 + 行13列21 + 行14列21 + 行15列21 + 行16列21 + 行17列21 + 行18列21 + 行19列21 + 行20列21 + 行21列21 + 行22列21 + 行23列21 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行7列21 =( 行8列21 + 行9列21 + 行10列21 + 行11列21 + 行12列21 + 行13列21 + 行14列21 + 行15列21 + 行16列21 + 行17列21 + 行18列21 + 行19列21 + 行20列21 + 行21列21 + 行22列21 + 行23列21 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行7列22 =( 行8列22 + 行9列22 + 行10列22 + 行11列22 + 行12列22 + 行13列22 + 行14列22 + 行15列22 + 行16列22 + 行17列22 + 行18列22 + 行19列22 + 行20列22 + 行21列22 + 行22列22 + 行23列22 )】
         di = arrRptData[7, 22]; // 行7列22
@@ -481,7 +481,7 @@ public partial class formulaClac{
             + arrRptData[23, 22]; // 行8列22 + 行9列22 + 行10列22 + 行11列22 + 行12列22 + 行13列22 + 行14列22 + 行15列22 + 行16列22 + 行17列22 + 行18列22 + 行19列22 + 行20列22 + 行21列22 + 行22列22 + 行23列22
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行7列22 =( 行8列22 + 行9列22 + 行10列22 + 行11列22 + 行12列22 + 行13列22 + 行14列22 + 行15列22 + 行16列22 + 行17列22 + 行18列22 + 行19列22 + 行20列22 + 行21列22 + 行22列22 + 行23列22 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行7列22 =( 行8列22 + 行9列22 + 行10列22 + 行11列22 + 行12列22 + 行13列22 + 行14列22 + 行15列22 + 行16列22 + 行17列22 + 行18列22 + 行19列22 + 行20列22 + 行21列22 + 行22列22 + 行23列22 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行7列23 =( 行8列23 + 行9列23 + 行10列23 + 行11列23 + 行12列23 + 行13列23 + 行14列23 + 行15列23 + 行16列23 + 行17列23 + 行18列23 + 行19列23 + 行20列23 + 行21列23 + 行22列23 + 行23列23 )】
         di = arrRptData[7, 23]; // 行7列23
@@ -503,7 +503,7 @@ public partial class formulaClac{
             + arrRptData[23, 23]; // 行8列23 + 行9列23 + 行10列23 + 行11列23 + 行12列23 + 行13列23 + 行14列23 + 行15列23 + 行16列23 + 行17列23 + 行18列23 + 行19列23 + 行20列23 + 行21列23 + 行22列23 + 行23列23
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行7列23 =( 行8列23 + 行9列23 + 行10列23 + 行11列23 + 行12列23 + 行13列23 + 行14列23 + 行15列23 + 行16列23 + 行17列23 + 行18列23 + 行19列23 + 行20列23 + 行21列23 + 行22列23 + 行23列23 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行7列23 =( 行8列23 + 行9列23 + 行10列23 + 行11列23 + 行12列23 + 行13列23 + 行14列23 + 行15列23 + 行16列23 + 行17列23 + 行18列23 + 行19列23 + 行20列23 + 行21列23 + 行22列23 + 行23列23 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行7列24 =( 行8列24 + 行9列24 + 行10列24 + 行11列24 + 行12列24 + 行13列24 + 行14列24 + 行15列24 + 行16列24 + 行17列24 + 行18列24 + 行19列24 + 行20列24 + 行21列24 + 行22列24 + 行23列24 )】
         di = arrRptData[7, 24]; // 行7列24
@@ -525,7 +525,7 @@ public partial class formulaClac{
             + arrRptData[23, 24]; // 行8列24 + 行9列24 + 行10列24 + 行11列24 + 行12列24 + 行13列24 + 行14列24 + 行15列24 + 行16列24 + 行17列24 + 行18列24 + 行19列24 + 行20列24 + 行21列24 + 行22列24 + 行23列24
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行7列24 =( 行8列24 + 行9列24 + 行10列24 + 行11列24 + 行12列24 + 行13列24 + 行14列24 + 行15列24 + 行16列24 + 行17列24 + 行18列24 + 行19列24 + 行20列24 + 行21列24 + 行22列24 + 行23列24 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行7列24 =( 行8列24 + 行9列24 + 行10列24 + 行11列24 + 行12列24 + 行13列24 + 行14列24 + 行15列24 + 行16列24 + 行17列24 + 行18列24 + 行19列24 + 行20列24 + 行21列24 + 行22列24 + 行23列24 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行7列25 =( 行8列25 + 行9列25 + 行10列25 + 行11列25 + 行12列25 + 行13列25 + 行14列25 + 行15列25 + 行16列25 + 行17列25 + 行18列25 + 行19列25 + 行20列25 + 行21列25 + 行22列25 + 行23列25 )】
         di = arrRptData[7, 25]; // 行7列25
@@ -547,7 +547,7 @@ public partial class formulaClac{
             + arrRptData[23, 25]; // 行8列25 + 行9列25 + 行10列25 + 行11列25 + 行12列25 + 行13列25 + 行14列25 + 行15列25 + 行16列25 + 行17列25 + 行18列25 + 行19列25 + 行20列25 + 行21列25 + 行22列25 + 行23列25
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行7列25 =( 行8列25 + 行9列25 + 行10列25 + 行11列25 + 行12列25 + 行13列25 + 行14列25 + 行15列25 + 行16列25 + 行17列25 + 行18列25 + 行19列25 + 行20列25 + 行21列25 + 行22列25 + 行23列25 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行7列25 =( 行8列25 + 行9列25 + 行10列25 + 行11列25 + 行12列25 + 行13列25 + 行14列25 + 行15列25 + 行16列25 + 行17列25 + 行18列25 + 行19列25 + 行20列25 + 行21列25 + 行22列25 + 行23列25 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行7列26 =( 行8列26 + 行9列26 + 行10列26 + 行11列26 + 行12列26 + 行13列26 + 行14列26 + 行15列26 + 行16列26 + 行17列26 + 行18列26 + 行19列26 + 行20列26 + 行21列26 + 行22列26 + 行23列26 )】
         di = arrRptData[7, 26]; // 行7列26
@@ -569,7 +569,7 @@ public partial class formulaClac{
             + arrRptData[23, 26]; // 行8列26 + 行9列26 + 行10列26 + 行11列26 + 行12列26 + 行13列26 + 行14列26 + 行15列26 + 行16列26 + 行17列26 + 行18列26 + 行19列26 + 行20列26 + 行21列26 + 行22列26 + 行23列26
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行7列26 =( 行8列26 + 行9列26 + 行10列26 + 行11列26 + 行12列26 + 行13列26 + 行14列26 + 行15列26 + 行16列26 + 行17列26 + 行18列26 + 行19列26 + 行20列26 + 行21列26 + 行22列26 + 行23列26 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行7列26 =( 行8列26 + 行9列26 + 行10列26 + 行11列26 + 行12列26 + 行13列26 + 行14列26 + 行15列26 + 行16列26 + 行17列26 + 行18列26 + 行19列26 + 行20列26 + 行21列26 + 行22列26 + 行23列26 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行7列27 =( 行8列27 + 行9列27 + 行10列27 + 行11列27 + 行12列27 + 行13列27 + 行14列27 + 行15列27 + 行16列27 + 行17列27 + 行18列27 + 行19列27 + 行20列27 + 行21列27 + 行22列27 + 行23列27 )】
         di = arrRptData[7, 27]; // 行7列27
@@ -591,7 +591,7 @@ public partial class formulaClac{
             + arrRptData[23, 27]; // 行8列27 + 行9列27 + 行10列27 + 行11列27 + 行12列27 + 行13列27 + 行14列27 + 行15列27 + 行16列27 + 行17列27 + 行18列27 + 行19列27 + 行20列27 + 行21列27 + 行22列27 + 行23列27
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行7列27 =( 行8列27 + 行9列27 + 行10列27 + 行11列27 + 行12列27 + 行13列27 + 行14列27 + 行15列27 + 行16列27 + 行17列27 + 行18列27 + 行19列27 + 行20列27 + 行21列27 + 行22列27 + 行23列27 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行7列27 =( 行8列27 + 行9列27 + 行10列27 + 行11列27 + 行12列27 + 行13列27 + 行14列27 + 行15列27 + 行16列27 + 行17列27 + 行18列27 + 行19列27 + 行20列27 + 行21列27 + 行22列27 + 行23列27 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行7列28 =( 行8列28 + 行9列28 + 行10列28 + 行11列28 + 行12列28 + 行13列28 + 行14列28 + 行15列28 + 行16列28 + 行17列28 + 行18列28 + 行19列28 + 行20列28 + 行21列28 + 行22列28 + 行23列28 )】
         di = arrRptData[7, 28]; // 行7列28
@@ -613,7 +613,7 @@ public partial class formulaClac{
             + arrRptData[23, 28]; // 行8列28 + 行9列28 + 行10列28 + 行11列28 + 行12列28 + 行13列28 + 行14列28 + 行15列28 + 行16列28 + 行17列28 + 行18列28 + 行19列28 + 行20列28 + 行21列28 + 行22列28 + 行23列28
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行7列28 =( 行8列28 + 行9列28 + 行10列28 + 行11列28 + 行12列28 + 行13列28 + 行14列28 + 行15列28 + 行16列28 + 行17列28 + 行18列28 + 行19列28 + 行20列28 + 行21列28 + 行22列28 + 行23列28 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行7列28 =( 行8列28 + 行9列28 + 行10列28 + 行11列28 + 行12列28 + 行13列28 + 行14列28 + 行15列28 + 行16列28 + 行17列28 + 行18列28 + 行19列28 + 行20列28 + 行21列28 + 行22列28 + 行23列28 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行7列29 =( 行8列29 + 行9列29 + 行10列29 + 行11列29 + 行12列29 + 行13列29 + 行14列29 + 行15列29 + 行16列29 + 行17列29 + 行18列29 + 行19列29 + 行20列29 + 行21列29 + 行22列29 + 行23列29 )】
         di = arrRptData[7, 29]; // 行7列29
@@ -635,7 +635,7 @@ public partial class formulaClac{
             + arrRptData[23, 29]; // 行8列29 + 行9列29 + 行10列29 + 行11列29 + 行12列29 + 行13列29 + 行14列29 + 行15列29 + 行16列29 + 行17列29 + 行18列29 + 行19列29 + 行20列29 + 行21列29 + 行22列29 + 行23列29
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行7列29 =( 行8列29 + 行9列29 + 行10列29 + 行11列29 + 行12列29 + 行13列29 + 行14列29 + 行15列29 + 行16列29 + 行17列29 + 行18列29 + 行19列29 + 行20列29 + 行21列29 + 行22列29 + 行23列29 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行7列29 =( 行8列29 + 行9列29 + 行10列29 + 行11列29 + 行12列29 + 行13列29 + 行14列29 + 行15列29 + 行16列29 + 行17列29 + 行18列29 + 行19列29 + 行20列29 + 行21列29 + 行22列29 + 行23列29 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行7列30 =( 行8列30 + 行9列30 + 行10列30 + 行11列30 + 行12列30 + 行13列30 + 行14列30 + 行15列30 + 行16列30 + 行17列30 + 行18列30 + 行19列30 + 行20列30 + 行21列30 + 行22列30 + 行23列30 )】
         di = arrRptData[7, 30]; // 行7列30
@@ -657,7 +657,7 @@ public partial class formulaClac{
             + arrRptData[23, 30]; // 行8列30 + 行9列30 + 行10列30 + 行11列30 + 行12列30 + 行13列30 + 行14列30 + 行15列30 + 行16列30 + 行17列30 + 行18列30 + 行19列30 + 行20列30 + 行21列30 + 行22列30 + 行23列30
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行7列30 =( 行8列30 + 行9列30 + 行10列30 + 行11列30 + 行12列30 + 行13列30 + 行14列30 + 行15列30 + 行16列30 + 行17列30 + 行18列30 + 行19列30 + 行20列30 + 行21列30 + 行22列30 + 行23列30 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行7列30 =( 行8列30 + 行9列30 + 行10列30 + 行11列30 + 行12列30 + 行13列30 + 行14列30 + 行15列30 + 行16列30 + 行17列30 + 行18列30 + 行19列30 + 行20列30 + 行21列30 + 行22列30 + 行23列30 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行7列31 =( 行8列31 + 行9列31 + 行10列31 + 行11列31 + 行12列31 + 行13列31 + 行14列31 + 行15列31 + 行16列31 + 行17列31 + 行18列31 + 行19列31 + 行20列31 + 行21列31 + 行22列31 + 行23列31 )】
         di = arrRptData[7, 31]; // 行7列31
@@ -679,7 +679,7 @@ public partial class formulaClac{
             + arrRptData[23, 31]; // 行8列31 + 行9列31 + 行10列31 + 行11列31 + 行12列31 + 行13列31 + 行14列31 + 行15列31 + 行16列31 + 行17列31 + 行18列31 + 行19列31 + 行20列31 + 行21列31 + 行22列31 + 行23列31
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行7列31 =( 行8列31 + 行9列31 + 行10列31 + 行11列31 + 行12列31 + 行13列31 + 行14列31 + 行15列31 + 行16列31 + 行17列31 + 行18列31 + 行19列31 + 行20列31 + 行21列31 + 行22列31 + 行23列31 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行7列31 =( 行8列31 + 行9列31 + 行10列31 + 行11列31 + 行12列31 + 行13列31 + 行14列31 + 行15列31 + 行16列31 + 行17列31 + 行18列31 + 行19列31 + 行20列31 + 行21列31 + 行22列31 + 行23列31 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行7列3 >= 行7列4】
@@ -692,7 +692,7 @@ public partial class formulaClac{
         {
             // As with the equality lines, ">=" shows the required relation. "(3>=5)" means the
             // left side was 3 and fell below 5.
-            strErrReslt = strErrReslt + " 行7列3 >= 行7列4 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行7列3 >= 行7列4 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
         
         //【行8列3 >= 行8列4】
@@ -700,7 +700,7 @@ public partial class formulaClac{
         dj = arrRptData[8, 4];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行8列3 >= 行8列4 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行8列3 >= 行8列4 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行9列3 >= 行9列4】
@@ -708,7 +708,7 @@ public partial class formulaClac{
         dj = arrRptData[9, 4];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行9列3 >= 行9列4 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行9列3 >= 行9列4 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行10列3 >= 行10列4】
@@ -716,7 +716,7 @@ public partial class formulaClac{
         dj = arrRptData[10, 4];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行10列3 >= 行10列4 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行10列3 >= 行10列4 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行11列3 >= 行11列4】
@@ -724,7 +724,7 @@ public partial class formulaClac{
         dj = arrRptData[11, 4];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行11列3 >= 行11列4 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行11列3 >= 行11列4 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行12列3 >= 行12列4】
@@ -732,7 +732,7 @@ public partial class formulaClac{
         dj = arrRptData[12, 4];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行12列3 >= 行12列4 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行12列3 >= 行12列4 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行13列3 >= 行13列4】
@@ -740,7 +740,7 @@ public partial class formulaClac{
         dj = arrRptData[13, 4];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行13列3 >= 行13列4 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行13列3 >= 行13列4 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行14列3 >= 行14列4】
@@ -748,7 +748,7 @@ public partial class formulaClac{
         dj = arrRptData[14, 4];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行14列3 >= 行14列4 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行14列3 >= 行14列4 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行15列3 >= 行15列4】
@@ -756,7 +756,7 @@ public partial class formulaClac{
         dj = arrRptData[15, 4];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行15列3 >= 行15列4 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行15列3 >= 行15列4 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行16列3 >= 行16列4】
@@ -764,7 +764,7 @@ public partial class formulaClac{
         dj = arrRptData[16, 4];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行16列3 >= 行16列4 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行16列3 >= 行16列4 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行17列3 >= 行17列4】
@@ -772,7 +772,7 @@ public partial class formulaClac{
         dj = arrRptData[17, 4];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行17列3 >= 行17列4 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行17列3 >= 行17列4 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行18列3 >= 行18列4】
@@ -780,7 +780,7 @@ public partial class formulaClac{
         dj = arrRptData[18, 4];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行18列3 >= 行18列4 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行18列3 >= 行18列4 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行19列3 >= 行19列4】
@@ -788,7 +788,7 @@ public partial class formulaClac{
         dj = arrRptData[19, 4];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行19列3 >= 行19列4 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行19列3 >= 行19列4 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行20列3 >= 行20列4】
@@ -796,7 +796,7 @@ public partial class formulaClac{
         dj = arrRptData[20, 4];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行20列3 >= 行20列4 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行20列3 >= 行20列4 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行21列3 >= 行21列4】
@@ -804,7 +804,7 @@ public partial class formulaClac{
         dj = arrRptData[21, 4];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行21列3 >= 行21列4 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行21列3 >= 行21列4 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行22列3 >= 行22列4】
@@ -812,7 +812,7 @@ public partial class formulaClac{
         dj = arrRptData[22, 4];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行22列3 >= 行22列4 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行22列3 >= 行22列4 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行23列3 >= 行23列4】
@@ -820,7 +820,7 @@ public partial class formulaClac{
         dj = arrRptData[23, 4];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行23列3 >= 行23列4 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行23列3 >= 行23列4 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行7列3 >= 行7列5】
@@ -829,7 +829,7 @@ public partial class formulaClac{
         // Second of the four column-3 bounds, this time for column 5, again for every row 7 to 23.
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行7列3 >= 行7列5 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行7列3 >= 行7列5 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行8列3 >= 行8列5】
@@ -837,7 +837,7 @@ public partial class formulaClac{
         dj = arrRptData[8, 5];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行8列3 >= 行8列5 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行8列3 >= 行8列5 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行9列3 >= 行9列5】
@@ -845,7 +845,7 @@ public partial class formulaClac{
         dj = arrRptData[9, 5];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行9列3 >= 行9列5 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行9列3 >= 行9列5 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行10列3 >= 行10列5】
@@ -853,7 +853,7 @@ public partial class formulaClac{
         dj = arrRptData[10, 5];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行10列3 >= 行10列5 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行10列3 >= 行10列5 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行11列3 >= 行11列5】
@@ -861,7 +861,7 @@ public partial class formulaClac{
         dj = arrRptData[11, 5];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行11列3 >= 行11列5 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行11列3 >= 行11列5 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行12列3 >= 行12列5】
@@ -869,7 +869,7 @@ public partial class formulaClac{
         dj = arrRptData[12, 5];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行12列3 >= 行12列5 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行12列3 >= 行12列5 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行13列3 >= 行13列5】
@@ -877,7 +877,7 @@ public partial class formulaClac{
         dj = arrRptData[13, 5];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行13列3 >= 行13列5 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行13列3 >= 行13列5 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行14列3 >= 行14列5】
@@ -885,7 +885,7 @@ public partial class formulaClac{
         dj = arrRptData[14, 5];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行14列3 >= 行14列5 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行14列3 >= 行14列5 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行15列3 >= 行15列5】
@@ -893,7 +893,7 @@ public partial class formulaClac{
         dj = arrRptData[15, 5];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行15列3 >= 行15列5 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行15列3 >= 行15列5 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行16列3 >= 行16列5】
@@ -901,7 +901,7 @@ public partial class formulaClac{
         dj = arrRptData[16, 5];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行16列3 >= 行16列5 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行16列3 >= 行16列5 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行17列3 >= 行17列5】
@@ -909,7 +909,7 @@ public partial class formulaClac{
         dj = arrRptData[17, 5];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行17列3 >= 行17列5 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行17列3 >= 行17列5 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行18列3 >= 行18列5】
@@ -917,7 +917,7 @@ public partial class formulaClac{
         dj = arrRptData[18, 5];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行18列3 >= 行18列5 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行18列3 >= 行18列5 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行19列3 >= 行19列5】
@@ -925,7 +925,7 @@ public partial class formulaClac{
         dj = arrRptData[19, 5];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行19列3 >= 行19列5 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行19列3 >= 行19列5 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行20列3 >= 行20列5】
@@ -933,7 +933,7 @@ public partial class formulaClac{
         dj = arrRptData[20, 5];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行20列3 >= 行20列5 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行20列3 >= 行20列5 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行21列3 >= 行21列5】
@@ -941,7 +941,7 @@ public partial class formulaClac{
         dj = arrRptData[21, 5];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行21列3 >= 行21列5 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行21列3 >= 行21列5 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行22列3 >= 行22列5】
@@ -949,7 +949,7 @@ public partial class formulaClac{
         dj = arrRptData[22, 5];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行22列3 >= 行22列5 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行22列3 >= 行22列5 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行23列3 >= 行23列5】
@@ -957,7 +957,7 @@ public partial class formulaClac{
         dj = arrRptData[23, 5];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行23列3 >= 行23列5 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行23列3 >= 行23列5 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行7列3 >= 行7列6】
@@ -966,7 +966,7 @@ public partial class formulaClac{
         // Third bound, for column 6, rows 7 to 23.
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行7列3 >= 行7列6 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行7列3 >= 行7列6 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行8列3 >= 行8列6】
@@ -974,7 +974,7 @@ public partial class formulaClac{
         dj = arrRptData[8, 6];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行8列3 >= 行8列6 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行8列3 >= 行8列6 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行9列3 >= 行9列6】
@@ -982,7 +982,7 @@ public partial class formulaClac{
         dj = arrRptData[9, 6];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行9列3 >= 行9列6 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行9列3 >= 行9列6 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行10列3 >= 行10列6】
@@ -990,7 +990,7 @@ public partial class formulaClac{
         dj = arrRptData[10, 6];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行10列3 >= 行10列6 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行10列3 >= 行10列6 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行11列3 >= 行11列6】
@@ -998,7 +998,7 @@ public partial class formulaClac{
         dj = arrRptData[11, 6];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行11列3 >= 行11列6 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行11列3 >= 行11列6 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行12列3 >= 行12列6】
@@ -1006,7 +1006,7 @@ public partial class formulaClac{
         dj = arrRptData[12, 6];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行12列3 >= 行12列6 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行12列3 >= 行12列6 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行13列3 >= 行13列6】
@@ -1014,7 +1014,7 @@ public partial class formulaClac{
         dj = arrRptData[13, 6];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行13列3 >= 行13列6 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行13列3 >= 行13列6 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行14列3 >= 行14列6】
@@ -1022,7 +1022,7 @@ public partial class formulaClac{
         dj = arrRptData[14, 6];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行14列3 >= 行14列6 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行14列3 >= 行14列6 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行15列3 >= 行15列6】
@@ -1030,7 +1030,7 @@ public partial class formulaClac{
         dj = arrRptData[15, 6];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行15列3 >= 行15列6 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行15列3 >= 行15列6 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行16列3 >= 行16列6】
@@ -1038,7 +1038,7 @@ public partial class formulaClac{
         dj = arrRptData[16, 6];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行16列3 >= 行16列6 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行16列3 >= 行16列6 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行17列3 >= 行17列6】
@@ -1046,7 +1046,7 @@ public partial class formulaClac{
         dj = arrRptData[17, 6];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行17列3 >= 行17列6 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行17列3 >= 行17列6 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行18列3 >= 行18列6】
@@ -1054,7 +1054,7 @@ public partial class formulaClac{
         dj = arrRptData[18, 6];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行18列3 >= 行18列6 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行18列3 >= 行18列6 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行19列3 >= 行19列6】
@@ -1062,7 +1062,7 @@ public partial class formulaClac{
         dj = arrRptData[19, 6];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行19列3 >= 行19列6 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行19列3 >= 行19列6 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行20列3 >= 行20列6】
@@ -1070,7 +1070,7 @@ public partial class formulaClac{
         dj = arrRptData[20, 6];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行20列3 >= 行20列6 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行20列3 >= 行20列6 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行21列3 >= 行21列6】
@@ -1078,7 +1078,7 @@ public partial class formulaClac{
         dj = arrRptData[21, 6];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行21列3 >= 行21列6 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行21列3 >= 行21列6 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行22列3 >= 行22列6】
@@ -1086,7 +1086,7 @@ public partial class formulaClac{
         dj = arrRptData[22, 6];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行22列3 >= 行22列6 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行22列3 >= 行22列6 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行23列3 >= 行23列6】
@@ -1094,7 +1094,7 @@ public partial class formulaClac{
         dj = arrRptData[23, 6];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行23列3 >= 行23列6 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行23列3 >= 行23列6 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行7列3 >= 行7列7】
@@ -1104,7 +1104,7 @@ public partial class formulaClac{
         // column 8 by column 7.
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行7列3 >= 行7列7 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行7列3 >= 行7列7 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行8列3 >= 行8列7】
@@ -1112,7 +1112,7 @@ public partial class formulaClac{
         dj = arrRptData[8, 7];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行8列3 >= 行8列7 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行8列3 >= 行8列7 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行9列3 >= 行9列7】
@@ -1120,7 +1120,7 @@ public partial class formulaClac{
         dj = arrRptData[9, 7];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行9列3 >= 行9列7 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行9列3 >= 行9列7 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行10列3 >= 行10列7】
@@ -1128,7 +1128,7 @@ public partial class formulaClac{
         dj = arrRptData[10, 7];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行10列3 >= 行10列7 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行10列3 >= 行10列7 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行11列3 >= 行11列7】
@@ -1136,7 +1136,7 @@ public partial class formulaClac{
         dj = arrRptData[11, 7];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行11列3 >= 行11列7 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行11列3 >= 行11列7 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行12列3 >= 行12列7】
@@ -1144,7 +1144,7 @@ public partial class formulaClac{
         dj = arrRptData[12, 7];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行12列3 >= 行12列7 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行12列3 >= 行12列7 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行13列3 >= 行13列7】
@@ -1152,7 +1152,7 @@ public partial class formulaClac{
         dj = arrRptData[13, 7];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行13列3 >= 行13列7 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行13列3 >= 行13列7 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行14列3 >= 行14列7】
@@ -1160,7 +1160,7 @@ public partial class formulaClac{
         dj = arrRptData[14, 7];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行14列3 >= 行14列7 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行14列3 >= 行14列7 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行15列3 >= 行15列7】
@@ -1168,7 +1168,7 @@ public partial class formulaClac{
         dj = arrRptData[15, 7];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行15列3 >= 行15列7 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行15列3 >= 行15列7 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行16列3 >= 行16列7】
@@ -1176,7 +1176,7 @@ public partial class formulaClac{
         dj = arrRptData[16, 7];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行16列3 >= 行16列7 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行16列3 >= 行16列7 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行17列3 >= 行17列7】
@@ -1184,7 +1184,7 @@ public partial class formulaClac{
         dj = arrRptData[17, 7];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行17列3 >= 行17列7 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行17列3 >= 行17列7 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行18列3 >= 行18列7】
@@ -1192,7 +1192,7 @@ public partial class formulaClac{
         dj = arrRptData[18, 7];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行18列3 >= 行18列7 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行18列3 >= 行18列7 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行19列3 >= 行19列7】
@@ -1200,7 +1200,7 @@ public partial class formulaClac{
         dj = arrRptData[19, 7];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行19列3 >= 行19列7 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行19列3 >= 行19列7 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行20列3 >= 行20列7】
@@ -1208,7 +1208,7 @@ public partial class formulaClac{
         dj = arrRptData[20, 7];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行20列3 >= 行20列7 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行20列3 >= 行20列7 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行21列3 >= 行21列7】
@@ -1216,7 +1216,7 @@ public partial class formulaClac{
         dj = arrRptData[21, 7];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行21列3 >= 行21列7 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行21列3 >= 行21列7 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行22列3 >= 行22列7】
@@ -1224,7 +1224,7 @@ public partial class formulaClac{
         dj = arrRptData[22, 7];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行22列3 >= 行22列7 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行22列3 >= 行22列7 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行23列3 >= 行23列7】
@@ -1232,7 +1232,7 @@ public partial class formulaClac{
         dj = arrRptData[23, 7];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行23列3 >= 行23列7 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行23列3 >= 行23列7 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行7列7 >= 行7列8 】
@@ -1243,7 +1243,7 @@ public partial class formulaClac{
         dj = arrRptData[7, 8];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行7列7 >= 行7列8 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行7列7 >= 行7列8 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行8列7 >= 行8列8 】
@@ -1253,7 +1253,7 @@ public partial class formulaClac{
         dj = arrRptData[8, 8];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行8列7 >= 行8列8 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行8列7 >= 行8列8 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行9列7 >= 行9列8 】
@@ -1261,7 +1261,7 @@ public partial class formulaClac{
         dj = arrRptData[9, 8];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行9列7 >= 行9列8 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行9列7 >= 行9列8 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行10列7 >= 行10列8】
@@ -1269,7 +1269,7 @@ public partial class formulaClac{
         dj = arrRptData[10, 8];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行10列7 >= 行10列8 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行10列7 >= 行10列8 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行11列7 >= 行11列8】
@@ -1277,7 +1277,7 @@ public partial class formulaClac{
         dj = arrRptData[11, 8];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行11列7 >= 行11列8 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行11列7 >= 行11列8 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行12列7 >= 行12列8】
@@ -1285,7 +1285,7 @@ public partial class formulaClac{
         dj = arrRptData[12, 8];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行12列7 >= 行12列8 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行12列7 >= 行12列8 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行13列7 >= 行13列8】
@@ -1293,7 +1293,7 @@ public partial class formulaClac{
         dj = arrRptData[13, 8];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行13列7 >= 行13列8 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行13列7 >= 行13列8 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行14列7 >= 行14列8】
@@ -1301,7 +1301,7 @@ public partial class formulaClac{
         dj = arrRptData[14, 8];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行14列7 >= 行14列8 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行14列7 >= 行14列8 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行15列7 >= 行15列8】
@@ -1309,7 +1309,7 @@ public partial class formulaClac{
         dj = arrRptData[15, 8];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行15列7 >= 行15列8 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行15列7 >= 行15列8 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行16列7 >= 行16列8】
@@ -1317,7 +1317,7 @@ public partial class formulaClac{
         dj = arrRptData[16, 8];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行16列7 >= 行16列8 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行16列7 >= 行16列8 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行17列7 >= 行17列8】
@@ -1325,7 +1325,7 @@ public partial class formulaClac{
         dj = arrRptData[17, 8];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行17列7 >= 行17列8 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行17列7 >= 行17列8 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行18列7 >= 行18列8】
@@ -1333,7 +1333,7 @@ public partial class formulaClac{
         dj = arrRptData[18, 8];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行18列7 >= 行18列8 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行18列7 >= 行18列8 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行19列7 >= 行19列8】
@@ -1341,7 +1341,7 @@ public partial class formulaClac{
         dj = arrRptData[19, 8];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行19列7 >= 行19列8 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行19列7 >= 行19列8 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行20列7 >= 行20列8】
@@ -1349,7 +1349,7 @@ public partial class formulaClac{
         dj = arrRptData[20, 8];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行20列7 >= 行20列8 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行20列7 >= 行20列8 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行21列7 >= 行21列8】
@@ -1357,7 +1357,7 @@ public partial class formulaClac{
         dj = arrRptData[21, 8];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行21列7 >= 行21列8 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行21列7 >= 行21列8 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行22列7 >= 行22列8】
@@ -1365,7 +1365,7 @@ public partial class formulaClac{
         dj = arrRptData[22, 8];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行22列7 >= 行22列8 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行22列7 >= 行22列8 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行23列7 >= 行23列8】
@@ -1373,7 +1373,7 @@ public partial class formulaClac{
         dj = arrRptData[23, 8];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行23列7 >= 行23列8 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行23列7 >= 行23列8 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行7列3 =( 行7列8 + 行7列9 + 行7列10 + 行7列11 + 行7列12 + 行7列13 + 行7列14 + 行7列15 )】
@@ -1396,7 +1396,7 @@ public partial class formulaClac{
         {
             // A row-level failure line names the row in its rule text, so rows with the same fault
             // stay apart in the output.
-            strErrReslt = strErrReslt + " 行7列3 =( 行7列8 + 行7列9 + 行7列10 + 行7列11 + 行7列12 + 行7列13 + 行7列14 + 行7列15 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行7列3 =( 行7列8 + 行7列9 + 行7列10 + 行7列11 + 行7列12 + 行7列13 + 行7列14 + 行7列15 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行8列3 =( 行8列8 + 行8列9 + 行8列10 + 行8列11 + 行8列12 + 行8列13 + 行8列14 + 行8列15 )】
         di = arrRptData[8, 3];
@@ -1410,7 +1410,7 @@ public partial class formulaClac{
             arrRptData[8, 15];
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行8列3 =( 行8列8 + 行8列9 + 行8列10 + 行8列11 + 行8列12 + 行8列13 + 行8列14 + 行8列15 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行8列3 =( 行8列8 + 行8列9 + 行8列10 + 行8列11 + 行8列12 + 行8列13 + 行8列14 + 行8列15 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行9列3 =( 行9列8 + 行9列9 + 行9列10 + 行9列11 + 行9列12 + 行9列13 + 行9列14 + 行9列15 )】
         di = arrRptData[9, 3];
@@ -1425,7 +1425,7 @@ public partial class formulaClac{
         // 行9列3 =( 行9列8 + 行9列9 + 行9列10 + 行9列11 + 行9列12 + 行9列13 + 行9列14 + 行9列15 )
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行9列3 =( 行9列8 + 行9列9 + 行9列10 + 行9列11 + 行9列12 + 行9列13 + 行9列14 + 行9列15 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行9列3 =( 行9列8 + 行9列9 + 行9列10 + 行9列11 + 行9列12 + 行9列13 + 行9列14 + 行9列15 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行10列3 =( 行10列8 + 行10列9 + 行10列10 + 行10列11 + 行10列12 + 行10列13 + 行10列14 + 行10列15 )】
         di = arrRptData[10, 3];
@@ -1440,7 +1440,7 @@ public partial class formulaClac{
         // 行10列3 =( 行10列8 + 行10列9 + 行10列10 + 行10列11 + 行10列12 + 行10列13 + 行10列14 + 行10列15 )
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行10列3 =( 行10列8 + 行10列9 + 行10列10 + 行10列11 + 行10列12 + 行10列13 + 行10列14 + 行10列15 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行10列3 =( 行10列8 + 行10列9 + 行10列10 + 行10列11 + 行10列12 + 行10列13 + 行10列14 + 行10列15 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行11列3 =( 行11列8 + 行11列9 + 行11列10 + 行11列11 + 行11列12 + 行11列13 + 行11列14 + 行11列15 )】
         di = arrRptData[11, 3];
@@ -1455,7 +1455,7 @@ public partial class formulaClac{
         // 行11列3 =( 行11列8 + 行11列9 + 行11列10 + 行11列11 + 行11列12 + 行11列13 + 行11列14 + 行11列15 )
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行11列3 =( 行11列8 + 行11列9 + 行11列10 + 行11列11 + 行11列12 + 行11列13 + 行11列14 + 行11列15 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行11列3 =( 行11列8 + 行11列9 + 行11列10 + 行11列11 + 行11列12 + 行11列13 + 行11列14 + 行11列15 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行12列3 =( 行12列8 + 行12列9 + 行12列10 + 行12列11 + 行12列12 + 行12列13 + 行12列14 + 行12列15 )】
         di = arrRptData[12, 3];
@@ -1470,7 +1470,7 @@ public partial class formulaClac{
         // 行12列3 =( 行12列8 + 行12列9 + 行12列10 + 行12列11 + 行12列12 + 行12列13 + 行12列14 + 行12列15 )
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行12列3 =( 行12列8 + 行12列9 + 行12列10 + 行12列11 + 行12列12 + 行12列13 + 行12列14 + 行12列15 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行12列3 =( 行12列8 + 行12列9 + 行12列10 + 行12列11 + 行12列12 + 行12列13 + 行12列14 + 行12列15 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行13列3 =( 行13列8 + 行13列9 + 行13列10 + 行13列11 + 行13列12 + 行13列13 + 行13列14 + 行13列15 )】
         di = arrRptData[13, 3];
@@ -1485,7 +1485,7 @@ public partial class formulaClac{
         // 行13列3 =( 行13列8 + 行13列9 + 行13列10 + 行13列11 + 行13列12 + 行13列13 + 行13列14 + 行13列15 )
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行13列3 =( 行13列8 + 行13列9 + 行13列10 + 行13列11 + 行13列12 + 行13列13 + 行13列14 + 行13列15 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行13列3 =( 行13列8 + 行13列9 + 行13列10 + 行13列11 + 行13列12 + 行13列13 + 行13列14 + 行13列15 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行14列3 =( 行14列8 + 行14列9 + 行14列10 + 行14列11 + 行14列12 + 行14列13 + 行14列14 + 行14列15 )】
         di = arrRptData[14, 3];
@@ -1500,7 +1500,7 @@ public partial class formulaClac{
         // 行14列3 =( 行14列8 + 行14列9 + 行14列10 + 行14列11 + 行14列12 + 行14列13 + 行14列14 + 行14列15 )
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行14列3 =( 行14列8 + 行14列9 + 行14列10 + 行14列11 + 行14列12 + 行14列13 + 行14列14 + 行14列15 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行14列3 =( 行14列8 + 行14列9 + 行14列10 + 行14列11 + 行14列12 + 行14列13 + 行14列14 + 行14列15 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行15列3 =( 行15列8 + 行15列9 + 行15列10 + 行15列11 + 行15列12 + 行15列13 + 行15列14 + 行15列15 )】
         di = arrRptData[15, 3];
@@ -1515,7 +1515,7 @@ public partial class formulaClac{
         // 行15列3 =( 行15列8 + 行15列9 + 行15列10 + 行15列11 + 行15列12 + 行15列13 + 行15列14 + 行15列15 )
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行15列3 =( 行15列8 + 行15列9 + 行15列10 + 行15列11 + 行15列12 + 行15列13 + 行15列14 + 行15列15 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行15列3 =( 行15列8 + 行15列9 + 行15列10 + 行15列11 + 行15列12 + 行15列13 + 行15列14 + 行15列15 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行16列3 =( 行16列8 + 行16列9 + 行16列10 + 行16列11 + 行16列12 + 行16列13 + 行16列14 + 行16列15 )】
         di = arrRptData[16, 3];
@@ -1530,7 +1530,7 @@ public partial class formulaClac{
         // 行16列3 =( 行16列8 + 行16列9 + 行16列10 + 行16列11 + 行16列12 + 行16列13 + 行16列14 + 行16列15 )
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行16列3 =( 行16列8 + 行16列9 + 行16列10 + 行16列11 + 行16列12 + 行16列13 + 行16列14 + 行16列15 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行16列3 =( 行16列8 + 行16列9 + 行16列10 + 行16列11 + 行16列12 + 行16列13 + 行16列14 + 行16列15 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行17列3 =( 行17列8 + 行17列9 + 行17列10 + 行17列11 + 行17列12 + 行17列13 + 行17列14 + 行17列15 )】
         di = arrRptData[17, 3];
@@ -1545,7 +1545,7 @@ public partial class formulaClac{
         // 行17列3 =( 行17列8 + 行17列9 + 行17列10 + 行17列11 + 行17列12 + 行17列13 + 行17列14 + 行17列15 )
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行17列3 =( 行17列8 + 行17列9 + 行17列10 + 行17列11 + 行17列12 + 行17列13 + 行17列14 + 行17列15 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行17列3 =( 行17列8 + 行17列9 + 行17列10 + 行17列11 + 行17列12 + 行17列13 + 行17列14 + 行17列15 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行18列3 =( 行18列8 + 行18列9 + 行18列10 + 行18列11 + 行18列12 + 行18列13 + 行18列14 + 行18列15 )】
         di = arrRptData[18, 3];
@@ -1560,7 +1560,7 @@ public partial class formulaClac{
         // 行18列3 =( 行18列8 + 行18列9 + 行18列10 + 行18列11 + 行18列12 + 行18列13 + 行18列14 + 行18列15 )
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行18列3 =( 行18列8 + 行18列9 + 行18列10 + 行18列11 + 行18列12 + 行18列13 + 行18列14 + 行18列15 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行18列3 =( 行18列8 + 行18列9 + 行18列10 + 行18列11 + 行18列12 + 行18列13 + 行18列14 + 行18列15 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行19列3 =( 行19列8 + 行19列9 + 行19列10 + 行19列11 + 行19列12 + 行19列13 + 行19列14 + 行19列15 )】
         di = arrRptData[19, 3];
@@ -1575,7 +1575,7 @@ public partial class formulaClac{
         // 行19列3 =( 行19列8 + 行19列9 + 行19列10 + 行19列11 + 行19列12 + 行19列13 + 行19列14 + 行19列15 )
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行19列3 =( 行19列8 + 行19列9 + 行19列10 + 行19列11 + 行19列12 + 行19列13 + 行19列14 + 行19列15 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行19列3 =( 行19列8 + 行19列9 + 行19列10 + 行19列11 + 行19列12 + 行19列13 + 行19列14 + 行19列15 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行20列3 =( 行20列8 + 行20列9 + 行20列10 + 行20列11 + 行20列12 + 行20列13 + 行20列14 + 行20列15 )】
         di = arrRptData[20, 3];
@@ -1590,7 +1590,7 @@ public partial class formulaClac{
         // 行20列3 =( 行20列8 + 行20列9 + 行20列10 + 行20列11 + 行20列12 + 行20列13 + 行20列14 + 行20列15 )
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行20列3 =( 行20列8 + 行20列9 + 行20列10 + 行20列11 + 行20列12 + 行20列13 + 行20列14 + 行20列15 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行20列3 =( 行20列8 + 行20列9 + 行20列10 + 行20列11 + 行20列12 + 行20列13 + 行20列14 + 行20列15 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行21列3 =( 行21列8 + 行21列9 + 行21列10 + 行21列11 + 行21列12 + 行21列13 + 行21列14 + 行21列15 )】
         di = arrRptData[21, 3];
@@ -1605,7 +1605,7 @@ public partial class formulaClac{
         // 行21列3 =( 行21列8 + 行21列9 + 行21列10 + 行21列11 + 行21列12 + 行21列13 + 行21列14 + 行21列15 )
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行21列3 =( 行21列8 + 行21列9 + 行21列10 + 行21列11 + 行21列12 + 行21列13 + 行21列14 + 行21列15 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行21列3 =( 行21列8 + 行21列9 + 行21列10 + 行21列11 + 行21列12 + 行21列13 + 行21列14 + 行21列15 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行22列3 =( 行22列8 + 行22列9 + 行22列10 + 行22列11 + 行22列12 + 行22列13 + 行22列14 + 行22列15 )】
         di = arrRptData[22, 3];
@@ -1620,7 +1620,7 @@ public partial class formulaClac{
         // 行22列3 =( 行22列8 + 行22列9 + 行22列10 + 行22列11 + 行22列12 + 行22列13 + 行22列14 + 行22列15 )
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行22列3 =( 行22列8 + 行22列9 + 行22列10 + 行22列11 + 行22列12 + 行22列13 + 行22列14 + 行22列15 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行22列3 =( 行22列8 + 行22列9 + 行22列10 + 行22列11 + 行22列12 + 行22列13 + 行22列14 + 行22列15 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行23列3 =( 行23列8 + 行23列9 + 行23列10 + 行23列11 + 行23列12 + 行23列13 + 行23列14 + 行23列15 )】
         di = arrRptData[23, 3];
@@ -1635,7 +1635,7 @@ public partial class formulaClac{
         // 行23列3 =( 行23列8 + 行23列9 + 行23列10 + 行23列11 + 行23列12 + 行23列13 + 行23列14 + 行23列15 )
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行23列3 =( 行23列8 + 行23列9 + 行23列10 + 行23列11 + 行23列12 + 行23列13 + 行23列14 + 行23列15 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行23列3 =( 行23列8 + 行23列9 + 行23列10 + 行23列11 + 行23列12 + 行23列13 + 行23列14 + 行23列15 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行7列3 =( 行7列16 + 行7列17 + 行7列18 + 行7列19 )】
@@ -1651,7 +1651,7 @@ public partial class formulaClac{
         // 16 to 19, since column 3 matched the other group.
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行7列3 =( 行7列16 + 行7列17 + 行7列18 + 行7列19 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行7列3 =( 行7列16 + 行7列17 + 行7列18 + 行7列19 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行8列3 =( 行8列16 + 行8列17 + 行8列18 + 行8列19 )】
         di = arrRptData[8, 3];
@@ -1661,7 +1661,7 @@ public partial class formulaClac{
             arrRptData[8, 19];
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行8列3 =( 行8列16 + 行8列17 + 行8列18 + 行8列19 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行8列3 =( 行8列16 + 行8列17 + 行8列18 + 行8列19 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行9列3 =( 行9列16 + 行9列17 + 行9列18 + 行9列19 )】
         di = arrRptData[9, 3];
@@ -1671,7 +1671,7 @@ public partial class formulaClac{
             arrRptData[9, 19];
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行9列3 =( 行9列16 + 行9列17 + 行9列18 + 行9列19 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行9列3 =( 行9列16 + 行9列17 + 行9列18 + 行9列19 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行10列3 =( 行10列16 + 行10列17 + 行10列18 + 行10列19 )】
         di = arrRptData[10, 3];
@@ -1681,7 +1681,7 @@ public partial class formulaClac{
             arrRptData[10, 19];
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行10列3 =( 行10列16 + 行10列17 + 行10列18 + 行10列19 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行10列3 =( 行10列16 + 行10列17 + 行10列18 + 行10列19 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行11列3 =( 行11列16 + 行11列17 + 行11列18 + 行11列19 )】
         di = arrRptData[11, 3];
@@ -1691,7 +1691,7 @@ public partial class formulaClac{
             arrRptData[11, 19];
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行11列3 =( 行11列16 + 行11列17 + 行11列18 + 行11列19 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行11列3 =( 行11列16 + 行11列17 + 行11列18 + 行11列19 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行12列3 =( 行12列16 + 行12列17 + 行12列18 + 行12列19 )】
         di = arrRptData[12, 3];
@@ -1701,7 +1701,7 @@ public partial class formulaClac{
             arrRptData[12, 19];
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行12列3 =( 行12列16 + 行12列17 + 行12列18 + 行12列19 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行12列3 =( 行12列16 + 行12列17 + 行12列18 + 行12列19 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行13列3 =( 行13列16 + 行13列17 + 行13列18 + 行13列19 )】
         di = arrRptData[13, 3];
@@ -1711,7 +1711,7 @@ public partial class formulaClac{
             arrRptData[13, 19];
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行13列3 =( 行13列16 + 行13列17 + 行13列18 + 行13列19 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行13列3 =( 行13列16 + 行13列17 + 行13列18 + 行13列19 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行14列3 =( 行14列16 + 行14列17 + 行14列18 + 行14列19 )】
         di = arrRptData[14, 3];
@@ -1721,7 +1721,7 @@ public partial class formulaClac{
             arrRptData[14, 19];
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行14列3 =( 行14列16 + 行14列17 + 行14列18 + 行14列19 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行14列3 =( 行14列16 + 行14列17 + 行14列18 + 行14列19 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行15列3 =( 行15列16 + 行15列17 + 行15列18 + 行15列19 )】
         di = arrRptData[15, 3];
@@ -1731,7 +1731,7 @@ public partial class formulaClac{
             arrRptData[15, 19];
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行15列3 =( 行15列16 + 行15列17 + 行15列18 + 行15列19 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行15列3 =( 行15列16 + 行15列17 + 行15列18 + 行15列19 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行16列3 =( 行16列16 + 行16列17 + 行16列18 + 行16列19 )】
         di = arrRptData[16, 3];
@@ -1741,7 +1741,7 @@ public partial class formulaClac{
             arrRptData[16, 19];
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行16列3 =( 行16列16 + 行16列17 + 行16列18 + 行16列19 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行16列3 =( 行16列16 + 行16列17 + 行16列18 + 行16列19 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
 //【行17列3 =( 行17列16 + 行17列17 + 行17列18 + 行17列19 )】
         di = arrRptData[17, 3];
@@ -1751,7 +1751,7 @@ public partial class formulaClac{
             arrRptData[17, 19];
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行17列3 =( 行17列16 + 行17列17 + 行17列18 + 行17列19 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行17列3 =( 行17列16 + 行17列17 + 行17列18 + 行17列19 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行18列3 =( 行18列16 + 行18列17 + 行18列18 + 行18列19 )】
         di = arrRptData[18, 3];
@@ -1761,7 +1761,7 @@ public partial class formulaClac{
             arrRptData[18, 19];
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行18列3 =( 行18列16 + 行18列17 + 行18列18 + 行18列19 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行18列3 =( 行18列16 + 行18列17 + 行18列18 + 行18列19 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行19列3 =( 行19列16 + 行19列17 + 行19列18 + 行19列19 )】
         di = arrRptData[19, 3];
@@ -1771,7 +1771,7 @@ public partial class formulaClac{
             arrRptData[19, 19];
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行19列3 =( 行19列16 + 行19列17 + 行19列18 + 行19列19 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行19列3 =( 行19列16 + 行19列17 + 行19列18 + 行19列19 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行20列3 =( 行20列16 + 行20列17 + 行20列18 + 行20列19 )】
         di = arrRptData[20, 3];
@@ -1781,7 +1781,7 @@ public partial class formulaClac{
             arrRptData[20, 19];
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行20列3 =( 行20列16 + 行20列17 + 行20列18 + 行20列19 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行20列3 =( 行20列16 + 行20列17 + 行20列18 + 行20列19 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行21列3 =( 行21列16 + 行21列17 + 行21列18 + 行21列19 )】
         di = arrRptData[21, 3];
@@ -1791,7 +1791,7 @@ public partial class formulaClac{
             arrRptData[21, 19];
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行21列3 =( 行21列16 + 行21列17 + 行21列18 + 行21列19 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行21列3 =( 行21列16 + 行21列17 + 行21列18 + 行21列19 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行22列3 =( 行22列16 + 行22列17 + 行22列18 + 行22列19 )】
         di = arrRptData[22, 3];
@@ -1801,7 +1801,7 @@ public partial class formulaClac{
             arrRptData[22, 19];
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行22列3 =( 行22列16 + 行22列17 + 行22列18 + 行22列19 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行22列3 =( 行22列16 + 行22列17 + 行22列18 + 行22列19 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行23列3 =( 行23列16 + 行23列17 + 行23列18 + 行23列19 )】
         di = arrRptData[23, 3];
@@ -1811,7 +1811,7 @@ public partial class formulaClac{
             arrRptData[23, 19];
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行23列3 =( 行23列16 + 行23列17 + 行23列18 + 行23列19 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行23列3 =( 行23列16 + 行23列17 + 行23列18 + 行23列19 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行7列3 =( 行7列20 + 行7列21 + 行7列22 + 行7列23 )】
@@ -1826,7 +1826,7 @@ public partial class formulaClac{
         // sums.
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行7列3 =( 行7列20 + 行7列21 + 行7列22 + 行7列23 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行7列3 =( 行7列20 + 行7列21 + 行7列22 + 行7列23 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行8列3 =( 行8列20 + 行8列21 + 行8列22 + 行8列23 )】
         di = arrRptData[8, 3];
@@ -1836,7 +1836,7 @@ public partial class formulaClac{
             arrRptData[8, 23];
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行8列3 =( 行8列20 + 行8列21 + 行8列22 + 行8列23 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行8列3 =( 行8列20 + 行8列21 + 行8列22 + 行8列23 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行9列3 =( 行9列20 + 行9列21 + 行9列22 + 行9列23 )】
         di = arrRptData[9, 3];
@@ -1846,7 +1846,7 @@ public partial class formulaClac{
             arrRptData[9, 23];
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行9列3 =( 行9列20 + 行9列21 + 行9列22 + 行9列23 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行9列3 =( 行9列20 + 行9列21 + 行9列22 + 行9列23 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行10列3 =( 行10列20 + 行10列21 + 行10列22 + 行10列23 )】
         di = arrRptData[10, 3];
@@ -1856,7 +1856,7 @@ public partial class formulaClac{
             arrRptData[10, 23];
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行10列3 =( 行10列20 + 行10列21 + 行10列22 + 行10列23 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行10列3 =( 行10列20 + 行10列21 + 行10列22 + 行10列23 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行11列3 =( 行11列20 + 行11列21 + 行11列22 + 行11列23 )】
         di = arrRptData[11, 3];
@@ -1866,7 +1866,7 @@ public partial class formulaClac{
             arrRptData[11, 23];
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行11列3 =( 行11列20 + 行11列21 + 行11列22 + 行11列23 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行11列3 =( 行11列20 + 行11列21 + 行11列22 + 行11列23 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行12列3 =( 行12列20 + 行12列21 + 行12列22 + 行12列23 )】
         di = arrRptData[12, 3];
@@ -1876,7 +1876,7 @@ public partial class formulaClac{
             arrRptData[12, 23];
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行12列3 =( 行12列20 + 行12列21 + 行12列22 + 行12列23 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行12列3 =( 行12列20 + 行12列21 + 行12列22 + 行12列23 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行13列3 =( 行13列20 + 行13列21 + 行13列22 + 行13列23 )】
         di = arrRptData[13, 3];
@@ -1886,7 +1886,7 @@ public partial class formulaClac{
             arrRptData[13, 23];
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行13列3 =( 行13列20 + 行13列21 + 行13列22 + 行13列23 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行13列3 =( 行13列20 + 行13列21 + 行13列22 + 行13列23 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行14列3 =( 行14列20 + 行14列21 + 行14列22 + 行14列23 )】
         di = arrRptData[14, 3];
@@ -1896,7 +1896,7 @@ public partial class formulaClac{
             arrRptData[14, 23];
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行14列3 =( 行14列20 + 行14列21 + 行14列22 + 行14列23 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行14列3 =( 行14列20 + 行14列21 + 行14列22 + 行14列23 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行15列3 =( 行15列20 + 行15列21 + 行15列22 + 行15列23 )】
         di = arrRptData[15, 3];
@@ -1906,7 +1906,7 @@ public partial class formulaClac{
             arrRptData[15, 23];
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行15列3 =( 行15列20 + 行15列21 + 行15列22 + 行15列23 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行15列3 =( 行15列20 + 行15列21 + 行15列22 + 行15列23 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行16列3 =( 行16列20 + 行16列21 + 行16列22 + 行16列23 )】
         di = arrRptData[16, 3];
@@ -1916,7 +1916,7 @@ public partial class formulaClac{
             arrRptData[16, 23];
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行16列3 =( 行16列20 + 行16列21 + 行16列22 + 行16列23 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行16列3 =( 行16列20 + 行16列21 + 行16列22 + 行16列23 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行17列3 =( 行17列20 + 行17列21 + 行17列22 + 行17列23 )】
         di = arrRptData[17, 3];
@@ -1926,7 +1926,7 @@ public partial class formulaClac{
             arrRptData[17, 23];
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行17列3 =( 行17列20 + 行17列21 + 行17列22 + 行17列23 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行17列3 =( 行17列20 + 行17列21 + 行17列22 + 行17列23 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行18列3 =( 行18列20 + 行18列21 + 行18列22 + 行18列23 )】
         di = arrRptData[18, 3];
@@ -1936,7 +1936,7 @@ public partial class formulaClac{
             arrRptData[18, 23];
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行18列3 =( 行18列20 + 行18列21 + 行18列22 + 行18列23 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行18列3 =( 行18列20 + 行18列21 + 行18列22 + 行18列23 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行19列3 =( 行19列20 + 行19列21 + 行19列22 + 行19列23 )】
         di = arrRptData[19, 3];
@@ -1946,7 +1946,7 @@ public partial class formulaClac{
             arrRptData[19, 23];
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行19列3 =( 行19列20 + 行19列21 + 行19列22 + 行19列23 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行19列3 =( 行19列20 + 行19列21 + 行19列22 + 行19列23 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行20列3 =( 行20列20 + 行20列21 + 行20列22 + 行20列23 )】
         di = arrRptData[20, 3];
@@ -1956,7 +1956,7 @@ public partial class formulaClac{
             arrRptData[20, 23];
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行20列3 =( 行20列20 + 行20列21 + 行20列22 + 行20列23 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行20列3 =( 行20列20 + 行20列21 + 行20列22 + 行20列23 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行21列3 =( 行21列20 + 行21列21 + 行21列22 + 行21列23 )】
         di = arrRptData[21, 3];
@@ -1966,7 +1966,7 @@ public partial class formulaClac{
             arrRptData[21, 23];
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行21列3 =( 行21列20 + 行21列21 + 行21列22 + 行21列23 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行21列3 =( 行21列20 + 行21列21 + 行21列22 + 行21列23 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行22列3 =( 行22列20 + 行22列21 + 行22列22 + 行22列23 )】
         di = arrRptData[22, 3];
@@ -1976,7 +1976,7 @@ public partial class formulaClac{
             arrRptData[22, 23];
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行22列3 =( 行22列20 + 行22列21 + 行22列22 + 行22列23 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行22列3 =( 行22列20 + 行22列21 + 行22列22 + 行22列23 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行23列3 =( 行23列20 + 行23列21 + 行23列22 + 行23列23 )】
         di = arrRptData[23, 3];
@@ -1986,7 +1986,7 @@ public partial class formulaClac{
             arrRptData[23, 23];
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行23列3 =( 行23列20 + 行23列21 + 行23列22 + 行23列23 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行23列3 =( 行23列20 + 行23列21 + 行23列22 + 行23列23 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行7列3 =( 行7列24 + 行7列25 + 行7列26 + 行7列27 + 行7列28 + 行7列29 + 行7列30 + 行7列31 )】
@@ -2006,7 +2006,7 @@ public partial class formulaClac{
         // arithmetic, so any rounding in a single cell shows up as a mismatch.
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行7列3 =( 行7列24 + 行7列25 + 行7列26 + 行7列27 + 行7列28 + 行7列29 + 行7列30 + 行7列31 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行7列3 =( 行7列24 + 行7列25 + 行7列26 + 行7列27 + 行7列28 + 行7列29 + 行7列30 + 行7列31 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行8列3 =( 行8列24 + 行8列25 + 行8列26 + 行8列27 + 行8列28 + 行8列29 + 行8列30 + 行8列31 )】
         di = arrRptData[8, 3];
@@ -2020,7 +2020,7 @@ public partial class formulaClac{
             arrRptData[8, 31];
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行8列3 =( 行8列24 + 行8列25 + 行8列26 + 行8列27 + 行8列28 + 行8列29 + 行8列30 + 行8列31 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行8列3 =( 行8列24 + 行8列25 + 行8列26 + 行8列27 + 行8列28 + 行8列29 + 行8列30 + 行8列31 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行9列3 =( 行9列24 + 行9列25 + 行9列26 + 行9列27 + 行9列28 + 行9列29 + 行9列30 + 行9列31 )】
         di = arrRptData[9, 3];
@@ -2034,7 +2034,7 @@ public partial class formulaClac{
             arrRptData[9, 31];
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行9列3 =( 行9列24 + 行9列25 + 行9列26 + 行9列27 + 行9列28 + 行9列29 + 行9列30 + 行9列31 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行9列3 =( 行9列24 + 行9列25 + 行9列26 + 行9列27 + 行9列28 + 行9列29 + 行9列30 + 行9列31 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行10列3 =( 行10列24 + 行10列25 + 行10列26 + 行10列27 + 行10列28 + 行10列29 + 行10列30 + 行10列31 )】
         di = arrRptData[10, 3];
@@ -2048,7 +2048,7 @@ public partial class formulaClac{
             arrRptData[10, 31];
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行10列3 =( 行10列24 + 行10列25 + 行10列26 + 行10列27 + 行10列28 + 行10列29 + 行10列30 + 行10列31 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行10列3 =( 行10列24 + 行10列25 + 行10列26 + 行10列27 + 行10列28 + 行10列29 + 行10列30 + 行10列31 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行11列3 =( 行11列24 + 行11列25 + 行11列26 + 行11列27 + 行11列28 + 行11列29 + 行11列30 + 行11列31 )】
         di = arrRptData[11, 3];
@@ -2062,7 +2062,7 @@ public partial class formulaClac{
             arrRptData[11, 31];
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行11列3 =( 行11列24 + 行11列25 + 行11列26 + 行11列27 + 行11列28 + 行11列29 + 行11列30 + 行11列31 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行11列3 =( 行11列24 + 行11列25 + 行11列26 + 行11列27 + 行11列28 + 行11列29 + 行11列30 + 行11列31 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行12列3 =( 行12列24 + 行12列25 + 行12列26 + 行12列27 + 行12列28 + 行12列29 + 行12列30 + 行12列31 )】
         di = arrRptData[12, 3];
@@ -2076,7 +2076,7 @@ public partial class formulaClac{
             arrRptData[12, 31];
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行12列3 =( 行12列24 + 行12列25 + 行12列26 + 行12列27 + 行12列28 + 行12列29 + 行12列30 + 行12列31 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行12列3 =( 行12列24 + 行12列25 + 行12列26 + 行12列27 + 行12列28 + 行12列29 + 行12列30 + 行12列31 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行13列3 =( 行13列24 + 行13列25 + 行13列26 + 行13列27 + 行13列28 + 行13列29 + 行13列30 + 行13列31 )】
         di = arrRptData[13, 3];
@@ -2090,7 +2090,7 @@ public partial class formulaClac{
             arrRptData[13, 31];
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行13列3 =( 行13列24 + 行13列25 + 行13列26 + 行13列27 + 行13列28 + 行13列29 + 行13列30 + 行13列31 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行13列3 =( 行13列24 + 行13列25 + 行13列26 + 行13列27 + 行13列28 + 行13列29 + 行13列30 + 行13列31 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行14列3 =( 行14列24 + 行14列25 + 行14列26 + 行14列27 + 行14列28 + 行14列29 + 行14列30 + 行14列31 )】
         di = arrRptData[14, 3];
@@ -2104,7 +2104,7 @@ public partial class formulaClac{
             arrRptData[14, 31];
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行14列3 =( 行14列24 + 行14列25 + 行14列26 + 行14列27 + 行14列28 + 行14列29 + 行14列30 + 行14列31 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行14列3 =( 行14列24 + 行14列25 + 行14列26 + 行14列27 + 行14列28 + 行14列29 + 行14列30 + 行14列31 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行15列3 =( 行15列24 + 行15列25 + 行15列26 + 行15列27 + 行15列28 + 行15列29 + 行15列30 + 行15列31 )】
         di = arrRptData[15, 3];
@@ -2118,7 +2118,7 @@ public partial class formulaClac{
             arrRptData[15, 31];
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行15列3 =( 行15列24 + 行15列25 + 行15列26 + 行15列27 + 行15列28 + 行15列29 + 行15列30 + 行15列31 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行15列3 =( 行15列24 + 行15列25 + 行15列26 + 行15列27 + 行15列28 + 行15列29 + 行15列30 + 行15列31 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行16列3 =( 行16列24 + 行16列25 + 行16列26 + 行16列27 + 行16列28 + 行16列29 + 行16列30 + 行16列31 )】
         di = arrRptData[16, 3];
@@ -2132,7 +2132,7 @@ public partial class formulaClac{
             arrRptData[16, 31];
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行16列3 =( 行16列24 + 行16列25 + 行16列26 + 行16列27 + 行16列28 + 行16列29 + 行16列30 + 行16列31 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行16列3 =( 行16列24 + 行16列25 + 行16列26 + 行16列27 + 行16列28 + 行16列29 + 行16列30 + 行16列31 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行17列3 =( 行17列24 + 行17列25 + 行17列26 + 行17列27 + 行17列28 + 行17列29 + 行17列30 + 行17列31 )】
         di = arrRptData[17, 3];
@@ -2146,7 +2146,7 @@ public partial class formulaClac{
             arrRptData[17, 31];
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行17列3 =( 行17列24 + 行17列25 + 行17列26 + 行17列27 + 行17列28 + 行17列29 + 行17列30 + 行17列31 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行17列3 =( 行17列24 + 行17列25 + 行17列26 + 行17列27 + 行17列28 + 行17列29 + 行17列30 + 行17列31 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行18列3 =( 行18列24 + 行18列25 + 行18列26 + 行18列27 + 行18列28 + 行18列29 + 行18列30 + 行18列31 )】
         di = arrRptData[18, 3];
@@ -2160,7 +2160,7 @@ public partial class formulaClac{
             arrRptData[18, 31];
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行18列3 =( 行18列24 + 行18列25 + 行18列26 + 行18列27 + 行18列28 + 行18列29 + 行18列30 + 行18列31 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行18列3 =( 行18列24 + 行18列25 + 行18列26 + 行18列27 + 行18列28 + 行18列29 + 行18列30 + 行18列31 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行19列3 =( 行19列24 + 行19列25 + 行19列26 + 行19列27 + 行19列28 + 行19列29 + 行19列30 + 行19列31 )】
         di = arrRptData[19, 3];
@@ -2174,7 +2174,7 @@ public partial class formulaClac{
             arrRptData[19, 31];
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行19列3 =( 行19列24 + 行19列25 + 行19列26 + 行19列27 + 行19列28 + 行19列29 + 行19列30 + 行19列31 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行19列3 =( 行19列24 + 行19列25 + 行19列26 + 行19列27 + 行19列28 + 行19列29 + 行19列30 + 行19列31 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行20列3 =( 行20列24 + 行20列25 + 行20列26 + 行20列27 + 行20列28 + 行20列29 + 行20列30 + 行20列31 )】
         di = arrRptData[20, 3];
@@ -2188,7 +2188,7 @@ public partial class formulaClac{
             arrRptData[20, 31];
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行20列3 =( 行20列24 + 行20列25 + 行20列26 + 行20列27 + 行20列28 + 行20列29 + 行20列30 + 行20列31 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行20列3 =( 行20列24 + 行20列25 + 行20列26 + 行20列27 + 行20列28 + 行20列29 + 行20列30 + 行20列31 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行21列3 =( 行21列24 + 行21列25 + 行21列26 + 行21列27 + 行21列28 + 行21列29 + 行21列30 + 行21列31 )】
         di = arrRptData[21, 3];
@@ -2202,7 +2202,7 @@ public partial class formulaClac{
             arrRptData[21, 31];
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行21列3 =( 行21列24 + 行21列25 + 行21列26 + 行21列27 + 行21列28 + 行21列29 + 行21列30 + 行21列31 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行21列3 =( 行21列24 + 行21列25 + 行21列26 + 行21列27 + 行21列28 + 行21列29 + 行21列30 + 行21列31 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行22列3 =( 行22列24 + 行22列25 + 行22列26 + 行22列27 + 行22列28 + 行22列29 + 行22列30 + 行22列31 )】
         di = arrRptData[22, 3];
@@ -2216,7 +2216,7 @@ public partial class formulaClac{
             arrRptData[22, 31];
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行22列3 =( 行22列24 + 行22列25 + 行22列26 + 行22列27 + 行22列28 + 行22列29 + 行22列30 + 行22列31 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行22列3 =( 行22列24 + 行22列25 + 行22列26 + 行22列27 + 行22列28 + 行22列29 + 行22列30 + 行22列31 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
         //【行23列3 =( 行23列24 + 行23列25 + 行23列26 + 行23列27 + 行23列28 + 行23列29 + 行23列30 + 行23列31 )】
         di = arrRptData[23, 3];
@@ -2230,7 +2230,7 @@ public partial class formulaClac{
             arrRptData[23, 31];
         if (di != dj)
         {
-            strErrReslt = strErrReslt + " 行23列3 =( 行23列24 + 行23列25 + 行23列26 + 行23列27 + 行23列28 + 行23列29 + 行23列30 + 行23列31 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行23列3 =( 行23列24 + 行23列25 + 行23列26 + 行23列27 + 行23列28 + 行23列29 + 行23列30 + 行23列31 )(" + di.ToString() + "==" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行7列16 >= 行7列20】 
@@ -2243,7 +2243,7 @@ public partial class formulaClac{
         {
             // Values print in the required order, so "(4>=6)" means column 16 held 4 and column 20
             // held 6.
-            strErrReslt = strErrReslt + " 行7列16 >= 行7列20 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行7列16 >= 行7列20 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行8列16 >= 行8列20】 
@@ -2251,7 +2251,7 @@ public partial class formulaClac{
         dj = arrRptData[8, 20];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行8列16 >= 行8列20 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行8列16 >= 行8列20 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行9列16 >= 行9列20】 
@@ -2259,7 +2259,7 @@ public partial class formulaClac{
         dj = arrRptData[9, 20];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行9列16 >= 行9列20 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行9列16 >= 行9列20 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行10列16 >= 行10列20】 
@@ -2267,7 +2267,7 @@ public partial class formulaClac{
         dj = arrRptData[10, 20];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行10列16 >= 行10列20 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行10列16 >= 行10列20 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行11列16 >= 行11列20】 
@@ -2275,7 +2275,7 @@ public partial class formulaClac{
         dj = arrRptData[11, 20];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行11列16 >= 行11列20 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行11列16 >= 行11列20 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行12列16 >= 行12列20】 
@@ -2283,7 +2283,7 @@ public partial class formulaClac{
         dj = arrRptData[12, 20];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行12列16 >= 行12列20 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行12列16 >= 行12列20 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行13列16 >= 行13列20】 
@@ -2291,7 +2291,7 @@ public partial class formulaClac{
         dj = arrRptData[13, 20];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行13列16 >= 行13列20 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行13列16 >= 行13列20 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行14列16 >= 行14列20】 
@@ -2299,7 +2299,7 @@ public partial class formulaClac{
         dj = arrRptData[14, 20];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行14列16 >= 行14列20 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行14列16 >= 行14列20 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行15列16 >= 行15列20】 
@@ -2307,7 +2307,7 @@ public partial class formulaClac{
         dj = arrRptData[15, 20];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行15列16 >= 行15列20 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行15列16 >= 行15列20 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行16列16 >= 行16列20】 
@@ -2315,7 +2315,7 @@ public partial class formulaClac{
         dj = arrRptData[16, 20];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行16列16 >= 行16列20 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行16列16 >= 行16列20 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行17列16 >= 行17列20】 
@@ -2323,7 +2323,7 @@ public partial class formulaClac{
         dj = arrRptData[17, 20];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行17列16 >= 行17列20 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行17列16 >= 行17列20 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行18列16 >= 行18列20】 
@@ -2331,7 +2331,7 @@ public partial class formulaClac{
         dj = arrRptData[18, 20];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行18列16 >= 行18列20 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行18列16 >= 行18列20 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行19列16 >= 行19列20】 
@@ -2339,7 +2339,7 @@ public partial class formulaClac{
         dj = arrRptData[19, 20];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行19列16 >= 行19列20 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行19列16 >= 行19列20 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
 
@@ -2348,7 +2348,7 @@ public partial class formulaClac{
         dj = arrRptData[20, 20];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行20列16 >= 行20列20 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行20列16 >= 行20列20 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【行21列16 >= 行21列20】 
@@ -2356,7 +2356,7 @@ public partial class formulaClac{
         dj = arrRptData[21, 20];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行21列16 >= 行21列20 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行21列16 >= 行21列20 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
 
@@ -2365,7 +2365,7 @@ public partial class formulaClac{
         dj = arrRptData[22, 20];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行22列16 >= 行22列20 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行22列16 >= 行22列20 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
 
@@ -2374,7 +2374,7 @@ public partial class formulaClac{
         dj = arrRptData[23, 20];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + " 行23列16 >= 行23列20 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + " 行23列16 >= 行23列20 (" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【( 行7列16 + 行7列17 )>=( 行7列20 + 行7列21 )】  
@@ -2388,7 +2388,7 @@ public partial class formulaClac{
             // Lines from the pair and triple rules start with "(" and have no leading space,
             // unlike the single-cell rules. Anything that reads these lines back cannot rely on a
             // fixed first character.
-            strErrReslt = strErrReslt + "( 行7列16 + 行7列17 )>=( 行7列20 + 行7列21 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + "( 行7列16 + 行7列17 )>=( 行7列20 + 行7列21 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【( 行8列16 + 行8列17 )>=( 行8列20 + 行8列21 )】  
@@ -2398,7 +2398,7 @@ public partial class formulaClac{
         // changing.
         if (di < dj)
         {
-            strErrReslt = strErrReslt + "( 行8列16 + 行8列17 )>=( 行8列20 + 行8列21 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + "( 行8列16 + 行8列17 )>=( 行8列20 + 行8列21 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【( 行9列16 + 行9列17 )>=( 行9列20 + 行9列21 )】  
@@ -2406,7 +2406,7 @@ public partial class formulaClac{
         dj = arrRptData[9, 20] + arrRptData[9, 21];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + "( 行9列16 + 行9列17 )>=( 行9列20 + 行9列21 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + "( 行9列16 + 行9列17 )>=( 行9列20 + 行9列21 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【( 行10列16 + 行10列17 )>=( 行10列20 + 行10列21 )】  
@@ -2414,7 +2414,7 @@ public partial class formulaClac{
         dj = arrRptData[10, 20] + arrRptData[10, 21];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + "( 行10列16 + 行10列17 )>=( 行10列20 + 行10列21 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + "( 行10列16 + 行10列17 )>=( 行10列20 + 行10列21 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【( 行11列16 + 行11列17 )>=( 行11列20 + 行11列21 )】  
@@ -2422,7 +2422,7 @@ public partial class formulaClac{
         dj = arrRptData[11, 20] + arrRptData[11, 21];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + "( 行11列16 + 行11列17 )>=( 行11列20 + 行11列21 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + "( 行11列16 + 行11列17 )>=( 行11列20 + 行11列21 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【( 行12列16 + 行12列17 )>=( 行12列20 + 行12列21 )】  
@@ -2430,7 +2430,7 @@ public partial class formulaClac{
         dj = arrRptData[12, 20] + arrRptData[12, 21];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + "( 行12列16 + 行12列17 )>=( 行12列20 + 行12列21 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + "( 行12列16 + 行12列17 )>=( 行12列20 + 行12列21 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【( 行13列16 + 行13列17 )>=( 行13列20 + 行13列21 )】  
@@ -2438,7 +2438,7 @@ public partial class formulaClac{
         dj = arrRptData[13, 20] + arrRptData[13, 21];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + "( 行13列16 + 行13列17 )>=( 行13列20 + 行13列21 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + "( 行13列16 + 行13列17 )>=( 行13列20 + 行13列21 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【( 行14列16 + 行14列17 )>=( 行14列20 + 行14列21 )】  
@@ -2446,7 +2446,7 @@ public partial class formulaClac{
         dj = arrRptData[14, 20] + arrRptData[14, 21];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + "( 行14列16 + 行14列17 )>=( 行14列20 + 行14列21 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + "( 行14列16 + 行14列17 )>=( 行14列20 + 行14列21 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【( 行15列16 + 行15列17 )>=( 行15列20 + 行15列21 )】  
@@ -2454,7 +2454,7 @@ public partial class formulaClac{
         dj = arrRptData[15, 20] + arrRptData[15, 21];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + "( 行15列16 + 行15列17 )>=( 行15列20 + 行15列21 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + "( 行15列16 + 行15列17 )>=( 行15列20 + 行15列21 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
 
@@ -2463,7 +2463,7 @@ public partial class formulaClac{
         dj = arrRptData[16, 20] + arrRptData[16, 21];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + "( 行16列16 + 行16列17 )>=( 行16列20 + 行16列21 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + "( 行16列16 + 行16列17 )>=( 行16列20 + 行16列21 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【( 行17列16 + 行17列17 )>=( 行17列20 + 行17列21 )】  
@@ -2471,7 +2471,7 @@ public partial class formulaClac{
         dj = arrRptData[17, 20] + arrRptData[17, 21];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + "( 行17列16 + 行17列17 )>=( 行17列20 + 行17列21 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + "( 行17列16 + 行17列17 )>=( 行17列20 + 行17列21 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
         //【( 行18列16 + 行18列17 )>=( 行18列20 + 行18列21 )】  
@@ -2479,7 +2479,7 @@ public partial class formulaClac{
         dj = arrRptData[18, 20] + arrRptData[18, 21];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + "( 行18列16 + 行18列17 )>=( 行18列20 + 行18列21 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + "( 行18列16 + 行18列17 )>=( 行18列20 + 行18列21 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
 
@@ -2488,7 +2488,7 @@ public partial class formulaClac{
         dj = arrRptData[19, 20] + arrRptData[19, 21];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + "( 行19列16 + 行19列17 )>=( 行19列20 + 行19列21 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + "( 行19列16 + 行19列17 )>=( 行19列20 + 行19列21 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
 
@@ -2497,7 +2497,7 @@ public partial class formulaClac{
         dj = arrRptData[20, 20] + arrRptData[20, 21];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + "( 行20列16 + 行20列17 )>=( 行20列20 + 行20列21 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + "( 行20列16 + 行20列17 )>=( 行20列20 + 行20列21 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
 
@@ -2506,7 +2506,7 @@ public partial class formulaClac{
         dj = arrRptData[21, 20] + arrRptData[21, 21];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + "( 行21列16 + 行21列17 )>=( 行21列20 + 行21列21 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + "( 行21列16 + 行21列17 )>=( 行21列20 + 行21列21 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
 
@@ -2515,7 +2515,7 @@ public partial class formulaClac{
         dj = arrRptData[22, 20] + arrRptData[22, 21];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + "( 行22列16 + 行22列17 )>=( 行22列20 + 行22列21 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + "( 行22列16 + 行22列17 )>=( 行22列20 + 行22列21 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
 
 
@@ -2524,7 +2524,7 @@ public partial class formulaClac{
         dj = arrRptData[23, 20] + arrRptData[23, 21];
         if (di < dj)
         {
-            strErrReslt = strErrReslt + "( 行23列16 + 行23列17 )>=( 行23列20 + 行23列21 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+            strErrResult = strErrResult + "( 行23列16 + 行23列17 )>=( 行23列20 + 行23列21 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
         }
         
         //【( 行7列16 + 行7列17 + 行7列18 )>=( 行7列20 + 行7列21 + 行7列22 )】  
@@ -2538,7 +2538,7 @@ public partial class formulaClac{
             // Same strict-less-than test as above: equal three-column running sums pass.
             if (di < dj)
             {
-                strErrReslt = strErrReslt + "( 行7列16 + 行7列17 + 行7列18 )>=( 行7列20 + 行7列21 + 行7列22 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+                strErrResult = strErrResult + "( 行7列16 + 行7列17 + 行7列18 )>=( 行7列20 + 行7列21 + 行7列22 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
             }
             
         //【( 行8列16 + 行8列17 + 行8列18 )>=( 行8列20 + 行8列21 + 行8列22 )】  
@@ -2547,7 +2547,7 @@ public partial class formulaClac{
             dj = arrRptData[8, 20] + arrRptData[8, 21] + arrRptData[8, 22];
             if (di < dj)
             {
-                strErrReslt = strErrReslt + "( 行8列16 + 行8列17 + 行8列18 )>=( 行8列20 + 行8列21 + 行8列22 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+                strErrResult = strErrResult + "( 行8列16 + 行8列17 + 行8列18 )>=( 行8列20 + 行8列21 + 行8列22 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
             }
             
         //【( 行9列16 + 行9列17 + 行9列18 )>=( 行9列20 + 行9列21 + 行9列22 )】  
@@ -2555,7 +2555,7 @@ public partial class formulaClac{
             dj = arrRptData[9, 20] + arrRptData[9, 21] + arrRptData[9, 22];
             if (di < dj)
             {
-                strErrReslt = strErrReslt + "( 行9列16 + 行9列17 + 行9列18 )>=( 行9列20 + 行9列21 + 行9列22 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+                strErrResult = strErrResult + "( 行9列16 + 行9列17 + 行9列18 )>=( 行9列20 + 行9列21 + 行9列22 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
             }
             
         //【( 行10列16 + 行10列17 + 行10列18 )>=( 行10列20 + 行10列21 + 行10列22 )】  
@@ -2563,7 +2563,7 @@ public partial class formulaClac{
             dj = arrRptData[10, 20] + arrRptData[10, 21] + arrRptData[10, 22];
             if (di < dj)
             {
-                strErrReslt = strErrReslt + "( 行10列16 + 行10列17 + 行10列18 )>=( 行10列20 + 行10列21 + 行10列22 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+                strErrResult = strErrResult + "( 行10列16 + 行10列17 + 行10列18 )>=( 行10列20 + 行10列21 + 行10列22 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
             }
             
         //【( 行11列16 + 行11列17 + 行11列18 )>=( 行11列20 + 行11列21 + 行11列22 )】  
@@ -2571,7 +2571,7 @@ public partial class formulaClac{
             dj = arrRptData[11, 20] + arrRptData[11, 21] + arrRptData[11, 22];
             if (di < dj)
             {
-                strErrReslt = strErrReslt + "( 行11列16 + 行11列17 + 行11列18 )>=( 行11列20 + 行11列21 + 行11列22 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+                strErrResult = strErrResult + "( 行11列16 + 行11列17 + 行11列18 )>=( 行11列20 + 行11列21 + 行11列22 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
             }
 
             //【( 行12列16 + 行12列17 + 行12列18 )>=( 行12列20 + 行12列21 + 行12列22 )】  
@@ -2579,7 +2579,7 @@ public partial class formulaClac{
             dj = arrRptData[12, 20] + arrRptData[12, 21] + arrRptData[12, 22];
             if (di < dj)
             {
-                strErrReslt = strErrReslt + "( 行12列16 + 行12列17 + 行12列18 )>=( 行12列20 + 行12列21 + 行12列22 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+                strErrResult = strErrResult + "( 行12列16 + 行12列17 + 行12列18 )>=( 行12列20 + 行12列21 + 行12列22 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
             }
 
             //【( 行13列16 + 行13列17 + 行13列18 )>=( 行13列20 + 行13列21 + 行13列22 )】  
@@ -2587,7 +2587,7 @@ public partial class formulaClac{
             dj = arrRptData[13, 20] + arrRptData[13, 21] + arrRptData[13, 22];
             if (di < dj)
             {
-                strErrReslt = strErrReslt + "( 行13列16 + 行13列17 + 行13列18 )>=( 行13列20 + 行13列21 + 行13列22 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+                strErrResult = strErrResult + "( 行13列16 + 行13列17 + 行13列18 )>=( 行13列20 + 行13列21 + 行13列22 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
             }
 
             //【( 行14列16 + 行14列17 + 行14列18 )>=( 行14列20 + 行14列21 + 行14列22 )】  
@@ -2595,7 +2595,7 @@ public partial class formulaClac{
             dj = arrRptData[14, 20] + arrRptData[14, 21] + arrRptData[14, 22];
             if (di < dj)
             {
-                strErrReslt = strErrReslt + "( 行14列16 + 行14列17 + 行14列18 )>=( 行14列20 + 行14列21 + 行14列22 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+                strErrResult = strErrResult + "( 行14列16 + 行14列17 + 行14列18 )>=( 行14列20 + 行14列21 + 行14列22 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
             }
 
             //【( 行15列16 + 行15列17 + 行15列18 )>=( 行15列20 + 行15列21 + 行15列22 )】  
@@ -2603,7 +2603,7 @@ public partial class formulaClac{
             dj = arrRptData[15, 20] + arrRptData[15, 21] + arrRptData[15, 22];
             if (di < dj)
             {
-                strErrReslt = strErrReslt + "( 行15列16 + 行15列17 + 行15列18 )>=( 行15列20 + 行15列21 + 行15列22 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+                strErrResult = strErrResult + "( 行15列16 + 行15列17 + 行15列18 )>=( 行15列20 + 行15列21 + 行15列22 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
             }
 
 
@@ -2612,7 +2612,7 @@ public partial class formulaClac{
             dj = arrRptData[16, 20] + arrRptData[16, 21] + arrRptData[16, 22];
             if (di < dj)
             {
-                strErrReslt = strErrReslt + "( 行16列16 + 行16列17 + 行16列18 )>=( 行16列20 + 行16列21 + 行16列22 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+                strErrResult = strErrResult + "( 行16列16 + 行16列17 + 行16列18 )>=( 行16列20 + 行16列21 + 行16列22 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
             }
 
             //【( 行17列16 + 行17列17 + 行17列18 )>=( 行17列20 + 行17列21 + 行17列22 )】  
@@ -2620,7 +2620,7 @@ public partial class formulaClac{
             dj = arrRptData[17, 20] + arrRptData[17, 21] + arrRptData[17, 22];
             if (di < dj)
             {
-                strErrReslt = strErrReslt + "( 行17列16 + 行17列17 + 行17列18 )>=( 行17列20 + 行17列21 + 行17列22 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+                strErrResult = strErrResult + "( 行17列16 + 行17列17 + 行17列18 )>=( 行17列20 + 行17列21 + 行17列22 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
             }
 
             //【( 行18列16 + 行18列17 + 行18列18 )>=( 行18列20 + 行18列21 + 行18列22 )】  
@@ -2628,7 +2628,7 @@ public partial class formulaClac{
             dj = arrRptData[18, 20] + arrRptData[18, 21] + arrRptData[18, 22];
             if (di < dj)
             {
-                strErrReslt = strErrReslt + "( 行18列16 + 行18列17 + 行18列18 )>=( 行18列20 + 行18列21 + 行18列22 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+                strErrResult = strErrResult + "( 行18列16 + 行18列17 + 行18列18 )>=( 行18列20 + 行18列21 + 行18列22 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
             }
 
 
@@ -2637,7 +2637,7 @@ public partial class formulaClac{
             dj = arrRptData[19, 20] + arrRptData[19, 21] + arrRptData[19, 22];
             if (di < dj)
             {
-                strErrReslt = strErrReslt + "( 行19列16 + 行19列17 + 行19列18 )>=( 行19列20 + 行19列21 + 行19列22 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+                strErrResult = strErrResult + "( 行19列16 + 行19列17 + 行19列18 )>=( 行19列20 + 行19列21 + 行19列22 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
             }
 
 
@@ -2646,7 +2646,7 @@ public partial class formulaClac{
             dj = arrRptData[20, 20] + arrRptData[20, 21] + arrRptData[20, 22];
             if (di < dj)
             {
-                strErrReslt = strErrReslt + "( 行20列16 + 行20列17 + 行20列18 )>=( 行20列20 + 行20列21 + 行20列22 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+                strErrResult = strErrResult + "( 行20列16 + 行20列17 + 行20列18 )>=( 行20列20 + 行20列21 + 行20列22 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
             }
 
 
@@ -2655,7 +2655,7 @@ public partial class formulaClac{
             dj = arrRptData[21, 20] + arrRptData[21, 21] + arrRptData[21, 22];
             if (di < dj)
             {
-                strErrReslt = strErrReslt + "( 行21列16 + 行21列17 + 行21列18 )>=( 行21列20 + 行21列21 + 行21列22 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+                strErrResult = strErrResult + "( 行21列16 + 行21列17 + 行21列18 )>=( 行21列20 + 行21列21 + 行21列22 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
             }
 
 
@@ -2664,7 +2664,7 @@ public partial class formulaClac{
             dj = arrRptData[22, 20] + arrRptData[22, 21] + arrRptData[22, 22];
             if (di < dj)
             {
-                strErrReslt = strErrReslt + "( 行22列16 + 行22列17 + 行22列18 )>=( 行22列20 + 行22列21 + 行22列22 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+                strErrResult = strErrResult + "( 行22列16 + 行22列17 + 行22列18 )>=( 行22列20 + 行22列21 + 行22列22 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
             }
 
 
@@ -2673,7 +2673,7 @@ public partial class formulaClac{
             dj = arrRptData[23, 20] + arrRptData[23, 21] + arrRptData[23, 22];
             if (di < dj)
             {
-                strErrReslt = strErrReslt + "( 行23列16 + 行23列17 + 行23列18 )>=( 行23列20 + 行23列21 + 行23列22 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+                strErrResult = strErrResult + "( 行23列16 + 行23列17 + 行23列18 )>=( 行23列20 + 行23列21 + 行23列22 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
             }
         //【行11列7 >=( 行11列9 + 行11列10 )】
             di = arrRptData[11, 7];
@@ -2686,7 +2686,7 @@ public partial class formulaClac{
             {
                 // The right-hand value printed is the subset sum, not one cell. "(5>=7)" means
                 // column 7 held 5 and columns 9 and 10 together held 7.
-                strErrReslt = strErrReslt + " 行11列7 >=( 行11列9 + 行11列10 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+                strErrResult = strErrResult + " 行11列7 >=( 行11列9 + 行11列10 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
             }
 
             //【行12列7 >=( 行12列9 + 行12列10 + 行12列11 + 行12列12 + 行12列13 )】
@@ -2696,7 +2696,7 @@ public partial class formulaClac{
             dj = arrRptData[12, 9] + arrRptData[12, 10] + arrRptData[12, 11] + arrRptData[12, 12] + arrRptData[12, 13];
             if (di < dj)
             {
-                strErrReslt = strErrReslt + " 行12列7 >=( 行12列9 + 行12列10 + 行12列11 + 行12列12 + 行12列13 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+                strErrResult = strErrResult + " 行12列7 >=( 行12列9 + 行12列10 + 行12列11 + 行12列12 + 行12列13 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
             }
             //【行13列7 >=( 行13列9 + 行13列10 + 行13列11 )】
             di = arrRptData[13, 7];
@@ -2705,7 +2705,7 @@ public partial class formulaClac{
             dj = arrRptData[13, 9] + arrRptData[13, 10] + arrRptData[13, 11];
             if (di < dj)
             {
-                strErrReslt = strErrReslt + " 行13列7 >=( 行13列9 + 行13列10 + 行13列11 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+                strErrResult = strErrResult + " 行13列7 >=( 行13列9 + 行13列10 + 行13列11 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
             }
             //【行14列7 >=( 行14列9 + 行14列10 + 行14列11 + 行14列12 + 行14列13 )】
             di = arrRptData[14, 7];
@@ -2713,7 +2713,7 @@ public partial class formulaClac{
             dj = arrRptData[14, 9] + arrRptData[14, 10] + arrRptData[14, 11] + arrRptData[14, 12] + arrRptData[14, 13];
             if (di < dj)
             {
-                strErrReslt = strErrReslt + " 行14列7 >=( 行14列9 + 行14列10 + 行14列11 + 行14列12 + 行14列13 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+                strErrResult = strErrResult + " 行14列7 >=( 行14列9 + 行14列10 + 行14列11 + 行14列12 + 行14列13 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
             }
             //【行15列7 >=( 行15列9 + 行15列10 )】
             di = arrRptData[15, 7];
@@ -2721,7 +2721,7 @@ public partial class formulaClac{
             dj = arrRptData[15, 9] + arrRptData[15, 10];
             if (di < dj)
             {
-                strErrReslt = strErrReslt + " 行15列7 >=( 行15列9 + 行15列10 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+                strErrResult = strErrResult + " 行15列7 >=( 行15列9 + 行15列10 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
             }
             //【行16列7 >=( 行16列9 + 行16列10 + 行16列11 + 行16列12 )】
             di = arrRptData[16, 7];
@@ -2729,7 +2729,7 @@ public partial class formulaClac{
             dj = arrRptData[16, 9] + arrRptData[16, 10] + arrRptData[16, 11] + arrRptData[16, 12];
             if (di < dj)
             {
-                strErrReslt = strErrReslt + " 行16列7 >=( 行16列9 + 行16列10 + 行16列11 + 行16列12 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+                strErrResult = strErrResult + " 行16列7 >=( 行16列9 + 行16列10 + 行16列11 + 行16列12 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
             }
             //【行17列7 >=( 行17列9 + 行17列10 + 行17列11 )】
             di = arrRptData[17, 7];
@@ -2737,7 +2737,7 @@ public partial class formulaClac{
             dj = arrRptData[17, 9] + arrRptData[17, 10] + arrRptData[17, 11];
             if (di < dj)
             {
-                strErrReslt = strErrReslt + " 行17列7 >=( 行17列9 + 行17列10 + 行17列11 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+                strErrResult = strErrResult + " 行17列7 >=( 行17列9 + 行17列10 + 行17列11 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
             }
             //【行18列7 >=( 行18列9 + 行18列10 + 行18列11 + 行18列12 )】
             di = arrRptData[18, 7];
@@ -2745,7 +2745,7 @@ public partial class formulaClac{
             dj = arrRptData[18, 9] + arrRptData[18, 10] + arrRptData[18, 11] + arrRptData[18, 12];
             if (di < dj)
             {
-                strErrReslt = strErrReslt + " 行18列7 >=( 行18列9 + 行18列10 + 行18列11 + 行18列12 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+                strErrResult = strErrResult + " 行18列7 >=( 行18列9 + 行18列10 + 行18列11 + 行18列12 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
             }
             //【行19列7 >=( 行19列9 + 行19列10 )】
             di = arrRptData[19, 7];
@@ -2753,7 +2753,7 @@ public partial class formulaClac{
             dj = arrRptData[19, 9] + arrRptData[19, 10];
             if (di < dj)
             {
-                strErrReslt = strErrReslt + " 行19列7 >=( 行19列9 + 行19列10 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+                strErrResult = strErrResult + " 行19列7 >=( 行19列9 + 行19列10 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
             }
             //【行20列7 >=( 行20列9 + 行20列10 + 行20列11 )】
             di = arrRptData[20, 7];
@@ -2761,7 +2761,7 @@ public partial class formulaClac{
             dj = arrRptData[20, 9] + arrRptData[20, 10] + arrRptData[20, 11];
             if (di < dj)
             {
-                strErrReslt = strErrReslt + " 行20列7 >=( 行20列9 + 行20列10 + 行20列11 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+                strErrResult = strErrResult + " 行20列7 >=( 行20列9 + 行20列10 + 行20列11 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
             }
             //【行21列7 >=( 行21列9 + 行21列10 + 行21列11 )】
             di = arrRptData[21, 7];
@@ -2769,7 +2769,7 @@ public partial class formulaClac{
             dj = arrRptData[21, 9] + arrRptData[21, 10] + arrRptData[21, 11];
             if (di < dj)
             {
-                strErrReslt = strErrReslt + " 行21列7 >=( 行21列9 + 行21列10 + 行21列11 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+                strErrResult = strErrResult + " 行21列7 >=( 行21列9 + 行21列10 + 行21列11 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
             }
             //【行22列7 >=( 行22列9 + 行22列10 + 行22列11 )】
             di = arrRptData[22, 7];
@@ -2778,12 +2778,12 @@ public partial class formulaClac{
             dj = arrRptData[22, 9] + arrRptData[22, 10] + arrRptData[22, 11];
             if (di < dj)
             {
-                strErrReslt = strErrReslt + " 行22列7 >=( 行22列9 + 行22列10 + 行22列11 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
+                strErrResult = strErrResult + " 行22列7 >=( 行22列9 + 行22列10 + 行22列11 )(" + di.ToString() + ">=" + dj.ToString() + ")" + '\r' + '\n';
             }
             // The result is never null. It is string.Empty only when all 245 rules hold. Every
             // failure line, the last one included, ends in CR LF, so splitting the result on CR LF
             // leaves a trailing empty entry.
-            return strErrReslt;
+            return strErrResult;
     }
 
 }

@@ -8,8 +8,8 @@ public partial class formulaClac{
 	public string ComputeNExcel2145()
 	{
 		// Empty text means no export formula for this report.
-		string strForumulatReturn = "";
+		string strFormulaReturn = "";
 		
-		return strForumulatReturn;	
+		return strFormulaReturn;	
 	}
 }

@@ -11,7 +11,7 @@ public partial class formulaClac
 
     public string ComputeNExcel2273()
     {
-        string xlsFomula = "";
-        return xlsFomula;
+        string xlsFormula = "";
+        return xlsFormula;
     }
 }

@@ -49,8 +49,8 @@ public partial class formulaClac
     /// </summary>
     public string ComputeNExcel2253()
     {
-        string strExcelFmula = "";
+        string strExcelFormula = "";
 
-        return strExcelFmula;
+        return strExcelFormula;
     }
 }
