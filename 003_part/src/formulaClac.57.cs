@@ -7,18 +7,18 @@ public partial class formulaClac
     {
         string result = string.Empty;
 
-        decimal d13410a=0;//表格34坐标:7,8数值 
-        decimal d2725;//表格 2坐标:7,9以下类似
+        decimal left=0;//表格34坐标:7,8数值 
+        decimal right;//表格 2坐标:7,9以下类似
 
         // Throws KeyNotFoundException if table "34" is missing, or IndexOutOfRangeException if the
         // array is too small.
-        d13410a = dicRptData["34"][7, 8];
-        d2725 = dicRptData["2"][7, 9];
-        if (d13410a != d2725)
+        left = dicRptData["34"][7, 8];
+        right = dicRptData["2"][7, 9];
+        if (left != right)
         {
             // An empty result means the two cells match; each mismatch adds one line ending in
             // CRLF, showing both values.
-            result = result + " 表34行7列8 = 表2行7列9 (" + d13410a + "==" + d2725 + ")" + "\r\n";
+            result = result + " 表34行7列8 = 表2行7列9 (" + left + "==" + right + ")" + "\r\n";
         }
 
         return result;
@@ -35,10 +35,10 @@ public partial class formulaClac
     //计算2 无
     public string ComputeNExcel2254()
     {
-        string strVBA;
+        string result;
 
-        strVBA = "";
+        result = "";
 
-        return strVBA;
+        return result;
     }
 }
