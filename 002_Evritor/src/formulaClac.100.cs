@@ -237,7 +237,7 @@ public partial class formulaClac
 		/// </summary>
 		public string ComputeNExcel2076()
 		{
-				string strRegulate = "";
-				return strRegulate;
+				string result = "";
+				return result;
 		}
 }

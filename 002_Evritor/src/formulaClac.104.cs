@@ -193,8 +193,8 @@ public partial class formulaClac
     /// </summary>
     public string ComputeNExcel2082()
     {
-        string strColumn = string.Empty;
+        string result = string.Empty;
 
-        return strColumn;
+        return result;
     }
 }

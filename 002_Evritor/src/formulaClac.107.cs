@@ -142,7 +142,7 @@ public partial class formulaClac
   /// </summary>
   public string ComputeNExcel2084()
   {
-    string strPL = "";
-    return strPL;
+    string result = "";
+    return result;
   }
 }

@@ -13,8 +13,8 @@ public partial class formulaClac
     public string ComputeNExcel2085()
     {
         // Spreadsheet form of this formula is always empty.
-        string strTeX = "";
+        string result = "";
 
-        return strTeX;
+        return result;
     }
 }

@@ -698,8 +698,8 @@ public partial class formulaClac {
     /// Always returns an empty string.
     /// </summary>
     public string ComputeNExcel2093() {
-        string strJs="";
+        string result="";
 
-        return strJs;
+        return result;
     }
 }

@@ -339,7 +339,7 @@ public partial class formulaClac
     /// </summary>
     public string ComputeNExcel2097()
     {
-        string vbNewline = "";
-        return vbNewline;
+        string result = "";
+        return result;
     }
 }

@@ -7,7 +7,7 @@ public partial class formulaClac
         /// </summary>
         public string ComputeNExcel2111()
         {
-            string sCALCU = "";
-            return sCALCU;
+            string result = "";
+            return result;
         }
 }

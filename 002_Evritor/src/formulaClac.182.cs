@@ -17,9 +17,9 @@ public partial class formulaClac
 
     public string ComputeNExcel2124()
     {
-        // An empty prefix means the export adds nothing before this line's data.
-        string strPrefixExcelDATA = "";
-        return strPrefixExcelDATA;
+        // Always empty: this line has no spreadsheet formula.
+        string result = "";
+        return result;
     } // End of ComputeNExcel2124
     #endregion N2124
 

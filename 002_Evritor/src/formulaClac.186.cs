@@ -12,7 +12,7 @@ public partial class formulaClac
 	/// Always returns an empty string for this item.
 	/// </summary>
 	public string ComputeNExcel2127(){
-		string STR_N50_SPR_SUPP_POL_FC_REC = "";
-		return STR_N50_SPR_SUPP_POL_FC_REC;
+		string result = "";
+		return result;
 	}
 }

@@ -59,7 +59,7 @@ public partial class formulaClac
     }
     public string ComputeNExcel2136()
     {
-        string strNameQ = "";
-        return strNameQ;
+        string result = "";
+        return result;
     }
 }

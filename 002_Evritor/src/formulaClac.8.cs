@@ -13,8 +13,8 @@ public partial class formulaClac
 
     public string ComputeNExcel2031()
     {
-        // Always empty; no export file is produced.
-        string soneFile = "";
-        return soneFile;
+        // Always empty; this line has no spreadsheet formula.
+        string result = "";
+        return result;
     }
 }

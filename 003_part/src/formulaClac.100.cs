@@ -4,11 +4,11 @@ public partial class formulaClac {
     /// </summary>
     public string ComputeNExcel2272() {
         // Declaration
-        string ParamsVar;
+        string result;
 
         // Init
-        ParamsVar = "";
+        result = "";
 
-        return ParamsVar;
+        return result;
     }
 }

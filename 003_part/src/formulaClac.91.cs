@@ -12,9 +12,9 @@ public decimal[,] ComputeN2269(decimal[,] arrRptData)
 }
     public string ComputeNExcel2269()
     {
-        // Always empty, so callers get no spreadsheet file name to open.
-        String strFileName = "";
+        // Always empty, so callers get no spreadsheet formula.
+        String result = "";
 
-        return strFileName;
+        return result;
     }
 }
