@@ -22,8 +22,8 @@ public partial class formulaClac
         decimal actValue = new decimal();
 
         // Keys are table numbers held as text, so "9" and 9 are not interchangeable.
-        expValue = (decimal)(dicRptData["9"][6, 3]);
-        actValue = (decimal)(dicRptData["2"][14, 28]);
+        expValue = dicRptData["9"][6, 3];
+        actValue = dicRptData["2"][14, 28];
         // Decimal equality compares value, not scale, so 5.0 and 5.00 match. There is no
         // tolerance, so 5.00 and 5.01 are reported.
         if (expValue != actValue)

@@ -18,8 +18,8 @@ public partial class formulaClac
         decimal dcmTo = new decimal(0);//计算值（表）
 
         #region 表31行7列26 =表2行7列19 + 表2行7列23
-        dcmFrom = (decimal)dicRptData["31"][7, 26];
-        dcmTo = (decimal)dicRptData["2"][7, 19] + (decimal)dicRptData["2"][7, 23];
+        dcmFrom = dicRptData["31"][7, 26];
+        dcmTo = dicRptData["2"][7, 19] + dicRptData["2"][7, 23];
         if (dcmFrom != dcmTo)
         {
             // Each failure line lists the table 31 value first and then the computed value, e.g. "
@@ -30,8 +30,8 @@ public partial class formulaClac
 
 
         #region 表31行7列30 =表2行7列12
-        dcmFrom = (decimal)dicRptData["31"][7, 30];
-        dcmTo = (decimal)dicRptData["2"][7, 12];
+        dcmFrom = dicRptData["31"][7, 30];
+        dcmTo = dicRptData["2"][7, 12];
         if (dcmFrom != dcmTo)
         {
             checkNRstr = checkNRstr + " 表31行7列30 = 表2行7列12 (" + dcmFrom.ToString() + "==" + dcmTo.ToString() + ")" + '\r' + '\n';
@@ -39,8 +39,8 @@ public partial class formulaClac
         #endregion
 
         #region 表31行7列31 =表2行7列13
-        dcmFrom = (decimal)dicRptData["31"][7, 31];
-        dcmTo = (decimal)dicRptData["2"][7, 13];
+        dcmFrom = dicRptData["31"][7, 31];
+        dcmTo = dicRptData["2"][7, 13];
         if (dcmFrom != dcmTo)
         {
             checkNRstr = checkNRstr + " 表31行7列31 = 表2行7列13 (" + dcmFrom.ToString() + "==" + dcmTo.ToString() + ")" + '\r' + '\n';
@@ -49,8 +49,8 @@ public partial class formulaClac
 
 
         #region 表31行7列32 <=表2行7列18
-        dcmFrom = (decimal)dicRptData["31"][7, 32];
-        dcmTo = (decimal)dicRptData["2"][7, 18];
+        dcmFrom = dicRptData["31"][7, 32];
+        dcmTo = dicRptData["2"][7, 18];
         // The "not more than" rules fail only when the table 31 value is strictly greater, so
         // equal values pass, e.g. 5 against 5 adds nothing.
         if (dcmFrom > dcmTo)
@@ -62,8 +62,8 @@ public partial class formulaClac
 
 
         #region 表31行7列33 <=表2行7列22
-        dcmFrom = (decimal)dicRptData["31"][7, 33];
-        dcmTo = (decimal)dicRptData["2"][7, 22];
+        dcmFrom = dicRptData["31"][7, 33];
+        dcmTo = dicRptData["2"][7, 22];
         if (dcmFrom > dcmTo)
         {
             checkNRstr = checkNRstr + " 表31行7列33 <= 表2行7列22 (" + dcmFrom.ToString() + "<=" + dcmTo.ToString() + ")" + '\r' + '\n';
@@ -72,9 +72,9 @@ public partial class formulaClac
 
 
         #region 表31行7列35 =表1行8列9
-        dcmFrom = (decimal)dicRptData["31"][7, 35];
+        dcmFrom = dicRptData["31"][7, 35];
         // Table 1 is read at row 8 while tables 31 and 2 are read at row 7.
-        dcmTo = (decimal)dicRptData["1"][8, 9];
+        dcmTo = dicRptData["1"][8, 9];
         if (dcmFrom != dcmTo)
         {
             checkNRstr = checkNRstr + " 表31行7列35 = 表1行8列9 (" + dcmFrom.ToString() + "==" + dcmTo.ToString() + ")" + '\r' + '\n';
@@ -83,8 +83,8 @@ public partial class formulaClac
 
 
         #region 表31行7列36 =表1行8列10
-        dcmFrom = (decimal)dicRptData["31"][7, 36];
-        dcmTo = (decimal)dicRptData["1"][8, 10];
+        dcmFrom = dicRptData["31"][7, 36];
+        dcmTo = dicRptData["1"][8, 10];
         if (dcmFrom != dcmTo)
         {
             checkNRstr = checkNRstr + " 表31行7列36 = 表1行8列10 (" + dcmFrom.ToString() + "==" + dcmTo.ToString() + ")" + '\r' + '\n';
