@@ -493,7 +493,7 @@ public partial class formulaClac
     /// </summary>
     public string ComputeNExcel2087()
     {
-        string cscode = @"";
-        return cscode;
+        string result = @"";
+        return result;
     }
 }

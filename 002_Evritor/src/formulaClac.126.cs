@@ -173,8 +173,8 @@ public partial class formulaClac
     /// </summary>
     public string ComputeNExcel2095()
     {
-        string act = "";
-        return act;
+        string result = "";
+        return result;
 
     }
 }

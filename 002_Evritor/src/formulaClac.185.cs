@@ -4,7 +4,7 @@ public partial class formulaClac{
     /// </summary>
     public string ComputeNExcel2125()
     {
-        string logtext = "";
-        return logtext;
+        string result = "";
+        return result;
     }
 }

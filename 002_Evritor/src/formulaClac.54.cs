@@ -6,7 +6,7 @@
     /// </summary>
     public string ComputeNExcel2060()
     {
-		string returnType = "";
-        return returnType;
+		string result = "";
+        return result;
     }
 }//fin clase

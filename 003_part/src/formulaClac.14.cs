@@ -23,9 +23,9 @@ public partial class formulaClac
     /// </summary>
     public string ComputeNExcel2234()
     {
-        String msgEx = "";
+        String result = "";
         
-        return msgEx;
+        return result;
     }
     /// <summary>
     /// Checks that, for each column 3 through 26, the cell in row 5 equals the sum of rows 6

@@ -10,8 +10,8 @@ public partial class formulaClac
     public string ComputeNExcel2247()
     {
         // Always empty.
-        string schnumclass = "";
+        string result = "";
 
-        return schnumclass;
+        return result;
     }
 }
