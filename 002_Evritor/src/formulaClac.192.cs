@@ -29,23 +29,22 @@ public partial class formulaClac
 
         // The array indices are zero-based, and the labels in the message use the same numbers. So
         // "行5列3" names arrRptData[5, 3] exactly, with no offset of one.
-        DecSum1 = Convert.ToDecimal(arrRptData[5, 3]);
+        DecSum1 = arrRptData[5, 3];
         // The first index is the row and the second is the column, matching the order in the
-        // message labels. Convert.ToDecimal on a decimal returns the same value, so this is plain
-        // decimal addition. A sum beyond the decimal range, about 7.9e28, throws OverflowException
-        // and ends the whole check.
-        DecSum2 = Convert.ToDecimal(arrRptData[6, 3])
-            + Convert.ToDecimal(arrRptData[7, 3])
-            + Convert.ToDecimal(arrRptData[8, 3])
-            + Convert.ToDecimal(arrRptData[9, 3])
-            + Convert.ToDecimal(arrRptData[10, 3])
-            + Convert.ToDecimal(arrRptData[11, 3])
-            + Convert.ToDecimal(arrRptData[12, 3])
-            + Convert.ToDecimal(arrRptData[13, 3])
-            + Convert.ToDecimal(arrRptData[14, 3])
-            + Convert.ToDecimal(arrRptData[15, 3])
-            + Convert.ToDecimal(arrRptData[16, 3])
-            + Convert.ToDecimal(arrRptData[17, 3]);
+        // message labels. The sum is plain decimal addition. A sum beyond the decimal range, about
+        // 7.9e28, throws OverflowException and ends the whole check.
+        DecSum2 = arrRptData[6, 3]
+            + arrRptData[7, 3]
+            + arrRptData[8, 3]
+            + arrRptData[9, 3]
+            + arrRptData[10, 3]
+            + arrRptData[11, 3]
+            + arrRptData[12, 3]
+            + arrRptData[13, 3]
+            + arrRptData[14, 3]
+            + arrRptData[15, 3]
+            + arrRptData[16, 3]
+            + arrRptData[17, 3];
 
         // The comparison is exact decimal equality with no tolerance. A total of 10.00 against
         // details summing to 9.99 is reported. Trailing zeros do not matter to the test: 10.0
@@ -77,21 +76,21 @@ public partial class formulaClac
         }
 
         // Column 4, first section. Its message, if any, follows column 3's.
-        DecSum1 = Convert.ToDecimal(arrRptData[5, 4]);
+        DecSum1 = arrRptData[5, 4];
         // ToString uses the current culture, so the values in the message may use a comma as the
         // decimal separator on some machines.
-        DecSum2 = Convert.ToDecimal(arrRptData[6, 4])
-            + Convert.ToDecimal(arrRptData[7, 4])
-            + Convert.ToDecimal(arrRptData[8, 4])
-            + Convert.ToDecimal(arrRptData[9, 4])
-            + Convert.ToDecimal(arrRptData[10, 4])
-            + Convert.ToDecimal(arrRptData[11, 4])
-            + Convert.ToDecimal(arrRptData[12, 4])
-            + Convert.ToDecimal(arrRptData[13, 4])
-            + Convert.ToDecimal(arrRptData[14, 4])
-            + Convert.ToDecimal(arrRptData[15, 4])
-            + Convert.ToDecimal(arrRptData[16, 4])
-            + Convert.ToDecimal(arrRptData[17, 4]);
+        DecSum2 = arrRptData[6, 4]
+            + arrRptData[7, 4]
+            + arrRptData[8, 4]
+            + arrRptData[9, 4]
+            + arrRptData[10, 4]
+            + arrRptData[11, 4]
+            + arrRptData[12, 4]
+            + arrRptData[13, 4]
+            + arrRptData[14, 4]
+            + arrRptData[15, 4]
+            + arrRptData[16, 4]
+            + arrRptData[17, 4];
 
         if (DecSum1 != DecSum2)
         {
@@ -118,19 +117,19 @@ public partial class formulaClac
 
         // Column 5, first section. Example: a total of 12 against twelve detail cells of 1 each
         // passes, and nothing is appended.
-        DecSum1 = Convert.ToDecimal(arrRptData[5, 5]);
-        DecSum2 = Convert.ToDecimal(arrRptData[6, 5])
-            + Convert.ToDecimal(arrRptData[7, 5])
-            + Convert.ToDecimal(arrRptData[8, 5])
-            + Convert.ToDecimal(arrRptData[9, 5])
-            + Convert.ToDecimal(arrRptData[10, 5])
-            + Convert.ToDecimal(arrRptData[11, 5])
-            + Convert.ToDecimal(arrRptData[12, 5])
-            + Convert.ToDecimal(arrRptData[13, 5])
-            + Convert.ToDecimal(arrRptData[14, 5])
-            + Convert.ToDecimal(arrRptData[15, 5])
-            + Convert.ToDecimal(arrRptData[16, 5])
-            + Convert.ToDecimal(arrRptData[17, 5]);
+        DecSum1 = arrRptData[5, 5];
+        DecSum2 = arrRptData[6, 5]
+            + arrRptData[7, 5]
+            + arrRptData[8, 5]
+            + arrRptData[9, 5]
+            + arrRptData[10, 5]
+            + arrRptData[11, 5]
+            + arrRptData[12, 5]
+            + arrRptData[13, 5]
+            + arrRptData[14, 5]
+            + arrRptData[15, 5]
+            + arrRptData[16, 5]
+            + arrRptData[17, 5];
 
         if (DecSum1 != DecSum2)
         {
@@ -156,19 +155,19 @@ public partial class formulaClac
         }
 
         // Column 6, first section. Same rule of row 5 against rows 6 through 17.
-        DecSum1 = Convert.ToDecimal(arrRptData[5, 6]);
-        DecSum2 = Convert.ToDecimal(arrRptData[6, 6])
-            + Convert.ToDecimal(arrRptData[7, 6])
-            + Convert.ToDecimal(arrRptData[8, 6])
-            + Convert.ToDecimal(arrRptData[9, 6])
-            + Convert.ToDecimal(arrRptData[10, 6])
-            + Convert.ToDecimal(arrRptData[11, 6])
-            + Convert.ToDecimal(arrRptData[12, 6])
-            + Convert.ToDecimal(arrRptData[13, 6])
-            + Convert.ToDecimal(arrRptData[14, 6])
-            + Convert.ToDecimal(arrRptData[15, 6])
-            + Convert.ToDecimal(arrRptData[16, 6])
-            + Convert.ToDecimal(arrRptData[17, 6]);
+        DecSum1 = arrRptData[5, 6];
+        DecSum2 = arrRptData[6, 6]
+            + arrRptData[7, 6]
+            + arrRptData[8, 6]
+            + arrRptData[9, 6]
+            + arrRptData[10, 6]
+            + arrRptData[11, 6]
+            + arrRptData[12, 6]
+            + arrRptData[13, 6]
+            + arrRptData[14, 6]
+            + arrRptData[15, 6]
+            + arrRptData[16, 6]
+            + arrRptData[17, 6];
 
         if (DecSum1 != DecSum2)
         {
@@ -195,19 +194,19 @@ public partial class formulaClac
 
         // Column 7, first section. A negative detail value is added as is, so a total of 0 with
         // details of 5 and -5 passes.
-        DecSum1 = Convert.ToDecimal(arrRptData[5, 7]);
-        DecSum2 = Convert.ToDecimal(arrRptData[6, 7])
-            + Convert.ToDecimal(arrRptData[7, 7])
-            + Convert.ToDecimal(arrRptData[8, 7])
-            + Convert.ToDecimal(arrRptData[9, 7])
-            + Convert.ToDecimal(arrRptData[10, 7])
-            + Convert.ToDecimal(arrRptData[11, 7])
-            + Convert.ToDecimal(arrRptData[12, 7])
-            + Convert.ToDecimal(arrRptData[13, 7])
-            + Convert.ToDecimal(arrRptData[14, 7])
-            + Convert.ToDecimal(arrRptData[15, 7])
-            + Convert.ToDecimal(arrRptData[16, 7])
-            + Convert.ToDecimal(arrRptData[17, 7]);
+        DecSum1 = arrRptData[5, 7];
+        DecSum2 = arrRptData[6, 7]
+            + arrRptData[7, 7]
+            + arrRptData[8, 7]
+            + arrRptData[9, 7]
+            + arrRptData[10, 7]
+            + arrRptData[11, 7]
+            + arrRptData[12, 7]
+            + arrRptData[13, 7]
+            + arrRptData[14, 7]
+            + arrRptData[15, 7]
+            + arrRptData[16, 7]
+            + arrRptData[17, 7];
 
         if (DecSum1 != DecSum2)
         {
@@ -233,19 +232,19 @@ public partial class formulaClac
         }
 
         // Column 8, first section. Same rule; the message names column 8 in every label.
-        DecSum1 = Convert.ToDecimal(arrRptData[5, 8]);
-        DecSum2 = Convert.ToDecimal(arrRptData[6, 8])
-            + Convert.ToDecimal(arrRptData[7, 8])
-            + Convert.ToDecimal(arrRptData[8, 8])
-            + Convert.ToDecimal(arrRptData[9, 8])
-            + Convert.ToDecimal(arrRptData[10, 8])
-            + Convert.ToDecimal(arrRptData[11, 8])
-            + Convert.ToDecimal(arrRptData[12, 8])
-            + Convert.ToDecimal(arrRptData[13, 8])
-            + Convert.ToDecimal(arrRptData[14, 8])
-            + Convert.ToDecimal(arrRptData[15, 8])
-            + Convert.ToDecimal(arrRptData[16, 8])
-            + Convert.ToDecimal(arrRptData[17, 8]);
+        DecSum1 = arrRptData[5, 8];
+        DecSum2 = arrRptData[6, 8]
+            + arrRptData[7, 8]
+            + arrRptData[8, 8]
+            + arrRptData[9, 8]
+            + arrRptData[10, 8]
+            + arrRptData[11, 8]
+            + arrRptData[12, 8]
+            + arrRptData[13, 8]
+            + arrRptData[14, 8]
+            + arrRptData[15, 8]
+            + arrRptData[16, 8]
+            + arrRptData[17, 8];
 
         if (DecSum1 != DecSum2)
         {
@@ -271,19 +270,19 @@ public partial class formulaClac
         }
 
         // Column 9, first section. Same rule of row 5 against rows 6 through 17.
-        DecSum1 = Convert.ToDecimal(arrRptData[5, 9]);
-        DecSum2 = Convert.ToDecimal(arrRptData[6, 9])
-            + Convert.ToDecimal(arrRptData[7, 9])
-            + Convert.ToDecimal(arrRptData[8, 9])
-            + Convert.ToDecimal(arrRptData[9, 9])
-            + Convert.ToDecimal(arrRptData[10, 9])
-            + Convert.ToDecimal(arrRptData[11, 9])
-            + Convert.ToDecimal(arrRptData[12, 9])
-            + Convert.ToDecimal(arrRptData[13, 9])
-            + Convert.ToDecimal(arrRptData[14, 9])
-            + Convert.ToDecimal(arrRptData[15, 9])
-            + Convert.ToDecimal(arrRptData[16, 9])
-            + Convert.ToDecimal(arrRptData[17, 9]);
+        DecSum1 = arrRptData[5, 9];
+        DecSum2 = arrRptData[6, 9]
+            + arrRptData[7, 9]
+            + arrRptData[8, 9]
+            + arrRptData[9, 9]
+            + arrRptData[10, 9]
+            + arrRptData[11, 9]
+            + arrRptData[12, 9]
+            + arrRptData[13, 9]
+            + arrRptData[14, 9]
+            + arrRptData[15, 9]
+            + arrRptData[16, 9]
+            + arrRptData[17, 9];
 
         if (DecSum1 != DecSum2)
         {
@@ -310,19 +309,19 @@ public partial class formulaClac
 
         // Column 10, first section. Both the cell indices and the label text carry the column
         // number, so both must change together if columns move.
-        DecSum1 = Convert.ToDecimal(arrRptData[5, 10]);
-        DecSum2 = Convert.ToDecimal(arrRptData[6, 10])
-            + Convert.ToDecimal(arrRptData[7, 10])
-            + Convert.ToDecimal(arrRptData[8, 10])
-            + Convert.ToDecimal(arrRptData[9, 10])
-            + Convert.ToDecimal(arrRptData[10, 10])
-            + Convert.ToDecimal(arrRptData[11, 10])
-            + Convert.ToDecimal(arrRptData[12, 10])
-            + Convert.ToDecimal(arrRptData[13, 10])
-            + Convert.ToDecimal(arrRptData[14, 10])
-            + Convert.ToDecimal(arrRptData[15, 10])
-            + Convert.ToDecimal(arrRptData[16, 10])
-            + Convert.ToDecimal(arrRptData[17, 10]);
+        DecSum1 = arrRptData[5, 10];
+        DecSum2 = arrRptData[6, 10]
+            + arrRptData[7, 10]
+            + arrRptData[8, 10]
+            + arrRptData[9, 10]
+            + arrRptData[10, 10]
+            + arrRptData[11, 10]
+            + arrRptData[12, 10]
+            + arrRptData[13, 10]
+            + arrRptData[14, 10]
+            + arrRptData[15, 10]
+            + arrRptData[16, 10]
+            + arrRptData[17, 10];
 
         if (DecSum1 != DecSum2)
         {
@@ -349,19 +348,19 @@ public partial class formulaClac
 
         // Column 11, first section. Same rule; a mismatch here does not stop the checks that
         // follow.
-        DecSum1 = Convert.ToDecimal(arrRptData[5, 11]);
-        DecSum2 = Convert.ToDecimal(arrRptData[6, 11])
-            + Convert.ToDecimal(arrRptData[7, 11])
-            + Convert.ToDecimal(arrRptData[8, 11])
-            + Convert.ToDecimal(arrRptData[9, 11])
-            + Convert.ToDecimal(arrRptData[10, 11])
-            + Convert.ToDecimal(arrRptData[11, 11])
-            + Convert.ToDecimal(arrRptData[12, 11])
-            + Convert.ToDecimal(arrRptData[13, 11])
-            + Convert.ToDecimal(arrRptData[14, 11])
-            + Convert.ToDecimal(arrRptData[15, 11])
-            + Convert.ToDecimal(arrRptData[16, 11])
-            + Convert.ToDecimal(arrRptData[17, 11]);
+        DecSum1 = arrRptData[5, 11];
+        DecSum2 = arrRptData[6, 11]
+            + arrRptData[7, 11]
+            + arrRptData[8, 11]
+            + arrRptData[9, 11]
+            + arrRptData[10, 11]
+            + arrRptData[11, 11]
+            + arrRptData[12, 11]
+            + arrRptData[13, 11]
+            + arrRptData[14, 11]
+            + arrRptData[15, 11]
+            + arrRptData[16, 11]
+            + arrRptData[17, 11];
 
         if (DecSum1 != DecSum2)
         {
@@ -387,19 +386,19 @@ public partial class formulaClac
         }
 
         // Column 12, first section. Same rule of row 5 against rows 6 through 17.
-        DecSum1 = Convert.ToDecimal(arrRptData[5, 12]);
-        DecSum2 = Convert.ToDecimal(arrRptData[6, 12])
-            + Convert.ToDecimal(arrRptData[7, 12])
-            + Convert.ToDecimal(arrRptData[8, 12])
-            + Convert.ToDecimal(arrRptData[9, 12])
-            + Convert.ToDecimal(arrRptData[10, 12])
-            + Convert.ToDecimal(arrRptData[11, 12])
-            + Convert.ToDecimal(arrRptData[12, 12])
-            + Convert.ToDecimal(arrRptData[13, 12])
-            + Convert.ToDecimal(arrRptData[14, 12])
-            + Convert.ToDecimal(arrRptData[15, 12])
-            + Convert.ToDecimal(arrRptData[16, 12])
-            + Convert.ToDecimal(arrRptData[17, 12]);
+        DecSum1 = arrRptData[5, 12];
+        DecSum2 = arrRptData[6, 12]
+            + arrRptData[7, 12]
+            + arrRptData[8, 12]
+            + arrRptData[9, 12]
+            + arrRptData[10, 12]
+            + arrRptData[11, 12]
+            + arrRptData[12, 12]
+            + arrRptData[13, 12]
+            + arrRptData[14, 12]
+            + arrRptData[15, 12]
+            + arrRptData[16, 12]
+            + arrRptData[17, 12];
 
         if (DecSum1 != DecSum2)
         {
@@ -426,19 +425,19 @@ public partial class formulaClac
 
         // Column 13, first section. Example: a total of 7.5 with details summing to 7.50 passes,
         // because decimal equality ignores scale.
-        DecSum1 = Convert.ToDecimal(arrRptData[5, 13]);
-        DecSum2 = Convert.ToDecimal(arrRptData[6, 13])
-            + Convert.ToDecimal(arrRptData[7, 13])
-            + Convert.ToDecimal(arrRptData[8, 13])
-            + Convert.ToDecimal(arrRptData[9, 13])
-            + Convert.ToDecimal(arrRptData[10, 13])
-            + Convert.ToDecimal(arrRptData[11, 13])
-            + Convert.ToDecimal(arrRptData[12, 13])
-            + Convert.ToDecimal(arrRptData[13, 13])
-            + Convert.ToDecimal(arrRptData[14, 13])
-            + Convert.ToDecimal(arrRptData[15, 13])
-            + Convert.ToDecimal(arrRptData[16, 13])
-            + Convert.ToDecimal(arrRptData[17, 13]);
+        DecSum1 = arrRptData[5, 13];
+        DecSum2 = arrRptData[6, 13]
+            + arrRptData[7, 13]
+            + arrRptData[8, 13]
+            + arrRptData[9, 13]
+            + arrRptData[10, 13]
+            + arrRptData[11, 13]
+            + arrRptData[12, 13]
+            + arrRptData[13, 13]
+            + arrRptData[14, 13]
+            + arrRptData[15, 13]
+            + arrRptData[16, 13]
+            + arrRptData[17, 13];
 
         if (DecSum1 != DecSum2)
         {
@@ -464,19 +463,19 @@ public partial class formulaClac
         }
 
         // Column 14, first section. Same rule of row 5 against rows 6 through 17.
-        DecSum1 = Convert.ToDecimal(arrRptData[5, 14]);
-        DecSum2 = Convert.ToDecimal(arrRptData[6, 14])
-            + Convert.ToDecimal(arrRptData[7, 14])
-            + Convert.ToDecimal(arrRptData[8, 14])
-            + Convert.ToDecimal(arrRptData[9, 14])
-            + Convert.ToDecimal(arrRptData[10, 14])
-            + Convert.ToDecimal(arrRptData[11, 14])
-            + Convert.ToDecimal(arrRptData[12, 14])
-            + Convert.ToDecimal(arrRptData[13, 14])
-            + Convert.ToDecimal(arrRptData[14, 14])
-            + Convert.ToDecimal(arrRptData[15, 14])
-            + Convert.ToDecimal(arrRptData[16, 14])
-            + Convert.ToDecimal(arrRptData[17, 14]);
+        DecSum1 = arrRptData[5, 14];
+        DecSum2 = arrRptData[6, 14]
+            + arrRptData[7, 14]
+            + arrRptData[8, 14]
+            + arrRptData[9, 14]
+            + arrRptData[10, 14]
+            + arrRptData[11, 14]
+            + arrRptData[12, 14]
+            + arrRptData[13, 14]
+            + arrRptData[14, 14]
+            + arrRptData[15, 14]
+            + arrRptData[16, 14]
+            + arrRptData[17, 14];
 
         if (DecSum1 != DecSum2)
         {
@@ -502,19 +501,19 @@ public partial class formulaClac
         }
 
         // Column 15, first section. Same rule; its message follows column 14's.
-        DecSum1 = Convert.ToDecimal(arrRptData[5, 15]);
-        DecSum2 = Convert.ToDecimal(arrRptData[6, 15])
-            + Convert.ToDecimal(arrRptData[7, 15])
-            + Convert.ToDecimal(arrRptData[8, 15])
-            + Convert.ToDecimal(arrRptData[9, 15])
-            + Convert.ToDecimal(arrRptData[10, 15])
-            + Convert.ToDecimal(arrRptData[11, 15])
-            + Convert.ToDecimal(arrRptData[12, 15])
-            + Convert.ToDecimal(arrRptData[13, 15])
-            + Convert.ToDecimal(arrRptData[14, 15])
-            + Convert.ToDecimal(arrRptData[15, 15])
-            + Convert.ToDecimal(arrRptData[16, 15])
-            + Convert.ToDecimal(arrRptData[17, 15]);
+        DecSum1 = arrRptData[5, 15];
+        DecSum2 = arrRptData[6, 15]
+            + arrRptData[7, 15]
+            + arrRptData[8, 15]
+            + arrRptData[9, 15]
+            + arrRptData[10, 15]
+            + arrRptData[11, 15]
+            + arrRptData[12, 15]
+            + arrRptData[13, 15]
+            + arrRptData[14, 15]
+            + arrRptData[15, 15]
+            + arrRptData[16, 15]
+            + arrRptData[17, 15];
 
         if (DecSum1 != DecSum2)
         {
@@ -540,19 +539,19 @@ public partial class formulaClac
         }
 
         // Column 16, first section. Same rule of row 5 against rows 6 through 17.
-        DecSum1 = Convert.ToDecimal(arrRptData[5, 16]);
-        DecSum2 = Convert.ToDecimal(arrRptData[6, 16])
-            + Convert.ToDecimal(arrRptData[7, 16])
-            + Convert.ToDecimal(arrRptData[8, 16])
-            + Convert.ToDecimal(arrRptData[9, 16])
-            + Convert.ToDecimal(arrRptData[10, 16])
-            + Convert.ToDecimal(arrRptData[11, 16])
-            + Convert.ToDecimal(arrRptData[12, 16])
-            + Convert.ToDecimal(arrRptData[13, 16])
-            + Convert.ToDecimal(arrRptData[14, 16])
-            + Convert.ToDecimal(arrRptData[15, 16])
-            + Convert.ToDecimal(arrRptData[16, 16])
-            + Convert.ToDecimal(arrRptData[17, 16]);
+        DecSum1 = arrRptData[5, 16];
+        DecSum2 = arrRptData[6, 16]
+            + arrRptData[7, 16]
+            + arrRptData[8, 16]
+            + arrRptData[9, 16]
+            + arrRptData[10, 16]
+            + arrRptData[11, 16]
+            + arrRptData[12, 16]
+            + arrRptData[13, 16]
+            + arrRptData[14, 16]
+            + arrRptData[15, 16]
+            + arrRptData[16, 16]
+            + arrRptData[17, 16];
 
         if (DecSum1 != DecSum2)
         {
@@ -579,19 +578,19 @@ public partial class formulaClac
 
         // Column 17, first section. Row 17 is the last detail row of this section; row 18 belongs
         // to the second section.
-        DecSum1 = Convert.ToDecimal(arrRptData[5, 17]);
-        DecSum2 = Convert.ToDecimal(arrRptData[6, 17])
-            + Convert.ToDecimal(arrRptData[7, 17])
-            + Convert.ToDecimal(arrRptData[8, 17])
-            + Convert.ToDecimal(arrRptData[9, 17])
-            + Convert.ToDecimal(arrRptData[10, 17])
-            + Convert.ToDecimal(arrRptData[11, 17])
-            + Convert.ToDecimal(arrRptData[12, 17])
-            + Convert.ToDecimal(arrRptData[13, 17])
-            + Convert.ToDecimal(arrRptData[14, 17])
-            + Convert.ToDecimal(arrRptData[15, 17])
-            + Convert.ToDecimal(arrRptData[16, 17])
-            + Convert.ToDecimal(arrRptData[17, 17]);
+        DecSum1 = arrRptData[5, 17];
+        DecSum2 = arrRptData[6, 17]
+            + arrRptData[7, 17]
+            + arrRptData[8, 17]
+            + arrRptData[9, 17]
+            + arrRptData[10, 17]
+            + arrRptData[11, 17]
+            + arrRptData[12, 17]
+            + arrRptData[13, 17]
+            + arrRptData[14, 17]
+            + arrRptData[15, 17]
+            + arrRptData[16, 17]
+            + arrRptData[17, 17];
 
         if (DecSum1 != DecSum2)
         {
@@ -618,19 +617,19 @@ public partial class formulaClac
 
         // Column 18, first section. Column 18 here is unrelated to row 18, the second section's
         // total.
-        DecSum1 = Convert.ToDecimal(arrRptData[5, 18]);
-        DecSum2 = Convert.ToDecimal(arrRptData[6, 18])
-            + Convert.ToDecimal(arrRptData[7, 18])
-            + Convert.ToDecimal(arrRptData[8, 18])
-            + Convert.ToDecimal(arrRptData[9, 18])
-            + Convert.ToDecimal(arrRptData[10, 18])
-            + Convert.ToDecimal(arrRptData[11, 18])
-            + Convert.ToDecimal(arrRptData[12, 18])
-            + Convert.ToDecimal(arrRptData[13, 18])
-            + Convert.ToDecimal(arrRptData[14, 18])
-            + Convert.ToDecimal(arrRptData[15, 18])
-            + Convert.ToDecimal(arrRptData[16, 18])
-            + Convert.ToDecimal(arrRptData[17, 18]);
+        DecSum1 = arrRptData[5, 18];
+        DecSum2 = arrRptData[6, 18]
+            + arrRptData[7, 18]
+            + arrRptData[8, 18]
+            + arrRptData[9, 18]
+            + arrRptData[10, 18]
+            + arrRptData[11, 18]
+            + arrRptData[12, 18]
+            + arrRptData[13, 18]
+            + arrRptData[14, 18]
+            + arrRptData[15, 18]
+            + arrRptData[16, 18]
+            + arrRptData[17, 18];
 
         if (DecSum1 != DecSum2)
         {
@@ -656,19 +655,19 @@ public partial class formulaClac
         }
 
         // Column 19, first section. Same rule of row 5 against rows 6 through 17.
-        DecSum1 = Convert.ToDecimal(arrRptData[5, 19]);
-        DecSum2 = Convert.ToDecimal(arrRptData[6, 19])
-            + Convert.ToDecimal(arrRptData[7, 19])
-            + Convert.ToDecimal(arrRptData[8, 19])
-            + Convert.ToDecimal(arrRptData[9, 19])
-            + Convert.ToDecimal(arrRptData[10, 19])
-            + Convert.ToDecimal(arrRptData[11, 19])
-            + Convert.ToDecimal(arrRptData[12, 19])
-            + Convert.ToDecimal(arrRptData[13, 19])
-            + Convert.ToDecimal(arrRptData[14, 19])
-            + Convert.ToDecimal(arrRptData[15, 19])
-            + Convert.ToDecimal(arrRptData[16, 19])
-            + Convert.ToDecimal(arrRptData[17, 19]);
+        DecSum1 = arrRptData[5, 19];
+        DecSum2 = arrRptData[6, 19]
+            + arrRptData[7, 19]
+            + arrRptData[8, 19]
+            + arrRptData[9, 19]
+            + arrRptData[10, 19]
+            + arrRptData[11, 19]
+            + arrRptData[12, 19]
+            + arrRptData[13, 19]
+            + arrRptData[14, 19]
+            + arrRptData[15, 19]
+            + arrRptData[16, 19]
+            + arrRptData[17, 19];
 
         if (DecSum1 != DecSum2)
         {
@@ -694,19 +693,19 @@ public partial class formulaClac
         }
 
         // Column 20, first section. Same rule; a mismatch appends one more line.
-        DecSum1 = Convert.ToDecimal(arrRptData[5, 20]);
-        DecSum2 = Convert.ToDecimal(arrRptData[6, 20])
-            + Convert.ToDecimal(arrRptData[7, 20])
-            + Convert.ToDecimal(arrRptData[8, 20])
-            + Convert.ToDecimal(arrRptData[9, 20])
-            + Convert.ToDecimal(arrRptData[10, 20])
-            + Convert.ToDecimal(arrRptData[11, 20])
-            + Convert.ToDecimal(arrRptData[12, 20])
-            + Convert.ToDecimal(arrRptData[13, 20])
-            + Convert.ToDecimal(arrRptData[14, 20])
-            + Convert.ToDecimal(arrRptData[15, 20])
-            + Convert.ToDecimal(arrRptData[16, 20])
-            + Convert.ToDecimal(arrRptData[17, 20]);
+        DecSum1 = arrRptData[5, 20];
+        DecSum2 = arrRptData[6, 20]
+            + arrRptData[7, 20]
+            + arrRptData[8, 20]
+            + arrRptData[9, 20]
+            + arrRptData[10, 20]
+            + arrRptData[11, 20]
+            + arrRptData[12, 20]
+            + arrRptData[13, 20]
+            + arrRptData[14, 20]
+            + arrRptData[15, 20]
+            + arrRptData[16, 20]
+            + arrRptData[17, 20];
 
         if (DecSum1 != DecSum2)
         {
@@ -732,19 +731,19 @@ public partial class formulaClac
         }
 
         // Column 21, first section. Same rule of row 5 against rows 6 through 17.
-        DecSum1 = Convert.ToDecimal(arrRptData[5, 21]);
-        DecSum2 = Convert.ToDecimal(arrRptData[6, 21])
-            + Convert.ToDecimal(arrRptData[7, 21])
-            + Convert.ToDecimal(arrRptData[8, 21])
-            + Convert.ToDecimal(arrRptData[9, 21])
-            + Convert.ToDecimal(arrRptData[10, 21])
-            + Convert.ToDecimal(arrRptData[11, 21])
-            + Convert.ToDecimal(arrRptData[12, 21])
-            + Convert.ToDecimal(arrRptData[13, 21])
-            + Convert.ToDecimal(arrRptData[14, 21])
-            + Convert.ToDecimal(arrRptData[15, 21])
-            + Convert.ToDecimal(arrRptData[16, 21])
-            + Convert.ToDecimal(arrRptData[17, 21]);
+        DecSum1 = arrRptData[5, 21];
+        DecSum2 = arrRptData[6, 21]
+            + arrRptData[7, 21]
+            + arrRptData[8, 21]
+            + arrRptData[9, 21]
+            + arrRptData[10, 21]
+            + arrRptData[11, 21]
+            + arrRptData[12, 21]
+            + arrRptData[13, 21]
+            + arrRptData[14, 21]
+            + arrRptData[15, 21]
+            + arrRptData[16, 21]
+            + arrRptData[17, 21];
 
         if (DecSum1 != DecSum2)
         {
@@ -770,19 +769,19 @@ public partial class formulaClac
         }
 
         // Column 22, first section. Same rule of row 5 against rows 6 through 17.
-        DecSum1 = Convert.ToDecimal(arrRptData[5, 22]);
-        DecSum2 = Convert.ToDecimal(arrRptData[6, 22])
-            + Convert.ToDecimal(arrRptData[7, 22])
-            + Convert.ToDecimal(arrRptData[8, 22])
-            + Convert.ToDecimal(arrRptData[9, 22])
-            + Convert.ToDecimal(arrRptData[10, 22])
-            + Convert.ToDecimal(arrRptData[11, 22])
-            + Convert.ToDecimal(arrRptData[12, 22])
-            + Convert.ToDecimal(arrRptData[13, 22])
-            + Convert.ToDecimal(arrRptData[14, 22])
-            + Convert.ToDecimal(arrRptData[15, 22])
-            + Convert.ToDecimal(arrRptData[16, 22])
-            + Convert.ToDecimal(arrRptData[17, 22]);
+        DecSum1 = arrRptData[5, 22];
+        DecSum2 = arrRptData[6, 22]
+            + arrRptData[7, 22]
+            + arrRptData[8, 22]
+            + arrRptData[9, 22]
+            + arrRptData[10, 22]
+            + arrRptData[11, 22]
+            + arrRptData[12, 22]
+            + arrRptData[13, 22]
+            + arrRptData[14, 22]
+            + arrRptData[15, 22]
+            + arrRptData[16, 22]
+            + arrRptData[17, 22];
 
         if (DecSum1 != DecSum2)
         {
@@ -808,19 +807,19 @@ public partial class formulaClac
         }
 
         // Column 23, first section. Same rule of row 5 against rows 6 through 17.
-        DecSum1 = Convert.ToDecimal(arrRptData[5, 23]);
-        DecSum2 = Convert.ToDecimal(arrRptData[6, 23])
-            + Convert.ToDecimal(arrRptData[7, 23])
-            + Convert.ToDecimal(arrRptData[8, 23])
-            + Convert.ToDecimal(arrRptData[9, 23])
-            + Convert.ToDecimal(arrRptData[10, 23])
-            + Convert.ToDecimal(arrRptData[11, 23])
-            + Convert.ToDecimal(arrRptData[12, 23])
-            + Convert.ToDecimal(arrRptData[13, 23])
-            + Convert.ToDecimal(arrRptData[14, 23])
-            + Convert.ToDecimal(arrRptData[15, 23])
-            + Convert.ToDecimal(arrRptData[16, 23])
-            + Convert.ToDecimal(arrRptData[17, 23]);
+        DecSum1 = arrRptData[5, 23];
+        DecSum2 = arrRptData[6, 23]
+            + arrRptData[7, 23]
+            + arrRptData[8, 23]
+            + arrRptData[9, 23]
+            + arrRptData[10, 23]
+            + arrRptData[11, 23]
+            + arrRptData[12, 23]
+            + arrRptData[13, 23]
+            + arrRptData[14, 23]
+            + arrRptData[15, 23]
+            + arrRptData[16, 23]
+            + arrRptData[17, 23];
 
         if (DecSum1 != DecSum2)
         {
@@ -846,19 +845,19 @@ public partial class formulaClac
         }
 
         // Column 24, first section. Same rule of row 5 against rows 6 through 17.
-        DecSum1 = Convert.ToDecimal(arrRptData[5, 24]);
-        DecSum2 = Convert.ToDecimal(arrRptData[6, 24])
-            + Convert.ToDecimal(arrRptData[7, 24])
-            + Convert.ToDecimal(arrRptData[8, 24])
-            + Convert.ToDecimal(arrRptData[9, 24])
-            + Convert.ToDecimal(arrRptData[10, 24])
-            + Convert.ToDecimal(arrRptData[11, 24])
-            + Convert.ToDecimal(arrRptData[12, 24])
-            + Convert.ToDecimal(arrRptData[13, 24])
-            + Convert.ToDecimal(arrRptData[14, 24])
-            + Convert.ToDecimal(arrRptData[15, 24])
-            + Convert.ToDecimal(arrRptData[16, 24])
-            + Convert.ToDecimal(arrRptData[17, 24]);
+        DecSum1 = arrRptData[5, 24];
+        DecSum2 = arrRptData[6, 24]
+            + arrRptData[7, 24]
+            + arrRptData[8, 24]
+            + arrRptData[9, 24]
+            + arrRptData[10, 24]
+            + arrRptData[11, 24]
+            + arrRptData[12, 24]
+            + arrRptData[13, 24]
+            + arrRptData[14, 24]
+            + arrRptData[15, 24]
+            + arrRptData[16, 24]
+            + arrRptData[17, 24];
 
         if (DecSum1 != DecSum2)
         {
@@ -884,19 +883,19 @@ public partial class formulaClac
         }
 
         // Column 25, first section. Same rule of row 5 against rows 6 through 17.
-        DecSum1 = Convert.ToDecimal(arrRptData[5, 25]);
-        DecSum2 = Convert.ToDecimal(arrRptData[6, 25])
-            + Convert.ToDecimal(arrRptData[7, 25])
-            + Convert.ToDecimal(arrRptData[8, 25])
-            + Convert.ToDecimal(arrRptData[9, 25])
-            + Convert.ToDecimal(arrRptData[10, 25])
-            + Convert.ToDecimal(arrRptData[11, 25])
-            + Convert.ToDecimal(arrRptData[12, 25])
-            + Convert.ToDecimal(arrRptData[13, 25])
-            + Convert.ToDecimal(arrRptData[14, 25])
-            + Convert.ToDecimal(arrRptData[15, 25])
-            + Convert.ToDecimal(arrRptData[16, 25])
-            + Convert.ToDecimal(arrRptData[17, 25]);
+        DecSum1 = arrRptData[5, 25];
+        DecSum2 = arrRptData[6, 25]
+            + arrRptData[7, 25]
+            + arrRptData[8, 25]
+            + arrRptData[9, 25]
+            + arrRptData[10, 25]
+            + arrRptData[11, 25]
+            + arrRptData[12, 25]
+            + arrRptData[13, 25]
+            + arrRptData[14, 25]
+            + arrRptData[15, 25]
+            + arrRptData[16, 25]
+            + arrRptData[17, 25];
 
         if (DecSum1 != DecSum2)
         {
@@ -922,19 +921,19 @@ public partial class formulaClac
         }
 
         // Column 26, first section. Same rule of row 5 against rows 6 through 17.
-        DecSum1 = Convert.ToDecimal(arrRptData[5, 26]);
-        DecSum2 = Convert.ToDecimal(arrRptData[6, 26])
-            + Convert.ToDecimal(arrRptData[7, 26])
-            + Convert.ToDecimal(arrRptData[8, 26])
-            + Convert.ToDecimal(arrRptData[9, 26])
-            + Convert.ToDecimal(arrRptData[10, 26])
-            + Convert.ToDecimal(arrRptData[11, 26])
-            + Convert.ToDecimal(arrRptData[12, 26])
-            + Convert.ToDecimal(arrRptData[13, 26])
-            + Convert.ToDecimal(arrRptData[14, 26])
-            + Convert.ToDecimal(arrRptData[15, 26])
-            + Convert.ToDecimal(arrRptData[16, 26])
-            + Convert.ToDecimal(arrRptData[17, 26]);
+        DecSum1 = arrRptData[5, 26];
+        DecSum2 = arrRptData[6, 26]
+            + arrRptData[7, 26]
+            + arrRptData[8, 26]
+            + arrRptData[9, 26]
+            + arrRptData[10, 26]
+            + arrRptData[11, 26]
+            + arrRptData[12, 26]
+            + arrRptData[13, 26]
+            + arrRptData[14, 26]
+            + arrRptData[15, 26]
+            + arrRptData[16, 26]
+            + arrRptData[17, 26];
 
         if (DecSum1 != DecSum2)
         {
@@ -961,19 +960,19 @@ public partial class formulaClac
 
         // Column 27, the last column of the first section. It is the highest column index read,
         // which is why the array needs at least 28 columns.
-        DecSum1 = Convert.ToDecimal(arrRptData[5, 27]);
-        DecSum2 = Convert.ToDecimal(arrRptData[6, 27])
-            + Convert.ToDecimal(arrRptData[7, 27])
-            + Convert.ToDecimal(arrRptData[8, 27])
-            + Convert.ToDecimal(arrRptData[9, 27])
-            + Convert.ToDecimal(arrRptData[10, 27])
-            + Convert.ToDecimal(arrRptData[11, 27])
-            + Convert.ToDecimal(arrRptData[12, 27])
-            + Convert.ToDecimal(arrRptData[13, 27])
-            + Convert.ToDecimal(arrRptData[14, 27])
-            + Convert.ToDecimal(arrRptData[15, 27])
-            + Convert.ToDecimal(arrRptData[16, 27])
-            + Convert.ToDecimal(arrRptData[17, 27]);
+        DecSum1 = arrRptData[5, 27];
+        DecSum2 = arrRptData[6, 27]
+            + arrRptData[7, 27]
+            + arrRptData[8, 27]
+            + arrRptData[9, 27]
+            + arrRptData[10, 27]
+            + arrRptData[11, 27]
+            + arrRptData[12, 27]
+            + arrRptData[13, 27]
+            + arrRptData[14, 27]
+            + arrRptData[15, 27]
+            + arrRptData[16, 27]
+            + arrRptData[17, 27];
 
         if (DecSum1 != DecSum2)
         {
@@ -1002,20 +1001,20 @@ public partial class formulaClac
         // after row 17, the first section's last detail row. If the first section's detail range
         // were extended to row 18, this total would be counted as a detail. This section has 11
         // detail rows (19 to 29), where the first has 12.
-        DecSum1 = Convert.ToDecimal(arrRptData[18, 3]);
+        DecSum1 = arrRptData[18, 3];
         // Eleven terms, for rows 19 to 29. Example: a total of 110 passes when each of the eleven
         // detail cells holds 10.
-        DecSum2 = Convert.ToDecimal(arrRptData[19, 3])
-            + Convert.ToDecimal(arrRptData[20, 3])
-            + Convert.ToDecimal(arrRptData[21, 3])
-            + Convert.ToDecimal(arrRptData[22, 3])
-            + Convert.ToDecimal(arrRptData[23, 3])
-            + Convert.ToDecimal(arrRptData[24, 3])
-            + Convert.ToDecimal(arrRptData[25, 3])
-            + Convert.ToDecimal(arrRptData[26, 3])
-            + Convert.ToDecimal(arrRptData[27, 3])
-            + Convert.ToDecimal(arrRptData[28, 3])
-            + Convert.ToDecimal(arrRptData[29, 3]);
+        DecSum2 = arrRptData[19, 3]
+            + arrRptData[20, 3]
+            + arrRptData[21, 3]
+            + arrRptData[22, 3]
+            + arrRptData[23, 3]
+            + arrRptData[24, 3]
+            + arrRptData[25, 3]
+            + arrRptData[26, 3]
+            + arrRptData[27, 3]
+            + arrRptData[28, 3]
+            + arrRptData[29, 3];
 
         // Like the first section, there is no tolerance. Any difference, however small, produces a
         // message line.
@@ -1044,18 +1043,18 @@ public partial class formulaClac
         }
 
         // Column 4, second section. Row 18 must equal rows 19 through 29.
-        DecSum1 = Convert.ToDecimal(arrRptData[18, 4]);
-        DecSum2 = Convert.ToDecimal(arrRptData[19, 4])
-            + Convert.ToDecimal(arrRptData[20, 4])
-            + Convert.ToDecimal(arrRptData[21, 4])
-            + Convert.ToDecimal(arrRptData[22, 4])
-            + Convert.ToDecimal(arrRptData[23, 4])
-            + Convert.ToDecimal(arrRptData[24, 4])
-            + Convert.ToDecimal(arrRptData[25, 4])
-            + Convert.ToDecimal(arrRptData[26, 4])
-            + Convert.ToDecimal(arrRptData[27, 4])
-            + Convert.ToDecimal(arrRptData[28, 4])
-            + Convert.ToDecimal(arrRptData[29, 4]);
+        DecSum1 = arrRptData[18, 4];
+        DecSum2 = arrRptData[19, 4]
+            + arrRptData[20, 4]
+            + arrRptData[21, 4]
+            + arrRptData[22, 4]
+            + arrRptData[23, 4]
+            + arrRptData[24, 4]
+            + arrRptData[25, 4]
+            + arrRptData[26, 4]
+            + arrRptData[27, 4]
+            + arrRptData[28, 4]
+            + arrRptData[29, 4];
 
         if (DecSum1 != DecSum2)
         {
@@ -1080,18 +1079,18 @@ public partial class formulaClac
         }
 
         // Column 5, second section. Same rule of row 18 against rows 19 through 29.
-        DecSum1 = Convert.ToDecimal(arrRptData[18, 5]);
-        DecSum2 = Convert.ToDecimal(arrRptData[19, 5])
-            + Convert.ToDecimal(arrRptData[20, 5])
-            + Convert.ToDecimal(arrRptData[21, 5])
-            + Convert.ToDecimal(arrRptData[22, 5])
-            + Convert.ToDecimal(arrRptData[23, 5])
-            + Convert.ToDecimal(arrRptData[24, 5])
-            + Convert.ToDecimal(arrRptData[25, 5])
-            + Convert.ToDecimal(arrRptData[26, 5])
-            + Convert.ToDecimal(arrRptData[27, 5])
-            + Convert.ToDecimal(arrRptData[28, 5])
-            + Convert.ToDecimal(arrRptData[29, 5]);
+        DecSum1 = arrRptData[18, 5];
+        DecSum2 = arrRptData[19, 5]
+            + arrRptData[20, 5]
+            + arrRptData[21, 5]
+            + arrRptData[22, 5]
+            + arrRptData[23, 5]
+            + arrRptData[24, 5]
+            + arrRptData[25, 5]
+            + arrRptData[26, 5]
+            + arrRptData[27, 5]
+            + arrRptData[28, 5]
+            + arrRptData[29, 5];
 
         if (DecSum1 != DecSum2)
         {
@@ -1116,18 +1115,18 @@ public partial class formulaClac
         }
 
         // Column 6, second section. Same rule of row 18 against rows 19 through 29.
-        DecSum1 = Convert.ToDecimal(arrRptData[18, 6]);
-        DecSum2 = Convert.ToDecimal(arrRptData[19, 6])
-            + Convert.ToDecimal(arrRptData[20, 6])
-            + Convert.ToDecimal(arrRptData[21, 6])
-            + Convert.ToDecimal(arrRptData[22, 6])
-            + Convert.ToDecimal(arrRptData[23, 6])
-            + Convert.ToDecimal(arrRptData[24, 6])
-            + Convert.ToDecimal(arrRptData[25, 6])
-            + Convert.ToDecimal(arrRptData[26, 6])
-            + Convert.ToDecimal(arrRptData[27, 6])
-            + Convert.ToDecimal(arrRptData[28, 6])
-            + Convert.ToDecimal(arrRptData[29, 6]);
+        DecSum1 = arrRptData[18, 6];
+        DecSum2 = arrRptData[19, 6]
+            + arrRptData[20, 6]
+            + arrRptData[21, 6]
+            + arrRptData[22, 6]
+            + arrRptData[23, 6]
+            + arrRptData[24, 6]
+            + arrRptData[25, 6]
+            + arrRptData[26, 6]
+            + arrRptData[27, 6]
+            + arrRptData[28, 6]
+            + arrRptData[29, 6];
 
         if (DecSum1 != DecSum2)
         {
@@ -1152,18 +1151,18 @@ public partial class formulaClac
         }
 
         // Column 7, second section. Same rule; its message follows column 6's.
-        DecSum1 = Convert.ToDecimal(arrRptData[18, 7]);
-        DecSum2 = Convert.ToDecimal(arrRptData[19, 7])
-            + Convert.ToDecimal(arrRptData[20, 7])
-            + Convert.ToDecimal(arrRptData[21, 7])
-            + Convert.ToDecimal(arrRptData[22, 7])
-            + Convert.ToDecimal(arrRptData[23, 7])
-            + Convert.ToDecimal(arrRptData[24, 7])
-            + Convert.ToDecimal(arrRptData[25, 7])
-            + Convert.ToDecimal(arrRptData[26, 7])
-            + Convert.ToDecimal(arrRptData[27, 7])
-            + Convert.ToDecimal(arrRptData[28, 7])
-            + Convert.ToDecimal(arrRptData[29, 7]);
+        DecSum1 = arrRptData[18, 7];
+        DecSum2 = arrRptData[19, 7]
+            + arrRptData[20, 7]
+            + arrRptData[21, 7]
+            + arrRptData[22, 7]
+            + arrRptData[23, 7]
+            + arrRptData[24, 7]
+            + arrRptData[25, 7]
+            + arrRptData[26, 7]
+            + arrRptData[27, 7]
+            + arrRptData[28, 7]
+            + arrRptData[29, 7];
 
         if (DecSum1 != DecSum2)
         {
@@ -1188,18 +1187,18 @@ public partial class formulaClac
         }
 
         // Column 8, second section. Same rule of row 18 against rows 19 through 29.
-        DecSum1 = Convert.ToDecimal(arrRptData[18, 8]);
-        DecSum2 = Convert.ToDecimal(arrRptData[19, 8])
-            + Convert.ToDecimal(arrRptData[20, 8])
-            + Convert.ToDecimal(arrRptData[21, 8])
-            + Convert.ToDecimal(arrRptData[22, 8])
-            + Convert.ToDecimal(arrRptData[23, 8])
-            + Convert.ToDecimal(arrRptData[24, 8])
-            + Convert.ToDecimal(arrRptData[25, 8])
-            + Convert.ToDecimal(arrRptData[26, 8])
-            + Convert.ToDecimal(arrRptData[27, 8])
-            + Convert.ToDecimal(arrRptData[28, 8])
-            + Convert.ToDecimal(arrRptData[29, 8]);
+        DecSum1 = arrRptData[18, 8];
+        DecSum2 = arrRptData[19, 8]
+            + arrRptData[20, 8]
+            + arrRptData[21, 8]
+            + arrRptData[22, 8]
+            + arrRptData[23, 8]
+            + arrRptData[24, 8]
+            + arrRptData[25, 8]
+            + arrRptData[26, 8]
+            + arrRptData[27, 8]
+            + arrRptData[28, 8]
+            + arrRptData[29, 8];
 
         if (DecSum1 != DecSum2)
         {
@@ -1224,18 +1223,18 @@ public partial class formulaClac
         }
 
         // Column 9, second section. Same rule of row 18 against rows 19 through 29.
-        DecSum1 = Convert.ToDecimal(arrRptData[18, 9]);
-        DecSum2 = Convert.ToDecimal(arrRptData[19, 9])
-            + Convert.ToDecimal(arrRptData[20, 9])
-            + Convert.ToDecimal(arrRptData[21, 9])
-            + Convert.ToDecimal(arrRptData[22, 9])
-            + Convert.ToDecimal(arrRptData[23, 9])
-            + Convert.ToDecimal(arrRptData[24, 9])
-            + Convert.ToDecimal(arrRptData[25, 9])
-            + Convert.ToDecimal(arrRptData[26, 9])
-            + Convert.ToDecimal(arrRptData[27, 9])
-            + Convert.ToDecimal(arrRptData[28, 9])
-            + Convert.ToDecimal(arrRptData[29, 9]);
+        DecSum1 = arrRptData[18, 9];
+        DecSum2 = arrRptData[19, 9]
+            + arrRptData[20, 9]
+            + arrRptData[21, 9]
+            + arrRptData[22, 9]
+            + arrRptData[23, 9]
+            + arrRptData[24, 9]
+            + arrRptData[25, 9]
+            + arrRptData[26, 9]
+            + arrRptData[27, 9]
+            + arrRptData[28, 9]
+            + arrRptData[29, 9];
 
         if (DecSum1 != DecSum2)
         {
@@ -1260,18 +1259,18 @@ public partial class formulaClac
         }
 
         // Column 10, second section. Same rule of row 18 against rows 19 through 29.
-        DecSum1 = Convert.ToDecimal(arrRptData[18, 10]);
-        DecSum2 = Convert.ToDecimal(arrRptData[19, 10])
-            + Convert.ToDecimal(arrRptData[20, 10])
-            + Convert.ToDecimal(arrRptData[21, 10])
-            + Convert.ToDecimal(arrRptData[22, 10])
-            + Convert.ToDecimal(arrRptData[23, 10])
-            + Convert.ToDecimal(arrRptData[24, 10])
-            + Convert.ToDecimal(arrRptData[25, 10])
-            + Convert.ToDecimal(arrRptData[26, 10])
-            + Convert.ToDecimal(arrRptData[27, 10])
-            + Convert.ToDecimal(arrRptData[28, 10])
-            + Convert.ToDecimal(arrRptData[29, 10]);
+        DecSum1 = arrRptData[18, 10];
+        DecSum2 = arrRptData[19, 10]
+            + arrRptData[20, 10]
+            + arrRptData[21, 10]
+            + arrRptData[22, 10]
+            + arrRptData[23, 10]
+            + arrRptData[24, 10]
+            + arrRptData[25, 10]
+            + arrRptData[26, 10]
+            + arrRptData[27, 10]
+            + arrRptData[28, 10]
+            + arrRptData[29, 10];
 
         if (DecSum1 != DecSum2)
         {
@@ -1296,18 +1295,18 @@ public partial class formulaClac
         }
 
         // Column 11, second section. Same rule of row 18 against rows 19 through 29.
-        DecSum1 = Convert.ToDecimal(arrRptData[18, 11]);
-        DecSum2 = Convert.ToDecimal(arrRptData[19, 11])
-            + Convert.ToDecimal(arrRptData[20, 11])
-            + Convert.ToDecimal(arrRptData[21, 11])
-            + Convert.ToDecimal(arrRptData[22, 11])
-            + Convert.ToDecimal(arrRptData[23, 11])
-            + Convert.ToDecimal(arrRptData[24, 11])
-            + Convert.ToDecimal(arrRptData[25, 11])
-            + Convert.ToDecimal(arrRptData[26, 11])
-            + Convert.ToDecimal(arrRptData[27, 11])
-            + Convert.ToDecimal(arrRptData[28, 11])
-            + Convert.ToDecimal(arrRptData[29, 11]);
+        DecSum1 = arrRptData[18, 11];
+        DecSum2 = arrRptData[19, 11]
+            + arrRptData[20, 11]
+            + arrRptData[21, 11]
+            + arrRptData[22, 11]
+            + arrRptData[23, 11]
+            + arrRptData[24, 11]
+            + arrRptData[25, 11]
+            + arrRptData[26, 11]
+            + arrRptData[27, 11]
+            + arrRptData[28, 11]
+            + arrRptData[29, 11];
 
         if (DecSum1 != DecSum2)
         {
@@ -1332,18 +1331,18 @@ public partial class formulaClac
         }
 
         // Column 12, second section. Same rule of row 18 against rows 19 through 29.
-        DecSum1 = Convert.ToDecimal(arrRptData[18, 12]);
-        DecSum2 = Convert.ToDecimal(arrRptData[19, 12])
-            + Convert.ToDecimal(arrRptData[20, 12])
-            + Convert.ToDecimal(arrRptData[21, 12])
-            + Convert.ToDecimal(arrRptData[22, 12])
-            + Convert.ToDecimal(arrRptData[23, 12])
-            + Convert.ToDecimal(arrRptData[24, 12])
-            + Convert.ToDecimal(arrRptData[25, 12])
-            + Convert.ToDecimal(arrRptData[26, 12])
-            + Convert.ToDecimal(arrRptData[27, 12])
-            + Convert.ToDecimal(arrRptData[28, 12])
-            + Convert.ToDecimal(arrRptData[29, 12]);
+        DecSum1 = arrRptData[18, 12];
+        DecSum2 = arrRptData[19, 12]
+            + arrRptData[20, 12]
+            + arrRptData[21, 12]
+            + arrRptData[22, 12]
+            + arrRptData[23, 12]
+            + arrRptData[24, 12]
+            + arrRptData[25, 12]
+            + arrRptData[26, 12]
+            + arrRptData[27, 12]
+            + arrRptData[28, 12]
+            + arrRptData[29, 12];
 
         if (DecSum1 != DecSum2)
         {
@@ -1368,18 +1367,18 @@ public partial class formulaClac
         }
 
         // Column 13, second section. Same rule of row 18 against rows 19 through 29.
-        DecSum1 = Convert.ToDecimal(arrRptData[18, 13]);
-        DecSum2 = Convert.ToDecimal(arrRptData[19, 13])
-            + Convert.ToDecimal(arrRptData[20, 13])
-            + Convert.ToDecimal(arrRptData[21, 13])
-            + Convert.ToDecimal(arrRptData[22, 13])
-            + Convert.ToDecimal(arrRptData[23, 13])
-            + Convert.ToDecimal(arrRptData[24, 13])
-            + Convert.ToDecimal(arrRptData[25, 13])
-            + Convert.ToDecimal(arrRptData[26, 13])
-            + Convert.ToDecimal(arrRptData[27, 13])
-            + Convert.ToDecimal(arrRptData[28, 13])
-            + Convert.ToDecimal(arrRptData[29, 13]);
+        DecSum1 = arrRptData[18, 13];
+        DecSum2 = arrRptData[19, 13]
+            + arrRptData[20, 13]
+            + arrRptData[21, 13]
+            + arrRptData[22, 13]
+            + arrRptData[23, 13]
+            + arrRptData[24, 13]
+            + arrRptData[25, 13]
+            + arrRptData[26, 13]
+            + arrRptData[27, 13]
+            + arrRptData[28, 13]
+            + arrRptData[29, 13];
 
         if (DecSum1 != DecSum2)
         {
@@ -1404,18 +1403,18 @@ public partial class formulaClac
         }
 
         // Column 14, second section. Same rule of row 18 against rows 19 through 29.
-        DecSum1 = Convert.ToDecimal(arrRptData[18, 14]);
-        DecSum2 = Convert.ToDecimal(arrRptData[19, 14])
-            + Convert.ToDecimal(arrRptData[20, 14])
-            + Convert.ToDecimal(arrRptData[21, 14])
-            + Convert.ToDecimal(arrRptData[22, 14])
-            + Convert.ToDecimal(arrRptData[23, 14])
-            + Convert.ToDecimal(arrRptData[24, 14])
-            + Convert.ToDecimal(arrRptData[25, 14])
-            + Convert.ToDecimal(arrRptData[26, 14])
-            + Convert.ToDecimal(arrRptData[27, 14])
-            + Convert.ToDecimal(arrRptData[28, 14])
-            + Convert.ToDecimal(arrRptData[29, 14]);
+        DecSum1 = arrRptData[18, 14];
+        DecSum2 = arrRptData[19, 14]
+            + arrRptData[20, 14]
+            + arrRptData[21, 14]
+            + arrRptData[22, 14]
+            + arrRptData[23, 14]
+            + arrRptData[24, 14]
+            + arrRptData[25, 14]
+            + arrRptData[26, 14]
+            + arrRptData[27, 14]
+            + arrRptData[28, 14]
+            + arrRptData[29, 14];
 
         if (DecSum1 != DecSum2)
         {
@@ -1440,18 +1439,18 @@ public partial class formulaClac
         }
 
         // Column 15, second section. Same rule of row 18 against rows 19 through 29.
-        DecSum1 = Convert.ToDecimal(arrRptData[18, 15]);
-        DecSum2 = Convert.ToDecimal(arrRptData[19, 15])
-            + Convert.ToDecimal(arrRptData[20, 15])
-            + Convert.ToDecimal(arrRptData[21, 15])
-            + Convert.ToDecimal(arrRptData[22, 15])
-            + Convert.ToDecimal(arrRptData[23, 15])
-            + Convert.ToDecimal(arrRptData[24, 15])
-            + Convert.ToDecimal(arrRptData[25, 15])
-            + Convert.ToDecimal(arrRptData[26, 15])
-            + Convert.ToDecimal(arrRptData[27, 15])
-            + Convert.ToDecimal(arrRptData[28, 15])
-            + Convert.ToDecimal(arrRptData[29, 15]);
+        DecSum1 = arrRptData[18, 15];
+        DecSum2 = arrRptData[19, 15]
+            + arrRptData[20, 15]
+            + arrRptData[21, 15]
+            + arrRptData[22, 15]
+            + arrRptData[23, 15]
+            + arrRptData[24, 15]
+            + arrRptData[25, 15]
+            + arrRptData[26, 15]
+            + arrRptData[27, 15]
+            + arrRptData[28, 15]
+            + arrRptData[29, 15];
 
         if (DecSum1 != DecSum2)
         {
@@ -1476,18 +1475,18 @@ public partial class formulaClac
         }
 
         // Column 16, second section. Same rule of row 18 against rows 19 through 29.
-        DecSum1 = Convert.ToDecimal(arrRptData[18, 16]);
-        DecSum2 = Convert.ToDecimal(arrRptData[19, 16])
-            + Convert.ToDecimal(arrRptData[20, 16])
-            + Convert.ToDecimal(arrRptData[21, 16])
-            + Convert.ToDecimal(arrRptData[22, 16])
-            + Convert.ToDecimal(arrRptData[23, 16])
-            + Convert.ToDecimal(arrRptData[24, 16])
-            + Convert.ToDecimal(arrRptData[25, 16])
-            + Convert.ToDecimal(arrRptData[26, 16])
-            + Convert.ToDecimal(arrRptData[27, 16])
-            + Convert.ToDecimal(arrRptData[28, 16])
-            + Convert.ToDecimal(arrRptData[29, 16]);
+        DecSum1 = arrRptData[18, 16];
+        DecSum2 = arrRptData[19, 16]
+            + arrRptData[20, 16]
+            + arrRptData[21, 16]
+            + arrRptData[22, 16]
+            + arrRptData[23, 16]
+            + arrRptData[24, 16]
+            + arrRptData[25, 16]
+            + arrRptData[26, 16]
+            + arrRptData[27, 16]
+            + arrRptData[28, 16]
+            + arrRptData[29, 16];
 
         if (DecSum1 != DecSum2)
         {
@@ -1512,18 +1511,18 @@ public partial class formulaClac
         }
 
         // Column 17, second section. Same rule of row 18 against rows 19 through 29.
-        DecSum1 = Convert.ToDecimal(arrRptData[18, 17]);
-        DecSum2 = Convert.ToDecimal(arrRptData[19, 17])
-            + Convert.ToDecimal(arrRptData[20, 17])
-            + Convert.ToDecimal(arrRptData[21, 17])
-            + Convert.ToDecimal(arrRptData[22, 17])
-            + Convert.ToDecimal(arrRptData[23, 17])
-            + Convert.ToDecimal(arrRptData[24, 17])
-            + Convert.ToDecimal(arrRptData[25, 17])
-            + Convert.ToDecimal(arrRptData[26, 17])
-            + Convert.ToDecimal(arrRptData[27, 17])
-            + Convert.ToDecimal(arrRptData[28, 17])
-            + Convert.ToDecimal(arrRptData[29, 17]);
+        DecSum1 = arrRptData[18, 17];
+        DecSum2 = arrRptData[19, 17]
+            + arrRptData[20, 17]
+            + arrRptData[21, 17]
+            + arrRptData[22, 17]
+            + arrRptData[23, 17]
+            + arrRptData[24, 17]
+            + arrRptData[25, 17]
+            + arrRptData[26, 17]
+            + arrRptData[27, 17]
+            + arrRptData[28, 17]
+            + arrRptData[29, 17];
 
         if (DecSum1 != DecSum2)
         {
@@ -1549,18 +1548,18 @@ public partial class formulaClac
 
         // Column 18, second section. The total is cell [18, 18], the only check where the row and
         // column numbers coincide.
-        DecSum1 = Convert.ToDecimal(arrRptData[18, 18]);
-        DecSum2 = Convert.ToDecimal(arrRptData[19, 18])
-            + Convert.ToDecimal(arrRptData[20, 18])
-            + Convert.ToDecimal(arrRptData[21, 18])
-            + Convert.ToDecimal(arrRptData[22, 18])
-            + Convert.ToDecimal(arrRptData[23, 18])
-            + Convert.ToDecimal(arrRptData[24, 18])
-            + Convert.ToDecimal(arrRptData[25, 18])
-            + Convert.ToDecimal(arrRptData[26, 18])
-            + Convert.ToDecimal(arrRptData[27, 18])
-            + Convert.ToDecimal(arrRptData[28, 18])
-            + Convert.ToDecimal(arrRptData[29, 18]);
+        DecSum1 = arrRptData[18, 18];
+        DecSum2 = arrRptData[19, 18]
+            + arrRptData[20, 18]
+            + arrRptData[21, 18]
+            + arrRptData[22, 18]
+            + arrRptData[23, 18]
+            + arrRptData[24, 18]
+            + arrRptData[25, 18]
+            + arrRptData[26, 18]
+            + arrRptData[27, 18]
+            + arrRptData[28, 18]
+            + arrRptData[29, 18];
 
         if (DecSum1 != DecSum2)
         {
@@ -1585,18 +1584,18 @@ public partial class formulaClac
         }
 
         // Column 19, second section. Cell [19, 19] is the first detail here.
-        DecSum1 = Convert.ToDecimal(arrRptData[18, 19]);
-        DecSum2 = Convert.ToDecimal(arrRptData[19, 19])
-            + Convert.ToDecimal(arrRptData[20, 19])
-            + Convert.ToDecimal(arrRptData[21, 19])
-            + Convert.ToDecimal(arrRptData[22, 19])
-            + Convert.ToDecimal(arrRptData[23, 19])
-            + Convert.ToDecimal(arrRptData[24, 19])
-            + Convert.ToDecimal(arrRptData[25, 19])
-            + Convert.ToDecimal(arrRptData[26, 19])
-            + Convert.ToDecimal(arrRptData[27, 19])
-            + Convert.ToDecimal(arrRptData[28, 19])
-            + Convert.ToDecimal(arrRptData[29, 19]);
+        DecSum1 = arrRptData[18, 19];
+        DecSum2 = arrRptData[19, 19]
+            + arrRptData[20, 19]
+            + arrRptData[21, 19]
+            + arrRptData[22, 19]
+            + arrRptData[23, 19]
+            + arrRptData[24, 19]
+            + arrRptData[25, 19]
+            + arrRptData[26, 19]
+            + arrRptData[27, 19]
+            + arrRptData[28, 19]
+            + arrRptData[29, 19];
 
         if (DecSum1 != DecSum2)
         {
@@ -1621,18 +1620,18 @@ public partial class formulaClac
         }
 
         // Column 20, second section. Same rule of row 18 against rows 19 through 29.
-        DecSum1 = Convert.ToDecimal(arrRptData[18, 20]);
-        DecSum2 = Convert.ToDecimal(arrRptData[19, 20])
-            + Convert.ToDecimal(arrRptData[20, 20])
-            + Convert.ToDecimal(arrRptData[21, 20])
-            + Convert.ToDecimal(arrRptData[22, 20])
-            + Convert.ToDecimal(arrRptData[23, 20])
-            + Convert.ToDecimal(arrRptData[24, 20])
-            + Convert.ToDecimal(arrRptData[25, 20])
-            + Convert.ToDecimal(arrRptData[26, 20])
-            + Convert.ToDecimal(arrRptData[27, 20])
-            + Convert.ToDecimal(arrRptData[28, 20])
-            + Convert.ToDecimal(arrRptData[29, 20]);
+        DecSum1 = arrRptData[18, 20];
+        DecSum2 = arrRptData[19, 20]
+            + arrRptData[20, 20]
+            + arrRptData[21, 20]
+            + arrRptData[22, 20]
+            + arrRptData[23, 20]
+            + arrRptData[24, 20]
+            + arrRptData[25, 20]
+            + arrRptData[26, 20]
+            + arrRptData[27, 20]
+            + arrRptData[28, 20]
+            + arrRptData[29, 20];
 
         if (DecSum1 != DecSum2)
         {
@@ -1657,18 +1656,18 @@ public partial class formulaClac
         }
 
         // Column 21, second section. Same rule of row 18 against rows 19 through 29.
-        DecSum1 = Convert.ToDecimal(arrRptData[18, 21]);
-        DecSum2 = Convert.ToDecimal(arrRptData[19, 21])
-            + Convert.ToDecimal(arrRptData[20, 21])
-            + Convert.ToDecimal(arrRptData[21, 21])
-            + Convert.ToDecimal(arrRptData[22, 21])
-            + Convert.ToDecimal(arrRptData[23, 21])
-            + Convert.ToDecimal(arrRptData[24, 21])
-            + Convert.ToDecimal(arrRptData[25, 21])
-            + Convert.ToDecimal(arrRptData[26, 21])
-            + Convert.ToDecimal(arrRptData[27, 21])
-            + Convert.ToDecimal(arrRptData[28, 21])
-            + Convert.ToDecimal(arrRptData[29, 21]);
+        DecSum1 = arrRptData[18, 21];
+        DecSum2 = arrRptData[19, 21]
+            + arrRptData[20, 21]
+            + arrRptData[21, 21]
+            + arrRptData[22, 21]
+            + arrRptData[23, 21]
+            + arrRptData[24, 21]
+            + arrRptData[25, 21]
+            + arrRptData[26, 21]
+            + arrRptData[27, 21]
+            + arrRptData[28, 21]
+            + arrRptData[29, 21];
 
         if (DecSum1 != DecSum2)
         {
@@ -1693,18 +1692,18 @@ public partial class formulaClac
         }
 
         // Column 22, second section. Same rule of row 18 against rows 19 through 29.
-        DecSum1 = Convert.ToDecimal(arrRptData[18, 22]);
-        DecSum2 = Convert.ToDecimal(arrRptData[19, 22])
-            + Convert.ToDecimal(arrRptData[20, 22])
-            + Convert.ToDecimal(arrRptData[21, 22])
-            + Convert.ToDecimal(arrRptData[22, 22])
-            + Convert.ToDecimal(arrRptData[23, 22])
-            + Convert.ToDecimal(arrRptData[24, 22])
-            + Convert.ToDecimal(arrRptData[25, 22])
-            + Convert.ToDecimal(arrRptData[26, 22])
-            + Convert.ToDecimal(arrRptData[27, 22])
-            + Convert.ToDecimal(arrRptData[28, 22])
-            + Convert.ToDecimal(arrRptData[29, 22]);
+        DecSum1 = arrRptData[18, 22];
+        DecSum2 = arrRptData[19, 22]
+            + arrRptData[20, 22]
+            + arrRptData[21, 22]
+            + arrRptData[22, 22]
+            + arrRptData[23, 22]
+            + arrRptData[24, 22]
+            + arrRptData[25, 22]
+            + arrRptData[26, 22]
+            + arrRptData[27, 22]
+            + arrRptData[28, 22]
+            + arrRptData[29, 22];
 
         if (DecSum1 != DecSum2)
         {
@@ -1729,18 +1728,18 @@ public partial class formulaClac
         }
 
         // Column 23, second section. Same rule of row 18 against rows 19 through 29.
-        DecSum1 = Convert.ToDecimal(arrRptData[18, 23]);
-        DecSum2 = Convert.ToDecimal(arrRptData[19, 23])
-            + Convert.ToDecimal(arrRptData[20, 23])
-            + Convert.ToDecimal(arrRptData[21, 23])
-            + Convert.ToDecimal(arrRptData[22, 23])
-            + Convert.ToDecimal(arrRptData[23, 23])
-            + Convert.ToDecimal(arrRptData[24, 23])
-            + Convert.ToDecimal(arrRptData[25, 23])
-            + Convert.ToDecimal(arrRptData[26, 23])
-            + Convert.ToDecimal(arrRptData[27, 23])
-            + Convert.ToDecimal(arrRptData[28, 23])
-            + Convert.ToDecimal(arrRptData[29, 23]);
+        DecSum1 = arrRptData[18, 23];
+        DecSum2 = arrRptData[19, 23]
+            + arrRptData[20, 23]
+            + arrRptData[21, 23]
+            + arrRptData[22, 23]
+            + arrRptData[23, 23]
+            + arrRptData[24, 23]
+            + arrRptData[25, 23]
+            + arrRptData[26, 23]
+            + arrRptData[27, 23]
+            + arrRptData[28, 23]
+            + arrRptData[29, 23];
 
         if (DecSum1 != DecSum2)
         {
@@ -1765,18 +1764,18 @@ public partial class formulaClac
         }
 
         // Column 24, second section. Same rule of row 18 against rows 19 through 29.
-        DecSum1 = Convert.ToDecimal(arrRptData[18, 24]);
-        DecSum2 = Convert.ToDecimal(arrRptData[19, 24])
-            + Convert.ToDecimal(arrRptData[20, 24])
-            + Convert.ToDecimal(arrRptData[21, 24])
-            + Convert.ToDecimal(arrRptData[22, 24])
-            + Convert.ToDecimal(arrRptData[23, 24])
-            + Convert.ToDecimal(arrRptData[24, 24])
-            + Convert.ToDecimal(arrRptData[25, 24])
-            + Convert.ToDecimal(arrRptData[26, 24])
-            + Convert.ToDecimal(arrRptData[27, 24])
-            + Convert.ToDecimal(arrRptData[28, 24])
-            + Convert.ToDecimal(arrRptData[29, 24]);
+        DecSum1 = arrRptData[18, 24];
+        DecSum2 = arrRptData[19, 24]
+            + arrRptData[20, 24]
+            + arrRptData[21, 24]
+            + arrRptData[22, 24]
+            + arrRptData[23, 24]
+            + arrRptData[24, 24]
+            + arrRptData[25, 24]
+            + arrRptData[26, 24]
+            + arrRptData[27, 24]
+            + arrRptData[28, 24]
+            + arrRptData[29, 24];
 
         if (DecSum1 != DecSum2)
         {
@@ -1801,18 +1800,18 @@ public partial class formulaClac
         }
 
         // Column 25, second section. Same rule of row 18 against rows 19 through 29.
-        DecSum1 = Convert.ToDecimal(arrRptData[18, 25]);
-        DecSum2 = Convert.ToDecimal(arrRptData[19, 25])
-            + Convert.ToDecimal(arrRptData[20, 25])
-            + Convert.ToDecimal(arrRptData[21, 25])
-            + Convert.ToDecimal(arrRptData[22, 25])
-            + Convert.ToDecimal(arrRptData[23, 25])
-            + Convert.ToDecimal(arrRptData[24, 25])
-            + Convert.ToDecimal(arrRptData[25, 25])
-            + Convert.ToDecimal(arrRptData[26, 25])
-            + Convert.ToDecimal(arrRptData[27, 25])
-            + Convert.ToDecimal(arrRptData[28, 25])
-            + Convert.ToDecimal(arrRptData[29, 25]);
+        DecSum1 = arrRptData[18, 25];
+        DecSum2 = arrRptData[19, 25]
+            + arrRptData[20, 25]
+            + arrRptData[21, 25]
+            + arrRptData[22, 25]
+            + arrRptData[23, 25]
+            + arrRptData[24, 25]
+            + arrRptData[25, 25]
+            + arrRptData[26, 25]
+            + arrRptData[27, 25]
+            + arrRptData[28, 25]
+            + arrRptData[29, 25];
 
         if (DecSum1 != DecSum2)
         {
@@ -1837,18 +1836,18 @@ public partial class formulaClac
         }
 
         // Column 26, second section. Same rule of row 18 against rows 19 through 29.
-        DecSum1 = Convert.ToDecimal(arrRptData[18, 26]);
-        DecSum2 = Convert.ToDecimal(arrRptData[19, 26])
-            + Convert.ToDecimal(arrRptData[20, 26])
-            + Convert.ToDecimal(arrRptData[21, 26])
-            + Convert.ToDecimal(arrRptData[22, 26])
-            + Convert.ToDecimal(arrRptData[23, 26])
-            + Convert.ToDecimal(arrRptData[24, 26])
-            + Convert.ToDecimal(arrRptData[25, 26])
-            + Convert.ToDecimal(arrRptData[26, 26])
-            + Convert.ToDecimal(arrRptData[27, 26])
-            + Convert.ToDecimal(arrRptData[28, 26])
-            + Convert.ToDecimal(arrRptData[29, 26]);
+        DecSum1 = arrRptData[18, 26];
+        DecSum2 = arrRptData[19, 26]
+            + arrRptData[20, 26]
+            + arrRptData[21, 26]
+            + arrRptData[22, 26]
+            + arrRptData[23, 26]
+            + arrRptData[24, 26]
+            + arrRptData[25, 26]
+            + arrRptData[26, 26]
+            + arrRptData[27, 26]
+            + arrRptData[28, 26]
+            + arrRptData[29, 26];
 
         if (DecSum1 != DecSum2)
         {
@@ -1874,18 +1873,18 @@ public partial class formulaClac
 
         // Column 27, the last check. Row 29, summed here, is the highest row index read, which is
         // why the array needs at least 30 rows.
-        DecSum1 = Convert.ToDecimal(arrRptData[18, 27]);
-        DecSum2 = Convert.ToDecimal(arrRptData[19, 27])
-            + Convert.ToDecimal(arrRptData[20, 27])
-            + Convert.ToDecimal(arrRptData[21, 27])
-            + Convert.ToDecimal(arrRptData[22, 27])
-            + Convert.ToDecimal(arrRptData[23, 27])
-            + Convert.ToDecimal(arrRptData[24, 27])
-            + Convert.ToDecimal(arrRptData[25, 27])
-            + Convert.ToDecimal(arrRptData[26, 27])
-            + Convert.ToDecimal(arrRptData[27, 27])
-            + Convert.ToDecimal(arrRptData[28, 27])
-            + Convert.ToDecimal(arrRptData[29, 27]);
+        DecSum1 = arrRptData[18, 27];
+        DecSum2 = arrRptData[19, 27]
+            + arrRptData[20, 27]
+            + arrRptData[21, 27]
+            + arrRptData[22, 27]
+            + arrRptData[23, 27]
+            + arrRptData[24, 27]
+            + arrRptData[25, 27]
+            + arrRptData[26, 27]
+            + arrRptData[27, 27]
+            + arrRptData[28, 27]
+            + arrRptData[29, 27];
 
         if (DecSum1 != DecSum2)
         {
