@@ -132,8 +132,7 @@ public partial class formulaClac
   /// </summary>
   public decimal[,] ComputeN2084(decimal[,] arrRptData)
   {
-    decimal[,] aryDtaRts = arrRptData;
-    return aryDtaRts;
+    return arrRptData;
   }
 
 

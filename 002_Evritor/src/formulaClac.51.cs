@@ -3,8 +3,7 @@ public partial class formulaClac
     public decimal[,] ComputeN2059(decimal[,] arrRptData)
     {
         // Returns the caller's own array, not a copy; changes affect both.
-        decimal[,] outN2059 = arrRptData;
-        return outN2059;
+        return arrRptData;
     }
 
     public string ComputeNExcel2059()

@@ -7,8 +7,7 @@ public partial class formulaClac
     public decimal[,] ComputeN2031(decimal[,] arrRptData)
     {
         // Same array reference is returned, so caller edits affect the input data.
-        decimal[,] rtn = arrRptData;
-        return rtn;
+        return arrRptData;
     }
 
     public string ComputeNExcel2031()

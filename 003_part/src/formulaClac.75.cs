@@ -328,9 +328,7 @@
    /// caller changes the result, its input changes too.
    /// </summary>
    public decimal[,] ComputeN2263(decimal[,] arrRptData) {
-      decimal[,] arrData = arrRptData;
-
-      return arrData;
+      return arrRptData;
     }
     #endregion
 
