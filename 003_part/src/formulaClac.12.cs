@@ -44,9 +44,9 @@ public partial class formulaClac
     /// </summary>
     public String ComputeNExcel2229()
     {
-        String sExcelFormaula = "";
+        String sExcelFormula = "";
 
-        return sExcelFormaula;
+        return sExcelFormula;
     }
 
     /// <summary>
