@@ -44,7 +44,7 @@ public partial class formulaClac
         // Messages accumulate across all checks rather than stopping at the first failure, so the
         // caller gets every mismatch in one pass. Each message ends with CR LF, so one line per
         // failed check.
-        string strMessag = string.Empty;
+        string strMessage = string.Empty;
 
         decimal decSavings = 0;
         decimal decPaySum = 0;
@@ -60,7 +60,7 @@ public partial class formulaClac
             // The message text names table, row and column in the form used by the keys and
             // indices, followed by the two actual values, so a reader can locate the cell
             // directly.
-            strMessag = @"" + strMessag + " 表77行7列5 = 表2行7列7 (" + decSavings.ToString() + "==" + decPaySum.ToString() + ")" + '\r' + '\n';
+            strMessage = @"" + strMessage + " 表77行7列5 = 表2行7列7 (" + decSavings.ToString() + "==" + decPaySum.ToString() + ")" + '\r' + '\n';
         }
 
 
@@ -71,7 +71,7 @@ public partial class formulaClac
         decPaySum = dicRptData["2"][7, 8];
         if (decSavings != decPaySum)
         {
-            strMessag = @"" + strMessag + " 表77行7列13 = 表2行7列8 (" + decSavings.ToString() + "==" + decPaySum.ToString() + ")" + '\r' + '\n';
+            strMessage = @"" + strMessage + " 表77行7列13 = 表2行7列8 (" + decSavings.ToString() + "==" + decPaySum.ToString() + ")" + '\r' + '\n';
         }
 
 
@@ -86,7 +86,7 @@ public partial class formulaClac
         decPaySum = dicRptData["77"][8, 3] + dicRptData["79"][7, 3] + dicRptData["79"][20, 3] + dicRptData["79"][32, 3] + dicRptData["79"][33, 3];
         if (decSavings != decPaySum)
         {
-            strMessag = @"" + strMessag + " 表77行7列3 = 表77行8列3 + 表79行7列3 + 表79行20列3 + 表79行32列3 + 表79行33列3 (" + decSavings.ToString() + "==" + decPaySum.ToString() + ")" + '\r' + '\n';
+            strMessage = @"" + strMessage + " 表77行7列3 = 表77行8列3 + 表79行7列3 + 表79行20列3 + 表79行32列3 + 表79行33列3 (" + decSavings.ToString() + "==" + decPaySum.ToString() + ")" + '\r' + '\n';
         }
 
         // Column 4 has no cross-table check against table "2"; only the sub-schedule sum applies
@@ -95,7 +95,7 @@ public partial class formulaClac
         decPaySum = dicRptData["77"][8, 4] + dicRptData["79"][7, 4] + dicRptData["79"][20, 4] + dicRptData["79"][32, 4] + dicRptData["79"][33, 4];
         if (decSavings != decPaySum)
         {
-            strMessag = @"" + strMessag + " 表77行7列4 = 表77行8列4 + 表79行7列4 + 表79行20列4 + 表79行32列4 + 表79行33列4 (" + decSavings.ToString() + "==" + decPaySum.ToString() + ")" + '\r' + '\n';
+            strMessage = @"" + strMessage + " 表77行7列4 = 表77行8列4 + 表79行7列4 + 表79行20列4 + 表79行32列4 + 表79行33列4 (" + decSavings.ToString() + "==" + decPaySum.ToString() + ")" + '\r' + '\n';
         }
 
         // Column 5 was already compared with table "2" above. A mismatch here is reported
@@ -104,137 +104,137 @@ public partial class formulaClac
         decPaySum = dicRptData["77"][8, 5] + dicRptData["79"][7, 5] + dicRptData["79"][20, 5] + dicRptData["79"][32, 5] + dicRptData["79"][33, 5];
         if (decSavings != decPaySum)
         {
-            strMessag = @"" + strMessag + " 表77行7列5 = 表77行8列5 + 表79行7列5 + 表79行20列5 + 表79行32列5 + 表79行33列5 (" + decSavings.ToString() + "==" + decPaySum.ToString() + ")" + '\r' + '\n';
+            strMessage = @"" + strMessage + " 表77行7列5 = 表77行8列5 + 表79行7列5 + 表79行20列5 + 表79行32列5 + 表79行33列5 (" + decSavings.ToString() + "==" + decPaySum.ToString() + ")" + '\r' + '\n';
         }
 
         decSavings = dicRptData["77"][7, 6];
         decPaySum = dicRptData["77"][8, 6] + dicRptData["79"][7, 6] + dicRptData["79"][20, 6] + dicRptData["79"][32, 6] + dicRptData["79"][33, 6];
         if (decSavings != decPaySum)
         {
-            strMessag = @"" + strMessag + " 表77行7列6 = 表77行8列6 + 表79行7列6 + 表79行20列6 + 表79行32列6 + 表79行33列6 (" + decSavings.ToString() + "==" + decPaySum.ToString() + ")" + '\r' + '\n';
+            strMessage = @"" + strMessage + " 表77行7列6 = 表77行8列6 + 表79行7列6 + 表79行20列6 + 表79行32列6 + 表79行33列6 (" + decSavings.ToString() + "==" + decPaySum.ToString() + ")" + '\r' + '\n';
         }
 
         decSavings = dicRptData["77"][7, 7];
         decPaySum = dicRptData["77"][8, 7] + dicRptData["79"][7, 7] + dicRptData["79"][20, 7] + dicRptData["79"][32, 7] + dicRptData["79"][33, 7];
         if (decSavings != decPaySum)
         {
-            strMessag = @"" + strMessag + " 表77行7列7 = 表77行8列7 + 表79行7列7 + 表79行20列7 + 表79行32列7 + 表79行33列7 (" + decSavings.ToString() + "==" + decPaySum.ToString() + ")" + '\r' + '\n';
+            strMessage = @"" + strMessage + " 表77行7列7 = 表77行8列7 + 表79行7列7 + 表79行20列7 + 表79行32列7 + 表79行33列7 (" + decSavings.ToString() + "==" + decPaySum.ToString() + ")" + '\r' + '\n';
         }
 
         decSavings = dicRptData["77"][7, 8];
         decPaySum = dicRptData["77"][8, 8] + dicRptData["79"][7, 8] + dicRptData["79"][20, 8] + dicRptData["79"][32, 8] + dicRptData["79"][33, 8];
         if (decSavings != decPaySum)
         {
-            strMessag = @"" + strMessag + " 表77行7列8 = 表77行8列8 + 表79行7列8 + 表79行20列8 + 表79行32列8 + 表79行33列8 (" + decSavings.ToString() + "==" + decPaySum.ToString() + ")" + '\r' + '\n';
+            strMessage = @"" + strMessage + " 表77行7列8 = 表77行8列8 + 表79行7列8 + 表79行20列8 + 表79行32列8 + 表79行33列8 (" + decSavings.ToString() + "==" + decPaySum.ToString() + ")" + '\r' + '\n';
         }
 
         decSavings = dicRptData["77"][7, 9];
         decPaySum = dicRptData["77"][8, 9] + dicRptData["79"][7, 9] + dicRptData["79"][20, 9] + dicRptData["79"][32, 9] + dicRptData["79"][33, 9];
         if (decSavings != decPaySum)
         {
-            strMessag = @"" + strMessag + " 表77行7列9 = 表77行8列9 + 表79行7列9 + 表79行20列9 + 表79行32列9 + 表79行33列9 (" + decSavings.ToString() + "==" + decPaySum.ToString() + ")" + '\r' + '\n';
+            strMessage = @"" + strMessage + " 表77行7列9 = 表77行8列9 + 表79行7列9 + 表79行20列9 + 表79行32列9 + 表79行33列9 (" + decSavings.ToString() + "==" + decPaySum.ToString() + ")" + '\r' + '\n';
         }
 
         decSavings = dicRptData["77"][7, 10];
         decPaySum = dicRptData["77"][8, 10] + dicRptData["79"][7, 10] + dicRptData["79"][20, 10] + dicRptData["79"][32, 10] + dicRptData["79"][33, 10];
         if (decSavings != decPaySum)
         {
-            strMessag = @"" + strMessag + " 表77行7列10 = 表77行8列10 + 表79行7列10 + 表79行20列10 + 表79行32列10 + 表79行33列10 (" + decSavings.ToString() + "==" + decPaySum.ToString() + ")" + '\r' + '\n';
+            strMessage = @"" + strMessage + " 表77行7列10 = 表77行8列10 + 表79行7列10 + 表79行20列10 + 表79行32列10 + 表79行33列10 (" + decSavings.ToString() + "==" + decPaySum.ToString() + ")" + '\r' + '\n';
         }
 
         decSavings = dicRptData["77"][7, 11];
         decPaySum = dicRptData["77"][8, 11] + dicRptData["79"][7, 11] + dicRptData["79"][20, 11] + dicRptData["79"][32, 11] + dicRptData["79"][33, 11];
         if (decSavings != decPaySum)
         {
-            strMessag = @"" + strMessag + " 表77行7列11 = 表77行8列11 + 表79行7列11 + 表79行20列11 + 表79行32列11 + 表79行33列11 (" + decSavings.ToString() + "==" + decPaySum.ToString() + ")" + '\r' + '\n';
+            strMessage = @"" + strMessage + " 表77行7列11 = 表77行8列11 + 表79行7列11 + 表79行20列11 + 表79行32列11 + 表79行33列11 (" + decSavings.ToString() + "==" + decPaySum.ToString() + ")" + '\r' + '\n';
         }
 
         decSavings = dicRptData["77"][7, 12];
         decPaySum = dicRptData["77"][8, 12] + dicRptData["79"][7, 12] + dicRptData["79"][20, 12] + dicRptData["79"][32, 12] + dicRptData["79"][33, 12];
         if (decSavings != decPaySum)
         {
-            strMessag = @"" + strMessag + " 表77行7列12 = 表77行8列12 + 表79行7列12 + 表79行20列12 + 表79行32列12 + 表79行33列12 (" + decSavings.ToString() + "==" + decPaySum.ToString() + ")" + '\r' + '\n';
+            strMessage = @"" + strMessage + " 表77行7列12 = 表77行8列12 + 表79行7列12 + 表79行20列12 + 表79行32列12 + 表79行33列12 (" + decSavings.ToString() + "==" + decPaySum.ToString() + ")" + '\r' + '\n';
         }
 
         decSavings = dicRptData["77"][7, 13];
         decPaySum = dicRptData["77"][8, 13] + dicRptData["79"][7, 13] + dicRptData["79"][20, 13] + dicRptData["79"][32, 13] + dicRptData["79"][33, 13];
         if (decSavings != decPaySum)
         {
-            strMessag = @"" + strMessag + " 表77行7列13 = 表77行8列13 + 表79行7列13 + 表79行20列13 + 表79行32列13 + 表79行33列13 (" + decSavings.ToString() + "==" + decPaySum.ToString() + ")" + '\r' + '\n';
+            strMessage = @"" + strMessage + " 表77行7列13 = 表77行8列13 + 表79行7列13 + 表79行20列13 + 表79行32列13 + 表79行33列13 (" + decSavings.ToString() + "==" + decPaySum.ToString() + ")" + '\r' + '\n';
         }
 
         decSavings = dicRptData["77"][7, 14];
         decPaySum = dicRptData["77"][8, 14] + dicRptData["79"][7, 14] + dicRptData["79"][20, 14] + dicRptData["79"][32, 14] + dicRptData["79"][33, 14];
         if (decSavings != decPaySum)
         {
-            strMessag = @"" + strMessag + " 表77行7列14 = 表77行8列14 + 表79行7列14 + 表79行20列14 + 表79行32列14 + 表79行33列14 (" + decSavings.ToString() + "==" + decPaySum.ToString() + ")" + '\r' + '\n';
+            strMessage = @"" + strMessage + " 表77行7列14 = 表77行8列14 + 表79行7列14 + 表79行20列14 + 表79行32列14 + 表79行33列14 (" + decSavings.ToString() + "==" + decPaySum.ToString() + ")" + '\r' + '\n';
         }
 
         decSavings = dicRptData["77"][7, 15];
         decPaySum = dicRptData["77"][8, 15] + dicRptData["79"][7, 15] + dicRptData["79"][20, 15] + dicRptData["79"][32, 15] + dicRptData["79"][33, 15];
         if (decSavings != decPaySum)
         {
-            strMessag = @"" + strMessag + " 表77行7列15 = 表77行8列15 + 表79行7列15 + 表79行20列15 + 表79行32列15 + 表79行33列15 (" + decSavings.ToString() + "==" + decPaySum.ToString() + ")" + '\r' + '\n';
+            strMessage = @"" + strMessage + " 表77行7列15 = 表77行8列15 + 表79行7列15 + 表79行20列15 + 表79行32列15 + 表79行33列15 (" + decSavings.ToString() + "==" + decPaySum.ToString() + ")" + '\r' + '\n';
         }
 
         decSavings = dicRptData["77"][7, 16];
         decPaySum = dicRptData["77"][8, 16] + dicRptData["79"][7, 16] + dicRptData["79"][20, 16] + dicRptData["79"][32, 16] + dicRptData["79"][33, 16];
         if (decSavings != decPaySum)
         {
-            strMessag = @"" + strMessag + " 表77行7列16 = 表77行8列16 + 表79行7列16 + 表79行20列16 + 表79行32列16 + 表79行33列16 (" + decSavings.ToString() + "==" + decPaySum.ToString() + ")" + '\r' + '\n';
+            strMessage = @"" + strMessage + " 表77行7列16 = 表77行8列16 + 表79行7列16 + 表79行20列16 + 表79行32列16 + 表79行33列16 (" + decSavings.ToString() + "==" + decPaySum.ToString() + ")" + '\r' + '\n';
         }
 
         decSavings = dicRptData["77"][7, 17];
         decPaySum = dicRptData["77"][8, 17] + dicRptData["79"][7, 17] + dicRptData["79"][20, 17] + dicRptData["79"][32, 17] + dicRptData["79"][33, 17];
         if (decSavings != decPaySum)
         {
-            strMessag = @"" + strMessag + " 表77行7列17 = 表77行8列17 + 表79行7列17 + 表79行20列17 + 表79行32列17 + 表79行33列17 (" + decSavings.ToString() + "==" + decPaySum.ToString() + ")" + '\r' + '\n';
+            strMessage = @"" + strMessage + " 表77行7列17 = 表77行8列17 + 表79行7列17 + 表79行20列17 + 表79行32列17 + 表79行33列17 (" + decSavings.ToString() + "==" + decPaySum.ToString() + ")" + '\r' + '\n';
         }
 
         decSavings = dicRptData["77"][7, 18];
         decPaySum = dicRptData["77"][8, 18] + dicRptData["79"][7, 18] + dicRptData["79"][20, 18] + dicRptData["79"][32, 18] + dicRptData["79"][33, 18];
         if (decSavings != decPaySum)
         {
-            strMessag = @"" + strMessag + " 表77行7列18 = 表77行8列18 + 表79行7列18 + 表79行20列18 + 表79行32列18 + 表79行33列18 (" + decSavings.ToString() + "==" + decPaySum.ToString() + ")" + '\r' + '\n';
+            strMessage = @"" + strMessage + " 表77行7列18 = 表77行8列18 + 表79行7列18 + 表79行20列18 + 表79行32列18 + 表79行33列18 (" + decSavings.ToString() + "==" + decPaySum.ToString() + ")" + '\r' + '\n';
         }
 
         decSavings = dicRptData["77"][7, 19];
         decPaySum = dicRptData["77"][8, 19] + dicRptData["79"][7, 19] + dicRptData["79"][20, 19] + dicRptData["79"][32, 19] + dicRptData["79"][33, 19];
         if (decSavings != decPaySum)
         {
-            strMessag = @"" + strMessag + " 表77行7列19 = 表77行8列19 + 表79行7列19 + 表79行20列19 + 表79行32列19 + 表79行33列19 (" + decSavings.ToString() + "==" + decPaySum.ToString() + ")" + '\r' + '\n';
+            strMessage = @"" + strMessage + " 表77行7列19 = 表77行8列19 + 表79行7列19 + 表79行20列19 + 表79行32列19 + 表79行33列19 (" + decSavings.ToString() + "==" + decPaySum.ToString() + ")" + '\r' + '\n';
         }
 
         decSavings = dicRptData["77"][7, 20];
         decPaySum = dicRptData["77"][8, 20] + dicRptData["79"][7, 20] + dicRptData["79"][20, 20] + dicRptData["79"][32, 20] + dicRptData["79"][33, 20];
         if (decSavings != decPaySum)
         {
-            strMessag = @"" + strMessag + " 表77行7列20 = 表77行8列20 + 表79行7列20 + 表79行20列20 + 表79行32列20 + 表79行33列20 (" + decSavings.ToString() + "==" + decPaySum.ToString() + ")" + '\r' + '\n';
+            strMessage = @"" + strMessage + " 表77行7列20 = 表77行8列20 + 表79行7列20 + 表79行20列20 + 表79行32列20 + 表79行33列20 (" + decSavings.ToString() + "==" + decPaySum.ToString() + ")" + '\r' + '\n';
         }
 
         decSavings = dicRptData["77"][7, 21];
         decPaySum = dicRptData["77"][8, 21] + dicRptData["79"][7, 21] + dicRptData["79"][20, 21] + dicRptData["79"][32, 21] + dicRptData["79"][33, 21];
         if (decSavings != decPaySum)
         {
-            strMessag = @"" + strMessag + " 表77行7列21 = 表77行8列21 + 表79行7列21 + 表79行20列21 + 表79行32列21 + 表79行33列21 (" + decSavings.ToString() + "==" + decPaySum.ToString() + ")" + '\r' + '\n';
+            strMessage = @"" + strMessage + " 表77行7列21 = 表77行8列21 + 表79行7列21 + 表79行20列21 + 表79行32列21 + 表79行33列21 (" + decSavings.ToString() + "==" + decPaySum.ToString() + ")" + '\r' + '\n';
         }
 
         decSavings = dicRptData["77"][7, 22];
         decPaySum = dicRptData["77"][8, 22] + dicRptData["79"][7, 22] + dicRptData["79"][20, 22] + dicRptData["79"][32, 22] + dicRptData["79"][33, 22];
         if (decSavings != decPaySum)
         {
-            strMessag = @"" + strMessag + " 表77行7列22 = 表77行8列22 + 表79行7列22 + 表79行20列22 + 表79行32列22 + 表79行33列22 (" + decSavings.ToString() + "==" + decPaySum.ToString() + ")" + '\r' + '\n';
+            strMessage = @"" + strMessage + " 表77行7列22 = 表77行8列22 + 表79行7列22 + 表79行20列22 + 表79行32列22 + 表79行33列22 (" + decSavings.ToString() + "==" + decPaySum.ToString() + ")" + '\r' + '\n';
         }
 
         decSavings = dicRptData["77"][7, 23];
         decPaySum = dicRptData["77"][8, 23] + dicRptData["79"][7, 23] + dicRptData["79"][20, 23] + dicRptData["79"][32, 23] + dicRptData["79"][33, 23];
         if (decSavings != decPaySum)
         {
-            strMessag = @"" + strMessag + " 表77行7列23 = 表77行8列23 + 表79行7列23 + 表79行20列23 + 表79行32列23 + 表79行33列23 (" + decSavings.ToString() + "==" + decPaySum.ToString() + ")" + '\r' + '\n';
+            strMessage = @"" + strMessage + " 表77行7列23 = 表77行8列23 + 表79行7列23 + 表79行20列23 + 表79行32列23 + 表79行33列23 (" + decSavings.ToString() + "==" + decPaySum.ToString() + ")" + '\r' + '\n';
         }
 
         // The result is string.Empty when no check fails.
-        return strMessag;
+        return strMessage;
     }
 
 

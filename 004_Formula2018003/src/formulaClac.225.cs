@@ -10,8 +10,8 @@ public partial class formulaClac{
   public String ComputeNExcel2441()
   {
     // Empty formula text; callers receive an empty string.
-    string strFomula = "";
-    return strFomula;
+    string strFormula = "";
+    return strFormula;
 
   }
 }
