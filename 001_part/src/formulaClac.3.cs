@@ -10,10 +10,10 @@ public partial class formulaClac
     public string ComputeNExcel6147()
     {
 
-        string excelFormular = "";
+        string excelFormula = "";
 
 
-        return excelFormular;
+        return excelFormula;
     }
     public string checkN6148(decimal[,] arrRptData)
     {

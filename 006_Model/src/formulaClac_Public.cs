@@ -10,7 +10,7 @@ public partial class formulaClac
     /// </summary>
     public string checkW2626(Dictionary<string, decimal[,]> dicRptData)
     {
-        string strCheckReault = string.Empty;
+        string strCheckResult = string.Empty;
 
         decimal decR16 = new decimal();
         decimal decR30 = new decimal();
@@ -23,49 +23,49 @@ public partial class formulaClac
         // decimal equality compares value, not scale, so 1.0 and 1.00 count as equal and add no
         // line.
         if (decR16 != decR30)
-        strCheckReault += " 表16行6列5 = 表30行9列21 (" + decR16.ToString() + "==" + decR30.ToString() + ")" + '\r' + '\n';
+        strCheckResult += " 表16行6列5 = 表30行9列21 (" + decR16.ToString() + "==" + decR30.ToString() + ")" + '\r' + '\n';
 
         decR16 = dicRptData["16"][7, 5];
         decR30 = dicRptData["30"][10, 21];
         if (decR16 != decR30)
-            strCheckReault += " 表16行7列5 = 表30行10列21 (" + decR16.ToString() + "==" + decR30.ToString() + ")" + '\r' + '\n';
+            strCheckResult += " 表16行7列5 = 表30行10列21 (" + decR16.ToString() + "==" + decR30.ToString() + ")" + '\r' + '\n';
 
         decR16 = dicRptData["16"][8, 5];
         decR30 = dicRptData["30"][11, 21];
         if (decR16 != decR30)
-            strCheckReault += " 表16行8列5 = 表30行11列21 (" + decR16.ToString() + "==" + decR30.ToString() + ")" + '\r' + '\n';
+            strCheckResult += " 表16行8列5 = 表30行11列21 (" + decR16.ToString() + "==" + decR30.ToString() + ")" + '\r' + '\n';
 
         decR16 = dicRptData["16"][9, 5];
         decR30 = dicRptData["30"][12, 21];
         if (decR16 != decR30)
-            strCheckReault += " 表16行9列5 = 表30行12列21 (" + decR16.ToString() + "==" + decR30.ToString() + ")" + '\r' + '\n';
+            strCheckResult += " 表16行9列5 = 表30行12列21 (" + decR16.ToString() + "==" + decR30.ToString() + ")" + '\r' + '\n';
 
         decR16 = dicRptData["16"][10, 5];
         decR30 = dicRptData["30"][13, 21];
         if (decR16 != decR30)
-            strCheckReault += " 表16行10列5 = 表30行13列21 (" + decR16.ToString() + "==" + decR30.ToString() + ")" + '\r' + '\n';
+            strCheckResult += " 表16行10列5 = 表30行13列21 (" + decR16.ToString() + "==" + decR30.ToString() + ")" + '\r' + '\n';
 
         decR16 = dicRptData["16"][11, 5];
         decR30 = dicRptData["30"][14, 21];
         if (decR16 != decR30)
-            strCheckReault += " 表16行11列5 = 表30行14列21 (" + decR16.ToString() + "==" + decR30.ToString() + ")" + '\r' + '\n';
+            strCheckResult += " 表16行11列5 = 表30行14列21 (" + decR16.ToString() + "==" + decR30.ToString() + ")" + '\r' + '\n';
 
         decR16 = dicRptData["16"][12, 5];
         decR30 = dicRptData["30"][15, 21];
         if (decR16 != decR30)
-            strCheckReault += " 表16行12列5 = 表30行15列21 (" + decR16.ToString() + "==" + decR30.ToString() + ")" + '\r' + '\n';
+            strCheckResult += " 表16行12列5 = 表30行15列21 (" + decR16.ToString() + "==" + decR30.ToString() + ")" + '\r' + '\n';
 
         decR16 = dicRptData["16"][13, 5];
         decR30 = dicRptData["30"][16, 21];
         if (decR16 != decR30)
-            strCheckReault += " 表16行13列5 = 表30行16列21 (" + decR16.ToString() + "==" + decR30.ToString() + ")" + '\r' + '\n';
+            strCheckResult += " 表16行13列5 = 表30行16列21 (" + decR16.ToString() + "==" + decR30.ToString() + ")" + '\r' + '\n';
 
         decR16 = dicRptData["16"][14, 5];
         decR30 = dicRptData["30"][17, 21];
         if (decR16 != decR30)
-            strCheckReault += " 表16行14列5 = 表30行17列21 (" + decR16.ToString() + "==" + decR30.ToString() + ")" + '\r' + '\n';
+            strCheckResult += " 表16行14列5 = 表30行17列21 (" + decR16.ToString() + "==" + decR30.ToString() + ")" + '\r' + '\n';
 
-        return strCheckReault;
+        return strCheckResult;
     }
     /// <summary>
     /// Returns the same array instance it was given. Callers that change the result also change the
@@ -88,8 +88,8 @@ public partial class formulaClac
     /// </summary>
     public string checkN2627(decimal[,] arrRptData)
     {
-        string strCheckReault = string.Empty;
-        return strCheckReault;
+        string strCheckResult = string.Empty;
+        return strCheckResult;
     }
 
     /// <summary>
@@ -98,7 +98,7 @@ public partial class formulaClac
     /// </summary>
     public string checkW2627(Dictionary<string, decimal[,]> dicRptData)
     {
-        string strCheckReault = string.Empty;
+        string strCheckResult = string.Empty;
 
         decimal decR16 = new decimal();
         decimal decR17 = new decimal();
@@ -108,49 +108,49 @@ public partial class formulaClac
         decR17 = dicRptData["17"][5, 5];
         decR16 = dicRptData["16"][6, 5];
         if (decR17 != decR16)
-            strCheckReault += " 表17行5列5 = 表16行6列5 (" + decR17.ToString() + "==" + decR16.ToString() + ")" + '\r' + '\n';
+            strCheckResult += " 表17行5列5 = 表16行6列5 (" + decR17.ToString() + "==" + decR16.ToString() + ")" + '\r' + '\n';
 
         decR17 = dicRptData["17"][6, 5];
         decR16 = dicRptData["16"][7, 5];
         if (decR17 != decR16)
-            strCheckReault += " 表17行6列5 = 表16行7列5 (" + decR17.ToString() + "==" + decR16.ToString() + ")" + '\r' + '\n';
+            strCheckResult += " 表17行6列5 = 表16行7列5 (" + decR17.ToString() + "==" + decR16.ToString() + ")" + '\r' + '\n';
 
         decR17 = dicRptData["17"][7, 5];
         decR16 = dicRptData["16"][8, 5];
         if (decR17 != decR16)
-            strCheckReault += " 表17行7列5 = 表16行8列5 (" + decR17.ToString() + "==" + decR16.ToString() + ")" + '\r' + '\n';
+            strCheckResult += " 表17行7列5 = 表16行8列5 (" + decR17.ToString() + "==" + decR16.ToString() + ")" + '\r' + '\n';
 
         decR17 = dicRptData["17"][8, 5];
         decR16 = dicRptData["16"][9, 5];
         if (decR17 != decR16)
-            strCheckReault += " 表17行8列5 = 表16行9列5 (" + decR17.ToString() + "==" + decR16.ToString() + ")" + '\r' + '\n';
+            strCheckResult += " 表17行8列5 = 表16行9列5 (" + decR17.ToString() + "==" + decR16.ToString() + ")" + '\r' + '\n';
 
         decR17 = dicRptData["17"][9, 5];
         decR16 = dicRptData["16"][10, 5];
         if (decR17 != decR16)
-            strCheckReault += " 表17行9列5 = 表16行10列5 (" + decR17.ToString() + "==" + decR16.ToString() + ")" + '\r' + '\n';
+            strCheckResult += " 表17行9列5 = 表16行10列5 (" + decR17.ToString() + "==" + decR16.ToString() + ")" + '\r' + '\n';
 
         decR17 = dicRptData["17"][10, 5];
         decR16 = dicRptData["16"][11, 5];
         if (decR17 != decR16)
-            strCheckReault += " 表17行10列5 = 表16行11列5 (" + decR17.ToString() + "==" + decR16.ToString() + ")" + '\r' + '\n';
+            strCheckResult += " 表17行10列5 = 表16行11列5 (" + decR17.ToString() + "==" + decR16.ToString() + ")" + '\r' + '\n';
 
         decR17 = dicRptData["17"][11, 5];
         decR16 = dicRptData["16"][12, 5];
         if (decR17 != decR16)
-            strCheckReault += " 表17行11列5 = 表16行12列5 (" + decR17.ToString() + "==" + decR16.ToString() + ")" + '\r' + '\n';
+            strCheckResult += " 表17行11列5 = 表16行12列5 (" + decR17.ToString() + "==" + decR16.ToString() + ")" + '\r' + '\n';
 
         decR17 = dicRptData["17"][12, 5];
         decR16 = dicRptData["16"][13, 5];
         if (decR17 != decR16)
-            strCheckReault += " 表17行12列5 = 表16行13列5 (" + decR17.ToString() + "==" + decR16.ToString() + ")" + '\r' + '\n';
+            strCheckResult += " 表17行12列5 = 表16行13列5 (" + decR17.ToString() + "==" + decR16.ToString() + ")" + '\r' + '\n';
 
         decR17 = dicRptData["17"][13, 5];
         decR16 = dicRptData["16"][14, 5];
         if (decR17 != decR16)
-            strCheckReault += " 表17行13列5 = 表16行14列5 (" + decR17.ToString() + "==" + decR16.ToString() + ")" + '\r' + '\n';
+            strCheckResult += " 表17行13列5 = 表16行14列5 (" + decR17.ToString() + "==" + decR16.ToString() + ")" + '\r' + '\n';
 
-        return strCheckReault;
+        return strCheckResult;
     }
     public decimal[,] ComputeN2627(decimal[,] arrRptData)
     {
@@ -167,8 +167,8 @@ public partial class formulaClac
     #region 16 18表数据
     public string checkN2628(decimal[,] arrRptData)
     {
-        string strCheckReault = string.Empty;
-        return strCheckReault;
+        string strCheckResult = string.Empty;
+        return strCheckResult;
     }
 
     #endregion

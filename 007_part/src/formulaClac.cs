@@ -20,9 +20,9 @@ public partial class formulaClac
     public string ComputeNExcel2691()
     {
         // An empty formula string means no spreadsheet formula is written for this indicator.
-        string strFormular = "";
+        string strFormula = "";
 
-        return strFormular;
+        return strFormula;
     }
 
     /// <summary>
