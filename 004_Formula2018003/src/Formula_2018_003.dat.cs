@@ -13,7 +13,7 @@ public partial class formulaClac
     /// </summary>
     public string ComputeNExcel2426() 
     {
-        string strSchemaN2426 = "";
-        return strSchemaN2426;
+        string strFormula = "";
+        return strFormula;
     }
 }

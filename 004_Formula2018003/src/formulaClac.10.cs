@@ -266,8 +266,8 @@ public partial class formulaClac
     public string ComputeNExcel2330()
     {
 
-        string strRptData = "";
+        string strFormula = "";
 
-        return strRptData;
+        return strFormula;
     }
 }

@@ -12,7 +12,7 @@ public partial class formulaClac
     public string ComputeNExcel2380()
     {
         // Empty key means no spreadsheet formula for this item.
-        string keyParam = "";
-        return keyParam;
+        string formula = "";
+        return formula;
     }
 }

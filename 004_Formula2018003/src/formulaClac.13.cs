@@ -353,7 +353,7 @@ public partial class formulaClac
     public string ComputeNExcel2332()
     {
         // Always returns the empty string; callers get no Excel formula text from this method.
-        string vStrRemarks = "";
-        return vStrRemarks;
+        string strFormula = "";
+        return strFormula;
     }
 }

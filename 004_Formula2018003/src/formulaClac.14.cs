@@ -259,8 +259,8 @@ public partial class formulaClac
   /// </summary>
   public string ComputeNExcel2333()
   {
-    string strLst = "";
+    string strFormula = "";
 
-    return strLst;
+    return strFormula;
   }
 }

@@ -11,7 +11,7 @@ public partial class formulaClac
     public string ComputeNExcel2410()
     {
         // Empty formula text.
-        string strSQL = "";
-        return strSQL;
+        string strFormula = "";
+        return strFormula;
     }
 }

@@ -20,9 +20,9 @@ public partial class formulaClac
     /// </summary>
     public string ComputeNExcel2423()
     {
-        string strSql = "";
+        string strFormula = "";
 
-        return strSql;
+        return strFormula;
     }
 
     /// <summary>

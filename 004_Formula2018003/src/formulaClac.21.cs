@@ -237,9 +237,9 @@ public partial class formulaClac
     /// </summary>
     public string ComputeNExcel2338()
     {
-        string sqlText = "";
+        string formula = "";
 
-        return sqlText;
+        return formula;
 
     }
 }

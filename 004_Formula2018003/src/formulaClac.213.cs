@@ -16,8 +16,8 @@ public partial class formulaClac
     /// <returns>空字符串</returns>
     public string ComputeNExcel2436()
     {
-        string lstrComputeN2436="";
-        return lstrComputeN2436;
+        string strFormula="";
+        return strFormula;
     }
     /// <summary>
     /// 检验函数2437

@@ -5,8 +5,8 @@ public partial class formulaClac
     /// </summary>
     public string ComputeNExcel2439()
     {
-        string fourma = "";
+        string formula = "";
 
-        return fourma;
+        return formula;
     }
 }

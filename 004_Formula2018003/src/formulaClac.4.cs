@@ -143,11 +143,11 @@ public partial class formulaClac
     /// </summary>
     public string ComputeNExcel2322()
     {
-        string printData = "";
+        string formula = "";
 
 
 
-        return printData;
+        return formula;
 
     }
 

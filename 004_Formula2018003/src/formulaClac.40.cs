@@ -4,7 +4,7 @@ public partial class formulaClac {
     /// </summary>
     public string ComputeNExcel2353()
     {
-        string gh = "This is it.";
-        return gh;
+        string formula = "This is it.";
+        return formula;
     }
 }

@@ -275,8 +275,8 @@ public partial class formulaClac
     /// </summary>
     public string ComputeNExcel2328()
     {
-        string strDataJs = "";
+        string strFormula = "";
 
-        return strDataJs;
+        return strFormula;
     }
 }

@@ -19,8 +19,8 @@ public partial class formulaClac
     public string ComputeNExcel2364()
     {
         // The empty string is what callers receive for this table.
-        string returnBdata = "";
-        return returnBdata;
+        string formula = "";
+        return formula;
     }
 
     /// <summary>

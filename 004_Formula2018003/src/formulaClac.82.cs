@@ -37,10 +37,10 @@ public string ComputeNExcel2368()
 {
 
 	// The Excel form of this rule is kept as an empty string, so callers get "" rather than null.
-	string computeNExcel2368 = "";
+	string formula = "";
 
 
-	return computeNExcel2368;
+	return formula;
 }
 
 

@@ -118,8 +118,8 @@ public partial class formulaClac {
     public string ComputeNExcel2372()
     {
         // Always returns an empty string.
-        string strCell = "";
-        return strCell;
+        string strFormula = "";
+        return strFormula;
     }
 
 

@@ -185,7 +185,7 @@ public partial class formulaClac
     /// </summary>
     public string ComputeNExcel2373()
     {
-        string strProc = "";
-        return strProc;
+        string strFormula = "";
+        return strFormula;
     }
 }

@@ -5,8 +5,8 @@
         /// </summary>
         public string ComputeNExcel2371()
         {
-            string even = "";
+            string formula = "";
 
-            return even;
+            return formula;
         }
     }

@@ -5,8 +5,8 @@
         /// </summary>
         public string ComputeNExcel2421()
         {
-            string comentario = "";
+            string formula = "";
 
-            return comentario;
+            return formula;
         }
     }
