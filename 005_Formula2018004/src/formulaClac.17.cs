@@ -21,7 +21,7 @@ public partial class formulaClac
     public string ComputeNExcel2527()
     {
         // An empty string means this item adds no Excel formula text.
-        string work = "";
-        return work;
+        string formula = "";
+        return formula;
     }
 }

@@ -4,9 +4,9 @@ public partial class formulaClac {
     /// </summary>
     public string ComputeNExcel2532()
     {
-        string valeur_calc;
-        valeur_calc = "";
-        return valeur_calc;
+        string formula;
+        formula = "";
+        return formula;
 
     }
 }

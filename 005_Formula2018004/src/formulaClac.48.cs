@@ -13,7 +13,7 @@ public partial class formulaClac
     /// </summary>
     public string ComputeNExcel2541()
     {
-        string Nvalues = "";
-        return Nvalues;
+        string formula = "";
+        return formula;
     }
 }

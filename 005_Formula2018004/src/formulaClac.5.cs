@@ -176,8 +176,8 @@ public partial class formulaClac
     /// </summary>
     public string ComputeNExcel2522()
     {
-        string str_a = "";
-        return str_a;
+        string formula = "";
+        return formula;
     }
 
     #endregion
