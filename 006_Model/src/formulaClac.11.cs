@@ -433,7 +433,7 @@ public partial class formulaClac
     public string ComputeNExcel2621()
     {
         // This method always returns an empty string.
-        string json = "";
-        return json;
+        string formula = "";
+        return formula;
     }
 }

@@ -490,8 +490,8 @@ public partial class formulaClac
     {
         // An empty string is always returned, so callers receive no cell formulas from this
         // method.
-        string xmlstr = "";
-        return xmlstr;
+        string formula = "";
+        return formula;
     }
     #endregion
 }

@@ -13,8 +13,8 @@ public partial class formulaClac
 	//'.Net重算函数总体验证规则'
 	public string ComputeNExcel2639()
 	{
-		string aa="";
-		return aa;
+		string formula="";
+		return formula;
 	}
 	/// <summary>
 	/// Row checks for a single table. For each row from 9 to 17, column 5 must equal the sum of
@@ -409,7 +409,7 @@ public partial class formulaClac
 	//'.Net重算函数总体验证规则'
 	public string ComputeNExcel2640()
 	{
-		string aa="";
-		return aa;
+		string formula="";
+		return formula;
 	}
 }

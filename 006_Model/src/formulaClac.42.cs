@@ -420,8 +420,8 @@ public partial class formulaClac
     public string ComputeNExcel2649()
     {
         // Always returns an empty string, so callers receive no export body from this method.
-        string strBody1 = "";
+        string strFormula = "";
 
-        return strBody1;
+        return strFormula;
     }
 }

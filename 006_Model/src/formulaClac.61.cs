@@ -139,9 +139,9 @@ public partial class formulaClac
     public string ComputeNExcel2660()
     {
         // This always returns an empty string.
-        string launchSql = "";
+        string strFormula = "";
 
-        return launchSql;
+        return strFormula;
         
     }
 

@@ -259,7 +259,7 @@ public partial class formulaClac
         {
             // Always returns an empty string; callers receive no recalculation condition from this
             // method.
-            string total = "";
-            return total;
+            string strFormula = "";
+            return strFormula;
         }
     }

@@ -20,8 +20,8 @@ public partial class formulaClac
     /// </summary>
     public string ComputeNExcel2669()
     {
-        string strsql = "";
-        return strsql;
+        string formula = "";
+        return formula;
     }
 
     /// <summary>

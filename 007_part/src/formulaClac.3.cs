@@ -5,8 +5,8 @@ public partial class formulaClac {
   /// </summary>
   public string ComputeNExcel2693() {
 
-    var ATRow2693 = "";
+    var formula = "";
     
-    return ATRow2693;
+    return formula;
   }
 }
