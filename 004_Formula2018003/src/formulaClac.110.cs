@@ -74,8 +74,8 @@ public partial class formulaClac
 			// ending in "\r\n", so an empty result is how a caller detects success. All checks
 			// always run, so one call reports every breach rather than stopping at the first.
 			string strErrMsg = string.Empty;
-			decimal parent = (decimal)0;
-			decimal child = (decimal) 0;
+			decimal parent = 0;
+			decimal child = 0;
 
             	//验证公式1
 				//验证ws[66][32][3]  <= ws[65][15][3]

@@ -1056,7 +1056,7 @@ public partial class formulaClac {
             // some stored values in the last digit. The decimal quotient keeps up to 28
             // significant digits before it is rounded.
             dicRptData["29"][5, 27] =
-                (decimal)System.Math.Round(
+                System.Math.Round(
                     dicRptData["29"][5, 26] / dicRptData["28"][5, 3],
                     2
                 );
@@ -1072,7 +1072,7 @@ public partial class formulaClac {
         // computed.
         try {
             dicRptData["29"][6, 27] =
-                (decimal)System.Math.Round(
+                System.Math.Round(
                     dicRptData["29"][6, 26] / dicRptData["28"][6, 3],
                     2
                 );
@@ -1081,7 +1081,7 @@ public partial class formulaClac {
         }
         try {
             dicRptData["29"][7, 27] =
-                (decimal)System.Math.Round(
+                System.Math.Round(
                     dicRptData["29"][7, 26] / dicRptData["28"][7, 3],
                     2
                 );
@@ -1092,7 +1092,7 @@ public partial class formulaClac {
             // Row 8 with a total of 0 and a divisor of 0 still throws on division and stores 0; a
             // zero total with a nonzero divisor gives 0 without any exception.
             dicRptData["29"][8, 27] =
-                (decimal)System.Math.Round(
+                System.Math.Round(
                     dicRptData["29"][8, 26] / dicRptData["28"][8, 3],
                     2
                 );
@@ -1101,7 +1101,7 @@ public partial class formulaClac {
         }
         try {
             dicRptData["29"][9, 27] =
-                (decimal)System.Math.Round(
+                System.Math.Round(
                     dicRptData["29"][9, 26] / dicRptData["28"][9, 3],
                     2
                 );
@@ -1110,7 +1110,7 @@ public partial class formulaClac {
         }
         try {
             dicRptData["29"][10, 27] =
-                (decimal)System.Math.Round(
+                System.Math.Round(
                     dicRptData["29"][10, 26] / dicRptData["28"][10, 3],
                     2
                 );
@@ -1119,7 +1119,7 @@ public partial class formulaClac {
         }
         try {
             dicRptData["29"][11, 27] =
-                (decimal)System.Math.Round(
+                System.Math.Round(
                     dicRptData["29"][11, 26] / dicRptData["28"][11, 3],
                     2
                 );
@@ -1128,7 +1128,7 @@ public partial class formulaClac {
         }
         try {
             dicRptData["29"][12, 27] =
-                (decimal)System.Math.Round(
+                System.Math.Round(
                     dicRptData["29"][12, 26] / dicRptData["28"][12, 3],
                     2
                 );
@@ -1137,7 +1137,7 @@ public partial class formulaClac {
         }
         try {
             dicRptData["29"][13, 27] =
-                (decimal)System.Math.Round(
+                System.Math.Round(
                     dicRptData["29"][13, 26] / dicRptData["28"][13, 3],
                     2
                 );
@@ -1146,7 +1146,7 @@ public partial class formulaClac {
         }
         try {
             dicRptData["29"][14, 27] =
-                (decimal)System.Math.Round(
+                System.Math.Round(
                     dicRptData["29"][14, 26] / dicRptData["28"][14, 3],
                     2
                 );
@@ -1155,7 +1155,7 @@ public partial class formulaClac {
         }
         try {
             dicRptData["29"][15, 27] =
-                (decimal)System.Math.Round(
+                System.Math.Round(
                     dicRptData["29"][15, 26] / dicRptData["28"][15, 3],
                     2
                 );
@@ -1164,7 +1164,7 @@ public partial class formulaClac {
         }
         try {
             dicRptData["29"][16, 27] =
-                (decimal)System.Math.Round(
+                System.Math.Round(
                     dicRptData["29"][16, 26] / dicRptData["28"][16, 3],
                     2
                 );
@@ -1173,7 +1173,7 @@ public partial class formulaClac {
         }
         try {
             dicRptData["29"][17, 27] =
-                (decimal)System.Math.Round(
+                System.Math.Round(
                     dicRptData["29"][17, 26] / dicRptData["28"][17, 3],
                     2
                 );
@@ -1182,7 +1182,7 @@ public partial class formulaClac {
         }
         try {
             dicRptData["29"][18, 27] =
-                (decimal)System.Math.Round(
+                System.Math.Round(
                     dicRptData["29"][18, 26] / dicRptData["28"][18, 3],
                     2
                 );
@@ -1191,7 +1191,7 @@ public partial class formulaClac {
         }
         try {
             dicRptData["29"][19, 27] =
-                (decimal)System.Math.Round(
+                System.Math.Round(
                     dicRptData["29"][19, 26] / dicRptData["28"][19, 3],
                     2
                 );
@@ -1200,7 +1200,7 @@ public partial class formulaClac {
         }
         try {
             dicRptData["29"][20, 27] =
-                (decimal)System.Math.Round(
+                System.Math.Round(
                     dicRptData["29"][20, 26] / dicRptData["28"][20, 3],
                     2
                 );
@@ -1209,7 +1209,7 @@ public partial class formulaClac {
         }
         try {
             dicRptData["29"][21, 27] =
-                (decimal)System.Math.Round(
+                System.Math.Round(
                     dicRptData["29"][21, 26] / dicRptData["28"][21, 3],
                     2
                 );
@@ -1218,7 +1218,7 @@ public partial class formulaClac {
         }
         try {
             dicRptData["29"][22, 27] =
-                (decimal)System.Math.Round(
+                System.Math.Round(
                     dicRptData["29"][22, 26] / dicRptData["28"][22, 3],
                     2
                 );
@@ -1227,7 +1227,7 @@ public partial class formulaClac {
         }
         try {
             dicRptData["29"][23, 27] =
-                (decimal)System.Math.Round(
+                System.Math.Round(
                     dicRptData["29"][23, 26] / dicRptData["28"][23, 3],
                     2
                 );
@@ -1236,7 +1236,7 @@ public partial class formulaClac {
         }
         try {
             dicRptData["29"][24, 27] =
-                (decimal)System.Math.Round(
+                System.Math.Round(
                     dicRptData["29"][24, 26] / dicRptData["28"][24, 3],
                     2
                 );
@@ -1247,7 +1247,7 @@ public partial class formulaClac {
             // Last average, for row 25. A negative divisor is not rejected, so it yields a
             // negative average rather than 0.
             dicRptData["29"][25, 27] =
-                (decimal)System.Math.Round(
+                System.Math.Round(
                     dicRptData["29"][25, 26] / dicRptData["28"][25, 3],
                     2
                 );
