@@ -15,11 +15,10 @@ public partial class formulaClac
             String strResult = string.Empty;
             decimal dQMR = new decimal(0);
             decimal dBY = new decimal(0);
-            // The cast is a no-op because the arrays already hold decimal. Both variables are
-            // overwritten before each comparison, so no value carries over from one check to the
-            // next.
-            dQMR = (decimal)dicRptData["9"][6, 5];
-            dBY = (decimal)dicRptData["1"][6, 5];
+            // Both variables are overwritten before each comparison, so no value carries over from
+            // one check to the next.
+            dQMR = dicRptData["9"][6, 5];
+            dBY = dicRptData["1"][6, 5];
             // Decimal equality ignores trailing zeros, so 1.0 and 1.00 count as equal. There is no
             // tolerance, so any nonzero difference, however small, is reported.
             if (!(dQMR == dBY))
@@ -29,98 +28,98 @@ public partial class formulaClac
                 // line by line.
                 strResult += " 表9行6列5 = 表1行6列5 (" + dQMR + "==" + dBY + ")\r\n";
             }
-            dQMR = (decimal)dicRptData["9"][7, 5];
-            dBY = (decimal)dicRptData["1"][7, 5];
+            dQMR = dicRptData["9"][7, 5];
+            dBY = dicRptData["1"][7, 5];
             if (!(dQMR == dBY))
             {
                 strResult += " 表9行7列5 = 表1行7列5 (" + dQMR + "==" + dBY + ")\r\n";
             }
-            dQMR = (decimal)dicRptData["9"][8, 5];
-            dBY = (decimal)dicRptData["1"][8, 5];
+            dQMR = dicRptData["9"][8, 5];
+            dBY = dicRptData["1"][8, 5];
             if (!(dQMR == dBY))
             {
                 strResult += " 表9行8列5 = 表1行8列5 (" + dQMR + "==" + dBY + ")\r\n";
             }
-            dQMR = (decimal)dicRptData["9"][9, 5];
-            dBY = (decimal)dicRptData["1"][9, 5];
+            dQMR = dicRptData["9"][9, 5];
+            dBY = dicRptData["1"][9, 5];
             if (!(dQMR == dBY))
             {
                 strResult += " 表9行9列5 = 表1行9列5 (" + dQMR + "==" + dBY + ")\r\n";
             }
-            dQMR = (decimal)dicRptData["9"][10, 5];
-            dBY = (decimal)dicRptData["1"][10, 5];
+            dQMR = dicRptData["9"][10, 5];
+            dBY = dicRptData["1"][10, 5];
             if (!(dQMR == dBY))
             {
                 strResult += " 表9行10列5 = 表1行10列5 (" + dQMR + "==" + dBY + ")\r\n";
             }
-            dQMR = (decimal)dicRptData["9"][11, 5];
-            dBY = (decimal)dicRptData["1"][11, 5];
+            dQMR = dicRptData["9"][11, 5];
+            dBY = dicRptData["1"][11, 5];
             if (!(dQMR == dBY))
             {
                 strResult += " 表9行11列5 = 表1行11列5 (" + dQMR + "==" + dBY + ")\r\n";
             }
-            dQMR = (decimal)dicRptData["9"][12, 5];
-            dBY = (decimal)dicRptData["1"][12, 5];
+            dQMR = dicRptData["9"][12, 5];
+            dBY = dicRptData["1"][12, 5];
             if (!(dQMR == dBY))
             {
                 strResult += " 表9行12列5 = 表1行12列5 (" + dQMR + "==" + dBY + ")\r\n";
             }
-            dQMR = (decimal)dicRptData["9"][13, 5];
-            dBY = (decimal)dicRptData["1"][13, 5];
+            dQMR = dicRptData["9"][13, 5];
+            dBY = dicRptData["1"][13, 5];
             if (!(dQMR == dBY))
             {
                 strResult += " 表9行13列5 = 表1行13列5 (" + dQMR + "==" + dBY + ")\r\n";
             }
-            dQMR = (decimal)dicRptData["9"][14, 5];
-            dBY = (decimal)dicRptData["1"][14, 5];
+            dQMR = dicRptData["9"][14, 5];
+            dBY = dicRptData["1"][14, 5];
             if (!(dQMR == dBY))
             {
                 strResult += " 表9行14列5 = 表1行14列5 (" + dQMR + "==" + dBY + ")\r\n";
             }
-            dQMR = (decimal)dicRptData["9"][15, 5];
-            dBY = (decimal)dicRptData["1"][15, 5];
+            dQMR = dicRptData["9"][15, 5];
+            dBY = dicRptData["1"][15, 5];
             if (!(dQMR == dBY))
             {
                 strResult += " 表9行15列5 = 表1行15列5 (" + dQMR + "==" + dBY + ")\r\n";
             }
-            dQMR = (decimal)dicRptData["9"][16, 5];
-            dBY = (decimal)dicRptData["1"][16, 5];
+            dQMR = dicRptData["9"][16, 5];
+            dBY = dicRptData["1"][16, 5];
             if (!(dQMR == dBY))
             {
                 strResult += " 表9行16列5 = 表1行16列5 (" + dQMR + "==" + dBY + ")\r\n";
             }
-            dQMR = (decimal)dicRptData["9"][17, 5];
-            dBY = (decimal)dicRptData["1"][17, 5];
+            dQMR = dicRptData["9"][17, 5];
+            dBY = dicRptData["1"][17, 5];
             if (!(dQMR == dBY))
             {
                 strResult += " 表9行17列5 = 表1行17列5 (" + dQMR + "==" + dBY + ")\r\n";
             }
-            dQMR = (decimal)dicRptData["9"][18, 5];
-            dBY = (decimal)dicRptData["1"][18, 5];
+            dQMR = dicRptData["9"][18, 5];
+            dBY = dicRptData["1"][18, 5];
             if (!(dQMR == dBY))
             {
                 strResult += " 表9行18列5 = 表1行18列5 (" + dQMR + "==" + dBY + ")\r\n";
             }
-            dQMR = (decimal)dicRptData["9"][19, 5];
-            dBY = (decimal)dicRptData["1"][19, 5];
+            dQMR = dicRptData["9"][19, 5];
+            dBY = dicRptData["1"][19, 5];
             if (!(dQMR == dBY))
             {
                 strResult += " 表9行19列5 = 表1行19列5 (" + dQMR + "==" + dBY + ")\r\n";
             }
-            dQMR = (decimal)dicRptData["9"][20, 5];
-            dBY = (decimal)dicRptData["1"][20, 5];
+            dQMR = dicRptData["9"][20, 5];
+            dBY = dicRptData["1"][20, 5];
             if (!(dQMR == dBY))
             {
                 strResult += " 表9行20列5 = 表1行20列5 (" + dQMR + "==" + dBY + ")\r\n";
             }
-            dQMR = (decimal)dicRptData["9"][21, 5];
-            dBY = (decimal)dicRptData["1"][21, 5];
+            dQMR = dicRptData["9"][21, 5];
+            dBY = dicRptData["1"][21, 5];
             if (!(dQMR == dBY))
             {
                 strResult += " 表9行21列5 = 表1行21列5 (" + dQMR + "==" + dBY + ")\r\n";
             }
-            dQMR = (decimal)dicRptData["9"][22, 5];
-            dBY = (decimal)dicRptData["1"][22, 5];
+            dQMR = dicRptData["9"][22, 5];
+            dBY = dicRptData["1"][22, 5];
             if (!(dQMR == dBY))
             {
                 strResult += " 表9行22列5 = 表1行22列5 (" + dQMR + "==" + dBY + ")\r\n";
@@ -128,104 +127,104 @@ public partial class formulaClac
             // From here on the table "7" row is one more than the table "9" row: row 6 pairs with
             // row 7, and so on up to row 22 pairing with row 23. Keep this offset if rows are
             // added or renumbered, or the pairs will compare the wrong lines.
-            dQMR = (decimal)dicRptData["9"][6, 5];
-            dBY = (decimal)dicRptData["7"][7, 5];
+            dQMR = dicRptData["9"][6, 5];
+            dBY = dicRptData["7"][7, 5];
             if (!(dQMR == dBY))
             {
                 strResult += " 表9行6列5 = 表7行7列5 (" + dQMR + "==" + dBY + ")\r\n";
             }
-            dQMR = (decimal)dicRptData["9"][7, 5];
-            dBY = (decimal)dicRptData["7"][8, 5];
+            dQMR = dicRptData["9"][7, 5];
+            dBY = dicRptData["7"][8, 5];
             if (!(dQMR == dBY))
             {
                 strResult += " 表9行7列5 = 表7行8列5 (" + dQMR + "==" + dBY + ")\r\n";
             }
-            dQMR = (decimal)dicRptData["9"][8, 5];
-            dBY = (decimal)dicRptData["7"][9, 5];
+            dQMR = dicRptData["9"][8, 5];
+            dBY = dicRptData["7"][9, 5];
             if (!(dQMR == dBY))
             {
                 strResult += " 表9行8列5 = 表7行9列5 (" + dQMR + "==" + dBY + ")\r\n";
             }
-            dQMR = (decimal)dicRptData["9"][9, 5];
-            dBY = (decimal)dicRptData["7"][10, 5];
+            dQMR = dicRptData["9"][9, 5];
+            dBY = dicRptData["7"][10, 5];
             if (!(dQMR == dBY))
             {
                 strResult += " 表9行9列5 = 表7行10列5 (" + dQMR + "==" + dBY + ")\r\n";
             }
-            dQMR = (decimal)dicRptData["9"][10, 5];
-            dBY = (decimal)dicRptData["7"][11, 5];
+            dQMR = dicRptData["9"][10, 5];
+            dBY = dicRptData["7"][11, 5];
             if (!(dQMR == dBY))
             {
                 strResult += " 表9行10列5 = 表7行11列5 (" + dQMR + "==" + dBY + ")\r\n";
             }
-            dQMR = (decimal)dicRptData["9"][11, 5];
-            dBY = (decimal)dicRptData["7"][12, 5];
+            dQMR = dicRptData["9"][11, 5];
+            dBY = dicRptData["7"][12, 5];
             if (!(dQMR == dBY))
             {
                 strResult += " 表9行11列5 = 表7行12列5 (" + dQMR + "==" + dBY + ")\r\n";
             }
-            dQMR = (decimal)dicRptData["9"][12, 5];
-            dBY = (decimal)dicRptData["7"][13, 5];
+            dQMR = dicRptData["9"][12, 5];
+            dBY = dicRptData["7"][13, 5];
             if (!(dQMR == dBY))
             {
                 strResult += " 表9行12列5 = 表7行13列5 (" + dQMR + "==" + dBY + ")\r\n";
             }
-            dQMR = (decimal)dicRptData["9"][13, 5];
-            dBY = (decimal)dicRptData["7"][14, 5];
+            dQMR = dicRptData["9"][13, 5];
+            dBY = dicRptData["7"][14, 5];
             if (!(dQMR == dBY))
             {
                 strResult += " 表9行13列5 = 表7行14列5 (" + dQMR + "==" + dBY + ")\r\n";
             }
-            dQMR = (decimal)dicRptData["9"][14, 5];
-            dBY = (decimal)dicRptData["7"][15, 5];
+            dQMR = dicRptData["9"][14, 5];
+            dBY = dicRptData["7"][15, 5];
             if (!(dQMR == dBY))
             {
                 strResult += " 表9行14列5 = 表7行15列5 (" + dQMR + "==" + dBY + ")\r\n";
             }
-            dQMR = (decimal)dicRptData["9"][15, 5];
-            dBY = (decimal)dicRptData["7"][16, 5];
+            dQMR = dicRptData["9"][15, 5];
+            dBY = dicRptData["7"][16, 5];
             if (!(dQMR == dBY))
             {
                 strResult += " 表9行15列5 = 表7行16列5 (" + dQMR + "==" + dBY + ")\r\n";
             }
-            dQMR = (decimal)dicRptData["9"][16, 5];
-            dBY = (decimal)dicRptData["7"][17, 5];
+            dQMR = dicRptData["9"][16, 5];
+            dBY = dicRptData["7"][17, 5];
             if (!(dQMR == dBY))
             {
                 strResult += " 表9行16列5 = 表7行17列5 (" + dQMR + "==" + dBY + ")\r\n";
             }
-            dQMR = (decimal)dicRptData["9"][17, 5];
-            dBY = (decimal)dicRptData["7"][18, 5];
+            dQMR = dicRptData["9"][17, 5];
+            dBY = dicRptData["7"][18, 5];
             if (!(dQMR == dBY))
             {
                 strResult += " 表9行17列5 = 表7行18列5 (" + dQMR + "==" + dBY + ")\r\n";
             }
-            dQMR = (decimal)dicRptData["9"][18, 5];
-            dBY = (decimal)dicRptData["7"][19, 5];
+            dQMR = dicRptData["9"][18, 5];
+            dBY = dicRptData["7"][19, 5];
             if (!(dQMR == dBY))
             {
                 strResult += " 表9行18列5 = 表7行19列5 (" + dQMR + "==" + dBY + ")\r\n";
             }
-            dQMR = (decimal)dicRptData["9"][19, 5];
-            dBY = (decimal)dicRptData["7"][20, 5];
+            dQMR = dicRptData["9"][19, 5];
+            dBY = dicRptData["7"][20, 5];
             if (!(dQMR == dBY))
             {
                 strResult += " 表9行19列5 = 表7行20列5 (" + dQMR + "==" + dBY + ")\r\n";
             }
-            dQMR = (decimal)dicRptData["9"][20, 5];
-            dBY = (decimal)dicRptData["7"][21, 5];
+            dQMR = dicRptData["9"][20, 5];
+            dBY = dicRptData["7"][21, 5];
             if (!(dQMR == dBY))
             {
                 strResult += " 表9行20列5 = 表7行21列5 (" + dQMR + "==" + dBY + ")\r\n";
             }
-            dQMR = (decimal)dicRptData["9"][21, 5];
-            dBY = (decimal)dicRptData["7"][22, 5];
+            dQMR = dicRptData["9"][21, 5];
+            dBY = dicRptData["7"][22, 5];
             if (!(dQMR == dBY))
             {
                 strResult += " 表9行21列5 = 表7行22列5 (" + dQMR + "==" + dBY + ")\r\n";
             }
-            dQMR = (decimal)dicRptData["9"][22, 5];
-            dBY = (decimal)dicRptData["7"][23, 5];
+            dQMR = dicRptData["9"][22, 5];
+            dBY = dicRptData["7"][23, 5];
             if (!(dQMR == dBY))
             {
                 strResult += " 表9行22列5 = 表7行23列5 (" + dQMR + "==" + dBY + ")\r\n";

@@ -41,9 +41,8 @@ public partial class formulaClac
         {
             // The divisor is sheet "2" column 5 of the same row. With a total of 91 and a count of
             // 3, 91 / 3 = 30.333… and this rounds to 30.33. Math.Round on a decimal defaults to
-            // rounding half to even, so 30.125 becomes 30.12 and 30.135 becomes 30.14. The
-            // overload already returns decimal, so the cast does not change the value.
-            dicRptData["3"][5, 23] = (decimal)Math.Round(dicRptData["3"][5, 22] / dicRptData["2"][5, 5], 2);
+            // rounding half to even, so 30.125 becomes 30.12 and 30.135 becomes 30.14.
+            dicRptData["3"][5, 23] = Math.Round(dicRptData["3"][5, 22] / dicRptData["2"][5, 5], 2);
         }
         catch
         {
@@ -55,7 +54,7 @@ public partial class formulaClac
         }
         try
         {
-            dicRptData["3"][6, 23] = (decimal)Math.Round(dicRptData["3"][6, 22] / dicRptData["2"][6, 5], 2);
+            dicRptData["3"][6, 23] = Math.Round(dicRptData["3"][6, 22] / dicRptData["2"][6, 5], 2);
         }
         catch
         {
@@ -63,7 +62,7 @@ public partial class formulaClac
         }
         try
         {
-            dicRptData["3"][7, 23] = (decimal)Math.Round(dicRptData["3"][7, 22] / dicRptData["2"][7, 5], 2);
+            dicRptData["3"][7, 23] = Math.Round(dicRptData["3"][7, 22] / dicRptData["2"][7, 5], 2);
         }
         catch
         {
@@ -71,7 +70,7 @@ public partial class formulaClac
         }
         try
         {
-            dicRptData["3"][8, 23] = (decimal)Math.Round(dicRptData["3"][8, 22] / dicRptData["2"][8, 5], 2);
+            dicRptData["3"][8, 23] = Math.Round(dicRptData["3"][8, 22] / dicRptData["2"][8, 5], 2);
         }
         catch
         {
@@ -79,7 +78,7 @@ public partial class formulaClac
         }
         try
         {
-            dicRptData["3"][9, 23] = (decimal)Math.Round(dicRptData["3"][9, 22] / dicRptData["2"][9, 5], 2);
+            dicRptData["3"][9, 23] = Math.Round(dicRptData["3"][9, 22] / dicRptData["2"][9, 5], 2);
         }
         catch
         {
@@ -87,7 +86,7 @@ public partial class formulaClac
         }
         try
         {
-            dicRptData["3"][10, 23] = (decimal)Math.Round(dicRptData["3"][10, 22] / dicRptData["2"][10, 5], 2);
+            dicRptData["3"][10, 23] = Math.Round(dicRptData["3"][10, 22] / dicRptData["2"][10, 5], 2);
         }
         catch
         {
@@ -95,7 +94,7 @@ public partial class formulaClac
         }
         try
         {
-            dicRptData["3"][11, 23] = (decimal)Math.Round(dicRptData["3"][11, 22] / dicRptData["2"][11, 5], 2);
+            dicRptData["3"][11, 23] = Math.Round(dicRptData["3"][11, 22] / dicRptData["2"][11, 5], 2);
         }
         catch
         {
@@ -103,7 +102,7 @@ public partial class formulaClac
         }
         try
         {
-            dicRptData["3"][12, 23] = (decimal)Math.Round(dicRptData["3"][12, 22] / dicRptData["2"][12, 5], 2);
+            dicRptData["3"][12, 23] = Math.Round(dicRptData["3"][12, 22] / dicRptData["2"][12, 5], 2);
         }
         catch
         {
@@ -111,7 +110,7 @@ public partial class formulaClac
         }
         try
         {
-            dicRptData["3"][13, 23] = (decimal)Math.Round(dicRptData["3"][13, 22] / dicRptData["2"][13, 5], 2);
+            dicRptData["3"][13, 23] = Math.Round(dicRptData["3"][13, 22] / dicRptData["2"][13, 5], 2);
         }
         catch
         {
@@ -119,7 +118,7 @@ public partial class formulaClac
         }
         try
         {
-            dicRptData["3"][14, 23] = (decimal)Math.Round(dicRptData["3"][14, 22] / dicRptData["2"][14, 5], 2);
+            dicRptData["3"][14, 23] = Math.Round(dicRptData["3"][14, 22] / dicRptData["2"][14, 5], 2);
         }
         catch
         {
@@ -127,7 +126,7 @@ public partial class formulaClac
         }
         try
         {
-            dicRptData["3"][15, 23] = (decimal)Math.Round(dicRptData["3"][15, 22] / dicRptData["2"][15, 5], 2);
+            dicRptData["3"][15, 23] = Math.Round(dicRptData["3"][15, 22] / dicRptData["2"][15, 5], 2);
         }
         catch
         {
@@ -135,7 +134,7 @@ public partial class formulaClac
         }
         try
         {
-            dicRptData["3"][16, 23] = (decimal)Math.Round(dicRptData["3"][16, 22] / dicRptData["2"][16, 5], 2);
+            dicRptData["3"][16, 23] = Math.Round(dicRptData["3"][16, 22] / dicRptData["2"][16, 5], 2);
         }
         catch
         {
@@ -143,7 +142,7 @@ public partial class formulaClac
         }
         try
         {
-            dicRptData["3"][17, 23] = (decimal)Math.Round(dicRptData["3"][17, 22] / dicRptData["2"][17, 5], 2);
+            dicRptData["3"][17, 23] = Math.Round(dicRptData["3"][17, 22] / dicRptData["2"][17, 5], 2);
         }
         catch
         {
@@ -151,7 +150,7 @@ public partial class formulaClac
         }
         try
         {
-            dicRptData["3"][18, 23] = (decimal)Math.Round(dicRptData["3"][18, 22] / dicRptData["2"][18, 5], 2);
+            dicRptData["3"][18, 23] = Math.Round(dicRptData["3"][18, 22] / dicRptData["2"][18, 5], 2);
         }
         catch
         {
@@ -159,7 +158,7 @@ public partial class formulaClac
         }
         try
         {
-            dicRptData["3"][19, 23] = (decimal)Math.Round(dicRptData["3"][19, 22] / dicRptData["2"][19, 5], 2);
+            dicRptData["3"][19, 23] = Math.Round(dicRptData["3"][19, 22] / dicRptData["2"][19, 5], 2);
         }
         catch
         {
@@ -167,7 +166,7 @@ public partial class formulaClac
         }
         try
         {
-            dicRptData["3"][20, 23] = (decimal)Math.Round(dicRptData["3"][20, 22] / dicRptData["2"][20, 5], 2);
+            dicRptData["3"][20, 23] = Math.Round(dicRptData["3"][20, 22] / dicRptData["2"][20, 5], 2);
         }
         catch
         {
@@ -175,7 +174,7 @@ public partial class formulaClac
         }
         try
         {
-            dicRptData["3"][21, 23] = (decimal)Math.Round(dicRptData["3"][21, 22] / dicRptData["2"][21, 5], 2);
+            dicRptData["3"][21, 23] = Math.Round(dicRptData["3"][21, 22] / dicRptData["2"][21, 5], 2);
         }
         catch
         {

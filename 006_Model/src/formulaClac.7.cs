@@ -13,8 +13,8 @@ public partial class formulaClac
     public string checkW2615(Dictionary<string, decimal[,]> dicRptData)
     {
         // The zero starting values are always overwritten before they are compared.
-        decimal number1 = (decimal)0;
-        decimal number2 = (decimal)0;
+        decimal number1 = 0;
+        decimal number2 = 0;
         string strResult = string.Empty;
         // A missing "5" or "1" key throws KeyNotFoundException rather than being reported as a
         // failed rule, so the caller must supply both tables. Table 5 needs at least 26 rows and
@@ -157,8 +157,8 @@ public partial class formulaClac
     {
         // This method reads only the one array it is given. Rows 6 to 22 and columns 5 to 12 must
         // exist, so the array needs at least 23 rows and 13 columns.
-        decimal number1 = (decimal)0;
-        decimal number2 = (decimal)0;
+        decimal number1 = 0;
+        decimal number2 = 0;
         string strResult = string.Empty;
 
         // Column 5 of each row must equal the sum of columns 6 to 9. For example, 10 = 2 + 3 + 5 +
