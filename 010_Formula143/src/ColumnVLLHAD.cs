@@ -1,7 +1,7 @@
 /// <summary>
 /// Report columns by their Excel letter, counted from 1 (A = 1), so C is column 3 and AA is column 27.
 /// </summary>
-public enum ColumnVLLHAD
+public enum ExcelColumn
 {
     C = 3,
     D = 4,
