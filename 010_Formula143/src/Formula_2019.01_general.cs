@@ -15,8 +15,8 @@ public partial class formulaClac
     /// </summary>
     public string ComputeNExcel4199()
     {
-        string strLJGSVB = ""; //临时变量
+        string strFormula = ""; //临时变量
 
-        return strLJGSVB; //返回公式
+        return strFormula; //返回公式
     }
 }

@@ -17,22 +17,22 @@ public partial class formulaClac
         // Messages accumulate across all rules instead of stopping at the first failure; each ends
         // in CRLF. An empty string means every rule passed.
         string strMsg = string.Empty;
-        decimal decSperareteValue = 0;
+        decimal decLeftValue = 0;
         decimal decSumValue = 0;
         #region 写各个公式
 
         #region 6.3-6.28
         for (int col = 3; col <= 28; col++)
         {
-            decSperareteValue = arrRptData[6, col];
+            decLeftValue = arrRptData[6, col];
             // Row 6 must equal the sum of rows 7 through 18 in every column 3..28, e.g. 12
             // sub-rows of 5 each require row 6 = 60. Indices are used directly, so the array must
             // extend to at least row 31 and column 28.
             decSumValue = SumRows(arrRptData, 7, 18, col);
-            if (decSperareteValue != decSumValue)
+            if (decLeftValue != decSumValue)
             {
                 strMsg += " 行6列" + col + " =(" + RowTerms(7, 18, col) + " )("
-                 + decSperareteValue.ToString() + "=="
+                 + decLeftValue.ToString() + "=="
                  + decSumValue.ToString() + ")\r\n";
             }
         }
@@ -41,13 +41,13 @@ public partial class formulaClac
         #region 19.3-19.28
         for (int col = 3; col <= 28; col++)
         {
-            decSperareteValue = arrRptData[19, col];
+            decLeftValue = arrRptData[19, col];
             // Same rule for the second block: row 19 is the total of rows 20 through 31.
             decSumValue = SumRows(arrRptData, 20, 31, col);
-            if (decSperareteValue != decSumValue)
+            if (decLeftValue != decSumValue)
             {
                 strMsg += " 行19列" + col + " =(" + RowTerms(20, 31, col) + " )("
-                 + decSperareteValue.ToString() + "=="
+                 + decLeftValue.ToString() + "=="
                  + decSumValue.ToString() + ")\r\n";
             }
         }
@@ -60,14 +60,14 @@ public partial class formulaClac
         {
             for (int row = 6; row <= 31; row++)
             {
-                decSperareteValue = arrRptData[row, 3];
+                decLeftValue = arrRptData[row, 3];
                 decSumValue = arrRptData[row, col];
                 // Only strictly greater sub-values fail; equality passes. Decimal comparison is
                 // exact, so no rounding tolerance applies in any rule.
-                if (decSperareteValue < decSumValue)
+                if (decLeftValue < decSumValue)
                 {
                     strMsg += " 行" + row + "列3 >= 行" + row + "列" + col + " ("
-                     + decSperareteValue.ToString() + ">="
+                     + decLeftValue.ToString() + ">="
                      + decSumValue.ToString() + ")\r\n";
                 }
             }
@@ -77,13 +77,13 @@ public partial class formulaClac
         #region 3>=7+8+9
         for (int row = 6; row <= 31; row++)
         {
-            decSperareteValue = arrRptData[row, 3];
+            decLeftValue = arrRptData[row, 3];
             // Column 9 is listed first, which only changes the term order printed in the message.
             decSumValue = SumColumns(arrRptData, row, 9, 7, 8);
-            if (decSperareteValue < decSumValue)
+            if (decLeftValue < decSumValue)
             {
                 strMsg += " 行" + row + "列3 >=(" + ColumnTerms(row, 9, 7, 8) + " )("
-                 + decSperareteValue.ToString() + ">="
+                 + decLeftValue.ToString() + ">="
                  + decSumValue.ToString() + ")\r\n";
             }
         }
@@ -92,12 +92,12 @@ public partial class formulaClac
         #region 3=11+12+13+14
         for (int row = 6; row <= 31; row++)
         {
-            decSperareteValue = arrRptData[row, 3];
+            decLeftValue = arrRptData[row, 3];
             decSumValue = SumColumns(arrRptData, row, 11, 12, 13, 14);
-            if (decSperareteValue != decSumValue)
+            if (decLeftValue != decSumValue)
             {
                 strMsg += " 行" + row + "列3 =(" + ColumnTerms(row, 11, 12, 13, 14) + " )("
-                 + decSperareteValue.ToString() + "=="
+                 + decLeftValue.ToString() + "=="
                  + decSumValue.ToString() + ")\r\n";
             }
         }
@@ -106,12 +106,12 @@ public partial class formulaClac
         #region 3=15+16+17+18
         for (int row = 6; row <= 31; row++)
         {
-            decSperareteValue = arrRptData[row, 3];
+            decLeftValue = arrRptData[row, 3];
             decSumValue = SumColumns(arrRptData, row, 15, 16, 17, 18);
-            if (decSperareteValue != decSumValue)
+            if (decLeftValue != decSumValue)
             {
                 strMsg += " 行" + row + "列3 =(" + ColumnTerms(row, 15, 16, 17, 18) + " )("
-                 + decSperareteValue.ToString() + "=="
+                 + decLeftValue.ToString() + "=="
                  + decSumValue.ToString() + ")\r\n";
             }
         }
@@ -120,14 +120,14 @@ public partial class formulaClac
         #region 3=19~28
         for (int row = 6; row <= 31; row++)
         {
-            decSperareteValue = arrRptData[row, 3];
+            decLeftValue = arrRptData[row, 3];
             // Columns 11..14, 15..18 and 19..28 are three separate breakdowns that must each add
             // up to column 3 exactly.
             decSumValue = SumColumns(arrRptData, row, 19, 20, 21, 22, 23, 24, 25, 26, 27, 28);
-            if (decSperareteValue != decSumValue)
+            if (decLeftValue != decSumValue)
             {
                 strMsg += " 行" + row + "列3 =(" + ColumnTerms(row, 19, 20, 21, 22, 23, 24, 25, 26, 27, 28) + " )("
-                 + decSperareteValue.ToString() + "=="
+                 + decLeftValue.ToString() + "=="
                  + decSumValue.ToString() + ")\r\n";
             }
         }
@@ -136,12 +136,12 @@ public partial class formulaClac
         #region 11>=15;12+11>=15+16,13+11+12>=15+16+17
         for (int row = 6; row <= 31; row++)
         {
-            decSperareteValue = arrRptData[row, 11];
+            decLeftValue = arrRptData[row, 11];
             decSumValue = arrRptData[row, 15];
-            if (decSperareteValue < decSumValue)
+            if (decLeftValue < decSumValue)
             {
                 strMsg += " 行" + row + "列11 >= 行" + row + "列15 ("
-                 + decSperareteValue.ToString() + ">="
+                 + decLeftValue.ToString() + ">="
                  + decSumValue.ToString() + ")\r\n";
             }
         }
@@ -151,12 +151,12 @@ public partial class formulaClac
             // Left side lists column 12 before 11, so the message reads "行r列12 + 行r列11"; the check
             // is a running cumulative bound: 11+12 must cover 15+16, continuing the 11 >= 15 rule
             // above.
-            decSperareteValue = SumColumns(arrRptData, row, 12, 11);
+            decLeftValue = SumColumns(arrRptData, row, 12, 11);
             decSumValue = SumColumns(arrRptData, row, 15, 16);
-            if (decSperareteValue < decSumValue)
+            if (decLeftValue < decSumValue)
             {
                 strMsg += "(" + ColumnTerms(row, 12, 11) + " )>=(" + ColumnTerms(row, 15, 16) + " )("
-                 + decSperareteValue.ToString() + ">="
+                 + decLeftValue.ToString() + ">="
                  + decSumValue.ToString() + ")\r\n";
             }
         }
@@ -165,12 +165,12 @@ public partial class formulaClac
         {
             // Third step of the cumulative bound: 11+12+13 must cover 15+16+17. Column 14 and
             // column 18 are never compared, since 3=11..14 and 3=15..18 already tie their totals.
-            decSperareteValue = SumColumns(arrRptData, row, 13, 11, 12);
+            decLeftValue = SumColumns(arrRptData, row, 13, 11, 12);
             decSumValue = SumColumns(arrRptData, row, 15, 16, 17);
-            if (decSperareteValue < decSumValue)
+            if (decLeftValue < decSumValue)
             {
                 strMsg += "(" + ColumnTerms(row, 13, 11, 12) + " )>=(" + ColumnTerms(row, 15, 16, 17) + " )("
-                 + decSperareteValue.ToString() + ">="
+                 + decLeftValue.ToString() + ">="
                  + decSumValue.ToString() + ")\r\n";
             }
         }

@@ -3,8 +3,8 @@ public partial class formulaClac {
     /// Always returns an empty string; callers receive no computed content.
     /// </summary>
     public string ComputeNExcel4209() {
-        string await_timeout_ = "";
+        string formula = "";
 
-        return await_timeout_;
+        return formula;
     }
 }

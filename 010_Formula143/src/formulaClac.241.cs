@@ -9,9 +9,9 @@ public partial class formulaClac {
     public string ComputeNExcel4217()
     {
         // Empty text means no spreadsheet formula exists.
-        string strExceFormula = "";
+        string strExcelFormula = "";
         
-        return strExceFormula;
+        return strExcelFormula;
     }
 
 }

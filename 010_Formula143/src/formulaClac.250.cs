@@ -6,8 +6,8 @@ public partial class formulaClac
     /// </summary>
     public string ComputeNExcel4220()
     {
-        string strCaluesLast = "";
-        return strCaluesLast;
+        string strCells = "";
+        return strCells;
     }
 
     /// <summary>
@@ -65,8 +65,8 @@ public partial class formulaClac
     /// </summary>
     public string ComputeNExcel4222()
     {
-        string strCaluesLast = "";
-        strCaluesLast += "17,26:"
+        string strCells = "";
+        strCells += "17,26:"
         + "18,26:"
         + "19,26:"
         + "20,26:"
@@ -78,6 +78,6 @@ public partial class formulaClac
         + "20,27:"
         + "21,27:"
         + "22,27:";
-        return strCaluesLast;
+        return strCells;
     }
 }

@@ -59,7 +59,7 @@ public partial class formulaClac
 
     public string ComputeNExcel4102()
     {
-        string v_JCKEM_E7 = "";
-        return v_JCKEM_E7;
+        string formula = "";
+        return formula;
     }
 }

@@ -10,8 +10,8 @@ public partial class formulaClac
 
     public string ComputeNExcel4142()
     {
-        string resuult = "";
-        return resuult;
+        string result = "";
+        return result;
     }
 }
 #endif

@@ -11,7 +11,7 @@ public partial class formulaClac
     public string ComputeNExcel4216()
     {
         // Empty formula text for this item.
-        string excelRabbit = "";
-        return excelRabbit;
+        string excelFormula = "";
+        return excelFormula;
     }
 }
