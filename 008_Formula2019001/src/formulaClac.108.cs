@@ -11,7 +11,7 @@ public partial class formulaClac
     public string ComputeNExcel2160()
     {
         // Empty text means no spreadsheet formula for this cell.
-        string sFormualr11 = "";
-        return sFormualr11;
+        string sFormula = "";
+        return sFormula;
     }
 }

@@ -12,9 +12,9 @@
             
 
             // Empty formula text means no spreadsheet formula exists for this item.
-            string strFomulaExcel = "";
+            string strFormulaExcel = "";
 
-            return strFomulaExcel;
+            return strFormulaExcel;
         }
 
     }
