@@ -9,7 +9,7 @@ public partial class formulaClac
     }
     public string ComputeNExcel3118()
     {
-        string newFormular = "";
-        return newFormular;
+        string newFormula = "";
+        return newFormula;
     }
 }
