@@ -159,26 +159,26 @@ public partial class formulaClac         //计算关系公式类名
           arrRptData[7, 11] = arrRptData[8, 11] + arrRptData[9, 11] + arrRptData[10, 11];
           arrRptData[7, 12] = arrRptData[8, 12] + arrRptData[9, 12] + arrRptData[10, 12];
 
-          decimal tmp = 0;decimal tmpa = 0;  int tmph = 0;int cc = 0; int rr = 0; //行下标
+          decimal tmp = 0;decimal cellValue = 0;  int positiveCount = 0;int cc = 0; int rr = 0; //行下标
 
           //--col
           rr = 0;//行下标
           for (cc = 6; cc <= 10; cc++)
           {
-            tmp = 0; tmpa = 0; tmph = 0;
+            tmp = 0; cellValue = 0; positiveCount = 0;
             // Row 7 is the total row, so the average is taken over detail rows 8 to 10 only.
             for (rr = 8; rr <= 10; rr++)
             {
-              tmpa = arrRptData[rr, cc];
-              tmp = tmp + tmpa;
-              if (tmpa > 0) { tmph++; }
+              cellValue = arrRptData[rr, cc];
+              tmp = tmp + cellValue;
+              if (cellValue > 0) { positiveCount++; }
             }
             // A zero count means all three cells are zero or less, so dividing by 1 keeps the sum
             // and avoids a divide by zero.
-            if (tmph == 0) { tmph = 1; }
+            if (positiveCount == 0) { positiveCount = 1; }
             // Only positive cells are counted, so zeros don't pull the average down. Example: 6,
             // 0, 3 sums to 9 over 2 cells, giving 4.5.
-            tmp = Math.Round((tmp / tmph), 4);
+            tmp = Math.Round((tmp / positiveCount), 4);
             arrRptData[7, cc] = tmp;
           }
 
@@ -186,15 +186,15 @@ public partial class formulaClac         //计算关系公式类名
           rr = 0;//行下标
           for (cc = 13; cc <= 17; cc++)
           {
-            tmp = 0; tmpa = 0; tmph = 0;
+            tmp = 0; cellValue = 0; positiveCount = 0;
             for (rr = 8; rr <= 10; rr++)
             {
-              tmpa = arrRptData[rr, cc];
-              tmp = tmp + tmpa;
-              if (tmpa > 0) { tmph++; }
+              cellValue = arrRptData[rr, cc];
+              tmp = tmp + cellValue;
+              if (cellValue > 0) { positiveCount++; }
             }
-            if (tmph == 0) { tmph = 1; }
-            tmp = Math.Round((tmp / tmph), 4);
+            if (positiveCount == 0) { positiveCount = 1; }
+            tmp = Math.Round((tmp / positiveCount), 4);
             arrRptData[7, cc] = tmp;
           }
 
