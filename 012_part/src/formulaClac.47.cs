@@ -17,8 +17,8 @@ public partial class formulaClac
 	/// </summary>
 	public string ComputeNExcel9127()
 	{
-	string strForumla = "";
-	return strForumla;
+	string strFormula = "";
+	return strFormula;
 	}
 
 	/// <summary>
@@ -315,7 +315,7 @@ public partial class formulaClac
 	/// </summary>
 	public string ComputeNExcel9128()
 	{
-	string strForumla = "";
-	return strForumla;
+	string strFormula = "";
+	return strFormula;
 	}
 }

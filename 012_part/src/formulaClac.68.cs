@@ -185,8 +185,8 @@ public partial class formulaClac
     /// </summary>
     public string checkN9145(decimal[,] arrRptData)
     {
-        string rptValueValidationGrpupsErrMsg = string.Empty;
-        return rptValueValidationGrpupsErrMsg;
+        string rptValueValidationGroupsErrMsg = string.Empty;
+        return rptValueValidationGroupsErrMsg;
     }
 
     /// <summary>
@@ -441,8 +441,8 @@ arrRptData[16, 8]
     /// </summary>
     public string checkN9146(decimal[,] arrRptData)
     {
-        string rptValueValidationGrpupsErrMsg = string.Empty;
-        return rptValueValidationGrpupsErrMsg;
+        string rptValueValidationGroupsErrMsg = string.Empty;
+        return rptValueValidationGroupsErrMsg;
     }
 
     /// <summary>
