@@ -42,7 +42,7 @@ public partial class formulaClac
             // )(100==98)". The "==" only separates the two values and is written only when they
             // differ. Convert.ToString(decimal) uses the current culture and keeps the stored
             // scale, so 12.50 can appear as "12,50" under a comma-decimal culture.
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行7列4 =( 行8列4 + 行9列4 + 行10列4 + 行11列4 + 行12列4 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行7列4 =( 行8列4 + 行9列4 + 行10列4 + 行11列4 + 行12列4 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -53,7 +53,7 @@ public partial class formulaClac
         decRight = arrRptData[8, 5] + ((arrRptData[9, 5] + ((arrRptData[10, 5] + ((arrRptData[11, 5] + arrRptData[12, 5]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行7列5 =( 行8列5 + 行9列5 + 行10列5 + 行11列5 + 行12列5 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行7列5 =( 行8列5 + 行9列5 + 行10列5 + 行11列5 + 行12列5 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -65,7 +65,7 @@ public partial class formulaClac
         decRight = arrRptData[8, 6] + ((arrRptData[9, 6] + ((arrRptData[10, 6] + ((arrRptData[11, 6] + arrRptData[12, 6]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行7列6 =( 行8列6 + 行9列6 + 行10列6 + 行11列6 + 行12列6 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行7列6 =( 行8列6 + 行9列6 + 行10列6 + 行11列6 + 行12列6 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -74,7 +74,7 @@ public partial class formulaClac
         decRight = arrRptData[8, 7] + ((arrRptData[9, 7] + ((arrRptData[10, 7] + ((arrRptData[11, 7] + arrRptData[12, 7]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行7列7 =( 行8列7 + 行9列7 + 行10列7 + 行11列7 + 行12列7 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行7列7 =( 行8列7 + 行9列7 + 行10列7 + 行11列7 + 行12列7 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -83,7 +83,7 @@ public partial class formulaClac
         decRight = arrRptData[8, 8] + ((arrRptData[9, 8] + ((arrRptData[10, 8] + ((arrRptData[11, 8] + arrRptData[12, 8]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行7列8 =( 行8列8 + 行9列8 + 行10列8 + 行11列8 + 行12列8 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行7列8 =( 行8列8 + 行9列8 + 行10列8 + 行11列8 + 行12列8 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -92,7 +92,7 @@ public partial class formulaClac
         decRight = arrRptData[8, 9] + ((arrRptData[9, 9] + ((arrRptData[10, 9] + ((arrRptData[11, 9] + arrRptData[12, 9]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行7列9 =( 行8列9 + 行9列9 + 行10列9 + 行11列9 + 行12列9 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行7列9 =( 行8列9 + 行9列9 + 行10列9 + 行11列9 + 行12列9 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -101,7 +101,7 @@ public partial class formulaClac
         decRight = arrRptData[8, 10] + ((arrRptData[9, 10] + ((arrRptData[10, 10] + ((arrRptData[11, 10] + arrRptData[12, 10]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行7列10 =( 行8列10 + 行9列10 + 行10列10 + 行11列10 + 行12列10 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行7列10 =( 行8列10 + 行9列10 + 行10列10 + 行11列10 + 行12列10 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -110,7 +110,7 @@ public partial class formulaClac
         decRight = arrRptData[8, 11] + ((arrRptData[9, 11] + ((arrRptData[10, 11] + ((arrRptData[11, 11] + arrRptData[12, 11]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行7列11 =( 行8列11 + 行9列11 + 行10列11 + 行11列11 + 行12列11 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行7列11 =( 行8列11 + 行9列11 + 行10列11 + 行11列11 + 行12列11 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -119,7 +119,7 @@ public partial class formulaClac
         decRight = arrRptData[8, 12] + ((arrRptData[9, 12] + ((arrRptData[10, 12] + ((arrRptData[11, 12] + arrRptData[12, 12]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行7列12 =( 行8列12 + 行9列12 + 行10列12 + 行11列12 + 行12列12 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行7列12 =( 行8列12 + 行9列12 + 行10列12 + 行11列12 + 行12列12 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -130,7 +130,7 @@ public partial class formulaClac
         decRight = arrRptData[8, 13] + ((arrRptData[9, 13] + ((arrRptData[10, 13] + ((arrRptData[11, 13] + arrRptData[12, 13]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行7列13 =( 行8列13 + 行9列13 + 行10列13 + 行11列13 + 行12列13 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行7列13 =( 行8列13 + 行9列13 + 行10列13 + 行11列13 + 行12列13 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -139,7 +139,7 @@ public partial class formulaClac
         decRight = arrRptData[8, 14] + ((arrRptData[9, 14] + ((arrRptData[10, 14] + ((arrRptData[11, 14] + arrRptData[12, 14]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行7列14 =( 行8列14 + 行9列14 + 行10列14 + 行11列14 + 行12列14 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行7列14 =( 行8列14 + 行9列14 + 行10列14 + 行11列14 + 行12列14 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -148,7 +148,7 @@ public partial class formulaClac
         decRight = arrRptData[8, 15] + ((arrRptData[9, 15] + ((arrRptData[10, 15] + ((arrRptData[11, 15] + arrRptData[12, 15]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行7列15 =( 行8列15 + 行9列15 + 行10列15 + 行11列15 + 行12列15 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行7列15 =( 行8列15 + 行9列15 + 行10列15 + 行11列15 + 行12列15 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -157,7 +157,7 @@ public partial class formulaClac
         decRight = arrRptData[8, 16] + ((arrRptData[9, 16] + ((arrRptData[10, 16] + ((arrRptData[11, 16] + arrRptData[12, 16]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行7列16 =( 行8列16 + 行9列16 + 行10列16 + 行11列16 + 行12列16 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行7列16 =( 行8列16 + 行9列16 + 行10列16 + 行11列16 + 行12列16 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -166,7 +166,7 @@ public partial class formulaClac
         decRight = arrRptData[8, 17] + ((arrRptData[9, 17] + ((arrRptData[10, 17] + ((arrRptData[11, 17] + arrRptData[12, 17]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行7列17 =( 行8列17 + 行9列17 + 行10列17 + 行11列17 + 行12列17 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行7列17 =( 行8列17 + 行9列17 + 行10列17 + 行11列17 + 行12列17 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -175,7 +175,7 @@ public partial class formulaClac
         decRight = arrRptData[8, 18] + ((arrRptData[9, 18] + ((arrRptData[10, 18] + ((arrRptData[11, 18] + arrRptData[12, 18]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行7列18 =( 行8列18 + 行9列18 + 行10列18 + 行11列18 + 行12列18 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行7列18 =( 行8列18 + 行9列18 + 行10列18 + 行11列18 + 行12列18 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -184,7 +184,7 @@ public partial class formulaClac
         decRight = arrRptData[8, 19] + ((arrRptData[9, 19] + ((arrRptData[10, 19] + ((arrRptData[11, 19] + arrRptData[12, 19]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行7列19 =( 行8列19 + 行9列19 + 行10列19 + 行11列19 + 行12列19 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行7列19 =( 行8列19 + 行9列19 + 行10列19 + 行11列19 + 行12列19 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -193,7 +193,7 @@ public partial class formulaClac
         decRight = arrRptData[8, 20] + ((arrRptData[9, 20] + ((arrRptData[10, 20] + ((arrRptData[11, 20] + arrRptData[12, 20]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行7列20 =( 行8列20 + 行9列20 + 行10列20 + 行11列20 + 行12列20 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行7列20 =( 行8列20 + 行9列20 + 行10列20 + 行11列20 + 行12列20 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -204,7 +204,7 @@ public partial class formulaClac
         decRight = arrRptData[8, 21] + ((arrRptData[9, 21] + ((arrRptData[10, 21] + ((arrRptData[11, 21] + arrRptData[12, 21]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行7列21 =( 行8列21 + 行9列21 + 行10列21 + 行11列21 + 行12列21 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行7列21 =( 行8列21 + 行9列21 + 行10列21 + 行11列21 + 行12列21 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -213,7 +213,7 @@ public partial class formulaClac
         decRight = arrRptData[8, 22] + ((arrRptData[9, 22] + ((arrRptData[10, 22] + ((arrRptData[11, 22] + arrRptData[12, 22]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行7列22 =( 行8列22 + 行9列22 + 行10列22 + 行11列22 + 行12列22 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行7列22 =( 行8列22 + 行9列22 + 行10列22 + 行11列22 + 行12列22 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -222,7 +222,7 @@ public partial class formulaClac
         decRight = arrRptData[8, 23] + ((arrRptData[9, 23] + ((arrRptData[10, 23] + ((arrRptData[11, 23] + arrRptData[12, 23]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行7列23 =( 行8列23 + 行9列23 + 行10列23 + 行11列23 + 行12列23 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行7列23 =( 行8列23 + 行9列23 + 行10列23 + 行11列23 + 行12列23 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -231,7 +231,7 @@ public partial class formulaClac
         decRight = arrRptData[8, 24] + ((arrRptData[9, 24] + ((arrRptData[10, 24] + ((arrRptData[11, 24] + arrRptData[12, 24]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行7列24 =( 行8列24 + 行9列24 + 行10列24 + 行11列24 + 行12列24 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行7列24 =( 行8列24 + 行9列24 + 行10列24 + 行11列24 + 行12列24 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -240,7 +240,7 @@ public partial class formulaClac
         decRight = arrRptData[8, 25] + ((arrRptData[9, 25] + ((arrRptData[10, 25] + ((arrRptData[11, 25] + arrRptData[12, 25]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行7列25 =( 行8列25 + 行9列25 + 行10列25 + 行11列25 + 行12列25 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行7列25 =( 行8列25 + 行9列25 + 行10列25 + 行11列25 + 行12列25 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -249,7 +249,7 @@ public partial class formulaClac
         decRight = arrRptData[8, 26] + ((arrRptData[9, 26] + ((arrRptData[10, 26] + ((arrRptData[11, 26] + arrRptData[12, 26]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行7列26 =( 行8列26 + 行9列26 + 行10列26 + 行11列26 + 行12列26 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行7列26 =( 行8列26 + 行9列26 + 行10列26 + 行11列26 + 行12列26 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -258,7 +258,7 @@ public partial class formulaClac
         decRight = arrRptData[8, 27] + ((arrRptData[9, 27] + ((arrRptData[10, 27] + ((arrRptData[11, 27] + arrRptData[12, 27]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行7列27 =( 行8列27 + 行9列27 + 行10列27 + 行11列27 + 行12列27 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行7列27 =( 行8列27 + 行9列27 + 行10列27 + 行11列27 + 行12列27 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -267,7 +267,7 @@ public partial class formulaClac
         decRight = arrRptData[8, 28] + ((arrRptData[9, 28] + ((arrRptData[10, 28] + ((arrRptData[11, 28] + arrRptData[12, 28]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行7列28 =( 行8列28 + 行9列28 + 行10列28 + 行11列28 + 行12列28 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行7列28 =( 行8列28 + 行9列28 + 行10列28 + 行11列28 + 行12列28 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -278,7 +278,7 @@ public partial class formulaClac
         decRight = arrRptData[8, 29] + ((arrRptData[9, 29] + ((arrRptData[10, 29] + ((arrRptData[11, 29] + arrRptData[12, 29]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行7列29 =( 行8列29 + 行9列29 + 行10列29 + 行11列29 + 行12列29 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行7列29 =( 行8列29 + 行9列29 + 行10列29 + 行11列29 + 行12列29 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -287,7 +287,7 @@ public partial class formulaClac
         decRight = arrRptData[8, 30] + ((arrRptData[9, 30] + ((arrRptData[10, 30] + ((arrRptData[11, 30] + arrRptData[12, 30]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行7列30 =( 行8列30 + 行9列30 + 行10列30 + 行11列30 + 行12列30 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行7列30 =( 行8列30 + 行9列30 + 行10列30 + 行11列30 + 行12列30 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -296,7 +296,7 @@ public partial class formulaClac
         decRight = arrRptData[8, 31] + ((arrRptData[9, 31] + ((arrRptData[10, 31] + ((arrRptData[11, 31] + arrRptData[12, 31]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行7列31 =( 行8列31 + 行9列31 + 行10列31 + 行11列31 + 行12列31 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行7列31 =( 行8列31 + 行9列31 + 行10列31 + 行11列31 + 行12列31 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -305,7 +305,7 @@ public partial class formulaClac
         decRight = arrRptData[8, 32] + ((arrRptData[9, 32] + ((arrRptData[10, 32] + ((arrRptData[11, 32] + arrRptData[12, 32]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行7列32 =( 行8列32 + 行9列32 + 行10列32 + 行11列32 + 行12列32 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行7列32 =( 行8列32 + 行9列32 + 行10列32 + 行11列32 + 行12列32 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -314,7 +314,7 @@ public partial class formulaClac
         decRight = arrRptData[8, 33] + ((arrRptData[9, 33] + ((arrRptData[10, 33] + ((arrRptData[11, 33] + arrRptData[12, 33]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行7列33 =( 行8列33 + 行9列33 + 行10列33 + 行11列33 + 行12列33 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行7列33 =( 行8列33 + 行9列33 + 行10列33 + 行11列33 + 行12列33 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -323,7 +323,7 @@ public partial class formulaClac
         decRight = arrRptData[8, 34] + ((arrRptData[9, 34] + ((arrRptData[10, 34] + ((arrRptData[11, 34] + arrRptData[12, 34]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行7列34 =( 行8列34 + 行9列34 + 行10列34 + 行11列34 + 行12列34 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行7列34 =( 行8列34 + 行9列34 + 行10列34 + 行11列34 + 行12列34 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -332,7 +332,7 @@ public partial class formulaClac
         decRight = arrRptData[8, 35] + ((arrRptData[9, 35] + ((arrRptData[10, 35] + ((arrRptData[11, 35] + arrRptData[12, 35]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行7列35 =( 行8列35 + 行9列35 + 行10列35 + 行11列35 + 行12列35 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行7列35 =( 行8列35 + 行9列35 + 行10列35 + 行11列35 + 行12列35 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -341,7 +341,7 @@ public partial class formulaClac
         decRight = arrRptData[8, 36] + ((arrRptData[9, 36] + ((arrRptData[10, 36] + ((arrRptData[11, 36] + arrRptData[12, 36]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行7列36 =( 行8列36 + 行9列36 + 行10列36 + 行11列36 + 行12列36 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行7列36 =( 行8列36 + 行9列36 + 行10列36 + 行11列36 + 行12列36 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -352,7 +352,7 @@ public partial class formulaClac
         decRight = arrRptData[8, 37] + ((arrRptData[9, 37] + ((arrRptData[10, 37] + ((arrRptData[11, 37] + arrRptData[12, 37]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行7列37 =( 行8列37 + 行9列37 + 行10列37 + 行11列37 + 行12列37 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行7列37 =( 行8列37 + 行9列37 + 行10列37 + 行11列37 + 行12列37 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -361,7 +361,7 @@ public partial class formulaClac
         decRight = arrRptData[8, 38] + ((arrRptData[9, 38] + ((arrRptData[10, 38] + ((arrRptData[11, 38] + arrRptData[12, 38]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行7列38 =( 行8列38 + 行9列38 + 行10列38 + 行11列38 + 行12列38 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行7列38 =( 行8列38 + 行9列38 + 行10列38 + 行11列38 + 行12列38 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -370,7 +370,7 @@ public partial class formulaClac
         decRight = arrRptData[8, 39] + ((arrRptData[9, 39] + ((arrRptData[10, 39] + ((arrRptData[11, 39] + arrRptData[12, 39]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行7列39 =( 行8列39 + 行9列39 + 行10列39 + 行11列39 + 行12列39 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行7列39 =( 行8列39 + 行9列39 + 行10列39 + 行11列39 + 行12列39 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -379,7 +379,7 @@ public partial class formulaClac
         decRight = arrRptData[8, 40] + ((arrRptData[9, 40] + ((arrRptData[10, 40] + ((arrRptData[11, 40] + arrRptData[12, 40]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行7列40 =( 行8列40 + 行9列40 + 行10列40 + 行11列40 + 行12列40 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行7列40 =( 行8列40 + 行9列40 + 行10列40 + 行11列40 + 行12列40 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -388,7 +388,7 @@ public partial class formulaClac
         decRight = arrRptData[8, 41] + ((arrRptData[9, 41] + ((arrRptData[10, 41] + ((arrRptData[11, 41] + arrRptData[12, 41]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行7列41 =( 行8列41 + 行9列41 + 行10列41 + 行11列41 + 行12列41 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行7列41 =( 行8列41 + 行9列41 + 行10列41 + 行11列41 + 行12列41 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -397,7 +397,7 @@ public partial class formulaClac
         decRight = arrRptData[8, 42] + ((arrRptData[9, 42] + ((arrRptData[10, 42] + ((arrRptData[11, 42] + arrRptData[12, 42]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行7列42 =( 行8列42 + 行9列42 + 行10列42 + 行11列42 + 行12列42 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行7列42 =( 行8列42 + 行9列42 + 行10列42 + 行11列42 + 行12列42 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -406,7 +406,7 @@ public partial class formulaClac
         decRight = arrRptData[8, 43] + ((arrRptData[9, 43] + ((arrRptData[10, 43] + ((arrRptData[11, 43] + arrRptData[12, 43]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行7列43 =( 行8列43 + 行9列43 + 行10列43 + 行11列43 + 行12列43 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行7列43 =( 行8列43 + 行9列43 + 行10列43 + 行11列43 + 行12列43 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -417,7 +417,7 @@ public partial class formulaClac
         decRight = arrRptData[8, 44] + ((arrRptData[9, 44] + ((arrRptData[10, 44] + ((arrRptData[11, 44] + arrRptData[12, 44]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行7列44 =( 行8列44 + 行9列44 + 行10列44 + 行11列44 + 行12列44 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行7列44 =( 行8列44 + 行9列44 + 行10列44 + 行11列44 + 行12列44 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -431,7 +431,7 @@ public partial class formulaClac
         decRight = arrRptData[14, 4] + ((arrRptData[15, 4] + ((arrRptData[16, 4] + ((arrRptData[17, 4] + arrRptData[18, 4]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行13列4 =( 行14列4 + 行15列4 + 行16列4 + 行17列4 + 行18列4 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行13列4 =( 行14列4 + 行15列4 + 行16列4 + 行17列4 + 行18列4 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -440,7 +440,7 @@ public partial class formulaClac
         decRight = arrRptData[14, 5] + ((arrRptData[15, 5] + ((arrRptData[16, 5] + ((arrRptData[17, 5] + arrRptData[18, 5]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行13列5 =( 行14列5 + 行15列5 + 行16列5 + 行17列5 + 行18列5 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行13列5 =( 行14列5 + 行15列5 + 行16列5 + 行17列5 + 行18列5 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -449,7 +449,7 @@ public partial class formulaClac
         decRight = arrRptData[14, 6] + ((arrRptData[15, 6] + ((arrRptData[16, 6] + ((arrRptData[17, 6] + arrRptData[18, 6]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行13列6 =( 行14列6 + 行15列6 + 行16列6 + 行17列6 + 行18列6 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行13列6 =( 行14列6 + 行15列6 + 行16列6 + 行17列6 + 行18列6 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -458,7 +458,7 @@ public partial class formulaClac
         decRight = arrRptData[14, 7] + ((arrRptData[15, 7] + ((arrRptData[16, 7] + ((arrRptData[17, 7] + arrRptData[18, 7]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行13列7 =( 行14列7 + 行15列7 + 行16列7 + 行17列7 + 行18列7 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行13列7 =( 行14列7 + 行15列7 + 行16列7 + 行17列7 + 行18列7 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -467,7 +467,7 @@ public partial class formulaClac
         decRight = arrRptData[14, 8] + ((arrRptData[15, 8] + ((arrRptData[16, 8] + ((arrRptData[17, 8] + arrRptData[18, 8]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行13列8 =( 行14列8 + 行15列8 + 行16列8 + 行17列8 + 行18列8 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行13列8 =( 行14列8 + 行15列8 + 行16列8 + 行17列8 + 行18列8 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -476,7 +476,7 @@ public partial class formulaClac
         decRight = arrRptData[14, 9] + ((arrRptData[15, 9] + ((arrRptData[16, 9] + ((arrRptData[17, 9] + arrRptData[18, 9]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行13列9 =( 行14列9 + 行15列9 + 行16列9 + 行17列9 + 行18列9 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行13列9 =( 行14列9 + 行15列9 + 行16列9 + 行17列9 + 行18列9 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -485,7 +485,7 @@ public partial class formulaClac
         decRight = arrRptData[14, 10] + ((arrRptData[15, 10] + ((arrRptData[16, 10] + ((arrRptData[17, 10] + arrRptData[18, 10]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行13列10 =( 行14列10 + 行15列10 + 行16列10 + 行17列10 + 行18列10 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行13列10 =( 行14列10 + 行15列10 + 行16列10 + 行17列10 + 行18列10 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -494,7 +494,7 @@ public partial class formulaClac
         decRight = arrRptData[14, 11] + ((arrRptData[15, 11] + ((arrRptData[16, 11] + ((arrRptData[17, 11] + arrRptData[18, 11]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行13列11 =( 行14列11 + 行15列11 + 行16列11 + 行17列11 + 行18列11 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行13列11 =( 行14列11 + 行15列11 + 行16列11 + 行17列11 + 行18列11 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -503,7 +503,7 @@ public partial class formulaClac
         decRight = arrRptData[14, 12] + ((arrRptData[15, 12] + ((arrRptData[16, 12] + ((arrRptData[17, 12] + arrRptData[18, 12]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行13列12 =( 行14列12 + 行15列12 + 行16列12 + 行17列12 + 行18列12 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行13列12 =( 行14列12 + 行15列12 + 行16列12 + 行17列12 + 行18列12 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -512,7 +512,7 @@ public partial class formulaClac
         decRight = arrRptData[14, 13] + ((arrRptData[15, 13] + ((arrRptData[16, 13] + ((arrRptData[17, 13] + arrRptData[18, 13]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行13列13 =( 行14列13 + 行15列13 + 行16列13 + 行17列13 + 行18列13 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行13列13 =( 行14列13 + 行15列13 + 行16列13 + 行17列13 + 行18列13 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -521,7 +521,7 @@ public partial class formulaClac
         decRight = arrRptData[14, 14] + ((arrRptData[15, 14] + ((arrRptData[16, 14] + ((arrRptData[17, 14] + arrRptData[18, 14]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行13列14 =( 行14列14 + 行15列14 + 行16列14 + 行17列14 + 行18列14 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行13列14 =( 行14列14 + 行15列14 + 行16列14 + 行17列14 + 行18列14 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -530,7 +530,7 @@ public partial class formulaClac
         decRight = arrRptData[14, 15] + ((arrRptData[15, 15] + ((arrRptData[16, 15] + ((arrRptData[17, 15] + arrRptData[18, 15]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行13列15 =( 行14列15 + 行15列15 + 行16列15 + 行17列15 + 行18列15 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行13列15 =( 行14列15 + 行15列15 + 行16列15 + 行17列15 + 行18列15 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -539,7 +539,7 @@ public partial class formulaClac
         decRight = arrRptData[14, 16] + ((arrRptData[15, 16] + ((arrRptData[16, 16] + ((arrRptData[17, 16] + arrRptData[18, 16]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行13列16 =( 行14列16 + 行15列16 + 行16列16 + 行17列16 + 行18列16 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行13列16 =( 行14列16 + 行15列16 + 行16列16 + 行17列16 + 行18列16 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -548,7 +548,7 @@ public partial class formulaClac
         decRight = arrRptData[14, 17] + ((arrRptData[15, 17] + ((arrRptData[16, 17] + ((arrRptData[17, 17] + arrRptData[18, 17]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行13列17 =( 行14列17 + 行15列17 + 行16列17 + 行17列17 + 行18列17 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行13列17 =( 行14列17 + 行15列17 + 行16列17 + 行17列17 + 行18列17 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -557,7 +557,7 @@ public partial class formulaClac
         decRight = arrRptData[14, 18] + ((arrRptData[15, 18] + ((arrRptData[16, 18] + ((arrRptData[17, 18] + arrRptData[18, 18]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行13列18 =( 行14列18 + 行15列18 + 行16列18 + 行17列18 + 行18列18 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行13列18 =( 行14列18 + 行15列18 + 行16列18 + 行17列18 + 行18列18 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -566,7 +566,7 @@ public partial class formulaClac
         decRight = arrRptData[14, 19] + ((arrRptData[15, 19] + ((arrRptData[16, 19] + ((arrRptData[17, 19] + arrRptData[18, 19]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行13列19 =( 行14列19 + 行15列19 + 行16列19 + 行17列19 + 行18列19 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行13列19 =( 行14列19 + 行15列19 + 行16列19 + 行17列19 + 行18列19 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -575,7 +575,7 @@ public partial class formulaClac
         decRight = arrRptData[14, 20] + ((arrRptData[15, 20] + ((arrRptData[16, 20] + ((arrRptData[17, 20] + arrRptData[18, 20]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行13列20 =( 行14列20 + 行15列20 + 行16列20 + 行17列20 + 行18列20 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行13列20 =( 行14列20 + 行15列20 + 行16列20 + 行17列20 + 行18列20 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -584,7 +584,7 @@ public partial class formulaClac
         decRight = arrRptData[14, 21] + ((arrRptData[15, 21] + ((arrRptData[16, 21] + ((arrRptData[17, 21] + arrRptData[18, 21]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行13列21 =( 行14列21 + 行15列21 + 行16列21 + 行17列21 + 行18列21 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行13列21 =( 行14列21 + 行15列21 + 行16列21 + 行17列21 + 行18列21 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -593,7 +593,7 @@ public partial class formulaClac
         decRight = arrRptData[14, 22] + ((arrRptData[15, 22] + ((arrRptData[16, 22] + ((arrRptData[17, 22] + arrRptData[18, 22]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行13列22 =( 行14列22 + 行15列22 + 行16列22 + 行17列22 + 行18列22 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行13列22 =( 行14列22 + 行15列22 + 行16列22 + 行17列22 + 行18列22 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -602,7 +602,7 @@ public partial class formulaClac
         decRight = arrRptData[14, 23] + ((arrRptData[15, 23] + ((arrRptData[16, 23] + ((arrRptData[17, 23] + arrRptData[18, 23]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行13列23 =( 行14列23 + 行15列23 + 行16列23 + 行17列23 + 行18列23 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行13列23 =( 行14列23 + 行15列23 + 行16列23 + 行17列23 + 行18列23 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -611,7 +611,7 @@ public partial class formulaClac
         decRight = arrRptData[14, 24] + ((arrRptData[15, 24] + ((arrRptData[16, 24] + ((arrRptData[17, 24] + arrRptData[18, 24]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行13列24 =( 行14列24 + 行15列24 + 行16列24 + 行17列24 + 行18列24 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行13列24 =( 行14列24 + 行15列24 + 行16列24 + 行17列24 + 行18列24 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -620,7 +620,7 @@ public partial class formulaClac
         decRight = arrRptData[14, 25] + ((arrRptData[15, 25] + ((arrRptData[16, 25] + ((arrRptData[17, 25] + arrRptData[18, 25]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行13列25 =( 行14列25 + 行15列25 + 行16列25 + 行17列25 + 行18列25 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行13列25 =( 行14列25 + 行15列25 + 行16列25 + 行17列25 + 行18列25 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -629,7 +629,7 @@ public partial class formulaClac
         decRight = arrRptData[14, 26] + ((arrRptData[15, 26] + ((arrRptData[16, 26] + ((arrRptData[17, 26] + arrRptData[18, 26]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行13列26 =( 行14列26 + 行15列26 + 行16列26 + 行17列26 + 行18列26 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行13列26 =( 行14列26 + 行15列26 + 行16列26 + 行17列26 + 行18列26 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -638,7 +638,7 @@ public partial class formulaClac
         decRight = arrRptData[14, 27] + ((arrRptData[15, 27] + ((arrRptData[16, 27] + ((arrRptData[17, 27] + arrRptData[18, 27]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行13列27 =( 行14列27 + 行15列27 + 行16列27 + 行17列27 + 行18列27 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行13列27 =( 行14列27 + 行15列27 + 行16列27 + 行17列27 + 行18列27 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -647,7 +647,7 @@ public partial class formulaClac
         decRight = arrRptData[14, 28] + ((arrRptData[15, 28] + ((arrRptData[16, 28] + ((arrRptData[17, 28] + arrRptData[18, 28]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行13列28 =( 行14列28 + 行15列28 + 行16列28 + 行17列28 + 行18列28 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行13列28 =( 行14列28 + 行15列28 + 行16列28 + 行17列28 + 行18列28 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -656,7 +656,7 @@ public partial class formulaClac
         decRight = arrRptData[14, 29] + ((arrRptData[15, 29] + ((arrRptData[16, 29] + ((arrRptData[17, 29] + arrRptData[18, 29]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行13列29 =( 行14列29 + 行15列29 + 行16列29 + 行17列29 + 行18列29 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行13列29 =( 行14列29 + 行15列29 + 行16列29 + 行17列29 + 行18列29 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -665,7 +665,7 @@ public partial class formulaClac
         decRight = arrRptData[14, 30] + ((arrRptData[15, 30] + ((arrRptData[16, 30] + ((arrRptData[17, 30] + arrRptData[18, 30]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行13列30 =( 行14列30 + 行15列30 + 行16列30 + 行17列30 + 行18列30 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行13列30 =( 行14列30 + 行15列30 + 行16列30 + 行17列30 + 行18列30 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -674,7 +674,7 @@ public partial class formulaClac
         decRight = arrRptData[14, 31] + ((arrRptData[15, 31] + ((arrRptData[16, 31] + ((arrRptData[17, 31] + arrRptData[18, 31]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行13列31 =( 行14列31 + 行15列31 + 行16列31 + 行17列31 + 行18列31 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行13列31 =( 行14列31 + 行15列31 + 行16列31 + 行17列31 + 行18列31 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -683,7 +683,7 @@ public partial class formulaClac
         decRight = arrRptData[14, 32] + ((arrRptData[15, 32] + ((arrRptData[16, 32] + ((arrRptData[17, 32] + arrRptData[18, 32]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行13列32 =( 行14列32 + 行15列32 + 行16列32 + 行17列32 + 行18列32 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行13列32 =( 行14列32 + 行15列32 + 行16列32 + 行17列32 + 行18列32 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -692,7 +692,7 @@ public partial class formulaClac
         decRight = arrRptData[14, 33] + ((arrRptData[15, 33] + ((arrRptData[16, 33] + ((arrRptData[17, 33] + arrRptData[18, 33]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行13列33 =( 行14列33 + 行15列33 + 行16列33 + 行17列33 + 行18列33 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行13列33 =( 行14列33 + 行15列33 + 行16列33 + 行17列33 + 行18列33 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -701,7 +701,7 @@ public partial class formulaClac
         decRight = arrRptData[14, 34] + ((arrRptData[15, 34] + ((arrRptData[16, 34] + ((arrRptData[17, 34] + arrRptData[18, 34]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行13列34 =( 行14列34 + 行15列34 + 行16列34 + 行17列34 + 行18列34 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行13列34 =( 行14列34 + 行15列34 + 行16列34 + 行17列34 + 行18列34 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -710,7 +710,7 @@ public partial class formulaClac
         decRight = arrRptData[14, 35] + ((arrRptData[15, 35] + ((arrRptData[16, 35] + ((arrRptData[17, 35] + arrRptData[18, 35]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行13列35 =( 行14列35 + 行15列35 + 行16列35 + 行17列35 + 行18列35 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行13列35 =( 行14列35 + 行15列35 + 行16列35 + 行17列35 + 行18列35 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -719,7 +719,7 @@ public partial class formulaClac
         decRight = arrRptData[14, 36] + ((arrRptData[15, 36] + ((arrRptData[16, 36] + ((arrRptData[17, 36] + arrRptData[18, 36]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行13列36 =( 行14列36 + 行15列36 + 行16列36 + 行17列36 + 行18列36 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行13列36 =( 行14列36 + 行15列36 + 行16列36 + 行17列36 + 行18列36 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -728,7 +728,7 @@ public partial class formulaClac
         decRight = arrRptData[14, 37] + ((arrRptData[15, 37] + ((arrRptData[16, 37] + ((arrRptData[17, 37] + arrRptData[18, 37]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行13列37 =( 行14列37 + 行15列37 + 行16列37 + 行17列37 + 行18列37 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行13列37 =( 行14列37 + 行15列37 + 行16列37 + 行17列37 + 行18列37 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -737,7 +737,7 @@ public partial class formulaClac
         decRight = arrRptData[14, 38] + ((arrRptData[15, 38] + ((arrRptData[16, 38] + ((arrRptData[17, 38] + arrRptData[18, 38]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行13列38 =( 行14列38 + 行15列38 + 行16列38 + 行17列38 + 行18列38 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行13列38 =( 行14列38 + 行15列38 + 行16列38 + 行17列38 + 行18列38 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -746,7 +746,7 @@ public partial class formulaClac
         decRight = arrRptData[14, 39] + ((arrRptData[15, 39] + ((arrRptData[16, 39] + ((arrRptData[17, 39] + arrRptData[18, 39]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行13列39 =( 行14列39 + 行15列39 + 行16列39 + 行17列39 + 行18列39 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行13列39 =( 行14列39 + 行15列39 + 行16列39 + 行17列39 + 行18列39 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -755,7 +755,7 @@ public partial class formulaClac
         decRight = arrRptData[14, 40] + ((arrRptData[15, 40] + ((arrRptData[16, 40] + ((arrRptData[17, 40] + arrRptData[18, 40]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行13列40 =( 行14列40 + 行15列40 + 行16列40 + 行17列40 + 行18列40 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行13列40 =( 行14列40 + 行15列40 + 行16列40 + 行17列40 + 行18列40 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -764,7 +764,7 @@ public partial class formulaClac
         decRight = arrRptData[14, 41] + ((arrRptData[15, 41] + ((arrRptData[16, 41] + ((arrRptData[17, 41] + arrRptData[18, 41]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行13列41 =( 行14列41 + 行15列41 + 行16列41 + 行17列41 + 行18列41 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行13列41 =( 行14列41 + 行15列41 + 行16列41 + 行17列41 + 行18列41 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -773,7 +773,7 @@ public partial class formulaClac
         decRight = arrRptData[14, 42] + ((arrRptData[15, 42] + ((arrRptData[16, 42] + ((arrRptData[17, 42] + arrRptData[18, 42]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行13列42 =( 行14列42 + 行15列42 + 行16列42 + 行17列42 + 行18列42 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行13列42 =( 行14列42 + 行15列42 + 行16列42 + 行17列42 + 行18列42 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -782,7 +782,7 @@ public partial class formulaClac
         decRight = arrRptData[14, 43] + ((arrRptData[15, 43] + ((arrRptData[16, 43] + ((arrRptData[17, 43] + arrRptData[18, 43]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行13列43 =( 行14列43 + 行15列43 + 行16列43 + 行17列43 + 行18列43 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行13列43 =( 行14列43 + 行15列43 + 行16列43 + 行17列43 + 行18列43 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -791,7 +791,7 @@ public partial class formulaClac
         decRight = arrRptData[14, 44] + ((arrRptData[15, 44] + ((arrRptData[16, 44] + ((arrRptData[17, 44] + arrRptData[18, 44]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行13列44 =( 行14列44 + 行15列44 + 行16列44 + 行17列44 + 行18列44 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行13列44 =( 行14列44 + 行15列44 + 行16列44 + 行17列44 + 行18列44 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -801,7 +801,7 @@ public partial class formulaClac
         decRight = arrRptData[20, 4] + ((arrRptData[21, 4] + ((arrRptData[22, 4] + ((arrRptData[23, 4] + arrRptData[24, 4]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行19列4 =( 行20列4 + 行21列4 + 行22列4 + 行23列4 + 行24列4 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行19列4 =( 行20列4 + 行21列4 + 行22列4 + 行23列4 + 行24列4 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -810,7 +810,7 @@ public partial class formulaClac
         decRight = arrRptData[20, 5] + ((arrRptData[21, 5] + ((arrRptData[22, 5] + ((arrRptData[23, 5] + arrRptData[24, 5]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行19列5 =( 行20列5 + 行21列5 + 行22列5 + 行23列5 + 行24列5 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行19列5 =( 行20列5 + 行21列5 + 行22列5 + 行23列5 + 行24列5 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -819,7 +819,7 @@ public partial class formulaClac
         decRight = arrRptData[20, 6] + ((arrRptData[21, 6] + ((arrRptData[22, 6] + ((arrRptData[23, 6] + arrRptData[24, 6]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行19列6 =( 行20列6 + 行21列6 + 行22列6 + 行23列6 + 行24列6 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行19列6 =( 行20列6 + 行21列6 + 行22列6 + 行23列6 + 行24列6 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -828,7 +828,7 @@ public partial class formulaClac
         decRight = arrRptData[20, 7] + ((arrRptData[21, 7] + ((arrRptData[22, 7] + ((arrRptData[23, 7] + arrRptData[24, 7]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行19列7 =( 行20列7 + 行21列7 + 行22列7 + 行23列7 + 行24列7 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行19列7 =( 行20列7 + 行21列7 + 行22列7 + 行23列7 + 行24列7 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -837,7 +837,7 @@ public partial class formulaClac
         decRight = arrRptData[20, 8] + ((arrRptData[21, 8] + ((arrRptData[22, 8] + ((arrRptData[23, 8] + arrRptData[24, 8]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行19列8 =( 行20列8 + 行21列8 + 行22列8 + 行23列8 + 行24列8 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行19列8 =( 行20列8 + 行21列8 + 行22列8 + 行23列8 + 行24列8 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -846,7 +846,7 @@ public partial class formulaClac
         decRight = arrRptData[20, 9] + ((arrRptData[21, 9] + ((arrRptData[22, 9] + ((arrRptData[23, 9] + arrRptData[24, 9]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行19列9 =( 行20列9 + 行21列9 + 行22列9 + 行23列9 + 行24列9 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行19列9 =( 行20列9 + 行21列9 + 行22列9 + 行23列9 + 行24列9 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -855,7 +855,7 @@ public partial class formulaClac
         decRight = arrRptData[20, 10] + ((arrRptData[21, 10] + ((arrRptData[22, 10] + ((arrRptData[23, 10] + arrRptData[24, 10]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行19列10 =( 行20列10 + 行21列10 + 行22列10 + 行23列10 + 行24列10 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行19列10 =( 行20列10 + 行21列10 + 行22列10 + 行23列10 + 行24列10 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -864,7 +864,7 @@ public partial class formulaClac
         decRight = arrRptData[20, 11] + ((arrRptData[21, 11] + ((arrRptData[22, 11] + ((arrRptData[23, 11] + arrRptData[24, 11]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行19列11 =( 行20列11 + 行21列11 + 行22列11 + 行23列11 + 行24列11 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行19列11 =( 行20列11 + 行21列11 + 行22列11 + 行23列11 + 行24列11 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -873,7 +873,7 @@ public partial class formulaClac
         decRight = arrRptData[20, 12] + ((arrRptData[21, 12] + ((arrRptData[22, 12] + ((arrRptData[23, 12] + arrRptData[24, 12]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行19列12 =( 行20列12 + 行21列12 + 行22列12 + 行23列12 + 行24列12 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行19列12 =( 行20列12 + 行21列12 + 行22列12 + 行23列12 + 行24列12 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -882,7 +882,7 @@ public partial class formulaClac
         decRight = arrRptData[20, 13] + ((arrRptData[21, 13] + ((arrRptData[22, 13] + ((arrRptData[23, 13] + arrRptData[24, 13]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行19列13 =( 行20列13 + 行21列13 + 行22列13 + 行23列13 + 行24列13 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行19列13 =( 行20列13 + 行21列13 + 行22列13 + 行23列13 + 行24列13 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -891,7 +891,7 @@ public partial class formulaClac
         decRight = arrRptData[20, 14] + ((arrRptData[21, 14] + ((arrRptData[22, 14] + ((arrRptData[23, 14] + arrRptData[24, 14]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行19列14 =( 行20列14 + 行21列14 + 行22列14 + 行23列14 + 行24列14 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行19列14 =( 行20列14 + 行21列14 + 行22列14 + 行23列14 + 行24列14 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -900,7 +900,7 @@ public partial class formulaClac
         decRight = arrRptData[20, 15] + ((arrRptData[21, 15] + ((arrRptData[22, 15] + ((arrRptData[23, 15] + arrRptData[24, 15]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行19列15 =( 行20列15 + 行21列15 + 行22列15 + 行23列15 + 行24列15 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行19列15 =( 行20列15 + 行21列15 + 行22列15 + 行23列15 + 行24列15 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -909,7 +909,7 @@ public partial class formulaClac
         decRight = arrRptData[20, 16] + ((arrRptData[21, 16] + ((arrRptData[22, 16] + ((arrRptData[23, 16] + arrRptData[24, 16]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行19列16 =( 行20列16 + 行21列16 + 行22列16 + 行23列16 + 行24列16 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行19列16 =( 行20列16 + 行21列16 + 行22列16 + 行23列16 + 行24列16 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -918,7 +918,7 @@ public partial class formulaClac
         decRight = arrRptData[20, 17] + ((arrRptData[21, 17] + ((arrRptData[22, 17] + ((arrRptData[23, 17] + arrRptData[24, 17]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行19列17 =( 行20列17 + 行21列17 + 行22列17 + 行23列17 + 行24列17 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行19列17 =( 行20列17 + 行21列17 + 行22列17 + 行23列17 + 行24列17 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -927,7 +927,7 @@ public partial class formulaClac
         decRight = arrRptData[20, 18] + ((arrRptData[21, 18] + ((arrRptData[22, 18] + ((arrRptData[23, 18] + arrRptData[24, 18]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行19列18 =( 行20列18 + 行21列18 + 行22列18 + 行23列18 + 行24列18 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行19列18 =( 行20列18 + 行21列18 + 行22列18 + 行23列18 + 行24列18 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -936,7 +936,7 @@ public partial class formulaClac
         decRight = arrRptData[20, 19] + ((arrRptData[21, 19] + ((arrRptData[22, 19] + ((arrRptData[23, 19] + arrRptData[24, 19]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行19列19 =( 行20列19 + 行21列19 + 行22列19 + 行23列19 + 行24列19 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行19列19 =( 行20列19 + 行21列19 + 行22列19 + 行23列19 + 行24列19 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -945,7 +945,7 @@ public partial class formulaClac
         decRight = arrRptData[20, 20] + ((arrRptData[21, 20] + ((arrRptData[22, 20] + ((arrRptData[23, 20] + arrRptData[24, 20]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行19列20 =( 行20列20 + 行21列20 + 行22列20 + 行23列20 + 行24列20 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行19列20 =( 行20列20 + 行21列20 + 行22列20 + 行23列20 + 行24列20 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -954,7 +954,7 @@ public partial class formulaClac
         decRight = arrRptData[20, 21] + ((arrRptData[21, 21] + ((arrRptData[22, 21] + ((arrRptData[23, 21] + arrRptData[24, 21]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行19列21 =( 行20列21 + 行21列21 + 行22列21 + 行23列21 + 行24列21 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行19列21 =( 行20列21 + 行21列21 + 行22列21 + 行23列21 + 行24列21 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -963,7 +963,7 @@ public partial class formulaClac
         decRight = arrRptData[20, 22] + ((arrRptData[21, 22] + ((arrRptData[22, 22] + ((arrRptData[23, 22] + arrRptData[24, 22]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行19列22 =( 行20列22 + 行21列22 + 行22列22 + 行23列22 + 行24列22 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行19列22 =( 行20列22 + 行21列22 + 行22列22 + 行23列22 + 行24列22 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -972,7 +972,7 @@ public partial class formulaClac
         decRight = arrRptData[20, 23] + ((arrRptData[21, 23] + ((arrRptData[22, 23] + ((arrRptData[23, 23] + arrRptData[24, 23]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行19列23 =( 行20列23 + 行21列23 + 行22列23 + 行23列23 + 行24列23 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行19列23 =( 行20列23 + 行21列23 + 行22列23 + 行23列23 + 行24列23 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -981,7 +981,7 @@ public partial class formulaClac
         decRight = arrRptData[20, 24] + ((arrRptData[21, 24] + ((arrRptData[22, 24] + ((arrRptData[23, 24] + arrRptData[24, 24]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行19列24 =( 行20列24 + 行21列24 + 行22列24 + 行23列24 + 行24列24 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行19列24 =( 行20列24 + 行21列24 + 行22列24 + 行23列24 + 行24列24 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -990,7 +990,7 @@ public partial class formulaClac
         decRight = arrRptData[20, 25] + ((arrRptData[21, 25] + ((arrRptData[22, 25] + ((arrRptData[23, 25] + arrRptData[24, 25]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行19列25 =( 行20列25 + 行21列25 + 行22列25 + 行23列25 + 行24列25 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行19列25 =( 行20列25 + 行21列25 + 行22列25 + 行23列25 + 行24列25 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -999,7 +999,7 @@ public partial class formulaClac
         decRight = arrRptData[20, 26] + ((arrRptData[21, 26] + ((arrRptData[22, 26] + ((arrRptData[23, 26] + arrRptData[24, 26]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行19列26 =( 行20列26 + 行21列26 + 行22列26 + 行23列26 + 行24列26 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行19列26 =( 行20列26 + 行21列26 + 行22列26 + 行23列26 + 行24列26 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1008,7 +1008,7 @@ public partial class formulaClac
         decRight = arrRptData[20, 27] + ((arrRptData[21, 27] + ((arrRptData[22, 27] + ((arrRptData[23, 27] + arrRptData[24, 27]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行19列27 =( 行20列27 + 行21列27 + 行22列27 + 行23列27 + 行24列27 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行19列27 =( 行20列27 + 行21列27 + 行22列27 + 行23列27 + 行24列27 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1017,7 +1017,7 @@ public partial class formulaClac
         decRight = arrRptData[20, 28] + ((arrRptData[21, 28] + ((arrRptData[22, 28] + ((arrRptData[23, 28] + arrRptData[24, 28]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行19列28 =( 行20列28 + 行21列28 + 行22列28 + 行23列28 + 行24列28 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行19列28 =( 行20列28 + 行21列28 + 行22列28 + 行23列28 + 行24列28 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1026,7 +1026,7 @@ public partial class formulaClac
         decRight = arrRptData[20, 29] + ((arrRptData[21, 29] + ((arrRptData[22, 29] + ((arrRptData[23, 29] + arrRptData[24, 29]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行19列29 =( 行20列29 + 行21列29 + 行22列29 + 行23列29 + 行24列29 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行19列29 =( 行20列29 + 行21列29 + 行22列29 + 行23列29 + 行24列29 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1035,7 +1035,7 @@ public partial class formulaClac
         decRight = arrRptData[20, 30] + ((arrRptData[21, 30] + ((arrRptData[22, 30] + ((arrRptData[23, 30] + arrRptData[24, 30]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行19列30 =( 行20列30 + 行21列30 + 行22列30 + 行23列30 + 行24列30 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行19列30 =( 行20列30 + 行21列30 + 行22列30 + 行23列30 + 行24列30 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1044,7 +1044,7 @@ public partial class formulaClac
         decRight = arrRptData[20, 31] + ((arrRptData[21, 31] + ((arrRptData[22, 31] + ((arrRptData[23, 31] + arrRptData[24, 31]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行19列31 =( 行20列31 + 行21列31 + 行22列31 + 行23列31 + 行24列31 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行19列31 =( 行20列31 + 行21列31 + 行22列31 + 行23列31 + 行24列31 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1053,7 +1053,7 @@ public partial class formulaClac
         decRight = arrRptData[20, 32] + ((arrRptData[21, 32] + ((arrRptData[22, 32] + ((arrRptData[23, 32] + arrRptData[24, 32]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行19列32 =( 行20列32 + 行21列32 + 行22列32 + 行23列32 + 行24列32 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行19列32 =( 行20列32 + 行21列32 + 行22列32 + 行23列32 + 行24列32 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1062,7 +1062,7 @@ public partial class formulaClac
         decRight = arrRptData[20, 33] + ((arrRptData[21, 33] + ((arrRptData[22, 33] + ((arrRptData[23, 33] + arrRptData[24, 33]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行19列33 =( 行20列33 + 行21列33 + 行22列33 + 行23列33 + 行24列33 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行19列33 =( 行20列33 + 行21列33 + 行22列33 + 行23列33 + 行24列33 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1071,7 +1071,7 @@ public partial class formulaClac
         decRight = arrRptData[20, 34] + ((arrRptData[21, 34] + ((arrRptData[22, 34] + ((arrRptData[23, 34] + arrRptData[24, 34]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行19列34 =( 行20列34 + 行21列34 + 行22列34 + 行23列34 + 行24列34 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行19列34 =( 行20列34 + 行21列34 + 行22列34 + 行23列34 + 行24列34 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1080,7 +1080,7 @@ public partial class formulaClac
         decRight = arrRptData[20, 35] + ((arrRptData[21, 35] + ((arrRptData[22, 35] + ((arrRptData[23, 35] + arrRptData[24, 35]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行19列35 =( 行20列35 + 行21列35 + 行22列35 + 行23列35 + 行24列35 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行19列35 =( 行20列35 + 行21列35 + 行22列35 + 行23列35 + 行24列35 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1089,7 +1089,7 @@ public partial class formulaClac
         decRight = arrRptData[20, 36] + ((arrRptData[21, 36] + ((arrRptData[22, 36] + ((arrRptData[23, 36] + arrRptData[24, 36]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行19列36 =( 行20列36 + 行21列36 + 行22列36 + 行23列36 + 行24列36 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行19列36 =( 行20列36 + 行21列36 + 行22列36 + 行23列36 + 行24列36 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1098,7 +1098,7 @@ public partial class formulaClac
         decRight = arrRptData[20, 37] + ((arrRptData[21, 37] + ((arrRptData[22, 37] + ((arrRptData[23, 37] + arrRptData[24, 37]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行19列37 =( 行20列37 + 行21列37 + 行22列37 + 行23列37 + 行24列37 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行19列37 =( 行20列37 + 行21列37 + 行22列37 + 行23列37 + 行24列37 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1107,7 +1107,7 @@ public partial class formulaClac
         decRight = arrRptData[20, 38] + ((arrRptData[21, 38] + ((arrRptData[22, 38] + ((arrRptData[23, 38] + arrRptData[24, 38]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行19列38 =( 行20列38 + 行21列38 + 行22列38 + 行23列38 + 行24列38 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行19列38 =( 行20列38 + 行21列38 + 行22列38 + 行23列38 + 行24列38 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1116,7 +1116,7 @@ public partial class formulaClac
         decRight = arrRptData[20, 39] + ((arrRptData[21, 39] + ((arrRptData[22, 39] + ((arrRptData[23, 39] + arrRptData[24, 39]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行19列39 =( 行20列39 + 行21列39 + 行22列39 + 行23列39 + 行24列39 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行19列39 =( 行20列39 + 行21列39 + 行22列39 + 行23列39 + 行24列39 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1125,7 +1125,7 @@ public partial class formulaClac
         decRight = arrRptData[20, 40] + ((arrRptData[21, 40] + ((arrRptData[22, 40] + ((arrRptData[23, 40] + arrRptData[24, 40]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行19列40 =( 行20列40 + 行21列40 + 行22列40 + 行23列40 + 行24列40 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行19列40 =( 行20列40 + 行21列40 + 行22列40 + 行23列40 + 行24列40 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1134,7 +1134,7 @@ public partial class formulaClac
         decRight = arrRptData[20, 41] + ((arrRptData[21, 41] + ((arrRptData[22, 41] + ((arrRptData[23, 41] + arrRptData[24, 41]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行19列41 =( 行20列41 + 行21列41 + 行22列41 + 行23列41 + 行24列41 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行19列41 =( 行20列41 + 行21列41 + 行22列41 + 行23列41 + 行24列41 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1143,7 +1143,7 @@ public partial class formulaClac
         decRight = arrRptData[20, 42] + ((arrRptData[21, 42] + ((arrRptData[22, 42] + ((arrRptData[23, 42] + arrRptData[24, 42]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行19列42 =( 行20列42 + 行21列42 + 行22列42 + 行23列42 + 行24列42 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行19列42 =( 行20列42 + 行21列42 + 行22列42 + 行23列42 + 行24列42 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1152,7 +1152,7 @@ public partial class formulaClac
         decRight = arrRptData[20, 43] + ((arrRptData[21, 43] + ((arrRptData[22, 43] + ((arrRptData[23, 43] + arrRptData[24, 43]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行19列43 =( 行20列43 + 行21列43 + 行22列43 + 行23列43 + 行24列43 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行19列43 =( 行20列43 + 行21列43 + 行22列43 + 行23列43 + 行24列43 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1161,7 +1161,7 @@ public partial class formulaClac
         decRight = arrRptData[20, 44] + ((arrRptData[21, 44] + ((arrRptData[22, 44] + ((arrRptData[23, 44] + arrRptData[24, 44]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行19列44 =( 行20列44 + 行21列44 + 行22列44 + 行23列44 + 行24列44 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行19列44 =( 行20列44 + 行21列44 + 行22列44 + 行23列44 + 行24列44 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1172,7 +1172,7 @@ public partial class formulaClac
         decRight = arrRptData[26, 4] + ((arrRptData[27, 4] + ((arrRptData[28, 4] + ((arrRptData[29, 4] + arrRptData[30, 4]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行25列4 =( 行26列4 + 行27列4 + 行28列4 + 行29列4 + 行30列4 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行25列4 =( 行26列4 + 行27列4 + 行28列4 + 行29列4 + 行30列4 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1181,7 +1181,7 @@ public partial class formulaClac
         decRight = arrRptData[26, 5] + ((arrRptData[27, 5] + ((arrRptData[28, 5] + ((arrRptData[29, 5] + arrRptData[30, 5]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行25列5 =( 行26列5 + 行27列5 + 行28列5 + 行29列5 + 行30列5 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行25列5 =( 行26列5 + 行27列5 + 行28列5 + 行29列5 + 行30列5 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1190,7 +1190,7 @@ public partial class formulaClac
         decRight = arrRptData[26, 6] + ((arrRptData[27, 6] + ((arrRptData[28, 6] + ((arrRptData[29, 6] + arrRptData[30, 6]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行25列6 =( 行26列6 + 行27列6 + 行28列6 + 行29列6 + 行30列6 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行25列6 =( 行26列6 + 行27列6 + 行28列6 + 行29列6 + 行30列6 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1199,7 +1199,7 @@ public partial class formulaClac
         decRight = arrRptData[26, 7] + ((arrRptData[27, 7] + ((arrRptData[28, 7] + ((arrRptData[29, 7] + arrRptData[30, 7]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行25列7 =( 行26列7 + 行27列7 + 行28列7 + 行29列7 + 行30列7 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行25列7 =( 行26列7 + 行27列7 + 行28列7 + 行29列7 + 行30列7 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1208,7 +1208,7 @@ public partial class formulaClac
         decRight = arrRptData[26, 8] + ((arrRptData[27, 8] + ((arrRptData[28, 8] + ((arrRptData[29, 8] + arrRptData[30, 8]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行25列8 =( 行26列8 + 行27列8 + 行28列8 + 行29列8 + 行30列8 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行25列8 =( 行26列8 + 行27列8 + 行28列8 + 行29列8 + 行30列8 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1217,7 +1217,7 @@ public partial class formulaClac
         decRight = arrRptData[26, 9] + ((arrRptData[27, 9] + ((arrRptData[28, 9] + ((arrRptData[29, 9] + arrRptData[30, 9]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行25列9 =( 行26列9 + 行27列9 + 行28列9 + 行29列9 + 行30列9 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行25列9 =( 行26列9 + 行27列9 + 行28列9 + 行29列9 + 行30列9 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1226,7 +1226,7 @@ public partial class formulaClac
         decRight = arrRptData[26, 10] + ((arrRptData[27, 10] + ((arrRptData[28, 10] + ((arrRptData[29, 10] + arrRptData[30, 10]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行25列10 =( 行26列10 + 行27列10 + 行28列10 + 行29列10 + 行30列10 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行25列10 =( 行26列10 + 行27列10 + 行28列10 + 行29列10 + 行30列10 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1235,7 +1235,7 @@ public partial class formulaClac
         decRight = arrRptData[26, 11] + ((arrRptData[27, 11] + ((arrRptData[28, 11] + ((arrRptData[29, 11] + arrRptData[30, 11]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行25列11 =( 行26列11 + 行27列11 + 行28列11 + 行29列11 + 行30列11 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行25列11 =( 行26列11 + 行27列11 + 行28列11 + 行29列11 + 行30列11 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1244,7 +1244,7 @@ public partial class formulaClac
         decRight = arrRptData[26, 12] + ((arrRptData[27, 12] + ((arrRptData[28, 12] + ((arrRptData[29, 12] + arrRptData[30, 12]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行25列12 =( 行26列12 + 行27列12 + 行28列12 + 行29列12 + 行30列12 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行25列12 =( 行26列12 + 行27列12 + 行28列12 + 行29列12 + 行30列12 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1253,7 +1253,7 @@ public partial class formulaClac
         decRight = arrRptData[26, 13] + ((arrRptData[27, 13] + ((arrRptData[28, 13] + ((arrRptData[29, 13] + arrRptData[30, 13]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行25列13 =( 行26列13 + 行27列13 + 行28列13 + 行29列13 + 行30列13 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行25列13 =( 行26列13 + 行27列13 + 行28列13 + 行29列13 + 行30列13 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1262,7 +1262,7 @@ public partial class formulaClac
         decRight = arrRptData[26, 14] + ((arrRptData[27, 14] + ((arrRptData[28, 14] + ((arrRptData[29, 14] + arrRptData[30, 14]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行25列14 =( 行26列14 + 行27列14 + 行28列14 + 行29列14 + 行30列14 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行25列14 =( 行26列14 + 行27列14 + 行28列14 + 行29列14 + 行30列14 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1271,7 +1271,7 @@ public partial class formulaClac
         decRight = arrRptData[26, 15] + ((arrRptData[27, 15] + ((arrRptData[28, 15] + ((arrRptData[29, 15] + arrRptData[30, 15]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行25列15 =( 行26列15 + 行27列15 + 行28列15 + 行29列15 + 行30列15 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行25列15 =( 行26列15 + 行27列15 + 行28列15 + 行29列15 + 行30列15 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1280,7 +1280,7 @@ public partial class formulaClac
         decRight = arrRptData[26, 16] + ((arrRptData[27, 16] + ((arrRptData[28, 16] + ((arrRptData[29, 16] + arrRptData[30, 16]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行25列16 =( 行26列16 + 行27列16 + 行28列16 + 行29列16 + 行30列16 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行25列16 =( 行26列16 + 行27列16 + 行28列16 + 行29列16 + 行30列16 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1289,7 +1289,7 @@ public partial class formulaClac
         decRight = arrRptData[26, 17] + ((arrRptData[27, 17] + ((arrRptData[28, 17] + ((arrRptData[29, 17] + arrRptData[30, 17]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行25列17 =( 行26列17 + 行27列17 + 行28列17 + 行29列17 + 行30列17 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行25列17 =( 行26列17 + 行27列17 + 行28列17 + 行29列17 + 行30列17 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1298,7 +1298,7 @@ public partial class formulaClac
         decRight = arrRptData[26, 18] + ((arrRptData[27, 18] + ((arrRptData[28, 18] + ((arrRptData[29, 18] + arrRptData[30, 18]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行25列18 =( 行26列18 + 行27列18 + 行28列18 + 行29列18 + 行30列18 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行25列18 =( 行26列18 + 行27列18 + 行28列18 + 行29列18 + 行30列18 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1307,7 +1307,7 @@ public partial class formulaClac
         decRight = arrRptData[26, 19] + ((arrRptData[27, 19] + ((arrRptData[28, 19] + ((arrRptData[29, 19] + arrRptData[30, 19]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行25列19 =( 行26列19 + 行27列19 + 行28列19 + 行29列19 + 行30列19 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行25列19 =( 行26列19 + 行27列19 + 行28列19 + 行29列19 + 行30列19 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1316,7 +1316,7 @@ public partial class formulaClac
         decRight = arrRptData[26, 20] + ((arrRptData[27, 20] + ((arrRptData[28, 20] + ((arrRptData[29, 20] + arrRptData[30, 20]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行25列20 =( 行26列20 + 行27列20 + 行28列20 + 行29列20 + 行30列20 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行25列20 =( 行26列20 + 行27列20 + 行28列20 + 行29列20 + 行30列20 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1325,7 +1325,7 @@ public partial class formulaClac
         decRight = arrRptData[26, 21] + ((arrRptData[27, 21] + ((arrRptData[28, 21] + ((arrRptData[29, 21] + arrRptData[30, 21]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行25列21 =( 行26列21 + 行27列21 + 行28列21 + 行29列21 + 行30列21 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行25列21 =( 行26列21 + 行27列21 + 行28列21 + 行29列21 + 行30列21 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1334,7 +1334,7 @@ public partial class formulaClac
         decRight = arrRptData[26, 22] + ((arrRptData[27, 22] + ((arrRptData[28, 22] + ((arrRptData[29, 22] + arrRptData[30, 22]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行25列22 =( 行26列22 + 行27列22 + 行28列22 + 行29列22 + 行30列22 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行25列22 =( 行26列22 + 行27列22 + 行28列22 + 行29列22 + 行30列22 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1343,7 +1343,7 @@ public partial class formulaClac
         decRight = arrRptData[26, 23] + ((arrRptData[27, 23] + ((arrRptData[28, 23] + ((arrRptData[29, 23] + arrRptData[30, 23]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行25列23 =( 行26列23 + 行27列23 + 行28列23 + 行29列23 + 行30列23 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行25列23 =( 行26列23 + 行27列23 + 行28列23 + 行29列23 + 行30列23 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1352,7 +1352,7 @@ public partial class formulaClac
         decRight = arrRptData[26, 24] + ((arrRptData[27, 24] + ((arrRptData[28, 24] + ((arrRptData[29, 24] + arrRptData[30, 24]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行25列24 =( 行26列24 + 行27列24 + 行28列24 + 行29列24 + 行30列24 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行25列24 =( 行26列24 + 行27列24 + 行28列24 + 行29列24 + 行30列24 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1361,7 +1361,7 @@ public partial class formulaClac
         decRight = arrRptData[26, 25] + ((arrRptData[27, 25] + ((arrRptData[28, 25] + ((arrRptData[29, 25] + arrRptData[30, 25]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行25列25 =( 行26列25 + 行27列25 + 行28列25 + 行29列25 + 行30列25 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行25列25 =( 行26列25 + 行27列25 + 行28列25 + 行29列25 + 行30列25 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1370,7 +1370,7 @@ public partial class formulaClac
         decRight = arrRptData[26, 26] + ((arrRptData[27, 26] + ((arrRptData[28, 26] + ((arrRptData[29, 26] + arrRptData[30, 26]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行25列26 =( 行26列26 + 行27列26 + 行28列26 + 行29列26 + 行30列26 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行25列26 =( 行26列26 + 行27列26 + 行28列26 + 行29列26 + 行30列26 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1379,7 +1379,7 @@ public partial class formulaClac
         decRight = arrRptData[26, 27] + ((arrRptData[27, 27] + ((arrRptData[28, 27] + ((arrRptData[29, 27] + arrRptData[30, 27]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行25列27 =( 行26列27 + 行27列27 + 行28列27 + 行29列27 + 行30列27 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行25列27 =( 行26列27 + 行27列27 + 行28列27 + 行29列27 + 行30列27 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1388,7 +1388,7 @@ public partial class formulaClac
         decRight = arrRptData[26, 28] + ((arrRptData[27, 28] + ((arrRptData[28, 28] + ((arrRptData[29, 28] + arrRptData[30, 28]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行25列28 =( 行26列28 + 行27列28 + 行28列28 + 行29列28 + 行30列28 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行25列28 =( 行26列28 + 行27列28 + 行28列28 + 行29列28 + 行30列28 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1397,7 +1397,7 @@ public partial class formulaClac
         decRight = arrRptData[26, 29] + ((arrRptData[27, 29] + ((arrRptData[28, 29] + ((arrRptData[29, 29] + arrRptData[30, 29]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行25列29 =( 行26列29 + 行27列29 + 行28列29 + 行29列29 + 行30列29 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行25列29 =( 行26列29 + 行27列29 + 行28列29 + 行29列29 + 行30列29 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1406,7 +1406,7 @@ public partial class formulaClac
         decRight = arrRptData[26, 30] + ((arrRptData[27, 30] + ((arrRptData[28, 30] + ((arrRptData[29, 30] + arrRptData[30, 30]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行25列30 =( 行26列30 + 行27列30 + 行28列30 + 行29列30 + 行30列30 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行25列30 =( 行26列30 + 行27列30 + 行28列30 + 行29列30 + 行30列30 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1415,7 +1415,7 @@ public partial class formulaClac
         decRight = arrRptData[26, 31] + ((arrRptData[27, 31] + ((arrRptData[28, 31] + ((arrRptData[29, 31] + arrRptData[30, 31]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行25列31 =( 行26列31 + 行27列31 + 行28列31 + 行29列31 + 行30列31 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行25列31 =( 行26列31 + 行27列31 + 行28列31 + 行29列31 + 行30列31 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1424,7 +1424,7 @@ public partial class formulaClac
         decRight = arrRptData[26, 32] + ((arrRptData[27, 32] + ((arrRptData[28, 32] + ((arrRptData[29, 32] + arrRptData[30, 32]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行25列32 =( 行26列32 + 行27列32 + 行28列32 + 行29列32 + 行30列32 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行25列32 =( 行26列32 + 行27列32 + 行28列32 + 行29列32 + 行30列32 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1433,7 +1433,7 @@ public partial class formulaClac
         decRight = arrRptData[26, 33] + ((arrRptData[27, 33] + ((arrRptData[28, 33] + ((arrRptData[29, 33] + arrRptData[30, 33]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行25列33 =( 行26列33 + 行27列33 + 行28列33 + 行29列33 + 行30列33 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行25列33 =( 行26列33 + 行27列33 + 行28列33 + 行29列33 + 行30列33 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1442,7 +1442,7 @@ public partial class formulaClac
         decRight = arrRptData[26, 34] + ((arrRptData[27, 34] + ((arrRptData[28, 34] + ((arrRptData[29, 34] + arrRptData[30, 34]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行25列34 =( 行26列34 + 行27列34 + 行28列34 + 行29列34 + 行30列34 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行25列34 =( 行26列34 + 行27列34 + 行28列34 + 行29列34 + 行30列34 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1451,7 +1451,7 @@ public partial class formulaClac
         decRight = arrRptData[26, 35] + ((arrRptData[27, 35] + ((arrRptData[28, 35] + ((arrRptData[29, 35] + arrRptData[30, 35]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行25列35 =( 行26列35 + 行27列35 + 行28列35 + 行29列35 + 行30列35 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行25列35 =( 行26列35 + 行27列35 + 行28列35 + 行29列35 + 行30列35 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1460,7 +1460,7 @@ public partial class formulaClac
         decRight = arrRptData[26, 36] + ((arrRptData[27, 36] + ((arrRptData[28, 36] + ((arrRptData[29, 36] + arrRptData[30, 36]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行25列36 =( 行26列36 + 行27列36 + 行28列36 + 行29列36 + 行30列36 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行25列36 =( 行26列36 + 行27列36 + 行28列36 + 行29列36 + 行30列36 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1469,7 +1469,7 @@ public partial class formulaClac
         decRight = arrRptData[26, 37] + ((arrRptData[27, 37] + ((arrRptData[28, 37] + ((arrRptData[29, 37] + arrRptData[30, 37]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行25列37 =( 行26列37 + 行27列37 + 行28列37 + 行29列37 + 行30列37 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行25列37 =( 行26列37 + 行27列37 + 行28列37 + 行29列37 + 行30列37 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1478,7 +1478,7 @@ public partial class formulaClac
         decRight = arrRptData[26, 38] + ((arrRptData[27, 38] + ((arrRptData[28, 38] + ((arrRptData[29, 38] + arrRptData[30, 38]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行25列38 =( 行26列38 + 行27列38 + 行28列38 + 行29列38 + 行30列38 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行25列38 =( 行26列38 + 行27列38 + 行28列38 + 行29列38 + 行30列38 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1487,7 +1487,7 @@ public partial class formulaClac
         decRight = arrRptData[26, 39] + ((arrRptData[27, 39] + ((arrRptData[28, 39] + ((arrRptData[29, 39] + arrRptData[30, 39]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行25列39 =( 行26列39 + 行27列39 + 行28列39 + 行29列39 + 行30列39 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行25列39 =( 行26列39 + 行27列39 + 行28列39 + 行29列39 + 行30列39 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1496,7 +1496,7 @@ public partial class formulaClac
         decRight = arrRptData[26, 40] + ((arrRptData[27, 40] + ((arrRptData[28, 40] + ((arrRptData[29, 40] + arrRptData[30, 40]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行25列40 =( 行26列40 + 行27列40 + 行28列40 + 行29列40 + 行30列40 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行25列40 =( 行26列40 + 行27列40 + 行28列40 + 行29列40 + 行30列40 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1505,7 +1505,7 @@ public partial class formulaClac
         decRight = arrRptData[26, 41] + ((arrRptData[27, 41] + ((arrRptData[28, 41] + ((arrRptData[29, 41] + arrRptData[30, 41]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行25列41 =( 行26列41 + 行27列41 + 行28列41 + 行29列41 + 行30列41 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行25列41 =( 行26列41 + 行27列41 + 行28列41 + 行29列41 + 行30列41 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1514,7 +1514,7 @@ public partial class formulaClac
         decRight = arrRptData[26, 42] + ((arrRptData[27, 42] + ((arrRptData[28, 42] + ((arrRptData[29, 42] + arrRptData[30, 42]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行25列42 =( 行26列42 + 行27列42 + 行28列42 + 行29列42 + 行30列42 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行25列42 =( 行26列42 + 行27列42 + 行28列42 + 行29列42 + 行30列42 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1523,7 +1523,7 @@ public partial class formulaClac
         decRight = arrRptData[26, 43] + ((arrRptData[27, 43] + ((arrRptData[28, 43] + ((arrRptData[29, 43] + arrRptData[30, 43]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行25列43 =( 行26列43 + 行27列43 + 行28列43 + 行29列43 + 行30列43 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行25列43 =( 行26列43 + 行27列43 + 行28列43 + 行29列43 + 行30列43 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1534,7 +1534,7 @@ public partial class formulaClac
         decRight = arrRptData[26, 44] + ((arrRptData[27, 44] + ((arrRptData[28, 44] + ((arrRptData[29, 44] + arrRptData[30, 44]))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行25列44 =( 行26列44 + 行27列44 + 行28列44 + 行29列44 + 行30列44 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行25列44 =( 行26列44 + 行27列44 + 行28列44 + 行29列44 + 行30列44 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1549,7 +1549,7 @@ public partial class formulaClac
         decRight = arrRptData[6, 6] + ((arrRptData[6, 7] + ((arrRptData[6, 8] + ((arrRptData[6, 9] + ((arrRptData[6, 10] + ((arrRptData[6, 11] + arrRptData[6, 12]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行6列5 =( 行6列6 + 行6列7 + 行6列8 + 行6列9 + 行6列10 + 行6列11 + 行6列12 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行6列5 =( 行6列6 + 行6列7 + 行6列8 + 行6列9 + 行6列10 + 行6列11 + 行6列12 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1560,7 +1560,7 @@ public partial class formulaClac
         decRight = arrRptData[7, 6] + ((arrRptData[7, 7] + ((arrRptData[7, 8] + ((arrRptData[7, 9] + ((arrRptData[7, 10] + ((arrRptData[7, 11] + arrRptData[7, 12]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行7列5 =( 行7列6 + 行7列7 + 行7列8 + 行7列9 + 行7列10 + 行7列11 + 行7列12 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行7列5 =( 行7列6 + 行7列7 + 行7列8 + 行7列9 + 行7列10 + 行7列11 + 行7列12 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1571,7 +1571,7 @@ public partial class formulaClac
         decRight = arrRptData[8, 6] + ((arrRptData[8, 7] + ((arrRptData[8, 8] + ((arrRptData[8, 9] + ((arrRptData[8, 10] + ((arrRptData[8, 11] + arrRptData[8, 12]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行8列5 =( 行8列6 + 行8列7 + 行8列8 + 行8列9 + 行8列10 + 行8列11 + 行8列12 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行8列5 =( 行8列6 + 行8列7 + 行8列8 + 行8列9 + 行8列10 + 行8列11 + 行8列12 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1580,7 +1580,7 @@ public partial class formulaClac
         decRight = arrRptData[9, 6] + ((arrRptData[9, 7] + ((arrRptData[9, 8] + ((arrRptData[9, 9] + ((arrRptData[9, 10] + ((arrRptData[9, 11] + arrRptData[9, 12]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行9列5 =( 行9列6 + 行9列7 + 行9列8 + 行9列9 + 行9列10 + 行9列11 + 行9列12 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行9列5 =( 行9列6 + 行9列7 + 行9列8 + 行9列9 + 行9列10 + 行9列11 + 行9列12 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1589,7 +1589,7 @@ public partial class formulaClac
         decRight = arrRptData[10, 6] + ((arrRptData[10, 7] + ((arrRptData[10, 8] + ((arrRptData[10, 9] + ((arrRptData[10, 10] + ((arrRptData[10, 11] + arrRptData[10, 12]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行10列5 =( 行10列6 + 行10列7 + 行10列8 + 行10列9 + 行10列10 + 行10列11 + 行10列12 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行10列5 =( 行10列6 + 行10列7 + 行10列8 + 行10列9 + 行10列10 + 行10列11 + 行10列12 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1598,7 +1598,7 @@ public partial class formulaClac
         decRight = arrRptData[11, 6] + ((arrRptData[11, 7] + ((arrRptData[11, 8] + ((arrRptData[11, 9] + ((arrRptData[11, 10] + ((arrRptData[11, 11] + arrRptData[11, 12]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行11列5 =( 行11列6 + 行11列7 + 行11列8 + 行11列9 + 行11列10 + 行11列11 + 行11列12 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行11列5 =( 行11列6 + 行11列7 + 行11列8 + 行11列9 + 行11列10 + 行11列11 + 行11列12 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1607,7 +1607,7 @@ public partial class formulaClac
         decRight = arrRptData[12, 6] + ((arrRptData[12, 7] + ((arrRptData[12, 8] + ((arrRptData[12, 9] + ((arrRptData[12, 10] + ((arrRptData[12, 11] + arrRptData[12, 12]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行12列5 =( 行12列6 + 行12列7 + 行12列8 + 行12列9 + 行12列10 + 行12列11 + 行12列12 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行12列5 =( 行12列6 + 行12列7 + 行12列8 + 行12列9 + 行12列10 + 行12列11 + 行12列12 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1618,7 +1618,7 @@ public partial class formulaClac
         decRight = arrRptData[13, 6] + ((arrRptData[13, 7] + ((arrRptData[13, 8] + ((arrRptData[13, 9] + ((arrRptData[13, 10] + ((arrRptData[13, 11] + arrRptData[13, 12]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行13列5 =( 行13列6 + 行13列7 + 行13列8 + 行13列9 + 行13列10 + 行13列11 + 行13列12 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行13列5 =( 行13列6 + 行13列7 + 行13列8 + 行13列9 + 行13列10 + 行13列11 + 行13列12 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1627,7 +1627,7 @@ public partial class formulaClac
         decRight = arrRptData[14, 6] + ((arrRptData[14, 7] + ((arrRptData[14, 8] + ((arrRptData[14, 9] + ((arrRptData[14, 10] + ((arrRptData[14, 11] + arrRptData[14, 12]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行14列5 =( 行14列6 + 行14列7 + 行14列8 + 行14列9 + 行14列10 + 行14列11 + 行14列12 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行14列5 =( 行14列6 + 行14列7 + 行14列8 + 行14列9 + 行14列10 + 行14列11 + 行14列12 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1636,7 +1636,7 @@ public partial class formulaClac
         decRight = arrRptData[15, 6] + ((arrRptData[15, 7] + ((arrRptData[15, 8] + ((arrRptData[15, 9] + ((arrRptData[15, 10] + ((arrRptData[15, 11] + arrRptData[15, 12]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行15列5 =( 行15列6 + 行15列7 + 行15列8 + 行15列9 + 行15列10 + 行15列11 + 行15列12 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行15列5 =( 行15列6 + 行15列7 + 行15列8 + 行15列9 + 行15列10 + 行15列11 + 行15列12 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1645,7 +1645,7 @@ public partial class formulaClac
         decRight = arrRptData[16, 6] + ((arrRptData[16, 7] + ((arrRptData[16, 8] + ((arrRptData[16, 9] + ((arrRptData[16, 10] + ((arrRptData[16, 11] + arrRptData[16, 12]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行16列5 =( 行16列6 + 行16列7 + 行16列8 + 行16列9 + 行16列10 + 行16列11 + 行16列12 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行16列5 =( 行16列6 + 行16列7 + 行16列8 + 行16列9 + 行16列10 + 行16列11 + 行16列12 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1654,7 +1654,7 @@ public partial class formulaClac
         decRight = arrRptData[17, 6] + ((arrRptData[17, 7] + ((arrRptData[17, 8] + ((arrRptData[17, 9] + ((arrRptData[17, 10] + ((arrRptData[17, 11] + arrRptData[17, 12]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行17列5 =( 行17列6 + 行17列7 + 行17列8 + 行17列9 + 行17列10 + 行17列11 + 行17列12 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行17列5 =( 行17列6 + 行17列7 + 行17列8 + 行17列9 + 行17列10 + 行17列11 + 行17列12 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1663,7 +1663,7 @@ public partial class formulaClac
         decRight = arrRptData[18, 6] + ((arrRptData[18, 7] + ((arrRptData[18, 8] + ((arrRptData[18, 9] + ((arrRptData[18, 10] + ((arrRptData[18, 11] + arrRptData[18, 12]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行18列5 =( 行18列6 + 行18列7 + 行18列8 + 行18列9 + 行18列10 + 行18列11 + 行18列12 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行18列5 =( 行18列6 + 行18列7 + 行18列8 + 行18列9 + 行18列10 + 行18列11 + 行18列12 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1674,7 +1674,7 @@ public partial class formulaClac
         decRight = arrRptData[19, 6] + ((arrRptData[19, 7] + ((arrRptData[19, 8] + ((arrRptData[19, 9] + ((arrRptData[19, 10] + ((arrRptData[19, 11] + arrRptData[19, 12]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行19列5 =( 行19列6 + 行19列7 + 行19列8 + 行19列9 + 行19列10 + 行19列11 + 行19列12 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行19列5 =( 行19列6 + 行19列7 + 行19列8 + 行19列9 + 行19列10 + 行19列11 + 行19列12 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1683,7 +1683,7 @@ public partial class formulaClac
         decRight = arrRptData[20, 6] + ((arrRptData[20, 7] + ((arrRptData[20, 8] + ((arrRptData[20, 9] + ((arrRptData[20, 10] + ((arrRptData[20, 11] + arrRptData[20, 12]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行20列5 =( 行20列6 + 行20列7 + 行20列8 + 行20列9 + 行20列10 + 行20列11 + 行20列12 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行20列5 =( 行20列6 + 行20列7 + 行20列8 + 行20列9 + 行20列10 + 行20列11 + 行20列12 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1692,7 +1692,7 @@ public partial class formulaClac
         decRight = arrRptData[21, 6] + ((arrRptData[21, 7] + ((arrRptData[21, 8] + ((arrRptData[21, 9] + ((arrRptData[21, 10] + ((arrRptData[21, 11] + arrRptData[21, 12]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行21列5 =( 行21列6 + 行21列7 + 行21列8 + 行21列9 + 行21列10 + 行21列11 + 行21列12 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行21列5 =( 行21列6 + 行21列7 + 行21列8 + 行21列9 + 行21列10 + 行21列11 + 行21列12 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1701,7 +1701,7 @@ public partial class formulaClac
         decRight = arrRptData[22, 6] + ((arrRptData[22, 7] + ((arrRptData[22, 8] + ((arrRptData[22, 9] + ((arrRptData[22, 10] + ((arrRptData[22, 11] + arrRptData[22, 12]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行22列5 =( 行22列6 + 行22列7 + 行22列8 + 行22列9 + 行22列10 + 行22列11 + 行22列12 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行22列5 =( 行22列6 + 行22列7 + 行22列8 + 行22列9 + 行22列10 + 行22列11 + 行22列12 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1710,7 +1710,7 @@ public partial class formulaClac
         decRight = arrRptData[23, 6] + ((arrRptData[23, 7] + ((arrRptData[23, 8] + ((arrRptData[23, 9] + ((arrRptData[23, 10] + ((arrRptData[23, 11] + arrRptData[23, 12]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行23列5 =( 行23列6 + 行23列7 + 行23列8 + 行23列9 + 行23列10 + 行23列11 + 行23列12 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行23列5 =( 行23列6 + 行23列7 + 行23列8 + 行23列9 + 行23列10 + 行23列11 + 行23列12 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1719,7 +1719,7 @@ public partial class formulaClac
         decRight = arrRptData[24, 6] + ((arrRptData[24, 7] + ((arrRptData[24, 8] + ((arrRptData[24, 9] + ((arrRptData[24, 10] + ((arrRptData[24, 11] + arrRptData[24, 12]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行24列5 =( 行24列6 + 行24列7 + 行24列8 + 行24列9 + 行24列10 + 行24列11 + 行24列12 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行24列5 =( 行24列6 + 行24列7 + 行24列8 + 行24列9 + 行24列10 + 行24列11 + 行24列12 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1730,7 +1730,7 @@ public partial class formulaClac
         decRight = arrRptData[25, 6] + ((arrRptData[25, 7] + ((arrRptData[25, 8] + ((arrRptData[25, 9] + ((arrRptData[25, 10] + ((arrRptData[25, 11] + arrRptData[25, 12]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行25列5 =( 行25列6 + 行25列7 + 行25列8 + 行25列9 + 行25列10 + 行25列11 + 行25列12 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行25列5 =( 行25列6 + 行25列7 + 行25列8 + 行25列9 + 行25列10 + 行25列11 + 行25列12 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1739,7 +1739,7 @@ public partial class formulaClac
         decRight = arrRptData[26, 6] + ((arrRptData[26, 7] + ((arrRptData[26, 8] + ((arrRptData[26, 9] + ((arrRptData[26, 10] + ((arrRptData[26, 11] + arrRptData[26, 12]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行26列5 =( 行26列6 + 行26列7 + 行26列8 + 行26列9 + 行26列10 + 行26列11 + 行26列12 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行26列5 =( 行26列6 + 行26列7 + 行26列8 + 行26列9 + 行26列10 + 行26列11 + 行26列12 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1748,7 +1748,7 @@ public partial class formulaClac
         decRight = arrRptData[27, 6] + ((arrRptData[27, 7] + ((arrRptData[27, 8] + ((arrRptData[27, 9] + ((arrRptData[27, 10] + ((arrRptData[27, 11] + arrRptData[27, 12]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行27列5 =( 行27列6 + 行27列7 + 行27列8 + 行27列9 + 行27列10 + 行27列11 + 行27列12 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行27列5 =( 行27列6 + 行27列7 + 行27列8 + 行27列9 + 行27列10 + 行27列11 + 行27列12 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1757,7 +1757,7 @@ public partial class formulaClac
         decRight = arrRptData[28, 6] + ((arrRptData[28, 7] + ((arrRptData[28, 8] + ((arrRptData[28, 9] + ((arrRptData[28, 10] + ((arrRptData[28, 11] + arrRptData[28, 12]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行28列5 =( 行28列6 + 行28列7 + 行28列8 + 行28列9 + 行28列10 + 行28列11 + 行28列12 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行28列5 =( 行28列6 + 行28列7 + 行28列8 + 行28列9 + 行28列10 + 行28列11 + 行28列12 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1766,7 +1766,7 @@ public partial class formulaClac
         decRight = arrRptData[29, 6] + ((arrRptData[29, 7] + ((arrRptData[29, 8] + ((arrRptData[29, 9] + ((arrRptData[29, 10] + ((arrRptData[29, 11] + arrRptData[29, 12]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行29列5 =( 行29列6 + 行29列7 + 行29列8 + 行29列9 + 行29列10 + 行29列11 + 行29列12 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行29列5 =( 行29列6 + 行29列7 + 行29列8 + 行29列9 + 行29列10 + 行29列11 + 行29列12 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1776,7 +1776,7 @@ public partial class formulaClac
         decRight = arrRptData[30, 6] + ((arrRptData[30, 7] + ((arrRptData[30, 8] + ((arrRptData[30, 9] + ((arrRptData[30, 10] + ((arrRptData[30, 11] + arrRptData[30, 12]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行30列5 =( 行30列6 + 行30列7 + 行30列8 + 行30列9 + 行30列10 + 行30列11 + 行30列12 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行30列5 =( 行30列6 + 行30列7 + 行30列8 + 行30列9 + 行30列10 + 行30列11 + 行30列12 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1787,7 +1787,7 @@ public partial class formulaClac
         decRight = arrRptData[6, 14] + ((arrRptData[6, 15] + ((arrRptData[6, 16] + ((arrRptData[6, 17] + ((arrRptData[6, 18] + ((arrRptData[6, 19] + arrRptData[6, 20]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行6列13 =( 行6列14 + 行6列15 + 行6列16 + 行6列17 + 行6列18 + 行6列19 + 行6列20 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行6列13 =( 行6列14 + 行6列15 + 行6列16 + 行6列17 + 行6列18 + 行6列19 + 行6列20 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1796,7 +1796,7 @@ public partial class formulaClac
         decRight = arrRptData[7, 14] + ((arrRptData[7, 15] + ((arrRptData[7, 16] + ((arrRptData[7, 17] + ((arrRptData[7, 18] + ((arrRptData[7, 19] + arrRptData[7, 20]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行7列13 =( 行7列14 + 行7列15 + 行7列16 + 行7列17 + 行7列18 + 行7列19 + 行7列20 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行7列13 =( 行7列14 + 行7列15 + 行7列16 + 行7列17 + 行7列18 + 行7列19 + 行7列20 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1805,7 +1805,7 @@ public partial class formulaClac
         decRight = arrRptData[8, 14] + ((arrRptData[8, 15] + ((arrRptData[8, 16] + ((arrRptData[8, 17] + ((arrRptData[8, 18] + ((arrRptData[8, 19] + arrRptData[8, 20]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行8列13 =( 行8列14 + 行8列15 + 行8列16 + 行8列17 + 行8列18 + 行8列19 + 行8列20 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行8列13 =( 行8列14 + 行8列15 + 行8列16 + 行8列17 + 行8列18 + 行8列19 + 行8列20 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1814,7 +1814,7 @@ public partial class formulaClac
         decRight = arrRptData[9, 14] + ((arrRptData[9, 15] + ((arrRptData[9, 16] + ((arrRptData[9, 17] + ((arrRptData[9, 18] + ((arrRptData[9, 19] + arrRptData[9, 20]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行9列13 =( 行9列14 + 行9列15 + 行9列16 + 行9列17 + 行9列18 + 行9列19 + 行9列20 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行9列13 =( 行9列14 + 行9列15 + 行9列16 + 行9列17 + 行9列18 + 行9列19 + 行9列20 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1823,7 +1823,7 @@ public partial class formulaClac
         decRight = arrRptData[10, 14] + ((arrRptData[10, 15] + ((arrRptData[10, 16] + ((arrRptData[10, 17] + ((arrRptData[10, 18] + ((arrRptData[10, 19] + arrRptData[10, 20]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行10列13 =( 行10列14 + 行10列15 + 行10列16 + 行10列17 + 行10列18 + 行10列19 + 行10列20 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行10列13 =( 行10列14 + 行10列15 + 行10列16 + 行10列17 + 行10列18 + 行10列19 + 行10列20 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1832,7 +1832,7 @@ public partial class formulaClac
         decRight = arrRptData[11, 14] + ((arrRptData[11, 15] + ((arrRptData[11, 16] + ((arrRptData[11, 17] + ((arrRptData[11, 18] + ((arrRptData[11, 19] + arrRptData[11, 20]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行11列13 =( 行11列14 + 行11列15 + 行11列16 + 行11列17 + 行11列18 + 行11列19 + 行11列20 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行11列13 =( 行11列14 + 行11列15 + 行11列16 + 行11列17 + 行11列18 + 行11列19 + 行11列20 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1841,7 +1841,7 @@ public partial class formulaClac
         decRight = arrRptData[12, 14] + ((arrRptData[12, 15] + ((arrRptData[12, 16] + ((arrRptData[12, 17] + ((arrRptData[12, 18] + ((arrRptData[12, 19] + arrRptData[12, 20]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行12列13 =( 行12列14 + 行12列15 + 行12列16 + 行12列17 + 行12列18 + 行12列19 + 行12列20 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行12列13 =( 行12列14 + 行12列15 + 行12列16 + 行12列17 + 行12列18 + 行12列19 + 行12列20 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1850,7 +1850,7 @@ public partial class formulaClac
         decRight = arrRptData[13, 14] + ((arrRptData[13, 15] + ((arrRptData[13, 16] + ((arrRptData[13, 17] + ((arrRptData[13, 18] + ((arrRptData[13, 19] + arrRptData[13, 20]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行13列13 =( 行13列14 + 行13列15 + 行13列16 + 行13列17 + 行13列18 + 行13列19 + 行13列20 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行13列13 =( 行13列14 + 行13列15 + 行13列16 + 行13列17 + 行13列18 + 行13列19 + 行13列20 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1859,7 +1859,7 @@ public partial class formulaClac
         decRight = arrRptData[14, 14] + ((arrRptData[14, 15] + ((arrRptData[14, 16] + ((arrRptData[14, 17] + ((arrRptData[14, 18] + ((arrRptData[14, 19] + arrRptData[14, 20]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行14列13 =( 行14列14 + 行14列15 + 行14列16 + 行14列17 + 行14列18 + 行14列19 + 行14列20 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行14列13 =( 行14列14 + 行14列15 + 行14列16 + 行14列17 + 行14列18 + 行14列19 + 行14列20 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1868,7 +1868,7 @@ public partial class formulaClac
         decRight = arrRptData[15, 14] + ((arrRptData[15, 15] + ((arrRptData[15, 16] + ((arrRptData[15, 17] + ((arrRptData[15, 18] + ((arrRptData[15, 19] + arrRptData[15, 20]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行15列13 =( 行15列14 + 行15列15 + 行15列16 + 行15列17 + 行15列18 + 行15列19 + 行15列20 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行15列13 =( 行15列14 + 行15列15 + 行15列16 + 行15列17 + 行15列18 + 行15列19 + 行15列20 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1877,7 +1877,7 @@ public partial class formulaClac
         decRight = arrRptData[16, 14] + ((arrRptData[16, 15] + ((arrRptData[16, 16] + ((arrRptData[16, 17] + ((arrRptData[16, 18] + ((arrRptData[16, 19] + arrRptData[16, 20]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行16列13 =( 行16列14 + 行16列15 + 行16列16 + 行16列17 + 行16列18 + 行16列19 + 行16列20 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行16列13 =( 行16列14 + 行16列15 + 行16列16 + 行16列17 + 行16列18 + 行16列19 + 行16列20 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1886,7 +1886,7 @@ public partial class formulaClac
         decRight = arrRptData[17, 14] + ((arrRptData[17, 15] + ((arrRptData[17, 16] + ((arrRptData[17, 17] + ((arrRptData[17, 18] + ((arrRptData[17, 19] + arrRptData[17, 20]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行17列13 =( 行17列14 + 行17列15 + 行17列16 + 行17列17 + 行17列18 + 行17列19 + 行17列20 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行17列13 =( 行17列14 + 行17列15 + 行17列16 + 行17列17 + 行17列18 + 行17列19 + 行17列20 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1895,7 +1895,7 @@ public partial class formulaClac
         decRight = arrRptData[18, 14] + ((arrRptData[18, 15] + ((arrRptData[18, 16] + ((arrRptData[18, 17] + ((arrRptData[18, 18] + ((arrRptData[18, 19] + arrRptData[18, 20]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行18列13 =( 行18列14 + 行18列15 + 行18列16 + 行18列17 + 行18列18 + 行18列19 + 行18列20 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行18列13 =( 行18列14 + 行18列15 + 行18列16 + 行18列17 + 行18列18 + 行18列19 + 行18列20 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1904,7 +1904,7 @@ public partial class formulaClac
         decRight = arrRptData[19, 14] + ((arrRptData[19, 15] + ((arrRptData[19, 16] + ((arrRptData[19, 17] + ((arrRptData[19, 18] + ((arrRptData[19, 19] + arrRptData[19, 20]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行19列13 =( 行19列14 + 行19列15 + 行19列16 + 行19列17 + 行19列18 + 行19列19 + 行19列20 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行19列13 =( 行19列14 + 行19列15 + 行19列16 + 行19列17 + 行19列18 + 行19列19 + 行19列20 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1913,7 +1913,7 @@ public partial class formulaClac
         decRight = arrRptData[20, 14] + ((arrRptData[20, 15] + ((arrRptData[20, 16] + ((arrRptData[20, 17] + ((arrRptData[20, 18] + ((arrRptData[20, 19] + arrRptData[20, 20]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行20列13 =( 行20列14 + 行20列15 + 行20列16 + 行20列17 + 行20列18 + 行20列19 + 行20列20 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行20列13 =( 行20列14 + 行20列15 + 行20列16 + 行20列17 + 行20列18 + 行20列19 + 行20列20 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1922,7 +1922,7 @@ public partial class formulaClac
         decRight = arrRptData[21, 14] + ((arrRptData[21, 15] + ((arrRptData[21, 16] + ((arrRptData[21, 17] + ((arrRptData[21, 18] + ((arrRptData[21, 19] + arrRptData[21, 20]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行21列13 =( 行21列14 + 行21列15 + 行21列16 + 行21列17 + 行21列18 + 行21列19 + 行21列20 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行21列13 =( 行21列14 + 行21列15 + 行21列16 + 行21列17 + 行21列18 + 行21列19 + 行21列20 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1931,7 +1931,7 @@ public partial class formulaClac
         decRight = arrRptData[22, 14] + ((arrRptData[22, 15] + ((arrRptData[22, 16] + ((arrRptData[22, 17] + ((arrRptData[22, 18] + ((arrRptData[22, 19] + arrRptData[22, 20]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行22列13 =( 行22列14 + 行22列15 + 行22列16 + 行22列17 + 行22列18 + 行22列19 + 行22列20 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行22列13 =( 行22列14 + 行22列15 + 行22列16 + 行22列17 + 行22列18 + 行22列19 + 行22列20 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1940,7 +1940,7 @@ public partial class formulaClac
         decRight = arrRptData[23, 14] + ((arrRptData[23, 15] + ((arrRptData[23, 16] + ((arrRptData[23, 17] + ((arrRptData[23, 18] + ((arrRptData[23, 19] + arrRptData[23, 20]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行23列13 =( 行23列14 + 行23列15 + 行23列16 + 行23列17 + 行23列18 + 行23列19 + 行23列20 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行23列13 =( 行23列14 + 行23列15 + 行23列16 + 行23列17 + 行23列18 + 行23列19 + 行23列20 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1949,7 +1949,7 @@ public partial class formulaClac
         decRight = arrRptData[24, 14] + ((arrRptData[24, 15] + ((arrRptData[24, 16] + ((arrRptData[24, 17] + ((arrRptData[24, 18] + ((arrRptData[24, 19] + arrRptData[24, 20]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行24列13 =( 行24列14 + 行24列15 + 行24列16 + 行24列17 + 行24列18 + 行24列19 + 行24列20 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行24列13 =( 行24列14 + 行24列15 + 行24列16 + 行24列17 + 行24列18 + 行24列19 + 行24列20 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1958,7 +1958,7 @@ public partial class formulaClac
         decRight = arrRptData[25, 14] + ((arrRptData[25, 15] + ((arrRptData[25, 16] + ((arrRptData[25, 17] + ((arrRptData[25, 18] + ((arrRptData[25, 19] + arrRptData[25, 20]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行25列13 =( 行25列14 + 行25列15 + 行25列16 + 行25列17 + 行25列18 + 行25列19 + 行25列20 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行25列13 =( 行25列14 + 行25列15 + 行25列16 + 行25列17 + 行25列18 + 行25列19 + 行25列20 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1967,7 +1967,7 @@ public partial class formulaClac
         decRight = arrRptData[26, 14] + ((arrRptData[26, 15] + ((arrRptData[26, 16] + ((arrRptData[26, 17] + ((arrRptData[26, 18] + ((arrRptData[26, 19] + arrRptData[26, 20]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行26列13 =( 行26列14 + 行26列15 + 行26列16 + 行26列17 + 行26列18 + 行26列19 + 行26列20 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行26列13 =( 行26列14 + 行26列15 + 行26列16 + 行26列17 + 行26列18 + 行26列19 + 行26列20 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1976,7 +1976,7 @@ public partial class formulaClac
         decRight = arrRptData[27, 14] + ((arrRptData[27, 15] + ((arrRptData[27, 16] + ((arrRptData[27, 17] + ((arrRptData[27, 18] + ((arrRptData[27, 19] + arrRptData[27, 20]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行27列13 =( 行27列14 + 行27列15 + 行27列16 + 行27列17 + 行27列18 + 行27列19 + 行27列20 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行27列13 =( 行27列14 + 行27列15 + 行27列16 + 行27列17 + 行27列18 + 行27列19 + 行27列20 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1985,7 +1985,7 @@ public partial class formulaClac
         decRight = arrRptData[28, 14] + ((arrRptData[28, 15] + ((arrRptData[28, 16] + ((arrRptData[28, 17] + ((arrRptData[28, 18] + ((arrRptData[28, 19] + arrRptData[28, 20]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行28列13 =( 行28列14 + 行28列15 + 行28列16 + 行28列17 + 行28列18 + 行28列19 + 行28列20 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行28列13 =( 行28列14 + 行28列15 + 行28列16 + 行28列17 + 行28列18 + 行28列19 + 行28列20 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -1994,7 +1994,7 @@ public partial class formulaClac
         decRight = arrRptData[29, 14] + ((arrRptData[29, 15] + ((arrRptData[29, 16] + ((arrRptData[29, 17] + ((arrRptData[29, 18] + ((arrRptData[29, 19] + arrRptData[29, 20]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行29列13 =( 行29列14 + 行29列15 + 行29列16 + 行29列17 + 行29列18 + 行29列19 + 行29列20 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行29列13 =( 行29列14 + 行29列15 + 行29列16 + 行29列17 + 行29列18 + 行29列19 + 行29列20 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2003,7 +2003,7 @@ public partial class formulaClac
         decRight = arrRptData[30, 14] + ((arrRptData[30, 15] + ((arrRptData[30, 16] + ((arrRptData[30, 17] + ((arrRptData[30, 18] + ((arrRptData[30, 19] + arrRptData[30, 20]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行30列13 =( 行30列14 + 行30列15 + 行30列16 + 行30列17 + 行30列18 + 行30列19 + 行30列20 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行30列13 =( 行30列14 + 行30列15 + 行30列16 + 行30列17 + 行30列18 + 行30列19 + 行30列20 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2013,7 +2013,7 @@ public partial class formulaClac
         decRight = arrRptData[6, 22] + ((arrRptData[6, 23] + ((arrRptData[6, 24] + ((arrRptData[6, 25] + ((arrRptData[6, 26] + ((arrRptData[6, 27] + arrRptData[6, 28]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行6列21 =( 行6列22 + 行6列23 + 行6列24 + 行6列25 + 行6列26 + 行6列27 + 行6列28 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行6列21 =( 行6列22 + 行6列23 + 行6列24 + 行6列25 + 行6列26 + 行6列27 + 行6列28 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2022,7 +2022,7 @@ public partial class formulaClac
         decRight = arrRptData[7, 22] + ((arrRptData[7, 23] + ((arrRptData[7, 24] + ((arrRptData[7, 25] + ((arrRptData[7, 26] + ((arrRptData[7, 27] + arrRptData[7, 28]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行7列21 =( 行7列22 + 行7列23 + 行7列24 + 行7列25 + 行7列26 + 行7列27 + 行7列28 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行7列21 =( 行7列22 + 行7列23 + 行7列24 + 行7列25 + 行7列26 + 行7列27 + 行7列28 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2031,7 +2031,7 @@ public partial class formulaClac
         decRight = arrRptData[8, 22] + ((arrRptData[8, 23] + ((arrRptData[8, 24] + ((arrRptData[8, 25] + ((arrRptData[8, 26] + ((arrRptData[8, 27] + arrRptData[8, 28]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行8列21 =( 行8列22 + 行8列23 + 行8列24 + 行8列25 + 行8列26 + 行8列27 + 行8列28 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行8列21 =( 行8列22 + 行8列23 + 行8列24 + 行8列25 + 行8列26 + 行8列27 + 行8列28 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2040,7 +2040,7 @@ public partial class formulaClac
         decRight = arrRptData[9, 22] + ((arrRptData[9, 23] + ((arrRptData[9, 24] + ((arrRptData[9, 25] + ((arrRptData[9, 26] + ((arrRptData[9, 27] + arrRptData[9, 28]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行9列21 =( 行9列22 + 行9列23 + 行9列24 + 行9列25 + 行9列26 + 行9列27 + 行9列28 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行9列21 =( 行9列22 + 行9列23 + 行9列24 + 行9列25 + 行9列26 + 行9列27 + 行9列28 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2049,7 +2049,7 @@ public partial class formulaClac
         decRight = arrRptData[10, 22] + ((arrRptData[10, 23] + ((arrRptData[10, 24] + ((arrRptData[10, 25] + ((arrRptData[10, 26] + ((arrRptData[10, 27] + arrRptData[10, 28]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行10列21 =( 行10列22 + 行10列23 + 行10列24 + 行10列25 + 行10列26 + 行10列27 + 行10列28 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行10列21 =( 行10列22 + 行10列23 + 行10列24 + 行10列25 + 行10列26 + 行10列27 + 行10列28 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2058,7 +2058,7 @@ public partial class formulaClac
         decRight = arrRptData[11, 22] + ((arrRptData[11, 23] + ((arrRptData[11, 24] + ((arrRptData[11, 25] + ((arrRptData[11, 26] + ((arrRptData[11, 27] + arrRptData[11, 28]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行11列21 =( 行11列22 + 行11列23 + 行11列24 + 行11列25 + 行11列26 + 行11列27 + 行11列28 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行11列21 =( 行11列22 + 行11列23 + 行11列24 + 行11列25 + 行11列26 + 行11列27 + 行11列28 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2067,7 +2067,7 @@ public partial class formulaClac
         decRight = arrRptData[12, 22] + ((arrRptData[12, 23] + ((arrRptData[12, 24] + ((arrRptData[12, 25] + ((arrRptData[12, 26] + ((arrRptData[12, 27] + arrRptData[12, 28]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行12列21 =( 行12列22 + 行12列23 + 行12列24 + 行12列25 + 行12列26 + 行12列27 + 行12列28 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行12列21 =( 行12列22 + 行12列23 + 行12列24 + 行12列25 + 行12列26 + 行12列27 + 行12列28 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2076,7 +2076,7 @@ public partial class formulaClac
         decRight = arrRptData[13, 22] + ((arrRptData[13, 23] + ((arrRptData[13, 24] + ((arrRptData[13, 25] + ((arrRptData[13, 26] + ((arrRptData[13, 27] + arrRptData[13, 28]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行13列21 =( 行13列22 + 行13列23 + 行13列24 + 行13列25 + 行13列26 + 行13列27 + 行13列28 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行13列21 =( 行13列22 + 行13列23 + 行13列24 + 行13列25 + 行13列26 + 行13列27 + 行13列28 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2085,7 +2085,7 @@ public partial class formulaClac
         decRight = arrRptData[14, 22] + ((arrRptData[14, 23] + ((arrRptData[14, 24] + ((arrRptData[14, 25] + ((arrRptData[14, 26] + ((arrRptData[14, 27] + arrRptData[14, 28]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行14列21 =( 行14列22 + 行14列23 + 行14列24 + 行14列25 + 行14列26 + 行14列27 + 行14列28 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行14列21 =( 行14列22 + 行14列23 + 行14列24 + 行14列25 + 行14列26 + 行14列27 + 行14列28 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2094,7 +2094,7 @@ public partial class formulaClac
         decRight = arrRptData[15, 22] + ((arrRptData[15, 23] + ((arrRptData[15, 24] + ((arrRptData[15, 25] + ((arrRptData[15, 26] + ((arrRptData[15, 27] + arrRptData[15, 28]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行15列21 =( 行15列22 + 行15列23 + 行15列24 + 行15列25 + 行15列26 + 行15列27 + 行15列28 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行15列21 =( 行15列22 + 行15列23 + 行15列24 + 行15列25 + 行15列26 + 行15列27 + 行15列28 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2103,7 +2103,7 @@ public partial class formulaClac
         decRight = arrRptData[16, 22] + ((arrRptData[16, 23] + ((arrRptData[16, 24] + ((arrRptData[16, 25] + ((arrRptData[16, 26] + ((arrRptData[16, 27] + arrRptData[16, 28]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行16列21 =( 行16列22 + 行16列23 + 行16列24 + 行16列25 + 行16列26 + 行16列27 + 行16列28 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行16列21 =( 行16列22 + 行16列23 + 行16列24 + 行16列25 + 行16列26 + 行16列27 + 行16列28 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2112,7 +2112,7 @@ public partial class formulaClac
         decRight = arrRptData[17, 22] + ((arrRptData[17, 23] + ((arrRptData[17, 24] + ((arrRptData[17, 25] + ((arrRptData[17, 26] + ((arrRptData[17, 27] + arrRptData[17, 28]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行17列21 =( 行17列22 + 行17列23 + 行17列24 + 行17列25 + 行17列26 + 行17列27 + 行17列28 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行17列21 =( 行17列22 + 行17列23 + 行17列24 + 行17列25 + 行17列26 + 行17列27 + 行17列28 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2121,7 +2121,7 @@ public partial class formulaClac
         decRight = arrRptData[18, 22] + ((arrRptData[18, 23] + ((arrRptData[18, 24] + ((arrRptData[18, 25] + ((arrRptData[18, 26] + ((arrRptData[18, 27] + arrRptData[18, 28]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行18列21 =( 行18列22 + 行18列23 + 行18列24 + 行18列25 + 行18列26 + 行18列27 + 行18列28 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行18列21 =( 行18列22 + 行18列23 + 行18列24 + 行18列25 + 行18列26 + 行18列27 + 行18列28 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2130,7 +2130,7 @@ public partial class formulaClac
         decRight = arrRptData[19, 22] + ((arrRptData[19, 23] + ((arrRptData[19, 24] + ((arrRptData[19, 25] + ((arrRptData[19, 26] + ((arrRptData[19, 27] + arrRptData[19, 28]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行19列21 =( 行19列22 + 行19列23 + 行19列24 + 行19列25 + 行19列26 + 行19列27 + 行19列28 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行19列21 =( 行19列22 + 行19列23 + 行19列24 + 行19列25 + 行19列26 + 行19列27 + 行19列28 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2139,7 +2139,7 @@ public partial class formulaClac
         decRight = arrRptData[20, 22] + ((arrRptData[20, 23] + ((arrRptData[20, 24] + ((arrRptData[20, 25] + ((arrRptData[20, 26] + ((arrRptData[20, 27] + arrRptData[20, 28]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行20列21 =( 行20列22 + 行20列23 + 行20列24 + 行20列25 + 行20列26 + 行20列27 + 行20列28 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行20列21 =( 行20列22 + 行20列23 + 行20列24 + 行20列25 + 行20列26 + 行20列27 + 行20列28 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2148,7 +2148,7 @@ public partial class formulaClac
         decRight = arrRptData[21, 22] + ((arrRptData[21, 23] + ((arrRptData[21, 24] + ((arrRptData[21, 25] + ((arrRptData[21, 26] + ((arrRptData[21, 27] + arrRptData[21, 28]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行21列21 =( 行21列22 + 行21列23 + 行21列24 + 行21列25 + 行21列26 + 行21列27 + 行21列28 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行21列21 =( 行21列22 + 行21列23 + 行21列24 + 行21列25 + 行21列26 + 行21列27 + 行21列28 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2157,7 +2157,7 @@ public partial class formulaClac
         decRight = arrRptData[22, 22] + ((arrRptData[22, 23] + ((arrRptData[22, 24] + ((arrRptData[22, 25] + ((arrRptData[22, 26] + ((arrRptData[22, 27] + arrRptData[22, 28]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行22列21 =( 行22列22 + 行22列23 + 行22列24 + 行22列25 + 行22列26 + 行22列27 + 行22列28 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行22列21 =( 行22列22 + 行22列23 + 行22列24 + 行22列25 + 行22列26 + 行22列27 + 行22列28 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2166,7 +2166,7 @@ public partial class formulaClac
         decRight = arrRptData[23, 22] + ((arrRptData[23, 23] + ((arrRptData[23, 24] + ((arrRptData[23, 25] + ((arrRptData[23, 26] + ((arrRptData[23, 27] + arrRptData[23, 28]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行23列21 =( 行23列22 + 行23列23 + 行23列24 + 行23列25 + 行23列26 + 行23列27 + 行23列28 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行23列21 =( 行23列22 + 行23列23 + 行23列24 + 行23列25 + 行23列26 + 行23列27 + 行23列28 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2175,7 +2175,7 @@ public partial class formulaClac
         decRight = arrRptData[24, 22] + ((arrRptData[24, 23] + ((arrRptData[24, 24] + ((arrRptData[24, 25] + ((arrRptData[24, 26] + ((arrRptData[24, 27] + arrRptData[24, 28]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行24列21 =( 行24列22 + 行24列23 + 行24列24 + 行24列25 + 行24列26 + 行24列27 + 行24列28 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行24列21 =( 行24列22 + 行24列23 + 行24列24 + 行24列25 + 行24列26 + 行24列27 + 行24列28 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2184,7 +2184,7 @@ public partial class formulaClac
         decRight = arrRptData[25, 22] + ((arrRptData[25, 23] + ((arrRptData[25, 24] + ((arrRptData[25, 25] + ((arrRptData[25, 26] + ((arrRptData[25, 27] + arrRptData[25, 28]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行25列21 =( 行25列22 + 行25列23 + 行25列24 + 行25列25 + 行25列26 + 行25列27 + 行25列28 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行25列21 =( 行25列22 + 行25列23 + 行25列24 + 行25列25 + 行25列26 + 行25列27 + 行25列28 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2193,7 +2193,7 @@ public partial class formulaClac
         decRight = arrRptData[26, 22] + ((arrRptData[26, 23] + ((arrRptData[26, 24] + ((arrRptData[26, 25] + ((arrRptData[26, 26] + ((arrRptData[26, 27] + arrRptData[26, 28]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行26列21 =( 行26列22 + 行26列23 + 行26列24 + 行26列25 + 行26列26 + 行26列27 + 行26列28 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行26列21 =( 行26列22 + 行26列23 + 行26列24 + 行26列25 + 行26列26 + 行26列27 + 行26列28 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2202,7 +2202,7 @@ public partial class formulaClac
         decRight = arrRptData[27, 22] + ((arrRptData[27, 23] + ((arrRptData[27, 24] + ((arrRptData[27, 25] + ((arrRptData[27, 26] + ((arrRptData[27, 27] + arrRptData[27, 28]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行27列21 =( 行27列22 + 行27列23 + 行27列24 + 行27列25 + 行27列26 + 行27列27 + 行27列28 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行27列21 =( 行27列22 + 行27列23 + 行27列24 + 行27列25 + 行27列26 + 行27列27 + 行27列28 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2211,7 +2211,7 @@ public partial class formulaClac
         decRight = arrRptData[28, 22] + ((arrRptData[28, 23] + ((arrRptData[28, 24] + ((arrRptData[28, 25] + ((arrRptData[28, 26] + ((arrRptData[28, 27] + arrRptData[28, 28]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行28列21 =( 行28列22 + 行28列23 + 行28列24 + 行28列25 + 行28列26 + 行28列27 + 行28列28 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行28列21 =( 行28列22 + 行28列23 + 行28列24 + 行28列25 + 行28列26 + 行28列27 + 行28列28 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2220,7 +2220,7 @@ public partial class formulaClac
         decRight = arrRptData[29, 22] + ((arrRptData[29, 23] + ((arrRptData[29, 24] + ((arrRptData[29, 25] + ((arrRptData[29, 26] + ((arrRptData[29, 27] + arrRptData[29, 28]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行29列21 =( 行29列22 + 行29列23 + 行29列24 + 行29列25 + 行29列26 + 行29列27 + 行29列28 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行29列21 =( 行29列22 + 行29列23 + 行29列24 + 行29列25 + 行29列26 + 行29列27 + 行29列28 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2229,7 +2229,7 @@ public partial class formulaClac
         decRight = arrRptData[30, 22] + ((arrRptData[30, 23] + ((arrRptData[30, 24] + ((arrRptData[30, 25] + ((arrRptData[30, 26] + ((arrRptData[30, 27] + arrRptData[30, 28]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行30列21 =( 行30列22 + 行30列23 + 行30列24 + 行30列25 + 行30列26 + 行30列27 + 行30列28 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行30列21 =( 行30列22 + 行30列23 + 行30列24 + 行30列25 + 行30列26 + 行30列27 + 行30列28 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2239,7 +2239,7 @@ public partial class formulaClac
         decRight = arrRptData[6, 30] + ((arrRptData[6, 31] + ((arrRptData[6, 32] + ((arrRptData[6, 33] + ((arrRptData[6, 34] + ((arrRptData[6, 35] + arrRptData[6, 36]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行6列29 =( 行6列30 + 行6列31 + 行6列32 + 行6列33 + 行6列34 + 行6列35 + 行6列36 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行6列29 =( 行6列30 + 行6列31 + 行6列32 + 行6列33 + 行6列34 + 行6列35 + 行6列36 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2248,7 +2248,7 @@ public partial class formulaClac
         decRight = arrRptData[7, 30] + ((arrRptData[7, 31] + ((arrRptData[7, 32] + ((arrRptData[7, 33] + ((arrRptData[7, 34] + ((arrRptData[7, 35] + arrRptData[7, 36]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行7列29 =( 行7列30 + 行7列31 + 行7列32 + 行7列33 + 行7列34 + 行7列35 + 行7列36 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行7列29 =( 行7列30 + 行7列31 + 行7列32 + 行7列33 + 行7列34 + 行7列35 + 行7列36 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2257,7 +2257,7 @@ public partial class formulaClac
         decRight = arrRptData[8, 30] + ((arrRptData[8, 31] + ((arrRptData[8, 32] + ((arrRptData[8, 33] + ((arrRptData[8, 34] + ((arrRptData[8, 35] + arrRptData[8, 36]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行8列29 =( 行8列30 + 行8列31 + 行8列32 + 行8列33 + 行8列34 + 行8列35 + 行8列36 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行8列29 =( 行8列30 + 行8列31 + 行8列32 + 行8列33 + 行8列34 + 行8列35 + 行8列36 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2266,7 +2266,7 @@ public partial class formulaClac
         decRight = arrRptData[9, 30] + ((arrRptData[9, 31] + ((arrRptData[9, 32] + ((arrRptData[9, 33] + ((arrRptData[9, 34] + ((arrRptData[9, 35] + arrRptData[9, 36]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行9列29 =( 行9列30 + 行9列31 + 行9列32 + 行9列33 + 行9列34 + 行9列35 + 行9列36 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行9列29 =( 行9列30 + 行9列31 + 行9列32 + 行9列33 + 行9列34 + 行9列35 + 行9列36 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2275,7 +2275,7 @@ public partial class formulaClac
         decRight = arrRptData[10, 30] + ((arrRptData[10, 31] + ((arrRptData[10, 32] + ((arrRptData[10, 33] + ((arrRptData[10, 34] + ((arrRptData[10, 35] + arrRptData[10, 36]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行10列29 =( 行10列30 + 行10列31 + 行10列32 + 行10列33 + 行10列34 + 行10列35 + 行10列36 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行10列29 =( 行10列30 + 行10列31 + 行10列32 + 行10列33 + 行10列34 + 行10列35 + 行10列36 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2284,7 +2284,7 @@ public partial class formulaClac
         decRight = arrRptData[11, 30] + ((arrRptData[11, 31] + ((arrRptData[11, 32] + ((arrRptData[11, 33] + ((arrRptData[11, 34] + ((arrRptData[11, 35] + arrRptData[11, 36]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行11列29 =( 行11列30 + 行11列31 + 行11列32 + 行11列33 + 行11列34 + 行11列35 + 行11列36 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行11列29 =( 行11列30 + 行11列31 + 行11列32 + 行11列33 + 行11列34 + 行11列35 + 行11列36 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2293,7 +2293,7 @@ public partial class formulaClac
         decRight = arrRptData[12, 30] + ((arrRptData[12, 31] + ((arrRptData[12, 32] + ((arrRptData[12, 33] + ((arrRptData[12, 34] + ((arrRptData[12, 35] + arrRptData[12, 36]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行12列29 =( 行12列30 + 行12列31 + 行12列32 + 行12列33 + 行12列34 + 行12列35 + 行12列36 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行12列29 =( 行12列30 + 行12列31 + 行12列32 + 行12列33 + 行12列34 + 行12列35 + 行12列36 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2302,7 +2302,7 @@ public partial class formulaClac
         decRight = arrRptData[13, 30] + ((arrRptData[13, 31] + ((arrRptData[13, 32] + ((arrRptData[13, 33] + ((arrRptData[13, 34] + ((arrRptData[13, 35] + arrRptData[13, 36]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行13列29 =( 行13列30 + 行13列31 + 行13列32 + 行13列33 + 行13列34 + 行13列35 + 行13列36 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行13列29 =( 行13列30 + 行13列31 + 行13列32 + 行13列33 + 行13列34 + 行13列35 + 行13列36 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2311,7 +2311,7 @@ public partial class formulaClac
         decRight = arrRptData[14, 30] + ((arrRptData[14, 31] + ((arrRptData[14, 32] + ((arrRptData[14, 33] + ((arrRptData[14, 34] + ((arrRptData[14, 35] + arrRptData[14, 36]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行14列29 =( 行14列30 + 行14列31 + 行14列32 + 行14列33 + 行14列34 + 行14列35 + 行14列36 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行14列29 =( 行14列30 + 行14列31 + 行14列32 + 行14列33 + 行14列34 + 行14列35 + 行14列36 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2320,7 +2320,7 @@ public partial class formulaClac
         decRight = arrRptData[15, 30] + ((arrRptData[15, 31] + ((arrRptData[15, 32] + ((arrRptData[15, 33] + ((arrRptData[15, 34] + ((arrRptData[15, 35] + arrRptData[15, 36]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行15列29 =( 行15列30 + 行15列31 + 行15列32 + 行15列33 + 行15列34 + 行15列35 + 行15列36 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行15列29 =( 行15列30 + 行15列31 + 行15列32 + 行15列33 + 行15列34 + 行15列35 + 行15列36 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2329,7 +2329,7 @@ public partial class formulaClac
         decRight = arrRptData[16, 30] + ((arrRptData[16, 31] + ((arrRptData[16, 32] + ((arrRptData[16, 33] + ((arrRptData[16, 34] + ((arrRptData[16, 35] + arrRptData[16, 36]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行16列29 =( 行16列30 + 行16列31 + 行16列32 + 行16列33 + 行16列34 + 行16列35 + 行16列36 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行16列29 =( 行16列30 + 行16列31 + 行16列32 + 行16列33 + 行16列34 + 行16列35 + 行16列36 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2338,7 +2338,7 @@ public partial class formulaClac
         decRight = arrRptData[17, 30] + ((arrRptData[17, 31] + ((arrRptData[17, 32] + ((arrRptData[17, 33] + ((arrRptData[17, 34] + ((arrRptData[17, 35] + arrRptData[17, 36]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行17列29 =( 行17列30 + 行17列31 + 行17列32 + 行17列33 + 行17列34 + 行17列35 + 行17列36 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行17列29 =( 行17列30 + 行17列31 + 行17列32 + 行17列33 + 行17列34 + 行17列35 + 行17列36 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2347,7 +2347,7 @@ public partial class formulaClac
         decRight = arrRptData[18, 30] + ((arrRptData[18, 31] + ((arrRptData[18, 32] + ((arrRptData[18, 33] + ((arrRptData[18, 34] + ((arrRptData[18, 35] + arrRptData[18, 36]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行18列29 =( 行18列30 + 行18列31 + 行18列32 + 行18列33 + 行18列34 + 行18列35 + 行18列36 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行18列29 =( 行18列30 + 行18列31 + 行18列32 + 行18列33 + 行18列34 + 行18列35 + 行18列36 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2356,7 +2356,7 @@ public partial class formulaClac
         decRight = arrRptData[19, 30] + ((arrRptData[19, 31] + ((arrRptData[19, 32] + ((arrRptData[19, 33] + ((arrRptData[19, 34] + ((arrRptData[19, 35] + arrRptData[19, 36]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行19列29 =( 行19列30 + 行19列31 + 行19列32 + 行19列33 + 行19列34 + 行19列35 + 行19列36 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行19列29 =( 行19列30 + 行19列31 + 行19列32 + 行19列33 + 行19列34 + 行19列35 + 行19列36 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2365,7 +2365,7 @@ public partial class formulaClac
         decRight = arrRptData[20, 30] + ((arrRptData[20, 31] + ((arrRptData[20, 32] + ((arrRptData[20, 33] + ((arrRptData[20, 34] + ((arrRptData[20, 35] + arrRptData[20, 36]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行20列29 =( 行20列30 + 行20列31 + 行20列32 + 行20列33 + 行20列34 + 行20列35 + 行20列36 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行20列29 =( 行20列30 + 行20列31 + 行20列32 + 行20列33 + 行20列34 + 行20列35 + 行20列36 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2374,7 +2374,7 @@ public partial class formulaClac
         decRight = arrRptData[21, 30] + ((arrRptData[21, 31] + ((arrRptData[21, 32] + ((arrRptData[21, 33] + ((arrRptData[21, 34] + ((arrRptData[21, 35] + arrRptData[21, 36]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行21列29 =( 行21列30 + 行21列31 + 行21列32 + 行21列33 + 行21列34 + 行21列35 + 行21列36 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行21列29 =( 行21列30 + 行21列31 + 行21列32 + 行21列33 + 行21列34 + 行21列35 + 行21列36 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2383,7 +2383,7 @@ public partial class formulaClac
         decRight = arrRptData[22, 30] + ((arrRptData[22, 31] + ((arrRptData[22, 32] + ((arrRptData[22, 33] + ((arrRptData[22, 34] + ((arrRptData[22, 35] + arrRptData[22, 36]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行22列29 =( 行22列30 + 行22列31 + 行22列32 + 行22列33 + 行22列34 + 行22列35 + 行22列36 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行22列29 =( 行22列30 + 行22列31 + 行22列32 + 行22列33 + 行22列34 + 行22列35 + 行22列36 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2392,7 +2392,7 @@ public partial class formulaClac
         decRight = arrRptData[23, 30] + ((arrRptData[23, 31] + ((arrRptData[23, 32] + ((arrRptData[23, 33] + ((arrRptData[23, 34] + ((arrRptData[23, 35] + arrRptData[23, 36]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行23列29 =( 行23列30 + 行23列31 + 行23列32 + 行23列33 + 行23列34 + 行23列35 + 行23列36 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行23列29 =( 行23列30 + 行23列31 + 行23列32 + 行23列33 + 行23列34 + 行23列35 + 行23列36 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2401,7 +2401,7 @@ public partial class formulaClac
         decRight = arrRptData[24, 30] + ((arrRptData[24, 31] + ((arrRptData[24, 32] + ((arrRptData[24, 33] + ((arrRptData[24, 34] + ((arrRptData[24, 35] + arrRptData[24, 36]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行24列29 =( 行24列30 + 行24列31 + 行24列32 + 行24列33 + 行24列34 + 行24列35 + 行24列36 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行24列29 =( 行24列30 + 行24列31 + 行24列32 + 行24列33 + 行24列34 + 行24列35 + 行24列36 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2410,7 +2410,7 @@ public partial class formulaClac
         decRight = arrRptData[25, 30] + ((arrRptData[25, 31] + ((arrRptData[25, 32] + ((arrRptData[25, 33] + ((arrRptData[25, 34] + ((arrRptData[25, 35] + arrRptData[25, 36]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行25列29 =( 行25列30 + 行25列31 + 行25列32 + 行25列33 + 行25列34 + 行25列35 + 行25列36 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行25列29 =( 行25列30 + 行25列31 + 行25列32 + 行25列33 + 行25列34 + 行25列35 + 行25列36 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2419,7 +2419,7 @@ public partial class formulaClac
         decRight = arrRptData[26, 30] + ((arrRptData[26, 31] + ((arrRptData[26, 32] + ((arrRptData[26, 33] + ((arrRptData[26, 34] + ((arrRptData[26, 35] + arrRptData[26, 36]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行26列29 =( 行26列30 + 行26列31 + 行26列32 + 行26列33 + 行26列34 + 行26列35 + 行26列36 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行26列29 =( 行26列30 + 行26列31 + 行26列32 + 行26列33 + 行26列34 + 行26列35 + 行26列36 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2428,7 +2428,7 @@ public partial class formulaClac
         decRight = arrRptData[27, 30] + ((arrRptData[27, 31] + ((arrRptData[27, 32] + ((arrRptData[27, 33] + ((arrRptData[27, 34] + ((arrRptData[27, 35] + arrRptData[27, 36]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行27列29 =( 行27列30 + 行27列31 + 行27列32 + 行27列33 + 行27列34 + 行27列35 + 行27列36 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行27列29 =( 行27列30 + 行27列31 + 行27列32 + 行27列33 + 行27列34 + 行27列35 + 行27列36 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2437,7 +2437,7 @@ public partial class formulaClac
         decRight = arrRptData[28, 30] + ((arrRptData[28, 31] + ((arrRptData[28, 32] + ((arrRptData[28, 33] + ((arrRptData[28, 34] + ((arrRptData[28, 35] + arrRptData[28, 36]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行28列29 =( 行28列30 + 行28列31 + 行28列32 + 行28列33 + 行28列34 + 行28列35 + 行28列36 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行28列29 =( 行28列30 + 行28列31 + 行28列32 + 行28列33 + 行28列34 + 行28列35 + 行28列36 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2446,7 +2446,7 @@ public partial class formulaClac
         decRight = arrRptData[29, 30] + ((arrRptData[29, 31] + ((arrRptData[29, 32] + ((arrRptData[29, 33] + ((arrRptData[29, 34] + ((arrRptData[29, 35] + arrRptData[29, 36]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行29列29 =( 行29列30 + 行29列31 + 行29列32 + 行29列33 + 行29列34 + 行29列35 + 行29列36 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行29列29 =( 行29列30 + 行29列31 + 行29列32 + 行29列33 + 行29列34 + 行29列35 + 行29列36 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2455,7 +2455,7 @@ public partial class formulaClac
         decRight = arrRptData[30, 30] + ((arrRptData[30, 31] + ((arrRptData[30, 32] + ((arrRptData[30, 33] + ((arrRptData[30, 34] + ((arrRptData[30, 35] + arrRptData[30, 36]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行30列29 =( 行30列30 + 行30列31 + 行30列32 + 行30列33 + 行30列34 + 行30列35 + 行30列36 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行30列29 =( 行30列30 + 行30列31 + 行30列32 + 行30列33 + 行30列34 + 行30列35 + 行30列36 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2467,7 +2467,7 @@ public partial class formulaClac
         decRight = arrRptData[6, 38] + ((arrRptData[6, 39] + ((arrRptData[6, 40] + ((arrRptData[6, 41] + ((arrRptData[6, 42] + ((arrRptData[6, 43] + arrRptData[6, 44]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行6列37 =( 行6列38 + 行6列39 + 行6列40 + 行6列41 + 行6列42 + 行6列43 + 行6列44 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行6列37 =( 行6列38 + 行6列39 + 行6列40 + 行6列41 + 行6列42 + 行6列43 + 行6列44 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2476,7 +2476,7 @@ public partial class formulaClac
         decRight = arrRptData[7, 38] + ((arrRptData[7, 39] + ((arrRptData[7, 40] + ((arrRptData[7, 41] + ((arrRptData[7, 42] + ((arrRptData[7, 43] + arrRptData[7, 44]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行7列37 =( 行7列38 + 行7列39 + 行7列40 + 行7列41 + 行7列42 + 行7列43 + 行7列44 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行7列37 =( 行7列38 + 行7列39 + 行7列40 + 行7列41 + 行7列42 + 行7列43 + 行7列44 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2485,7 +2485,7 @@ public partial class formulaClac
         decRight = arrRptData[8, 38] + ((arrRptData[8, 39] + ((arrRptData[8, 40] + ((arrRptData[8, 41] + ((arrRptData[8, 42] + ((arrRptData[8, 43] + arrRptData[8, 44]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行8列37 =( 行8列38 + 行8列39 + 行8列40 + 行8列41 + 行8列42 + 行8列43 + 行8列44 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行8列37 =( 行8列38 + 行8列39 + 行8列40 + 行8列41 + 行8列42 + 行8列43 + 行8列44 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2494,7 +2494,7 @@ public partial class formulaClac
         decRight = arrRptData[9, 38] + ((arrRptData[9, 39] + ((arrRptData[9, 40] + ((arrRptData[9, 41] + ((arrRptData[9, 42] + ((arrRptData[9, 43] + arrRptData[9, 44]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行9列37 =( 行9列38 + 行9列39 + 行9列40 + 行9列41 + 行9列42 + 行9列43 + 行9列44 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行9列37 =( 行9列38 + 行9列39 + 行9列40 + 行9列41 + 行9列42 + 行9列43 + 行9列44 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2503,7 +2503,7 @@ public partial class formulaClac
         decRight = arrRptData[10, 38] + ((arrRptData[10, 39] + ((arrRptData[10, 40] + ((arrRptData[10, 41] + ((arrRptData[10, 42] + ((arrRptData[10, 43] + arrRptData[10, 44]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行10列37 =( 行10列38 + 行10列39 + 行10列40 + 行10列41 + 行10列42 + 行10列43 + 行10列44 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行10列37 =( 行10列38 + 行10列39 + 行10列40 + 行10列41 + 行10列42 + 行10列43 + 行10列44 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2512,7 +2512,7 @@ public partial class formulaClac
         decRight = arrRptData[11, 38] + ((arrRptData[11, 39] + ((arrRptData[11, 40] + ((arrRptData[11, 41] + ((arrRptData[11, 42] + ((arrRptData[11, 43] + arrRptData[11, 44]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行11列37 =( 行11列38 + 行11列39 + 行11列40 + 行11列41 + 行11列42 + 行11列43 + 行11列44 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行11列37 =( 行11列38 + 行11列39 + 行11列40 + 行11列41 + 行11列42 + 行11列43 + 行11列44 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2521,7 +2521,7 @@ public partial class formulaClac
         decRight = arrRptData[12, 38] + ((arrRptData[12, 39] + ((arrRptData[12, 40] + ((arrRptData[12, 41] + ((arrRptData[12, 42] + ((arrRptData[12, 43] + arrRptData[12, 44]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行12列37 =( 行12列38 + 行12列39 + 行12列40 + 行12列41 + 行12列42 + 行12列43 + 行12列44 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行12列37 =( 行12列38 + 行12列39 + 行12列40 + 行12列41 + 行12列42 + 行12列43 + 行12列44 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2530,7 +2530,7 @@ public partial class formulaClac
         decRight = arrRptData[13, 38] + ((arrRptData[13, 39] + ((arrRptData[13, 40] + ((arrRptData[13, 41] + ((arrRptData[13, 42] + ((arrRptData[13, 43] + arrRptData[13, 44]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行13列37 =( 行13列38 + 行13列39 + 行13列40 + 行13列41 + 行13列42 + 行13列43 + 行13列44 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行13列37 =( 行13列38 + 行13列39 + 行13列40 + 行13列41 + 行13列42 + 行13列43 + 行13列44 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2539,7 +2539,7 @@ public partial class formulaClac
         decRight = arrRptData[14, 38] + ((arrRptData[14, 39] + ((arrRptData[14, 40] + ((arrRptData[14, 41] + ((arrRptData[14, 42] + ((arrRptData[14, 43] + arrRptData[14, 44]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行14列37 =( 行14列38 + 行14列39 + 行14列40 + 行14列41 + 行14列42 + 行14列43 + 行14列44 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行14列37 =( 行14列38 + 行14列39 + 行14列40 + 行14列41 + 行14列42 + 行14列43 + 行14列44 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2548,7 +2548,7 @@ public partial class formulaClac
         decRight = arrRptData[15, 38] + ((arrRptData[15, 39] + ((arrRptData[15, 40] + ((arrRptData[15, 41] + ((arrRptData[15, 42] + ((arrRptData[15, 43] + arrRptData[15, 44]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行15列37 =( 行15列38 + 行15列39 + 行15列40 + 行15列41 + 行15列42 + 行15列43 + 行15列44 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行15列37 =( 行15列38 + 行15列39 + 行15列40 + 行15列41 + 行15列42 + 行15列43 + 行15列44 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2557,7 +2557,7 @@ public partial class formulaClac
         decRight = arrRptData[16, 38] + ((arrRptData[16, 39] + ((arrRptData[16, 40] + ((arrRptData[16, 41] + ((arrRptData[16, 42] + ((arrRptData[16, 43] + arrRptData[16, 44]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行16列37 =( 行16列38 + 行16列39 + 行16列40 + 行16列41 + 行16列42 + 行16列43 + 行16列44 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行16列37 =( 行16列38 + 行16列39 + 行16列40 + 行16列41 + 行16列42 + 行16列43 + 行16列44 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2566,7 +2566,7 @@ public partial class formulaClac
         decRight = arrRptData[17, 38] + ((arrRptData[17, 39] + ((arrRptData[17, 40] + ((arrRptData[17, 41] + ((arrRptData[17, 42] + ((arrRptData[17, 43] + arrRptData[17, 44]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行17列37 =( 行17列38 + 行17列39 + 行17列40 + 行17列41 + 行17列42 + 行17列43 + 行17列44 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行17列37 =( 行17列38 + 行17列39 + 行17列40 + 行17列41 + 行17列42 + 行17列43 + 行17列44 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2575,7 +2575,7 @@ public partial class formulaClac
         decRight = arrRptData[18, 38] + ((arrRptData[18, 39] + ((arrRptData[18, 40] + ((arrRptData[18, 41] + ((arrRptData[18, 42] + ((arrRptData[18, 43] + arrRptData[18, 44]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行18列37 =( 行18列38 + 行18列39 + 行18列40 + 行18列41 + 行18列42 + 行18列43 + 行18列44 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行18列37 =( 行18列38 + 行18列39 + 行18列40 + 行18列41 + 行18列42 + 行18列43 + 行18列44 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2584,7 +2584,7 @@ public partial class formulaClac
         decRight = arrRptData[19, 38] + ((arrRptData[19, 39] + ((arrRptData[19, 40] + ((arrRptData[19, 41] + ((arrRptData[19, 42] + ((arrRptData[19, 43] + arrRptData[19, 44]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行19列37 =( 行19列38 + 行19列39 + 行19列40 + 行19列41 + 行19列42 + 行19列43 + 行19列44 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行19列37 =( 行19列38 + 行19列39 + 行19列40 + 行19列41 + 行19列42 + 行19列43 + 行19列44 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2593,7 +2593,7 @@ public partial class formulaClac
         decRight = arrRptData[20, 38] + ((arrRptData[20, 39] + ((arrRptData[20, 40] + ((arrRptData[20, 41] + ((arrRptData[20, 42] + ((arrRptData[20, 43] + arrRptData[20, 44]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行20列37 =( 行20列38 + 行20列39 + 行20列40 + 行20列41 + 行20列42 + 行20列43 + 行20列44 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行20列37 =( 行20列38 + 行20列39 + 行20列40 + 行20列41 + 行20列42 + 行20列43 + 行20列44 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2602,7 +2602,7 @@ public partial class formulaClac
         decRight = arrRptData[21, 38] + ((arrRptData[21, 39] + ((arrRptData[21, 40] + ((arrRptData[21, 41] + ((arrRptData[21, 42] + ((arrRptData[21, 43] + arrRptData[21, 44]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行21列37 =( 行21列38 + 行21列39 + 行21列40 + 行21列41 + 行21列42 + 行21列43 + 行21列44 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行21列37 =( 行21列38 + 行21列39 + 行21列40 + 行21列41 + 行21列42 + 行21列43 + 行21列44 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2611,7 +2611,7 @@ public partial class formulaClac
         decRight = arrRptData[22, 38] + ((arrRptData[22, 39] + ((arrRptData[22, 40] + ((arrRptData[22, 41] + ((arrRptData[22, 42] + ((arrRptData[22, 43] + arrRptData[22, 44]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行22列37 =( 行22列38 + 行22列39 + 行22列40 + 行22列41 + 行22列42 + 行22列43 + 行22列44 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行22列37 =( 行22列38 + 行22列39 + 行22列40 + 行22列41 + 行22列42 + 行22列43 + 行22列44 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2620,7 +2620,7 @@ public partial class formulaClac
         decRight = arrRptData[23, 38] + ((arrRptData[23, 39] + ((arrRptData[23, 40] + ((arrRptData[23, 41] + ((arrRptData[23, 42] + ((arrRptData[23, 43] + arrRptData[23, 44]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行23列37 =( 行23列38 + 行23列39 + 行23列40 + 行23列41 + 行23列42 + 行23列43 + 行23列44 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行23列37 =( 行23列38 + 行23列39 + 行23列40 + 行23列41 + 行23列42 + 行23列43 + 行23列44 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2629,7 +2629,7 @@ public partial class formulaClac
         decRight = arrRptData[24, 38] + ((arrRptData[24, 39] + ((arrRptData[24, 40] + ((arrRptData[24, 41] + ((arrRptData[24, 42] + ((arrRptData[24, 43] + arrRptData[24, 44]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行24列37 =( 行24列38 + 行24列39 + 行24列40 + 行24列41 + 行24列42 + 行24列43 + 行24列44 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行24列37 =( 行24列38 + 行24列39 + 行24列40 + 行24列41 + 行24列42 + 行24列43 + 行24列44 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2638,7 +2638,7 @@ public partial class formulaClac
         decRight = arrRptData[25, 38] + ((arrRptData[25, 39] + ((arrRptData[25, 40] + ((arrRptData[25, 41] + ((arrRptData[25, 42] + ((arrRptData[25, 43] + arrRptData[25, 44]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行25列37 =( 行25列38 + 行25列39 + 行25列40 + 行25列41 + 行25列42 + 行25列43 + 行25列44 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行25列37 =( 行25列38 + 行25列39 + 行25列40 + 行25列41 + 行25列42 + 行25列43 + 行25列44 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2647,7 +2647,7 @@ public partial class formulaClac
         decRight = arrRptData[26, 38] + ((arrRptData[26, 39] + ((arrRptData[26, 40] + ((arrRptData[26, 41] + ((arrRptData[26, 42] + ((arrRptData[26, 43] + arrRptData[26, 44]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行26列37 =( 行26列38 + 行26列39 + 行26列40 + 行26列41 + 行26列42 + 行26列43 + 行26列44 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行26列37 =( 行26列38 + 行26列39 + 行26列40 + 行26列41 + 行26列42 + 行26列43 + 行26列44 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2656,7 +2656,7 @@ public partial class formulaClac
         decRight = arrRptData[27, 38] + ((arrRptData[27, 39] + ((arrRptData[27, 40] + ((arrRptData[27, 41] + ((arrRptData[27, 42] + ((arrRptData[27, 43] + arrRptData[27, 44]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行27列37 =( 行27列38 + 行27列39 + 行27列40 + 行27列41 + 行27列42 + 行27列43 + 行27列44 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行27列37 =( 行27列38 + 行27列39 + 行27列40 + 行27列41 + 行27列42 + 行27列43 + 行27列44 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2665,7 +2665,7 @@ public partial class formulaClac
         decRight = arrRptData[28, 38] + ((arrRptData[28, 39] + ((arrRptData[28, 40] + ((arrRptData[28, 41] + ((arrRptData[28, 42] + ((arrRptData[28, 43] + arrRptData[28, 44]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行28列37 =( 行28列38 + 行28列39 + 行28列40 + 行28列41 + 行28列42 + 行28列43 + 行28列44 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行28列37 =( 行28列38 + 行28列39 + 行28列40 + 行28列41 + 行28列42 + 行28列43 + 行28列44 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2674,7 +2674,7 @@ public partial class formulaClac
         decRight = arrRptData[29, 38] + ((arrRptData[29, 39] + ((arrRptData[29, 40] + ((arrRptData[29, 41] + ((arrRptData[29, 42] + ((arrRptData[29, 43] + arrRptData[29, 44]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行29列37 =( 行29列38 + 行29列39 + 行29列40 + 行29列41 + 行29列42 + 行29列43 + 行29列44 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行29列37 =( 行29列38 + 行29列39 + 行29列40 + 行29列41 + 行29列42 + 行29列43 + 行29列44 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);
@@ -2685,7 +2685,7 @@ public partial class formulaClac
         decRight = arrRptData[30, 38] + ((arrRptData[30, 39] + ((arrRptData[30, 40] + ((arrRptData[30, 41] + ((arrRptData[30, 42] + ((arrRptData[30, 43] + arrRptData[30, 44]))))))))));
         if (decLeft != decRight)
         {
-            strMsg = (string)((System.Convert.ToString(strMsg) + (string)((((((" 行30列37 =( 行30列38 + 行30列39 + 行30列40 + 行30列41 + 行30列42 + 行30列43 + 行30列44 )(" + System.Convert.ToString(decLeft))
+            strMsg = ((System.Convert.ToString(strMsg) + ((((((" 行30列37 =( 行30列38 + 行30列39 + 行30列40 + 行30列41 + 行30列42 + 行30列43 + 行30列44 )(" + System.Convert.ToString(decLeft))
                             + "==")) + System.Convert.ToString(decRight))
                         + ")"))
                     + (char)13) + (char)10);

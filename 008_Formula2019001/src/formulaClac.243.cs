@@ -13,286 +13,286 @@ using System;
             // Every mismatch line is appended here in check order. Column totals come first, then
             // the row groups for columns 3, 7 and 17.
             string strRtn = string.Empty;
-            Decimal tmpDoubleL = (decimal)0.00;
-            Decimal tmpDoubleR = (decimal)0.00;
+            Decimal decLeft = 0;
+            Decimal decRight = 0;
             // This is the first block. Row 7 is the total row and must equal the sum of rows 8 to
             // 13 in every column from 3 to 32. The labels 行N列M repeat the array indices as they
             // are, with no offset, so a reported cell can be looked up directly.
-            tmpDoubleL = arrRptData[7, 3];
+            decLeft = arrRptData[7, 3];
             // The comparison is exact on decimal with no tolerance, so a rounding gap of 0.01
             // between a total and its parts is reported. Decimal equality ignores scale, so 1.0
             // and 1.00 count as equal. A sum past the decimal range throws OverflowException,
             // which ends the method before any later check runs.
-            tmpDoubleR = arrRptData[8, 3] + arrRptData[9, 3] + arrRptData[10, 3] + arrRptData[11, 3] + arrRptData[12, 3] + arrRptData[13, 3];
+            decRight = arrRptData[8, 3] + arrRptData[9, 3] + arrRptData[10, 3] + arrRptData[11, 3] + arrRptData[12, 3] + arrRptData[13, 3];
             // A mismatch only appends text, and every later check still runs. The line shows the
             // stored total first and the computed sum second, joined by "==" even though they
             // differ. ToString uses the current culture, so the decimal separator depends on the
             // thread's settings. For example, a total of 100 with parts 40, 35, 20, 0, 0, 0 adds
             // "(100==95)" after the formula.
-            if (tmpDoubleL != tmpDoubleR)
-                strRtn += " 行7列3 =( 行8列3 + 行9列3 + 行10列3 + 行11列3 + 行12列3 + 行13列3 )(" + tmpDoubleL.ToString() + "==" + tmpDoubleR.ToString() + ")\r\n";
+            if (decLeft != decRight)
+                strRtn += " 行7列3 =( 行8列3 + 行9列3 + 行10列3 + 行11列3 + 行12列3 + 行13列3 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")\r\n";
 
-            tmpDoubleL = arrRptData[7, 4];
-            tmpDoubleR = arrRptData[8, 4] + arrRptData[9, 4] + arrRptData[10, 4] + arrRptData[11, 4] + arrRptData[12, 4] + arrRptData[13, 4];
-            if (tmpDoubleL != tmpDoubleR)
-                strRtn += " 行7列4 =( 行8列4 + 行9列4 + 行10列4 + 行11列4 + 行12列4 + 行13列4 )(" + tmpDoubleL.ToString() + "==" + tmpDoubleR.ToString() + ")\r\n";
+            decLeft = arrRptData[7, 4];
+            decRight = arrRptData[8, 4] + arrRptData[9, 4] + arrRptData[10, 4] + arrRptData[11, 4] + arrRptData[12, 4] + arrRptData[13, 4];
+            if (decLeft != decRight)
+                strRtn += " 行7列4 =( 行8列4 + 行9列4 + 行10列4 + 行11列4 + 行12列4 + 行13列4 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")\r\n";
 
-            tmpDoubleL = arrRptData[7, 5];
-            tmpDoubleR = arrRptData[8, 5] + arrRptData[9, 5] + arrRptData[10, 5] + arrRptData[11, 5] + arrRptData[12, 5] + arrRptData[13, 5];
-            if (tmpDoubleL != tmpDoubleR)
-                strRtn += " 行7列5 =( 行8列5 + 行9列5 + 行10列5 + 行11列5 + 行12列5 + 行13列5 )(" + tmpDoubleL.ToString() + "==" + tmpDoubleR.ToString() + ")\r\n";
+            decLeft = arrRptData[7, 5];
+            decRight = arrRptData[8, 5] + arrRptData[9, 5] + arrRptData[10, 5] + arrRptData[11, 5] + arrRptData[12, 5] + arrRptData[13, 5];
+            if (decLeft != decRight)
+                strRtn += " 行7列5 =( 行8列5 + 行9列5 + 行10列5 + 行11列5 + 行12列5 + 行13列5 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")\r\n";
 
-            tmpDoubleL = arrRptData[7, 6];
-            tmpDoubleR = arrRptData[8, 6] + arrRptData[9, 6] + arrRptData[10, 6] + arrRptData[11, 6] + arrRptData[12, 6] + arrRptData[13, 6];
-            if (tmpDoubleL != tmpDoubleR)
-                strRtn += " 行7列6 =( 行8列6 + 行9列6 + 行10列6 + 行11列6 + 行12列6 + 行13列6 )(" + tmpDoubleL.ToString() + "==" + tmpDoubleR.ToString() + ")\r\n";
+            decLeft = arrRptData[7, 6];
+            decRight = arrRptData[8, 6] + arrRptData[9, 6] + arrRptData[10, 6] + arrRptData[11, 6] + arrRptData[12, 6] + arrRptData[13, 6];
+            if (decLeft != decRight)
+                strRtn += " 行7列6 =( 行8列6 + 行9列6 + 行10列6 + 行11列6 + 行12列6 + 行13列6 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")\r\n";
 
-            tmpDoubleL = arrRptData[7, 7];
-            tmpDoubleR = arrRptData[8, 7] + arrRptData[9, 7] + arrRptData[10, 7] + arrRptData[11, 7] + arrRptData[12, 7] + arrRptData[13, 7];
-            if (tmpDoubleL != tmpDoubleR)
-                strRtn += " 行7列7 =( 行8列7 + 行9列7 + 行10列7 + 行11列7 + 行12列7 + 行13列7 )(" + tmpDoubleL.ToString() + "==" + tmpDoubleR.ToString() + ")\r\n";
+            decLeft = arrRptData[7, 7];
+            decRight = arrRptData[8, 7] + arrRptData[9, 7] + arrRptData[10, 7] + arrRptData[11, 7] + arrRptData[12, 7] + arrRptData[13, 7];
+            if (decLeft != decRight)
+                strRtn += " 行7列7 =( 行8列7 + 行9列7 + 行10列7 + 行11列7 + 行12列7 + 行13列7 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")\r\n";
 
-            tmpDoubleL = arrRptData[7, 8];
-            tmpDoubleR = arrRptData[8, 8] + arrRptData[9, 8] + arrRptData[10, 8] + arrRptData[11, 8] + arrRptData[12, 8] + arrRptData[13, 8];
-            if (tmpDoubleL != tmpDoubleR)
-                strRtn += " 行7列8 =( 行8列8 + 行9列8 + 行10列8 + 行11列8 + 行12列8 + 行13列8 )(" + tmpDoubleL.ToString() + "==" + tmpDoubleR.ToString() + ")\r\n";
+            decLeft = arrRptData[7, 8];
+            decRight = arrRptData[8, 8] + arrRptData[9, 8] + arrRptData[10, 8] + arrRptData[11, 8] + arrRptData[12, 8] + arrRptData[13, 8];
+            if (decLeft != decRight)
+                strRtn += " 行7列8 =( 行8列8 + 行9列8 + 行10列8 + 行11列8 + 行12列8 + 行13列8 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")\r\n";
 
-            tmpDoubleL = arrRptData[7, 9];
-            tmpDoubleR = arrRptData[8, 9] + arrRptData[9, 9] + arrRptData[10, 9] + arrRptData[11, 9] + arrRptData[12, 9] + arrRptData[13, 9];
-            if (tmpDoubleL != tmpDoubleR)
-                strRtn += " 行7列9 =( 行8列9 + 行9列9 + 行10列9 + 行11列9 + 行12列9 + 行13列9 )(" + tmpDoubleL.ToString() + "==" + tmpDoubleR.ToString() + ")\r\n";
+            decLeft = arrRptData[7, 9];
+            decRight = arrRptData[8, 9] + arrRptData[9, 9] + arrRptData[10, 9] + arrRptData[11, 9] + arrRptData[12, 9] + arrRptData[13, 9];
+            if (decLeft != decRight)
+                strRtn += " 行7列9 =( 行8列9 + 行9列9 + 行10列9 + 行11列9 + 行12列9 + 行13列9 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")\r\n";
 
-            tmpDoubleL = arrRptData[7, 10];
-            tmpDoubleR = arrRptData[8, 10] + arrRptData[9, 10] + arrRptData[10, 10] + arrRptData[11, 10] + arrRptData[12, 10] + arrRptData[13, 10];
-            if (tmpDoubleL != tmpDoubleR)
-                strRtn += " 行7列10 =( 行8列10 + 行9列10 + 行10列10 + 行11列10 + 行12列10 + 行13列10 )(" + tmpDoubleL.ToString() + "==" + tmpDoubleR.ToString() + ")\r\n";
+            decLeft = arrRptData[7, 10];
+            decRight = arrRptData[8, 10] + arrRptData[9, 10] + arrRptData[10, 10] + arrRptData[11, 10] + arrRptData[12, 10] + arrRptData[13, 10];
+            if (decLeft != decRight)
+                strRtn += " 行7列10 =( 行8列10 + 行9列10 + 行10列10 + 行11列10 + 行12列10 + 行13列10 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")\r\n";
 
-            tmpDoubleL = arrRptData[7, 11];
-            tmpDoubleR = arrRptData[8, 11] + arrRptData[9, 11] + arrRptData[10, 11] + arrRptData[11, 11] + arrRptData[12, 11] + arrRptData[13, 11];
-            if (tmpDoubleL != tmpDoubleR)
-                strRtn += " 行7列11 =( 行8列11 + 行9列11 + 行10列11 + 行11列11 + 行12列11 + 行13列11 )(" + tmpDoubleL.ToString() + "==" + tmpDoubleR.ToString() + ")\r\n";
+            decLeft = arrRptData[7, 11];
+            decRight = arrRptData[8, 11] + arrRptData[9, 11] + arrRptData[10, 11] + arrRptData[11, 11] + arrRptData[12, 11] + arrRptData[13, 11];
+            if (decLeft != decRight)
+                strRtn += " 行7列11 =( 行8列11 + 行9列11 + 行10列11 + 行11列11 + 行12列11 + 行13列11 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")\r\n";
 
-            tmpDoubleL = arrRptData[7, 12];
-            tmpDoubleR = arrRptData[8, 12] + arrRptData[9, 12] + arrRptData[10, 12] + arrRptData[11, 12] + arrRptData[12, 12] + arrRptData[13, 12];
-            if (tmpDoubleL != tmpDoubleR)
-                strRtn += " 行7列12 =( 行8列12 + 行9列12 + 行10列12 + 行11列12 + 行12列12 + 行13列12 )(" + tmpDoubleL.ToString() + "==" + tmpDoubleR.ToString() + ")\r\n";
+            decLeft = arrRptData[7, 12];
+            decRight = arrRptData[8, 12] + arrRptData[9, 12] + arrRptData[10, 12] + arrRptData[11, 12] + arrRptData[12, 12] + arrRptData[13, 12];
+            if (decLeft != decRight)
+                strRtn += " 行7列12 =( 行8列12 + 行9列12 + 行10列12 + 行11列12 + 行12列12 + 行13列12 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")\r\n";
 
-            tmpDoubleL = arrRptData[7, 13];
-            tmpDoubleR = arrRptData[8, 13] + arrRptData[9, 13] + arrRptData[10, 13] + arrRptData[11, 13] + arrRptData[12, 13] + arrRptData[13, 13];
-            if (tmpDoubleL != tmpDoubleR)
-                strRtn += " 行7列13 =( 行8列13 + 行9列13 + 行10列13 + 行11列13 + 行12列13 + 行13列13 )(" + tmpDoubleL.ToString() + "==" + tmpDoubleR.ToString() + ")\r\n";
+            decLeft = arrRptData[7, 13];
+            decRight = arrRptData[8, 13] + arrRptData[9, 13] + arrRptData[10, 13] + arrRptData[11, 13] + arrRptData[12, 13] + arrRptData[13, 13];
+            if (decLeft != decRight)
+                strRtn += " 行7列13 =( 行8列13 + 行9列13 + 行10列13 + 行11列13 + 行12列13 + 行13列13 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")\r\n";
 
-            tmpDoubleL = arrRptData[7, 14];
-            tmpDoubleR = arrRptData[8, 14] + arrRptData[9, 14] + arrRptData[10, 14] + arrRptData[11, 14] + arrRptData[12, 14] + arrRptData[13, 14];
-            if (tmpDoubleL != tmpDoubleR)
-                strRtn += " 行7列14 =( 行8列14 + 行9列14 + 行10列14 + 行11列14 + 行12列14 + 行13列14 )(" + tmpDoubleL.ToString() + "==" + tmpDoubleR.ToString() + ")\r\n";
+            decLeft = arrRptData[7, 14];
+            decRight = arrRptData[8, 14] + arrRptData[9, 14] + arrRptData[10, 14] + arrRptData[11, 14] + arrRptData[12, 14] + arrRptData[13, 14];
+            if (decLeft != decRight)
+                strRtn += " 行7列14 =( 行8列14 + 行9列14 + 行10列14 + 行11列14 + 行12列14 + 行13列14 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")\r\n";
 
-            tmpDoubleL = arrRptData[7, 15];
-            tmpDoubleR = arrRptData[8, 15] + arrRptData[9, 15] + arrRptData[10, 15] + arrRptData[11, 15] + arrRptData[12, 15] + arrRptData[13, 15];
-            if (tmpDoubleL != tmpDoubleR)
-                strRtn += " 行7列15 =( 行8列15 + 行9列15 + 行10列15 + 行11列15 + 行12列15 + 行13列15 )(" + tmpDoubleL.ToString() + "==" + tmpDoubleR.ToString() + ")\r\n";
+            decLeft = arrRptData[7, 15];
+            decRight = arrRptData[8, 15] + arrRptData[9, 15] + arrRptData[10, 15] + arrRptData[11, 15] + arrRptData[12, 15] + arrRptData[13, 15];
+            if (decLeft != decRight)
+                strRtn += " 行7列15 =( 行8列15 + 行9列15 + 行10列15 + 行11列15 + 行12列15 + 行13列15 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")\r\n";
 
-            tmpDoubleL = arrRptData[7, 16];
-            tmpDoubleR = arrRptData[8, 16] + arrRptData[9, 16] + arrRptData[10, 16] + arrRptData[11, 16] + arrRptData[12, 16] + arrRptData[13, 16];
-            if (tmpDoubleL != tmpDoubleR)
-                strRtn += " 行7列16 =( 行8列16 + 行9列16 + 行10列16 + 行11列16 + 行12列16 + 行13列16 )(" + tmpDoubleL.ToString() + "==" + tmpDoubleR.ToString() + ")\r\n";
+            decLeft = arrRptData[7, 16];
+            decRight = arrRptData[8, 16] + arrRptData[9, 16] + arrRptData[10, 16] + arrRptData[11, 16] + arrRptData[12, 16] + arrRptData[13, 16];
+            if (decLeft != decRight)
+                strRtn += " 行7列16 =( 行8列16 + 行9列16 + 行10列16 + 行11列16 + 行12列16 + 行13列16 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")\r\n";
 
-            tmpDoubleL = arrRptData[7, 17];
-            tmpDoubleR = arrRptData[8, 17] + arrRptData[9, 17] + arrRptData[10, 17] + arrRptData[11, 17] + arrRptData[12, 17] + arrRptData[13, 17];
-            if (tmpDoubleL != tmpDoubleR)
-                strRtn += " 行7列17 =( 行8列17 + 行9列17 + 行10列17 + 行11列17 + 行12列17 + 行13列17 )(" + tmpDoubleL.ToString() + "==" + tmpDoubleR.ToString() + ")\r\n";
+            decLeft = arrRptData[7, 17];
+            decRight = arrRptData[8, 17] + arrRptData[9, 17] + arrRptData[10, 17] + arrRptData[11, 17] + arrRptData[12, 17] + arrRptData[13, 17];
+            if (decLeft != decRight)
+                strRtn += " 行7列17 =( 行8列17 + 行9列17 + 行10列17 + 行11列17 + 行12列17 + 行13列17 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")\r\n";
 
-            tmpDoubleL = arrRptData[7, 18];
-            tmpDoubleR = arrRptData[8, 18] + arrRptData[9, 18] + arrRptData[10, 18] + arrRptData[11, 18] + arrRptData[12, 18] + arrRptData[13, 18];
-            if (tmpDoubleL != tmpDoubleR)
-                strRtn += " 行7列18 =( 行8列18 + 行9列18 + 行10列18 + 行11列18 + 行12列18 + 行13列18 )(" + tmpDoubleL.ToString() + "==" + tmpDoubleR.ToString() + ")\r\n";
+            decLeft = arrRptData[7, 18];
+            decRight = arrRptData[8, 18] + arrRptData[9, 18] + arrRptData[10, 18] + arrRptData[11, 18] + arrRptData[12, 18] + arrRptData[13, 18];
+            if (decLeft != decRight)
+                strRtn += " 行7列18 =( 行8列18 + 行9列18 + 行10列18 + 行11列18 + 行12列18 + 行13列18 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")\r\n";
 
-            tmpDoubleL = arrRptData[7, 19];
-            tmpDoubleR = arrRptData[8, 19] + arrRptData[9, 19] + arrRptData[10, 19] + arrRptData[11, 19] + arrRptData[12, 19] + arrRptData[13, 19];
-            if (tmpDoubleL != tmpDoubleR)
-                strRtn += " 行7列19 =( 行8列19 + 行9列19 + 行10列19 + 行11列19 + 行12列19 + 行13列19 )(" + tmpDoubleL.ToString() + "==" + tmpDoubleR.ToString() + ")\r\n";
+            decLeft = arrRptData[7, 19];
+            decRight = arrRptData[8, 19] + arrRptData[9, 19] + arrRptData[10, 19] + arrRptData[11, 19] + arrRptData[12, 19] + arrRptData[13, 19];
+            if (decLeft != decRight)
+                strRtn += " 行7列19 =( 行8列19 + 行9列19 + 行10列19 + 行11列19 + 行12列19 + 行13列19 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")\r\n";
 
-            tmpDoubleL = arrRptData[7, 20];
-            tmpDoubleR = arrRptData[8, 20] + arrRptData[9, 20] + arrRptData[10, 20] + arrRptData[11, 20] + arrRptData[12, 20] + arrRptData[13, 20];
-            if (tmpDoubleL != tmpDoubleR)
-                strRtn += " 行7列20 =( 行8列20 + 行9列20 + 行10列20 + 行11列20 + 行12列20 + 行13列20 )(" + tmpDoubleL.ToString() + "==" + tmpDoubleR.ToString() + ")\r\n";
+            decLeft = arrRptData[7, 20];
+            decRight = arrRptData[8, 20] + arrRptData[9, 20] + arrRptData[10, 20] + arrRptData[11, 20] + arrRptData[12, 20] + arrRptData[13, 20];
+            if (decLeft != decRight)
+                strRtn += " 行7列20 =( 行8列20 + 行9列20 + 行10列20 + 行11列20 + 行12列20 + 行13列20 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")\r\n";
 
-            tmpDoubleL = arrRptData[7, 21];
-            tmpDoubleR = arrRptData[8, 21] + arrRptData[9, 21] + arrRptData[10, 21] + arrRptData[11, 21] + arrRptData[12, 21] + arrRptData[13, 21];
-            if (tmpDoubleL != tmpDoubleR)
-                strRtn += " 行7列21 =( 行8列21 + 行9列21 + 行10列21 + 行11列21 + 行12列21 + 行13列21 )(" + tmpDoubleL.ToString() + "==" + tmpDoubleR.ToString() + ")\r\n";
+            decLeft = arrRptData[7, 21];
+            decRight = arrRptData[8, 21] + arrRptData[9, 21] + arrRptData[10, 21] + arrRptData[11, 21] + arrRptData[12, 21] + arrRptData[13, 21];
+            if (decLeft != decRight)
+                strRtn += " 行7列21 =( 行8列21 + 行9列21 + 行10列21 + 行11列21 + 行12列21 + 行13列21 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")\r\n";
 
-            tmpDoubleL = arrRptData[7, 22];
-            tmpDoubleR = arrRptData[8, 22] + arrRptData[9, 22] + arrRptData[10, 22] + arrRptData[11, 22] + arrRptData[12, 22] + arrRptData[13, 22];
-            if (tmpDoubleL != tmpDoubleR)
-                strRtn += " 行7列22 =( 行8列22 + 行9列22 + 行10列22 + 行11列22 + 行12列22 + 行13列22 )(" + tmpDoubleL.ToString() + "==" + tmpDoubleR.ToString() + ")\r\n";
+            decLeft = arrRptData[7, 22];
+            decRight = arrRptData[8, 22] + arrRptData[9, 22] + arrRptData[10, 22] + arrRptData[11, 22] + arrRptData[12, 22] + arrRptData[13, 22];
+            if (decLeft != decRight)
+                strRtn += " 行7列22 =( 行8列22 + 行9列22 + 行10列22 + 行11列22 + 行12列22 + 行13列22 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")\r\n";
 
-            tmpDoubleL = arrRptData[7, 23];
-            tmpDoubleR = arrRptData[8, 23] + arrRptData[9, 23] + arrRptData[10, 23] + arrRptData[11, 23] + arrRptData[12, 23] + arrRptData[13, 23];
-            if (tmpDoubleL != tmpDoubleR)
-                strRtn += " 行7列23 =( 行8列23 + 行9列23 + 行10列23 + 行11列23 + 行12列23 + 行13列23 )(" + tmpDoubleL.ToString() + "==" + tmpDoubleR.ToString() + ")\r\n";
+            decLeft = arrRptData[7, 23];
+            decRight = arrRptData[8, 23] + arrRptData[9, 23] + arrRptData[10, 23] + arrRptData[11, 23] + arrRptData[12, 23] + arrRptData[13, 23];
+            if (decLeft != decRight)
+                strRtn += " 行7列23 =( 行8列23 + 行9列23 + 行10列23 + 行11列23 + 行12列23 + 行13列23 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")\r\n";
 
-            tmpDoubleL = arrRptData[7, 24];
-            tmpDoubleR = arrRptData[8, 24] + arrRptData[9, 24] + arrRptData[10, 24] + arrRptData[11, 24] + arrRptData[12, 24] + arrRptData[13, 24];
-            if (tmpDoubleL != tmpDoubleR)
-                strRtn += " 行7列24 =( 行8列24 + 行9列24 + 行10列24 + 行11列24 + 行12列24 + 行13列24 )(" + tmpDoubleL.ToString() + "==" + tmpDoubleR.ToString() + ")\r\n";
+            decLeft = arrRptData[7, 24];
+            decRight = arrRptData[8, 24] + arrRptData[9, 24] + arrRptData[10, 24] + arrRptData[11, 24] + arrRptData[12, 24] + arrRptData[13, 24];
+            if (decLeft != decRight)
+                strRtn += " 行7列24 =( 行8列24 + 行9列24 + 行10列24 + 行11列24 + 行12列24 + 行13列24 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")\r\n";
 
-            tmpDoubleL = arrRptData[7, 25];
-            tmpDoubleR = arrRptData[8, 25] + arrRptData[9, 25] + arrRptData[10, 25] + arrRptData[11, 25] + arrRptData[12, 25] + arrRptData[13, 25];
-            if (tmpDoubleL != tmpDoubleR)
-                strRtn += " 行7列25 =( 行8列25 + 行9列25 + 行10列25 + 行11列25 + 行12列25 + 行13列25 )(" + tmpDoubleL.ToString() + "==" + tmpDoubleR.ToString() + ")\r\n";
+            decLeft = arrRptData[7, 25];
+            decRight = arrRptData[8, 25] + arrRptData[9, 25] + arrRptData[10, 25] + arrRptData[11, 25] + arrRptData[12, 25] + arrRptData[13, 25];
+            if (decLeft != decRight)
+                strRtn += " 行7列25 =( 行8列25 + 行9列25 + 行10列25 + 行11列25 + 行12列25 + 行13列25 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")\r\n";
 
-            tmpDoubleL = arrRptData[7, 26];
-            tmpDoubleR = arrRptData[8, 26] + arrRptData[9, 26] + arrRptData[10, 26] + arrRptData[11, 26] + arrRptData[12, 26] + arrRptData[13, 26];
-            if (tmpDoubleL != tmpDoubleR)
-                strRtn += " 行7列26 =( 行8列26 + 行9列26 + 行10列26 + 行11列26 + 行12列26 + 行13列26 )(" + tmpDoubleL.ToString() + "==" + tmpDoubleR.ToString() + ")\r\n";
+            decLeft = arrRptData[7, 26];
+            decRight = arrRptData[8, 26] + arrRptData[9, 26] + arrRptData[10, 26] + arrRptData[11, 26] + arrRptData[12, 26] + arrRptData[13, 26];
+            if (decLeft != decRight)
+                strRtn += " 行7列26 =( 行8列26 + 行9列26 + 行10列26 + 行11列26 + 行12列26 + 行13列26 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")\r\n";
 
-            tmpDoubleL = arrRptData[7, 27];
-            tmpDoubleR = arrRptData[8, 27] + arrRptData[9, 27] + arrRptData[10, 27] + arrRptData[11, 27] + arrRptData[12, 27] + arrRptData[13, 27];
-            if (tmpDoubleL != tmpDoubleR)
-                strRtn += " 行7列27 =( 行8列27 + 行9列27 + 行10列27 + 行11列27 + 行12列27 + 行13列27 )(" + tmpDoubleL.ToString() + "==" + tmpDoubleR.ToString() + ")\r\n";
+            decLeft = arrRptData[7, 27];
+            decRight = arrRptData[8, 27] + arrRptData[9, 27] + arrRptData[10, 27] + arrRptData[11, 27] + arrRptData[12, 27] + arrRptData[13, 27];
+            if (decLeft != decRight)
+                strRtn += " 行7列27 =( 行8列27 + 行9列27 + 行10列27 + 行11列27 + 行12列27 + 行13列27 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")\r\n";
 
-            tmpDoubleL = arrRptData[7, 28];
-            tmpDoubleR = arrRptData[8, 28] + arrRptData[9, 28] + arrRptData[10, 28] + arrRptData[11, 28] + arrRptData[12, 28] + arrRptData[13, 28];
-            if (tmpDoubleL != tmpDoubleR)
-                strRtn += " 行7列28 =( 行8列28 + 行9列28 + 行10列28 + 行11列28 + 行12列28 + 行13列28 )(" + tmpDoubleL.ToString() + "==" + tmpDoubleR.ToString() + ")\r\n";
+            decLeft = arrRptData[7, 28];
+            decRight = arrRptData[8, 28] + arrRptData[9, 28] + arrRptData[10, 28] + arrRptData[11, 28] + arrRptData[12, 28] + arrRptData[13, 28];
+            if (decLeft != decRight)
+                strRtn += " 行7列28 =( 行8列28 + 行9列28 + 行10列28 + 行11列28 + 行12列28 + 行13列28 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")\r\n";
 
-            tmpDoubleL = arrRptData[7, 29];
-            tmpDoubleR = arrRptData[8, 29] + arrRptData[9, 29] + arrRptData[10, 29] + arrRptData[11, 29] + arrRptData[12, 29] + arrRptData[13, 29];
-            if (tmpDoubleL != tmpDoubleR)
-                strRtn += " 行7列29 =( 行8列29 + 行9列29 + 行10列29 + 行11列29 + 行12列29 + 行13列29 )(" + tmpDoubleL.ToString() + "==" + tmpDoubleR.ToString() + ")\r\n";
+            decLeft = arrRptData[7, 29];
+            decRight = arrRptData[8, 29] + arrRptData[9, 29] + arrRptData[10, 29] + arrRptData[11, 29] + arrRptData[12, 29] + arrRptData[13, 29];
+            if (decLeft != decRight)
+                strRtn += " 行7列29 =( 行8列29 + 行9列29 + 行10列29 + 行11列29 + 行12列29 + 行13列29 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")\r\n";
 
-            tmpDoubleL = arrRptData[7, 30];
-            tmpDoubleR = arrRptData[8, 30] + arrRptData[9, 30] + arrRptData[10, 30] + arrRptData[11, 30] + arrRptData[12, 30] + arrRptData[13, 30];
-            if (tmpDoubleL != tmpDoubleR)
-                strRtn += " 行7列30 =( 行8列30 + 行9列30 + 行10列30 + 行11列30 + 行12列30 + 行13列30 )(" + tmpDoubleL.ToString() + "==" + tmpDoubleR.ToString() + ")\r\n";
+            decLeft = arrRptData[7, 30];
+            decRight = arrRptData[8, 30] + arrRptData[9, 30] + arrRptData[10, 30] + arrRptData[11, 30] + arrRptData[12, 30] + arrRptData[13, 30];
+            if (decLeft != decRight)
+                strRtn += " 行7列30 =( 行8列30 + 行9列30 + 行10列30 + 行11列30 + 行12列30 + 行13列30 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")\r\n";
 
-            tmpDoubleL = arrRptData[7, 31];
-            tmpDoubleR = arrRptData[8, 31] + arrRptData[9, 31] + arrRptData[10, 31] + arrRptData[11, 31] + arrRptData[12, 31] + arrRptData[13, 31];
-            if (tmpDoubleL != tmpDoubleR)
-                strRtn += " 行7列31 =( 行8列31 + 行9列31 + 行10列31 + 行11列31 + 行12列31 + 行13列31 )(" + tmpDoubleL.ToString() + "==" + tmpDoubleR.ToString() + ")\r\n";
+            decLeft = arrRptData[7, 31];
+            decRight = arrRptData[8, 31] + arrRptData[9, 31] + arrRptData[10, 31] + arrRptData[11, 31] + arrRptData[12, 31] + arrRptData[13, 31];
+            if (decLeft != decRight)
+                strRtn += " 行7列31 =( 行8列31 + 行9列31 + 行10列31 + 行11列31 + 行12列31 + 行13列31 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")\r\n";
 
             // Column 32 is compared only down the rows. None of the row sums further on include
             // it.
-            tmpDoubleL = arrRptData[7, 32];
-            tmpDoubleR = arrRptData[8, 32] + arrRptData[9, 32] + arrRptData[10, 32] + arrRptData[11, 32] + arrRptData[12, 32] + arrRptData[13, 32];
-            if (tmpDoubleL != tmpDoubleR)
-                strRtn += " 行7列32 =( 行8列32 + 行9列32 + 行10列32 + 行11列32 + 行12列32 + 行13列32 )(" + tmpDoubleL.ToString() + "==" + tmpDoubleR.ToString() + ")\r\n";
+            decLeft = arrRptData[7, 32];
+            decRight = arrRptData[8, 32] + arrRptData[9, 32] + arrRptData[10, 32] + arrRptData[11, 32] + arrRptData[12, 32] + arrRptData[13, 32];
+            if (decLeft != decRight)
+                strRtn += " 行7列32 =( 行8列32 + 行9列32 + 行10列32 + 行11列32 + 行12列32 + 行13列32 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")\r\n";
 
             // This is the second block. Within each of rows 7 to 13, column 3 must equal columns 4
             // to 6. One wrong detail cell, such as [8,4], fails both its column check above and
             // its row check here, so it produces two lines for one error.
-            tmpDoubleL = arrRptData[7, 3];
-            tmpDoubleR = (arrRptData[7, 4] + arrRptData[7, 5] + arrRptData[7, 6]);
-            if (tmpDoubleL != tmpDoubleR)
-                strRtn += " 行7列3 =( 行7列4 + 行7列5 + 行7列6 )(" + tmpDoubleL.ToString() + "==" + tmpDoubleR.ToString() + ")\r\n";
+            decLeft = arrRptData[7, 3];
+            decRight = (arrRptData[7, 4] + arrRptData[7, 5] + arrRptData[7, 6]);
+            if (decLeft != decRight)
+                strRtn += " 行7列3 =( 行7列4 + 行7列5 + 行7列6 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")\r\n";
 
-            tmpDoubleL = arrRptData[8, 3];
-            tmpDoubleR = (arrRptData[8, 4] + arrRptData[8, 5] + arrRptData[8, 6]);
-            if (tmpDoubleL != tmpDoubleR)
-                strRtn += " 行8列3 =( 行8列4 + 行8列5 + 行8列6 )(" + tmpDoubleL.ToString() + "==" + tmpDoubleR.ToString() + ")\r\n";
+            decLeft = arrRptData[8, 3];
+            decRight = (arrRptData[8, 4] + arrRptData[8, 5] + arrRptData[8, 6]);
+            if (decLeft != decRight)
+                strRtn += " 行8列3 =( 行8列4 + 行8列5 + 行8列6 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")\r\n";
 
-            tmpDoubleL = arrRptData[9, 3];
-            tmpDoubleR = (arrRptData[9, 4] + arrRptData[9, 5] + arrRptData[9, 6]);
-            if (tmpDoubleL != tmpDoubleR)
-                strRtn += " 行9列3 =( 行9列4 + 行9列5 + 行9列6 )(" + tmpDoubleL.ToString() + "==" + tmpDoubleR.ToString() + ")\r\n";
+            decLeft = arrRptData[9, 3];
+            decRight = (arrRptData[9, 4] + arrRptData[9, 5] + arrRptData[9, 6]);
+            if (decLeft != decRight)
+                strRtn += " 行9列3 =( 行9列4 + 行9列5 + 行9列6 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")\r\n";
 
-            tmpDoubleL = arrRptData[10, 3];
-            tmpDoubleR = (arrRptData[10, 4] + arrRptData[10, 5] + arrRptData[10, 6]);
-            if (tmpDoubleL != tmpDoubleR)
-                strRtn += " 行10列3 =( 行10列4 + 行10列5 + 行10列6 )(" + tmpDoubleL.ToString() + "==" + tmpDoubleR.ToString() + ")\r\n";
+            decLeft = arrRptData[10, 3];
+            decRight = (arrRptData[10, 4] + arrRptData[10, 5] + arrRptData[10, 6]);
+            if (decLeft != decRight)
+                strRtn += " 行10列3 =( 行10列4 + 行10列5 + 行10列6 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")\r\n";
 
-            tmpDoubleL = arrRptData[11, 3];
-            tmpDoubleR = (arrRptData[11, 4] + arrRptData[11, 5] + arrRptData[11, 6]);
-            if (tmpDoubleL != tmpDoubleR)
-                strRtn += " 行11列3 =( 行11列4 + 行11列5 + 行11列6 )(" + tmpDoubleL.ToString() + "==" + tmpDoubleR.ToString() + ")\r\n";
+            decLeft = arrRptData[11, 3];
+            decRight = (arrRptData[11, 4] + arrRptData[11, 5] + arrRptData[11, 6]);
+            if (decLeft != decRight)
+                strRtn += " 行11列3 =( 行11列4 + 行11列5 + 行11列6 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")\r\n";
 
-            tmpDoubleL = arrRptData[12, 3];
-            tmpDoubleR = (arrRptData[12, 4] + arrRptData[12, 5] + arrRptData[12, 6]);
-            if (tmpDoubleL != tmpDoubleR)
-                strRtn += " 行12列3 =( 行12列4 + 行12列5 + 行12列6 )(" + tmpDoubleL.ToString() + "==" + tmpDoubleR.ToString() + ")\r\n";
+            decLeft = arrRptData[12, 3];
+            decRight = (arrRptData[12, 4] + arrRptData[12, 5] + arrRptData[12, 6]);
+            if (decLeft != decRight)
+                strRtn += " 行12列3 =( 行12列4 + 行12列5 + 行12列6 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")\r\n";
 
-            tmpDoubleL = arrRptData[13, 3];
-            tmpDoubleR = (arrRptData[13, 4] + arrRptData[13, 5] + arrRptData[13, 6]);
-            if (tmpDoubleL != tmpDoubleR)
-                strRtn += " 行13列3 =( 行13列4 + 行13列5 + 行13列6 )(" + tmpDoubleL.ToString() + "==" + tmpDoubleR.ToString() + ")\r\n";
+            decLeft = arrRptData[13, 3];
+            decRight = (arrRptData[13, 4] + arrRptData[13, 5] + arrRptData[13, 6]);
+            if (decLeft != decRight)
+                strRtn += " 行13列3 =( 行13列4 + 行13列5 + 行13列6 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")\r\n";
 
             // Within each of rows 7 to 13, column 7 must equal the nine columns 8 to 16. For
             // example, nine cells of 10 require 90 in column 7. When rows 8 to 13 all balance here
             // and row 7 matched its parts in columns 7 to 16 above, row 7 balances here as well. A
             // line for row 7 alone therefore points to a mismatch already reported in the first
             // block.
-            tmpDoubleL = arrRptData[7, 7];
-            tmpDoubleR = (arrRptData[7, 8] + arrRptData[7, 9] + arrRptData[7, 10] + arrRptData[7, 11] + arrRptData[7, 12] + arrRptData[7, 13] + arrRptData[7, 14] + arrRptData[7, 15] + arrRptData[7, 16]);
-            if (tmpDoubleL != tmpDoubleR)
-                strRtn += " 行7列7 =( 行7列8 + 行7列9 + 行7列10 + 行7列11 + 行7列12 + 行7列13 + 行7列14 + 行7列15 + 行7列16 )(" + tmpDoubleL.ToString() + "==" + tmpDoubleR.ToString() + ")\r\n";
+            decLeft = arrRptData[7, 7];
+            decRight = (arrRptData[7, 8] + arrRptData[7, 9] + arrRptData[7, 10] + arrRptData[7, 11] + arrRptData[7, 12] + arrRptData[7, 13] + arrRptData[7, 14] + arrRptData[7, 15] + arrRptData[7, 16]);
+            if (decLeft != decRight)
+                strRtn += " 行7列7 =( 行7列8 + 行7列9 + 行7列10 + 行7列11 + 行7列12 + 行7列13 + 行7列14 + 行7列15 + 行7列16 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")\r\n";
 
-            tmpDoubleL = arrRptData[8, 7];
-            tmpDoubleR = (arrRptData[8, 8] + arrRptData[8, 9] + arrRptData[8, 10] + arrRptData[8, 11] + arrRptData[8, 12] + arrRptData[8, 13] + arrRptData[8, 14] + arrRptData[8, 15] + arrRptData[8, 16]);
-            if (tmpDoubleL != tmpDoubleR)
-                strRtn += " 行8列7 =( 行8列8 + 行8列9 + 行8列10 + 行8列11 + 行8列12 + 行8列13 + 行8列14 + 行8列15 + 行8列16 )(" + tmpDoubleL.ToString() + "==" + tmpDoubleR.ToString() + ")\r\n";
+            decLeft = arrRptData[8, 7];
+            decRight = (arrRptData[8, 8] + arrRptData[8, 9] + arrRptData[8, 10] + arrRptData[8, 11] + arrRptData[8, 12] + arrRptData[8, 13] + arrRptData[8, 14] + arrRptData[8, 15] + arrRptData[8, 16]);
+            if (decLeft != decRight)
+                strRtn += " 行8列7 =( 行8列8 + 行8列9 + 行8列10 + 行8列11 + 行8列12 + 行8列13 + 行8列14 + 行8列15 + 行8列16 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")\r\n";
 
-            tmpDoubleL = arrRptData[9, 7];
-            tmpDoubleR = (arrRptData[9, 8] + arrRptData[9, 9] + arrRptData[9, 10] + arrRptData[9, 11] + arrRptData[9, 12] + arrRptData[9, 13] + arrRptData[9, 14] + arrRptData[9, 15] + arrRptData[9, 16]);
-            if (tmpDoubleL != tmpDoubleR)
-                strRtn += " 行9列7 =( 行9列8 + 行9列9 + 行9列10 + 行9列11 + 行9列12 + 行9列13 + 行9列14 + 行9列15 + 行9列16 )(" + tmpDoubleL.ToString() + "==" + tmpDoubleR.ToString() + ")\r\n";
+            decLeft = arrRptData[9, 7];
+            decRight = (arrRptData[9, 8] + arrRptData[9, 9] + arrRptData[9, 10] + arrRptData[9, 11] + arrRptData[9, 12] + arrRptData[9, 13] + arrRptData[9, 14] + arrRptData[9, 15] + arrRptData[9, 16]);
+            if (decLeft != decRight)
+                strRtn += " 行9列7 =( 行9列8 + 行9列9 + 行9列10 + 行9列11 + 行9列12 + 行9列13 + 行9列14 + 行9列15 + 行9列16 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")\r\n";
 
-            tmpDoubleL = arrRptData[10, 7];
-            tmpDoubleR = (arrRptData[10, 8] + arrRptData[10, 9] + arrRptData[10, 10] + arrRptData[10, 11] + arrRptData[10, 12] + arrRptData[10, 13] + arrRptData[10, 14] + arrRptData[10, 15] + arrRptData[10, 16]);
-            if (tmpDoubleL != tmpDoubleR)
-                strRtn += " 行10列7 =( 行10列8 + 行10列9 + 行10列10 + 行10列11 + 行10列12 + 行10列13 + 行10列14 + 行10列15 + 行10列16 )(" + tmpDoubleL.ToString() + "==" + tmpDoubleR.ToString() + ")\r\n";
+            decLeft = arrRptData[10, 7];
+            decRight = (arrRptData[10, 8] + arrRptData[10, 9] + arrRptData[10, 10] + arrRptData[10, 11] + arrRptData[10, 12] + arrRptData[10, 13] + arrRptData[10, 14] + arrRptData[10, 15] + arrRptData[10, 16]);
+            if (decLeft != decRight)
+                strRtn += " 行10列7 =( 行10列8 + 行10列9 + 行10列10 + 行10列11 + 行10列12 + 行10列13 + 行10列14 + 行10列15 + 行10列16 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")\r\n";
 
-            tmpDoubleL = arrRptData[11, 7];
-            tmpDoubleR = (arrRptData[11, 8] + arrRptData[11, 9] + arrRptData[11, 10] + arrRptData[11, 11] + arrRptData[11, 12] + arrRptData[11, 13] + arrRptData[11, 14] + arrRptData[11, 15] + arrRptData[11, 16]);
-            if (tmpDoubleL != tmpDoubleR)
-                strRtn += " 行11列7 =( 行11列8 + 行11列9 + 行11列10 + 行11列11 + 行11列12 + 行11列13 + 行11列14 + 行11列15 + 行11列16 )(" + tmpDoubleL.ToString() + "==" + tmpDoubleR.ToString() + ")\r\n";
+            decLeft = arrRptData[11, 7];
+            decRight = (arrRptData[11, 8] + arrRptData[11, 9] + arrRptData[11, 10] + arrRptData[11, 11] + arrRptData[11, 12] + arrRptData[11, 13] + arrRptData[11, 14] + arrRptData[11, 15] + arrRptData[11, 16]);
+            if (decLeft != decRight)
+                strRtn += " 行11列7 =( 行11列8 + 行11列9 + 行11列10 + 行11列11 + 行11列12 + 行11列13 + 行11列14 + 行11列15 + 行11列16 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")\r\n";
 
-            tmpDoubleL = arrRptData[12, 7];
-            tmpDoubleR = (arrRptData[12, 8] + arrRptData[12, 9] + arrRptData[12, 10] + arrRptData[12, 11] + arrRptData[12, 12] + arrRptData[12, 13] + arrRptData[12, 14] + arrRptData[12, 15] + arrRptData[12, 16]);
-            if (tmpDoubleL != tmpDoubleR)
-                strRtn += " 行12列7 =( 行12列8 + 行12列9 + 行12列10 + 行12列11 + 行12列12 + 行12列13 + 行12列14 + 行12列15 + 行12列16 )(" + tmpDoubleL.ToString() + "==" + tmpDoubleR.ToString() + ")\r\n";
+            decLeft = arrRptData[12, 7];
+            decRight = (arrRptData[12, 8] + arrRptData[12, 9] + arrRptData[12, 10] + arrRptData[12, 11] + arrRptData[12, 12] + arrRptData[12, 13] + arrRptData[12, 14] + arrRptData[12, 15] + arrRptData[12, 16]);
+            if (decLeft != decRight)
+                strRtn += " 行12列7 =( 行12列8 + 行12列9 + 行12列10 + 行12列11 + 行12列12 + 行12列13 + 行12列14 + 行12列15 + 行12列16 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")\r\n";
 
-            tmpDoubleL = arrRptData[13, 7];
-            tmpDoubleR = (arrRptData[13, 8] + arrRptData[13, 9] + arrRptData[13, 10] + arrRptData[13, 11] + arrRptData[13, 12] + arrRptData[13, 13] + arrRptData[13, 14] + arrRptData[13, 15] + arrRptData[13, 16]);
-            if (tmpDoubleL != tmpDoubleR)
-                strRtn += " 行13列7 =( 行13列8 + 行13列9 + 行13列10 + 行13列11 + 行13列12 + 行13列13 + 行13列14 + 行13列15 + 行13列16 )(" + tmpDoubleL.ToString() + "==" + tmpDoubleR.ToString() + ")\r\n";
+            decLeft = arrRptData[13, 7];
+            decRight = (arrRptData[13, 8] + arrRptData[13, 9] + arrRptData[13, 10] + arrRptData[13, 11] + arrRptData[13, 12] + arrRptData[13, 13] + arrRptData[13, 14] + arrRptData[13, 15] + arrRptData[13, 16]);
+            if (decLeft != decRight)
+                strRtn += " 行13列7 =( 行13列8 + 行13列9 + 行13列10 + 行13列11 + 行13列12 + 行13列13 + 行13列14 + 行13列15 + 行13列16 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")\r\n";
 
             // Within each of rows 7 to 13, column 17 must equal the fourteen columns 18 to 31.
             // Column 32 is outside this range.
-            tmpDoubleL = arrRptData[7, 17];
-            tmpDoubleR = (arrRptData[7, 18] + arrRptData[7, 19] + arrRptData[7, 20] + arrRptData[7, 21] + arrRptData[7, 22] + arrRptData[7, 23] + arrRptData[7, 24] + arrRptData[7, 25] + arrRptData[7, 26] + arrRptData[7, 27] + arrRptData[7, 28] + arrRptData[7, 29] + arrRptData[7, 30] + arrRptData[7, 31]);
-            if (tmpDoubleL != tmpDoubleR)
-                strRtn += " 行7列17 =( 行7列18 + 行7列19 + 行7列20 + 行7列21 + 行7列22 + 行7列23 + 行7列24 + 行7列25 + 行7列26 + 行7列27 + 行7列28 + 行7列29 + 行7列30 + 行7列31 )(" + tmpDoubleL.ToString() + "==" + tmpDoubleR.ToString() + ")\r\n";
+            decLeft = arrRptData[7, 17];
+            decRight = (arrRptData[7, 18] + arrRptData[7, 19] + arrRptData[7, 20] + arrRptData[7, 21] + arrRptData[7, 22] + arrRptData[7, 23] + arrRptData[7, 24] + arrRptData[7, 25] + arrRptData[7, 26] + arrRptData[7, 27] + arrRptData[7, 28] + arrRptData[7, 29] + arrRptData[7, 30] + arrRptData[7, 31]);
+            if (decLeft != decRight)
+                strRtn += " 行7列17 =( 行7列18 + 行7列19 + 行7列20 + 行7列21 + 行7列22 + 行7列23 + 行7列24 + 行7列25 + 行7列26 + 行7列27 + 行7列28 + 行7列29 + 行7列30 + 行7列31 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")\r\n";
 
-            tmpDoubleL = arrRptData[8, 17];
-            tmpDoubleR = (arrRptData[8, 18] + arrRptData[8, 19] + arrRptData[8, 20] + arrRptData[8, 21] + arrRptData[8, 22] + arrRptData[8, 23] + arrRptData[8, 24] + arrRptData[8, 25] + arrRptData[8, 26] + arrRptData[8, 27] + arrRptData[8, 28] + arrRptData[8, 29] + arrRptData[8, 30] + arrRptData[8, 31]);
-            if (tmpDoubleL != tmpDoubleR)
-                strRtn += " 行8列17 =( 行8列18 + 行8列19 + 行8列20 + 行8列21 + 行8列22 + 行8列23 + 行8列24 + 行8列25 + 行8列26 + 行8列27 + 行8列28 + 行8列29 + 行8列30 + 行8列31 )(" + tmpDoubleL.ToString() + "==" + tmpDoubleR.ToString() + ")\r\n";
+            decLeft = arrRptData[8, 17];
+            decRight = (arrRptData[8, 18] + arrRptData[8, 19] + arrRptData[8, 20] + arrRptData[8, 21] + arrRptData[8, 22] + arrRptData[8, 23] + arrRptData[8, 24] + arrRptData[8, 25] + arrRptData[8, 26] + arrRptData[8, 27] + arrRptData[8, 28] + arrRptData[8, 29] + arrRptData[8, 30] + arrRptData[8, 31]);
+            if (decLeft != decRight)
+                strRtn += " 行8列17 =( 行8列18 + 行8列19 + 行8列20 + 行8列21 + 行8列22 + 行8列23 + 行8列24 + 行8列25 + 行8列26 + 行8列27 + 行8列28 + 行8列29 + 行8列30 + 行8列31 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")\r\n";
 
-            tmpDoubleL = arrRptData[9, 17];
-            tmpDoubleR = (arrRptData[9, 18] + arrRptData[9, 19] + arrRptData[9, 20] + arrRptData[9, 21] + arrRptData[9, 22] + arrRptData[9, 23] + arrRptData[9, 24] + arrRptData[9, 25] + arrRptData[9, 26] + arrRptData[9, 27] + arrRptData[9, 28] + arrRptData[9, 29] + arrRptData[9, 30] + arrRptData[9, 31]);
-            if (tmpDoubleL != tmpDoubleR)
-                strRtn += " 行9列17 =( 行9列18 + 行9列19 + 行9列20 + 行9列21 + 行9列22 + 行9列23 + 行9列24 + 行9列25 + 行9列26 + 行9列27 + 行9列28 + 行9列29 + 行9列30 + 行9列31 )(" + tmpDoubleL.ToString() + "==" + tmpDoubleR.ToString() + ")\r\n";
+            decLeft = arrRptData[9, 17];
+            decRight = (arrRptData[9, 18] + arrRptData[9, 19] + arrRptData[9, 20] + arrRptData[9, 21] + arrRptData[9, 22] + arrRptData[9, 23] + arrRptData[9, 24] + arrRptData[9, 25] + arrRptData[9, 26] + arrRptData[9, 27] + arrRptData[9, 28] + arrRptData[9, 29] + arrRptData[9, 30] + arrRptData[9, 31]);
+            if (decLeft != decRight)
+                strRtn += " 行9列17 =( 行9列18 + 行9列19 + 行9列20 + 行9列21 + 行9列22 + 行9列23 + 行9列24 + 行9列25 + 行9列26 + 行9列27 + 行9列28 + 行9列29 + 行9列30 + 行9列31 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")\r\n";
 
-            tmpDoubleL = arrRptData[10, 17];
-            tmpDoubleR = (arrRptData[10, 18] + arrRptData[10, 19] + arrRptData[10, 20] + arrRptData[10, 21] + arrRptData[10, 22] + arrRptData[10, 23] + arrRptData[10, 24] + arrRptData[10, 25] + arrRptData[10, 26] + arrRptData[10, 27] + arrRptData[10, 28] + arrRptData[10, 29] + arrRptData[10, 30] + arrRptData[10, 31]);
-            if (tmpDoubleL != tmpDoubleR)
-                strRtn += " 行10列17 =( 行10列18 + 行10列19 + 行10列20 + 行10列21 + 行10列22 + 行10列23 + 行10列24 + 行10列25 + 行10列26 + 行10列27 + 行10列28 + 行10列29 + 行10列30 + 行10列31 )(" + tmpDoubleL.ToString() + "==" + tmpDoubleR.ToString() + ")\r\n";
+            decLeft = arrRptData[10, 17];
+            decRight = (arrRptData[10, 18] + arrRptData[10, 19] + arrRptData[10, 20] + arrRptData[10, 21] + arrRptData[10, 22] + arrRptData[10, 23] + arrRptData[10, 24] + arrRptData[10, 25] + arrRptData[10, 26] + arrRptData[10, 27] + arrRptData[10, 28] + arrRptData[10, 29] + arrRptData[10, 30] + arrRptData[10, 31]);
+            if (decLeft != decRight)
+                strRtn += " 行10列17 =( 行10列18 + 行10列19 + 行10列20 + 行10列21 + 行10列22 + 行10列23 + 行10列24 + 行10列25 + 行10列26 + 行10列27 + 行10列28 + 行10列29 + 行10列30 + 行10列31 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")\r\n";
 
-            tmpDoubleL = arrRptData[11, 17];
-            tmpDoubleR = (arrRptData[11, 18] + arrRptData[11, 19] + arrRptData[11, 20] + arrRptData[11, 21] + arrRptData[11, 22] + arrRptData[11, 23] + arrRptData[11, 24] + arrRptData[11, 25] + arrRptData[11, 26] + arrRptData[11, 27] + arrRptData[11, 28] + arrRptData[11, 29] + arrRptData[11, 30] + arrRptData[11, 31]);
-            if (tmpDoubleL != tmpDoubleR)
-                strRtn += " 行11列17 =( 行11列18 + 行11列19 + 行11列20 + 行11列21 + 行11列22 + 行11列23 + 行11列24 + 行11列25 + 行11列26 + 行11列27 + 行11列28 + 行11列29 + 行11列30 + 行11列31 )(" + tmpDoubleL.ToString() + "==" + tmpDoubleR.ToString() + ")\r\n";
+            decLeft = arrRptData[11, 17];
+            decRight = (arrRptData[11, 18] + arrRptData[11, 19] + arrRptData[11, 20] + arrRptData[11, 21] + arrRptData[11, 22] + arrRptData[11, 23] + arrRptData[11, 24] + arrRptData[11, 25] + arrRptData[11, 26] + arrRptData[11, 27] + arrRptData[11, 28] + arrRptData[11, 29] + arrRptData[11, 30] + arrRptData[11, 31]);
+            if (decLeft != decRight)
+                strRtn += " 行11列17 =( 行11列18 + 行11列19 + 行11列20 + 行11列21 + 行11列22 + 行11列23 + 行11列24 + 行11列25 + 行11列26 + 行11列27 + 行11列28 + 行11列29 + 行11列30 + 行11列31 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")\r\n";
 
-            tmpDoubleL = arrRptData[12, 17];
-            tmpDoubleR = (arrRptData[12, 18] + arrRptData[12, 19] + arrRptData[12, 20] + arrRptData[12, 21] + arrRptData[12, 22] + arrRptData[12, 23] + arrRptData[12, 24] + arrRptData[12, 25] + arrRptData[12, 26] + arrRptData[12, 27] + arrRptData[12, 28] + arrRptData[12, 29] + arrRptData[12, 30] + arrRptData[12, 31]);
-            if (tmpDoubleL != tmpDoubleR)
-                strRtn += " 行12列17 =( 行12列18 + 行12列19 + 行12列20 + 行12列21 + 行12列22 + 行12列23 + 行12列24 + 行12列25 + 行12列26 + 行12列27 + 行12列28 + 行12列29 + 行12列30 + 行12列31 )(" + tmpDoubleL.ToString() + "==" + tmpDoubleR.ToString() + ")\r\n";
+            decLeft = arrRptData[12, 17];
+            decRight = (arrRptData[12, 18] + arrRptData[12, 19] + arrRptData[12, 20] + arrRptData[12, 21] + arrRptData[12, 22] + arrRptData[12, 23] + arrRptData[12, 24] + arrRptData[12, 25] + arrRptData[12, 26] + arrRptData[12, 27] + arrRptData[12, 28] + arrRptData[12, 29] + arrRptData[12, 30] + arrRptData[12, 31]);
+            if (decLeft != decRight)
+                strRtn += " 行12列17 =( 行12列18 + 行12列19 + 行12列20 + 行12列21 + 行12列22 + 行12列23 + 行12列24 + 行12列25 + 行12列26 + 行12列27 + 行12列28 + 行12列29 + 行12列30 + 行12列31 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")\r\n";
 
-            tmpDoubleL = arrRptData[13, 17];
-            tmpDoubleR = (arrRptData[13, 18] + arrRptData[13, 19] + arrRptData[13, 20] + arrRptData[13, 21] + arrRptData[13, 22] + arrRptData[13, 23] + arrRptData[13, 24] + arrRptData[13, 25] + arrRptData[13, 26] + arrRptData[13, 27] + arrRptData[13, 28] + arrRptData[13, 29] + arrRptData[13, 30] + arrRptData[13, 31]);
-            if (tmpDoubleL != tmpDoubleR)
-                strRtn += " 行13列17 =( 行13列18 + 行13列19 + 行13列20 + 行13列21 + 行13列22 + 行13列23 + 行13列24 + 行13列25 + 行13列26 + 行13列27 + 行13列28 + 行13列29 + 行13列30 + 行13列31 )(" + tmpDoubleL.ToString() + "==" + tmpDoubleR.ToString() + ")\r\n";
+            decLeft = arrRptData[13, 17];
+            decRight = (arrRptData[13, 18] + arrRptData[13, 19] + arrRptData[13, 20] + arrRptData[13, 21] + arrRptData[13, 22] + arrRptData[13, 23] + arrRptData[13, 24] + arrRptData[13, 25] + arrRptData[13, 26] + arrRptData[13, 27] + arrRptData[13, 28] + arrRptData[13, 29] + arrRptData[13, 30] + arrRptData[13, 31]);
+            if (decLeft != decRight)
+                strRtn += " 行13列17 =( 行13列18 + 行13列19 + 行13列20 + 行13列21 + 行13列22 + 行13列23 + 行13列24 + 行13列25 + 行13列26 + 行13列27 + 行13列28 + 行13列29 + 行13列30 + 行13列31 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")\r\n";
 
             // Callers learn the result only from this text; a mismatch never throws. An empty
             // result means every total agreed with its parts.
