@@ -23,12 +23,12 @@ public partial class formulaClac   //类名不要动
         // six detail rows. This section covers columns 3 to 24, so the array must have at least 14
         // rows and 25 columns, or the first short index throws IndexOutOfRangeException before any
         // message is returned.
-        decLeft = (decimal)arrRptData[7, 3];
+        decLeft = arrRptData[7, 3];
         // The six detail rows are summed in decimal, so there is no rounding drift. If row 7 holds
         // 100 and rows 8 to 13 hold 10, 20, 30, 15, 15 and 10, the sum is 100 and no message is
         // added. A sum beyond the decimal range throws OverflowException instead of producing a
         // message.
-        decRight = (decimal)arrRptData[8, 3] + (decimal)arrRptData[9, 3] + (decimal)arrRptData[10, 3] + (decimal)arrRptData[11, 3] + (decimal)arrRptData[12, 3] + (decimal)arrRptData[13, 3];
+        decRight = arrRptData[8, 3] + arrRptData[9, 3] + arrRptData[10, 3] + arrRptData[11, 3] + arrRptData[12, 3] + arrRptData[13, 3];
         // The comparison is exact, with no tolerance, so a difference of 0.01 is reported. Decimal
         // equality ignores trailing zeros, so 1.0 and 1.00 count as equal. Negative cells are not
         // rejected; they simply take part in the sum.
@@ -37,88 +37,88 @@ public partial class formulaClac   //类名不要动
         // Each block from here to column 24 repeats the column 3 total check for the next column.
         // An added or removed column needs its own block and matching message text, since nothing
         // loops over the columns.
-        decLeft = (decimal)arrRptData[7, 4];
-        decRight = (decimal)arrRptData[8, 4] + (decimal)arrRptData[9, 4] + (decimal)arrRptData[10, 4] + (decimal)arrRptData[11, 4] + (decimal)arrRptData[12, 4] + (decimal)arrRptData[13, 4];
+        decLeft = arrRptData[7, 4];
+        decRight = arrRptData[8, 4] + arrRptData[9, 4] + arrRptData[10, 4] + arrRptData[11, 4] + arrRptData[12, 4] + arrRptData[13, 4];
         if (decLeft != decRight)
             strErr = strErr + @" 行7列4 =( 行8列4 + 行9列4 + 行10列4 + 行11列4 + 行12列4 + 行13列4 )(" + decLeft.ToString() + @"==" + decRight.ToString() + @")" + '\r' + '\n';
-        decLeft = (decimal)arrRptData[7, 5];
-        decRight = (decimal)arrRptData[8, 5] + (decimal)arrRptData[9, 5] + (decimal)arrRptData[10, 5] + (decimal)arrRptData[11, 5] + (decimal)arrRptData[12, 5] + (decimal)arrRptData[13, 5];
+        decLeft = arrRptData[7, 5];
+        decRight = arrRptData[8, 5] + arrRptData[9, 5] + arrRptData[10, 5] + arrRptData[11, 5] + arrRptData[12, 5] + arrRptData[13, 5];
         if (decLeft != decRight)
             strErr = strErr + @" 行7列5 =( 行8列5 + 行9列5 + 行10列5 + 行11列5 + 行12列5 + 行13列5 )(" + decLeft.ToString() + @"==" + decRight.ToString() + @")" + '\r' + '\n';
-        decLeft = (decimal)arrRptData[7, 6];
-        decRight = (decimal)arrRptData[8, 6] + (decimal)arrRptData[9, 6] + (decimal)arrRptData[10, 6] + (decimal)arrRptData[11, 6] + (decimal)arrRptData[12, 6] + (decimal)arrRptData[13, 6];
+        decLeft = arrRptData[7, 6];
+        decRight = arrRptData[8, 6] + arrRptData[9, 6] + arrRptData[10, 6] + arrRptData[11, 6] + arrRptData[12, 6] + arrRptData[13, 6];
         if (decLeft != decRight)
             strErr = strErr + @" 行7列6 =( 行8列6 + 行9列6 + 行10列6 + 行11列6 + 行12列6 + 行13列6 )(" + decLeft.ToString() + @"==" + decRight.ToString() + @")" + '\r' + '\n';
-        decLeft = (decimal)arrRptData[7, 7];
-        decRight = (decimal)arrRptData[8, 7] + (decimal)arrRptData[9, 7] + (decimal)arrRptData[10, 7] + (decimal)arrRptData[11, 7] + (decimal)arrRptData[12, 7] + (decimal)arrRptData[13, 7];
+        decLeft = arrRptData[7, 7];
+        decRight = arrRptData[8, 7] + arrRptData[9, 7] + arrRptData[10, 7] + arrRptData[11, 7] + arrRptData[12, 7] + arrRptData[13, 7];
         if (decLeft != decRight)
             strErr = strErr + @" 行7列7 =( 行8列7 + 行9列7 + 行10列7 + 行11列7 + 行12列7 + 行13列7 )(" + decLeft.ToString() + @"==" + decRight.ToString() + @")" + '\r' + '\n';
-        decLeft = (decimal)arrRptData[7, 8];
-        decRight = (decimal)arrRptData[8, 8] + (decimal)arrRptData[9, 8] + (decimal)arrRptData[10, 8] + (decimal)arrRptData[11, 8] + (decimal)arrRptData[12, 8] + (decimal)arrRptData[13, 8];
+        decLeft = arrRptData[7, 8];
+        decRight = arrRptData[8, 8] + arrRptData[9, 8] + arrRptData[10, 8] + arrRptData[11, 8] + arrRptData[12, 8] + arrRptData[13, 8];
         if (decLeft != decRight)
             strErr = strErr + @" 行7列8 =( 行8列8 + 行9列8 + 行10列8 + 行11列8 + 行12列8 + 行13列8 )(" + decLeft.ToString() + @"==" + decRight.ToString() + @")" + '\r' + '\n';
-        decLeft = (decimal)arrRptData[7, 9];
-        decRight = (decimal)arrRptData[8, 9] + (decimal)arrRptData[9, 9] + (decimal)arrRptData[10, 9] + (decimal)arrRptData[11, 9] + (decimal)arrRptData[12, 9] + (decimal)arrRptData[13, 9];
+        decLeft = arrRptData[7, 9];
+        decRight = arrRptData[8, 9] + arrRptData[9, 9] + arrRptData[10, 9] + arrRptData[11, 9] + arrRptData[12, 9] + arrRptData[13, 9];
         if (decLeft != decRight)
             strErr = strErr + @" 行7列9 =( 行8列9 + 行9列9 + 行10列9 + 行11列9 + 行12列9 + 行13列9 )(" + decLeft.ToString() + @"==" + decRight.ToString() + @")" + '\r' + '\n';
-        decLeft = (decimal)arrRptData[7, 10];
-        decRight = (decimal)arrRptData[8, 10] + (decimal)arrRptData[9, 10] + (decimal)arrRptData[10, 10] + (decimal)arrRptData[11, 10] + (decimal)arrRptData[12, 10] + (decimal)arrRptData[13, 10];
+        decLeft = arrRptData[7, 10];
+        decRight = arrRptData[8, 10] + arrRptData[9, 10] + arrRptData[10, 10] + arrRptData[11, 10] + arrRptData[12, 10] + arrRptData[13, 10];
         if (decLeft != decRight)
             strErr = strErr + @" 行7列10 =( 行8列10 + 行9列10 + 行10列10 + 行11列10 + 行12列10 + 行13列10 )(" + decLeft.ToString() + @"==" + decRight.ToString() + @")" + '\r' + '\n';
-        decLeft = (decimal)arrRptData[7, 11];
-        decRight = (decimal)arrRptData[8, 11] + (decimal)arrRptData[9, 11] + (decimal)arrRptData[10, 11] + (decimal)arrRptData[11, 11] + (decimal)arrRptData[12, 11] + (decimal)arrRptData[13, 11];
+        decLeft = arrRptData[7, 11];
+        decRight = arrRptData[8, 11] + arrRptData[9, 11] + arrRptData[10, 11] + arrRptData[11, 11] + arrRptData[12, 11] + arrRptData[13, 11];
         if (decLeft != decRight)
             strErr = strErr + @" 行7列11 =( 行8列11 + 行9列11 + 行10列11 + 行11列11 + 行12列11 + 行13列11 )(" + decLeft.ToString() + @"==" + decRight.ToString() + @")" + '\r' + '\n';
-        decLeft = (decimal)arrRptData[7, 12];
-        decRight = (decimal)arrRptData[8, 12] + (decimal)arrRptData[9, 12] + (decimal)arrRptData[10, 12] + (decimal)arrRptData[11, 12] + (decimal)arrRptData[12, 12] + (decimal)arrRptData[13, 12];
+        decLeft = arrRptData[7, 12];
+        decRight = arrRptData[8, 12] + arrRptData[9, 12] + arrRptData[10, 12] + arrRptData[11, 12] + arrRptData[12, 12] + arrRptData[13, 12];
         if (decLeft != decRight)
             strErr = strErr + @" 行7列12 =( 行8列12 + 行9列12 + 行10列12 + 行11列12 + 行12列12 + 行13列12 )(" + decLeft.ToString() + @"==" + decRight.ToString() + @")" + '\r' + '\n';
-        decLeft = (decimal)arrRptData[7, 13];
-        decRight = (decimal)arrRptData[8, 13] + (decimal)arrRptData[9, 13] + (decimal)arrRptData[10, 13] + (decimal)arrRptData[11, 13] + (decimal)arrRptData[12, 13] + (decimal)arrRptData[13, 13];
+        decLeft = arrRptData[7, 13];
+        decRight = arrRptData[8, 13] + arrRptData[9, 13] + arrRptData[10, 13] + arrRptData[11, 13] + arrRptData[12, 13] + arrRptData[13, 13];
         if (decLeft != decRight)
             strErr = strErr + @" 行7列13 =( 行8列13 + 行9列13 + 行10列13 + 行11列13 + 行12列13 + 行13列13 )(" + decLeft.ToString() + @"==" + decRight.ToString() + @")" + '\r' + '\n';
-        decLeft = (decimal)arrRptData[7, 14];
-        decRight = (decimal)arrRptData[8, 14] + (decimal)arrRptData[9, 14] + (decimal)arrRptData[10, 14] + (decimal)arrRptData[11, 14] + (decimal)arrRptData[12, 14] + (decimal)arrRptData[13, 14];
+        decLeft = arrRptData[7, 14];
+        decRight = arrRptData[8, 14] + arrRptData[9, 14] + arrRptData[10, 14] + arrRptData[11, 14] + arrRptData[12, 14] + arrRptData[13, 14];
         if (decLeft != decRight)
             strErr = strErr + @" 行7列14 =( 行8列14 + 行9列14 + 行10列14 + 行11列14 + 行12列14 + 行13列14 )(" + decLeft.ToString() + @"==" + decRight.ToString() + @")" + '\r' + '\n';
-        decLeft = (decimal)arrRptData[7, 15];
-        decRight = (decimal)arrRptData[8, 15] + (decimal)arrRptData[9, 15] + (decimal)arrRptData[10, 15] + (decimal)arrRptData[11, 15] + (decimal)arrRptData[12, 15] + (decimal)arrRptData[13, 15];
+        decLeft = arrRptData[7, 15];
+        decRight = arrRptData[8, 15] + arrRptData[9, 15] + arrRptData[10, 15] + arrRptData[11, 15] + arrRptData[12, 15] + arrRptData[13, 15];
         if (decLeft != decRight)
             strErr = strErr + @" 行7列15 =( 行8列15 + 行9列15 + 行10列15 + 行11列15 + 行12列15 + 行13列15 )(" + decLeft.ToString() + @"==" + decRight.ToString() + @")" + '\r' + '\n';
-        decLeft = (decimal)arrRptData[7, 16];
-        decRight = (decimal)arrRptData[8, 16] + (decimal)arrRptData[9, 16] + (decimal)arrRptData[10, 16] + (decimal)arrRptData[11, 16] + (decimal)arrRptData[12, 16] + (decimal)arrRptData[13, 16];
+        decLeft = arrRptData[7, 16];
+        decRight = arrRptData[8, 16] + arrRptData[9, 16] + arrRptData[10, 16] + arrRptData[11, 16] + arrRptData[12, 16] + arrRptData[13, 16];
         if (decLeft != decRight)
             strErr = strErr + @" 行7列16 =( 行8列16 + 行9列16 + 行10列16 + 行11列16 + 行12列16 + 行13列16 )(" + decLeft.ToString() + @"==" + decRight.ToString() + @")" + '\r' + '\n';
-        decLeft = (decimal)arrRptData[7, 17];
-        decRight = (decimal)arrRptData[8, 17] + (decimal)arrRptData[9, 17] + (decimal)arrRptData[10, 17] + (decimal)arrRptData[11, 17] + (decimal)arrRptData[12, 17] + (decimal)arrRptData[13, 17];
+        decLeft = arrRptData[7, 17];
+        decRight = arrRptData[8, 17] + arrRptData[9, 17] + arrRptData[10, 17] + arrRptData[11, 17] + arrRptData[12, 17] + arrRptData[13, 17];
         if (decLeft != decRight)
             strErr = strErr + @" 行7列17 =( 行8列17 + 行9列17 + 行10列17 + 行11列17 + 行12列17 + 行13列17 )(" + decLeft.ToString() + @"==" + decRight.ToString() + @")" + '\r' + '\n';
-        decLeft = (decimal)arrRptData[7, 18];
-        decRight = (decimal)arrRptData[8, 18] + (decimal)arrRptData[9, 18] + (decimal)arrRptData[10, 18] + (decimal)arrRptData[11, 18] + (decimal)arrRptData[12, 18] + (decimal)arrRptData[13, 18];
+        decLeft = arrRptData[7, 18];
+        decRight = arrRptData[8, 18] + arrRptData[9, 18] + arrRptData[10, 18] + arrRptData[11, 18] + arrRptData[12, 18] + arrRptData[13, 18];
         if (decLeft != decRight)
             strErr = strErr + @" 行7列18 =( 行8列18 + 行9列18 + 行10列18 + 行11列18 + 行12列18 + 行13列18 )(" + decLeft.ToString() + @"==" + decRight.ToString() + @")" + '\r' + '\n';
-        decLeft = (decimal)arrRptData[7, 19];
-        decRight = (decimal)arrRptData[8, 19] + (decimal)arrRptData[9, 19] + (decimal)arrRptData[10, 19] + (decimal)arrRptData[11, 19] + (decimal)arrRptData[12, 19] + (decimal)arrRptData[13, 19];
+        decLeft = arrRptData[7, 19];
+        decRight = arrRptData[8, 19] + arrRptData[9, 19] + arrRptData[10, 19] + arrRptData[11, 19] + arrRptData[12, 19] + arrRptData[13, 19];
         if (decLeft != decRight)
             strErr = strErr + @" 行7列19 =( 行8列19 + 行9列19 + 行10列19 + 行11列19 + 行12列19 + 行13列19 )(" + decLeft.ToString() + @"==" + decRight.ToString() + @")" + '\r' + '\n';
-        decLeft = (decimal)arrRptData[7, 20];
-        decRight = (decimal)arrRptData[8, 20] + (decimal)arrRptData[9, 20] + (decimal)arrRptData[10, 20] + (decimal)arrRptData[11, 20] + (decimal)arrRptData[12, 20] + (decimal)arrRptData[13, 20];
+        decLeft = arrRptData[7, 20];
+        decRight = arrRptData[8, 20] + arrRptData[9, 20] + arrRptData[10, 20] + arrRptData[11, 20] + arrRptData[12, 20] + arrRptData[13, 20];
         if (decLeft != decRight)
             strErr = strErr + @" 行7列20 =( 行8列20 + 行9列20 + 行10列20 + 行11列20 + 行12列20 + 行13列20 )(" + decLeft.ToString() + @"==" + decRight.ToString() + @")" + '\r' + '\n';
-        decLeft = (decimal)arrRptData[7, 21];
-        decRight = (decimal)arrRptData[8, 21] + (decimal)arrRptData[9, 21] + (decimal)arrRptData[10, 21] + (decimal)arrRptData[11, 21] + (decimal)arrRptData[12, 21] + (decimal)arrRptData[13, 21];
+        decLeft = arrRptData[7, 21];
+        decRight = arrRptData[8, 21] + arrRptData[9, 21] + arrRptData[10, 21] + arrRptData[11, 21] + arrRptData[12, 21] + arrRptData[13, 21];
         if (decLeft != decRight)
             strErr = strErr + @" 行7列21 =( 行8列21 + 行9列21 + 行10列21 + 行11列21 + 行12列21 + 行13列21 )(" + decLeft.ToString() + @"==" + decRight.ToString() + @")" + '\r' + '\n';
-        decLeft = (decimal)arrRptData[7, 22];
-        decRight = (decimal)arrRptData[8, 22] + (decimal)arrRptData[9, 22] + (decimal)arrRptData[10, 22] + (decimal)arrRptData[11, 22] + (decimal)arrRptData[12, 22] + (decimal)arrRptData[13, 22];
+        decLeft = arrRptData[7, 22];
+        decRight = arrRptData[8, 22] + arrRptData[9, 22] + arrRptData[10, 22] + arrRptData[11, 22] + arrRptData[12, 22] + arrRptData[13, 22];
         if (decLeft != decRight)
             strErr = strErr + @" 行7列22 =( 行8列22 + 行9列22 + 行10列22 + 行11列22 + 行12列22 + 行13列22 )(" + decLeft.ToString() + @"==" + decRight.ToString() + @")" + '\r' + '\n';
-        decLeft = (decimal)arrRptData[7, 23];
-        decRight = (decimal)arrRptData[8, 23] + (decimal)arrRptData[9, 23] + (decimal)arrRptData[10, 23] + (decimal)arrRptData[11, 23] + (decimal)arrRptData[12, 23] + (decimal)arrRptData[13, 23];
+        decLeft = arrRptData[7, 23];
+        decRight = arrRptData[8, 23] + arrRptData[9, 23] + arrRptData[10, 23] + arrRptData[11, 23] + arrRptData[12, 23] + arrRptData[13, 23];
         if (decLeft != decRight)
             strErr = strErr + @" 行7列23 =( 行8列23 + 行9列23 + 行10列23 + 行11列23 + 行12列23 + 行13列23 )(" + decLeft.ToString() + @"==" + decRight.ToString() + @")" + '\r' + '\n';
-        decLeft = (decimal)arrRptData[7, 24];
-        decRight = (decimal)arrRptData[8, 24] + (decimal)arrRptData[9, 24] + (decimal)arrRptData[10, 24] + (decimal)arrRptData[11, 24] + (decimal)arrRptData[12, 24] + (decimal)arrRptData[13, 24];
+        decLeft = arrRptData[7, 24];
+        decRight = arrRptData[8, 24] + arrRptData[9, 24] + arrRptData[10, 24] + arrRptData[11, 24] + arrRptData[12, 24] + arrRptData[13, 24];
         if (decLeft != decRight)
             strErr = strErr + @" 行7列24 =( 行8列24 + 行9列24 + 行10列24 + 行11列24 + 行12列24 + 行13列24 )(" + decLeft.ToString() + @"==" + decRight.ToString() + @")" + '\r' + '\n';
 
@@ -127,225 +127,225 @@ public partial class formulaClac   //类名不要动
         // The row checks start here. They run for the total row 7 and for each detail row 8 to 13,
         // always in that order. Running order only decides where each line appears in the result,
         // because no rule reads another rule's outcome.
-        decLeft = (decimal)arrRptData[7, 3];
+        decLeft = arrRptData[7, 3];
         // Column 3 is a lower bound, not an exact total. If column 3 holds 50 and columns 4 and 5
         // hold 20 and 25, the sum is 45, so the rule passes. With 30 and 25 the sum is 55, and the
         // line shows (50>=55).
-        decRight = (decimal)arrRptData[7, 4] + (decimal)arrRptData[7, 5];
+        decRight = arrRptData[7, 4] + arrRptData[7, 5];
         // Only a strictly smaller left side is reported, so equality passes. The message always
         // shows the rule as it should hold (">="), followed by the two values that broke it.
         if (decLeft < decRight)
             strErr = strErr + @" 行7列3 >=( 行7列4 + 行7列5 )(" + decLeft.ToString() + @">=" + decRight.ToString() + @")" + '\r' + '\n';
         // The detail rows take the same lower-bound rule as row 7, so every row is checked
         // independently. A detail row can fail here even when its column totals agree with row 7.
-        decLeft = (decimal)arrRptData[8, 3];
-        decRight = (decimal)arrRptData[8, 4] + (decimal)arrRptData[8, 5];
+        decLeft = arrRptData[8, 3];
+        decRight = arrRptData[8, 4] + arrRptData[8, 5];
         if (decLeft < decRight)
             strErr = strErr + @" 行8列3 >=( 行8列4 + 行8列5 )(" + decLeft.ToString() + @">=" + decRight.ToString() + @")" + '\r' + '\n';
-        decLeft = (decimal)arrRptData[9, 3];
-        decRight = (decimal)arrRptData[9, 4] + (decimal)arrRptData[9, 5];
+        decLeft = arrRptData[9, 3];
+        decRight = arrRptData[9, 4] + arrRptData[9, 5];
         if (decLeft < decRight)
             strErr = strErr + @" 行9列3 >=( 行9列4 + 行9列5 )(" + decLeft.ToString() + @">=" + decRight.ToString() + @")" + '\r' + '\n';
-        decLeft = (decimal)arrRptData[10, 3];
-        decRight = (decimal)arrRptData[10, 4] + (decimal)arrRptData[10, 5];
+        decLeft = arrRptData[10, 3];
+        decRight = arrRptData[10, 4] + arrRptData[10, 5];
         if (decLeft < decRight)
             strErr = strErr + @" 行10列3 >=( 行10列4 + 行10列5 )(" + decLeft.ToString() + @">=" + decRight.ToString() + @")" + '\r' + '\n';
-        decLeft = (decimal)arrRptData[11, 3];
-        decRight = (decimal)arrRptData[11, 4] + (decimal)arrRptData[11, 5];
+        decLeft = arrRptData[11, 3];
+        decRight = arrRptData[11, 4] + arrRptData[11, 5];
         if (decLeft < decRight)
             strErr = strErr + @" 行11列3 >=( 行11列4 + 行11列5 )(" + decLeft.ToString() + @">=" + decRight.ToString() + @")" + '\r' + '\n';
-        decLeft = (decimal)arrRptData[12, 3];
-        decRight = (decimal)arrRptData[12, 4] + (decimal)arrRptData[12, 5];
+        decLeft = arrRptData[12, 3];
+        decRight = arrRptData[12, 4] + arrRptData[12, 5];
         if (decLeft < decRight)
             strErr = strErr + @" 行12列3 >=( 行12列4 + 行12列5 )(" + decLeft.ToString() + @">=" + decRight.ToString() + @")" + '\r' + '\n';
-        decLeft = (decimal)arrRptData[13, 3];
-        decRight = (decimal)arrRptData[13, 4] + (decimal)arrRptData[13, 5];
+        decLeft = arrRptData[13, 3];
+        decRight = arrRptData[13, 4] + arrRptData[13, 5];
         if (decLeft < decRight)
             strErr = strErr + @" 行13列3 >=( 行13列4 + 行13列5 )(" + decLeft.ToString() + @">=" + decRight.ToString() + @")" + '\r' + '\n';
         // Column 6 is checked against column 3 on its own, not added to columns 4 and 5. With
         // column 3 at 50, columns 4+5 at 45 and column 6 at 40, both rules pass even though 45+40
         // is more than 50.
-        decLeft = (decimal)arrRptData[7, 3];
-        decRight = (decimal)arrRptData[7, 6];
+        decLeft = arrRptData[7, 3];
+        decRight = arrRptData[7, 6];
         if (decLeft < decRight)
             strErr = strErr + @" 行7列3 >= 行7列6 (" + decLeft.ToString() + @">=" + decRight.ToString() + @")" + '\r' + '\n';
-        decLeft = (decimal)arrRptData[8, 3];
-        decRight = (decimal)arrRptData[8, 6];
+        decLeft = arrRptData[8, 3];
+        decRight = arrRptData[8, 6];
         if (decLeft < decRight)
             strErr = strErr + @" 行8列3 >= 行8列6 (" + decLeft.ToString() + @">=" + decRight.ToString() + @")" + '\r' + '\n';
-        decLeft = (decimal)arrRptData[9, 3];
-        decRight = (decimal)arrRptData[9, 6];
+        decLeft = arrRptData[9, 3];
+        decRight = arrRptData[9, 6];
         if (decLeft < decRight)
             strErr = strErr + @" 行9列3 >= 行9列6 (" + decLeft.ToString() + @">=" + decRight.ToString() + @")" + '\r' + '\n';
-        decLeft = (decimal)arrRptData[10, 3];
-        decRight = (decimal)arrRptData[10, 6];
+        decLeft = arrRptData[10, 3];
+        decRight = arrRptData[10, 6];
         if (decLeft < decRight)
             strErr = strErr + @" 行10列3 >= 行10列6 (" + decLeft.ToString() + @">=" + decRight.ToString() + @")" + '\r' + '\n';
-        decLeft = (decimal)arrRptData[11, 3];
-        decRight = (decimal)arrRptData[11, 6];
+        decLeft = arrRptData[11, 3];
+        decRight = arrRptData[11, 6];
         if (decLeft < decRight)
             strErr = strErr + @" 行11列3 >= 行11列6 (" + decLeft.ToString() + @">=" + decRight.ToString() + @")" + '\r' + '\n';
-        decLeft = (decimal)arrRptData[12, 3];
-        decRight = (decimal)arrRptData[12, 6];
+        decLeft = arrRptData[12, 3];
+        decRight = arrRptData[12, 6];
         if (decLeft < decRight)
             strErr = strErr + @" 行12列3 >= 行12列6 (" + decLeft.ToString() + @">=" + decRight.ToString() + @")" + '\r' + '\n';
-        decLeft = (decimal)arrRptData[13, 3];
-        decRight = (decimal)arrRptData[13, 6];
+        decLeft = arrRptData[13, 3];
+        decRight = arrRptData[13, 6];
         if (decLeft < decRight)
             strErr = strErr + @" 行13列3 >= 行13列6 (" + decLeft.ToString() + @">=" + decRight.ToString() + @")" + '\r' + '\n';
         // From here the row rules are exact equalities again. Column 7 must equal columns 8 plus
         // 9, column 10 must equal 11 plus 12 plus 13, and so on.
-        decLeft = (decimal)arrRptData[7, 7];
-        decRight = (decimal)arrRptData[7, 8] + (decimal)arrRptData[7, 9];
+        decLeft = arrRptData[7, 7];
+        decRight = arrRptData[7, 8] + arrRptData[7, 9];
         if (decLeft != decRight)
             strErr = strErr + @" 行7列7 =( 行7列8 + 行7列9 )(" + decLeft.ToString() + @"==" + decRight.ToString() + @")" + '\r' + '\n';
-        decLeft = (decimal)arrRptData[8, 7];
-        decRight = (decimal)arrRptData[8, 8] + (decimal)arrRptData[8, 9];
+        decLeft = arrRptData[8, 7];
+        decRight = arrRptData[8, 8] + arrRptData[8, 9];
         if (decLeft != decRight)
             strErr = strErr + @" 行8列7 =( 行8列8 + 行8列9 )(" + decLeft.ToString() + @"==" + decRight.ToString() + @")" + '\r' + '\n';
-        decLeft = (decimal)arrRptData[9, 7];
-        decRight = (decimal)arrRptData[9, 8] + (decimal)arrRptData[9, 9];
+        decLeft = arrRptData[9, 7];
+        decRight = arrRptData[9, 8] + arrRptData[9, 9];
         if (decLeft != decRight)
             strErr = strErr + @" 行9列7 =( 行9列8 + 行9列9 )(" + decLeft.ToString() + @"==" + decRight.ToString() + @")" + '\r' + '\n';
-        decLeft = (decimal)arrRptData[10, 7];
-        decRight = (decimal)arrRptData[10, 8] + (decimal)arrRptData[10, 9];
+        decLeft = arrRptData[10, 7];
+        decRight = arrRptData[10, 8] + arrRptData[10, 9];
         if (decLeft != decRight)
             strErr = strErr + @" 行10列7 =( 行10列8 + 行10列9 )(" + decLeft.ToString() + @"==" + decRight.ToString() + @")" + '\r' + '\n';
-        decLeft = (decimal)arrRptData[11, 7];
-        decRight = (decimal)arrRptData[11, 8] + (decimal)arrRptData[11, 9];
+        decLeft = arrRptData[11, 7];
+        decRight = arrRptData[11, 8] + arrRptData[11, 9];
         if (decLeft != decRight)
             strErr = strErr + @" 行11列7 =( 行11列8 + 行11列9 )(" + decLeft.ToString() + @"==" + decRight.ToString() + @")" + '\r' + '\n';
-        decLeft = (decimal)arrRptData[12, 7];
-        decRight = (decimal)arrRptData[12, 8] + (decimal)arrRptData[12, 9];
+        decLeft = arrRptData[12, 7];
+        decRight = arrRptData[12, 8] + arrRptData[12, 9];
         if (decLeft != decRight)
             strErr = strErr + @" 行12列7 =( 行12列8 + 行12列9 )(" + decLeft.ToString() + @"==" + decRight.ToString() + @")" + '\r' + '\n';
-        decLeft = (decimal)arrRptData[13, 7];
-        decRight = (decimal)arrRptData[13, 8] + (decimal)arrRptData[13, 9];
+        decLeft = arrRptData[13, 7];
+        decRight = arrRptData[13, 8] + arrRptData[13, 9];
         if (decLeft != decRight)
             strErr = strErr + @" 行13列7 =( 行13列8 + 行13列9 )(" + decLeft.ToString() + @"==" + decRight.ToString() + @")" + '\r' + '\n';
         // Column 10 is split into three parts. If those parts are 5, 0 and 7, column 10 must be
         // 12; an empty cell must arrive as 0 for the sum to match.
-        decLeft = (decimal)arrRptData[7, 10];
-        decRight = (decimal)arrRptData[7, 11] + (decimal)arrRptData[7, 12] + (decimal)arrRptData[7, 13];
+        decLeft = arrRptData[7, 10];
+        decRight = arrRptData[7, 11] + arrRptData[7, 12] + arrRptData[7, 13];
         if (decLeft != decRight)
             strErr = strErr + @" 行7列10 =( 行7列11 + 行7列12 + 行7列13 )(" + decLeft.ToString() + @"==" + decRight.ToString() + @")" + '\r' + '\n';
-        decLeft = (decimal)arrRptData[8, 10];
-        decRight = (decimal)arrRptData[8, 11] + (decimal)arrRptData[8, 12] + (decimal)arrRptData[8, 13];
+        decLeft = arrRptData[8, 10];
+        decRight = arrRptData[8, 11] + arrRptData[8, 12] + arrRptData[8, 13];
         if (decLeft != decRight)
             strErr = strErr + @" 行8列10 =( 行8列11 + 行8列12 + 行8列13 )(" + decLeft.ToString() + @"==" + decRight.ToString() + @")" + '\r' + '\n';
-        decLeft = (decimal)arrRptData[9, 10];
-        decRight = (decimal)arrRptData[9, 11] + (decimal)arrRptData[9, 12] + (decimal)arrRptData[9, 13];
+        decLeft = arrRptData[9, 10];
+        decRight = arrRptData[9, 11] + arrRptData[9, 12] + arrRptData[9, 13];
         if (decLeft != decRight)
             strErr = strErr + @" 行9列10 =( 行9列11 + 行9列12 + 行9列13 )(" + decLeft.ToString() + @"==" + decRight.ToString() + @")" + '\r' + '\n';
-        decLeft = (decimal)arrRptData[10, 10];
-        decRight = (decimal)arrRptData[10, 11] + (decimal)arrRptData[10, 12] + (decimal)arrRptData[10, 13];
+        decLeft = arrRptData[10, 10];
+        decRight = arrRptData[10, 11] + arrRptData[10, 12] + arrRptData[10, 13];
         if (decLeft != decRight)
             strErr = strErr + @" 行10列10 =( 行10列11 + 行10列12 + 行10列13 )(" + decLeft.ToString() + @"==" + decRight.ToString() + @")" + '\r' + '\n';
-        decLeft = (decimal)arrRptData[11, 10];
-        decRight = (decimal)arrRptData[11, 11] + (decimal)arrRptData[11, 12] + (decimal)arrRptData[11, 13];
+        decLeft = arrRptData[11, 10];
+        decRight = arrRptData[11, 11] + arrRptData[11, 12] + arrRptData[11, 13];
         if (decLeft != decRight)
             strErr = strErr + @" 行11列10 =( 行11列11 + 行11列12 + 行11列13 )(" + decLeft.ToString() + @"==" + decRight.ToString() + @")" + '\r' + '\n';
-        decLeft = (decimal)arrRptData[12, 10];
-        decRight = (decimal)arrRptData[12, 11] + (decimal)arrRptData[12, 12] + (decimal)arrRptData[12, 13];
+        decLeft = arrRptData[12, 10];
+        decRight = arrRptData[12, 11] + arrRptData[12, 12] + arrRptData[12, 13];
         if (decLeft != decRight)
             strErr = strErr + @" 行12列10 =( 行12列11 + 行12列12 + 行12列13 )(" + decLeft.ToString() + @"==" + decRight.ToString() + @")" + '\r' + '\n';
-        decLeft = (decimal)arrRptData[13, 10];
-        decRight = (decimal)arrRptData[13, 11] + (decimal)arrRptData[13, 12] + (decimal)arrRptData[13, 13];
+        decLeft = arrRptData[13, 10];
+        decRight = arrRptData[13, 11] + arrRptData[13, 12] + arrRptData[13, 13];
         if (decLeft != decRight)
             strErr = strErr + @" 行13列10 =( 行13列11 + 行13列12 + 行13列13 )(" + decLeft.ToString() + @"==" + decRight.ToString() + @")" + '\r' + '\n';
         // Column 19 is one of the five parts of column 14, and below it is also split into columns
         // 20 and 21. A change to column 19 therefore affects two rules in the same row, as well as
         // its own total-row check.
-        decLeft = (decimal)arrRptData[7, 14];
+        decLeft = arrRptData[7, 14];
         // If columns 15 to 19 are 1, 2, 3, 4 and 10, the sum is 20, so column 14 must be exactly
         // 20.
-        decRight = (decimal)arrRptData[7, 15] + (decimal)arrRptData[7, 16] + (decimal)arrRptData[7, 17] + (decimal)arrRptData[7, 18] + (decimal)arrRptData[7, 19];
+        decRight = arrRptData[7, 15] + arrRptData[7, 16] + arrRptData[7, 17] + arrRptData[7, 18] + arrRptData[7, 19];
         if (decLeft != decRight)
             strErr = strErr + @" 行7列14 =( 行7列15 + 行7列16 + 行7列17 + 行7列18 + 行7列19 )(" + decLeft.ToString() + @"==" + decRight.ToString() + @")" + '\r' + '\n';
-        decLeft = (decimal)arrRptData[8, 14];
-        decRight = (decimal)arrRptData[8, 15] + (decimal)arrRptData[8, 16] + (decimal)arrRptData[8, 17] + (decimal)arrRptData[8, 18] + (decimal)arrRptData[8, 19];
+        decLeft = arrRptData[8, 14];
+        decRight = arrRptData[8, 15] + arrRptData[8, 16] + arrRptData[8, 17] + arrRptData[8, 18] + arrRptData[8, 19];
         if (decLeft != decRight)
             strErr = strErr + @" 行8列14 =( 行8列15 + 行8列16 + 行8列17 + 行8列18 + 行8列19 )(" + decLeft.ToString() + @"==" + decRight.ToString() + @")" + '\r' + '\n';
-        decLeft = (decimal)arrRptData[9, 14];
-        decRight = (decimal)arrRptData[9, 15] + (decimal)arrRptData[9, 16] + (decimal)arrRptData[9, 17] + (decimal)arrRptData[9, 18] + (decimal)arrRptData[9, 19];
+        decLeft = arrRptData[9, 14];
+        decRight = arrRptData[9, 15] + arrRptData[9, 16] + arrRptData[9, 17] + arrRptData[9, 18] + arrRptData[9, 19];
         if (decLeft != decRight)
             strErr = strErr + @" 行9列14 =( 行9列15 + 行9列16 + 行9列17 + 行9列18 + 行9列19 )(" + decLeft.ToString() + @"==" + decRight.ToString() + @")" + '\r' + '\n';
-        decLeft = (decimal)arrRptData[10, 14];
-        decRight = (decimal)arrRptData[10, 15] + (decimal)arrRptData[10, 16] + (decimal)arrRptData[10, 17] + (decimal)arrRptData[10, 18] + (decimal)arrRptData[10, 19];
+        decLeft = arrRptData[10, 14];
+        decRight = arrRptData[10, 15] + arrRptData[10, 16] + arrRptData[10, 17] + arrRptData[10, 18] + arrRptData[10, 19];
         if (decLeft != decRight)
             strErr = strErr + @" 行10列14 =( 行10列15 + 行10列16 + 行10列17 + 行10列18 + 行10列19 )(" + decLeft.ToString() + @"==" + decRight.ToString() + @")" + '\r' + '\n';
-        decLeft = (decimal)arrRptData[11, 14];
-        decRight = (decimal)arrRptData[11, 15] + (decimal)arrRptData[11, 16] + (decimal)arrRptData[11, 17] + (decimal)arrRptData[11, 18] + (decimal)arrRptData[11, 19];
+        decLeft = arrRptData[11, 14];
+        decRight = arrRptData[11, 15] + arrRptData[11, 16] + arrRptData[11, 17] + arrRptData[11, 18] + arrRptData[11, 19];
         if (decLeft != decRight)
             strErr = strErr + @" 行11列14 =( 行11列15 + 行11列16 + 行11列17 + 行11列18 + 行11列19 )(" + decLeft.ToString() + @"==" + decRight.ToString() + @")" + '\r' + '\n';
-        decLeft = (decimal)arrRptData[12, 14];
-        decRight = (decimal)arrRptData[12, 15] + (decimal)arrRptData[12, 16] + (decimal)arrRptData[12, 17] + (decimal)arrRptData[12, 18] + (decimal)arrRptData[12, 19];
+        decLeft = arrRptData[12, 14];
+        decRight = arrRptData[12, 15] + arrRptData[12, 16] + arrRptData[12, 17] + arrRptData[12, 18] + arrRptData[12, 19];
         if (decLeft != decRight)
             strErr = strErr + @" 行12列14 =( 行12列15 + 行12列16 + 行12列17 + 行12列18 + 行12列19 )(" + decLeft.ToString() + @"==" + decRight.ToString() + @")" + '\r' + '\n';
-        decLeft = (decimal)arrRptData[13, 14];
-        decRight = (decimal)arrRptData[13, 15] + (decimal)arrRptData[13, 16] + (decimal)arrRptData[13, 17] + (decimal)arrRptData[13, 18] + (decimal)arrRptData[13, 19];
+        decLeft = arrRptData[13, 14];
+        decRight = arrRptData[13, 15] + arrRptData[13, 16] + arrRptData[13, 17] + arrRptData[13, 18] + arrRptData[13, 19];
         if (decLeft != decRight)
             strErr = strErr + @" 行13列14 =( 行13列15 + 行13列16 + 行13列17 + 行13列18 + 行13列19 )(" + decLeft.ToString() + @"==" + decRight.ToString() + @")" + '\r' + '\n';
         // This nested split requires column 19 to equal columns 20 plus 21. Together with the
         // column 14 rule above, column 14 must equal columns 15 to 18 plus 20 plus 21 whenever
         // both rules pass.
-        decLeft = (decimal)arrRptData[7, 19];
-        decRight = (decimal)arrRptData[7, 20] + (decimal)arrRptData[7, 21];
+        decLeft = arrRptData[7, 19];
+        decRight = arrRptData[7, 20] + arrRptData[7, 21];
         if (decLeft != decRight)
             strErr = strErr + @" 行7列19 =( 行7列20 + 行7列21 )(" + decLeft.ToString() + @"==" + decRight.ToString() + @")" + '\r' + '\n';
-        decLeft = (decimal)arrRptData[8, 19];
-        decRight = (decimal)arrRptData[8, 20] + (decimal)arrRptData[8, 21];
+        decLeft = arrRptData[8, 19];
+        decRight = arrRptData[8, 20] + arrRptData[8, 21];
         if (decLeft != decRight)
             strErr = strErr + @" 行8列19 =( 行8列20 + 行8列21 )(" + decLeft.ToString() + @"==" + decRight.ToString() + @")" + '\r' + '\n';
-        decLeft = (decimal)arrRptData[9, 19];
-        decRight = (decimal)arrRptData[9, 20] + (decimal)arrRptData[9, 21];
+        decLeft = arrRptData[9, 19];
+        decRight = arrRptData[9, 20] + arrRptData[9, 21];
         if (decLeft != decRight)
             strErr = strErr + @" 行9列19 =( 行9列20 + 行9列21 )(" + decLeft.ToString() + @"==" + decRight.ToString() + @")" + '\r' + '\n';
-        decLeft = (decimal)arrRptData[10, 19];
-        decRight = (decimal)arrRptData[10, 20] + (decimal)arrRptData[10, 21];
+        decLeft = arrRptData[10, 19];
+        decRight = arrRptData[10, 20] + arrRptData[10, 21];
         if (decLeft != decRight)
             strErr = strErr + @" 行10列19 =( 行10列20 + 行10列21 )(" + decLeft.ToString() + @"==" + decRight.ToString() + @")" + '\r' + '\n';
-        decLeft = (decimal)arrRptData[11, 19];
-        decRight = (decimal)arrRptData[11, 20] + (decimal)arrRptData[11, 21];
+        decLeft = arrRptData[11, 19];
+        decRight = arrRptData[11, 20] + arrRptData[11, 21];
         if (decLeft != decRight)
             strErr = strErr + @" 行11列19 =( 行11列20 + 行11列21 )(" + decLeft.ToString() + @"==" + decRight.ToString() + @")" + '\r' + '\n';
-        decLeft = (decimal)arrRptData[12, 19];
-        decRight = (decimal)arrRptData[12, 20] + (decimal)arrRptData[12, 21];
+        decLeft = arrRptData[12, 19];
+        decRight = arrRptData[12, 20] + arrRptData[12, 21];
         if (decLeft != decRight)
             strErr = strErr + @" 行12列19 =( 行12列20 + 行12列21 )(" + decLeft.ToString() + @"==" + decRight.ToString() + @")" + '\r' + '\n';
-        decLeft = (decimal)arrRptData[13, 19];
-        decRight = (decimal)arrRptData[13, 20] + (decimal)arrRptData[13, 21];
+        decLeft = arrRptData[13, 19];
+        decRight = arrRptData[13, 20] + arrRptData[13, 21];
         if (decLeft != decRight)
             strErr = strErr + @" 行13列19 =( 行13列20 + 行13列21 )(" + decLeft.ToString() + @"==" + decRight.ToString() + @")" + '\r' + '\n';
         // Columns 22 to 24 form the last group. Column 22 must equal columns 23 plus 24 in each of
         // rows 7 to 13. These columns are not part of any other row rule, but they are still
         // checked against the total row above.
-        decLeft = (decimal)arrRptData[7, 22];
-        decRight = (decimal)arrRptData[7, 23] + (decimal)arrRptData[7, 24];
+        decLeft = arrRptData[7, 22];
+        decRight = arrRptData[7, 23] + arrRptData[7, 24];
         if (decLeft != decRight)
             strErr = strErr + @" 行7列22 =( 行7列23 + 行7列24 )(" + decLeft.ToString() + @"==" + decRight.ToString() + @")" + '\r' + '\n';
-        decLeft = (decimal)arrRptData[8, 22];
-        decRight = (decimal)arrRptData[8, 23] + (decimal)arrRptData[8, 24];
+        decLeft = arrRptData[8, 22];
+        decRight = arrRptData[8, 23] + arrRptData[8, 24];
         if (decLeft != decRight)
             strErr = strErr + @" 行8列22 =( 行8列23 + 行8列24 )(" + decLeft.ToString() + @"==" + decRight.ToString() + @")" + '\r' + '\n';
-        decLeft = (decimal)arrRptData[9, 22];
-        decRight = (decimal)arrRptData[9, 23] + (decimal)arrRptData[9, 24];
+        decLeft = arrRptData[9, 22];
+        decRight = arrRptData[9, 23] + arrRptData[9, 24];
         if (decLeft != decRight)
             strErr = strErr + @" 行9列22 =( 行9列23 + 行9列24 )(" + decLeft.ToString() + @"==" + decRight.ToString() + @")" + '\r' + '\n';
-        decLeft = (decimal)arrRptData[10, 22];
-        decRight = (decimal)arrRptData[10, 23] + (decimal)arrRptData[10, 24];
+        decLeft = arrRptData[10, 22];
+        decRight = arrRptData[10, 23] + arrRptData[10, 24];
         if (decLeft != decRight)
             strErr = strErr + @" 行10列22 =( 行10列23 + 行10列24 )(" + decLeft.ToString() + @"==" + decRight.ToString() + @")" + '\r' + '\n';
-        decLeft = (decimal)arrRptData[11, 22];
-        decRight = (decimal)arrRptData[11, 23] + (decimal)arrRptData[11, 24];
+        decLeft = arrRptData[11, 22];
+        decRight = arrRptData[11, 23] + arrRptData[11, 24];
         if (decLeft != decRight)
             strErr = strErr + @" 行11列22 =( 行11列23 + 行11列24 )(" + decLeft.ToString() + @"==" + decRight.ToString() + @")" + '\r' + '\n';
-        decLeft = (decimal)arrRptData[12, 22];
-        decRight = (decimal)arrRptData[12, 23] + (decimal)arrRptData[12, 24];
+        decLeft = arrRptData[12, 22];
+        decRight = arrRptData[12, 23] + arrRptData[12, 24];
         if (decLeft != decRight)
             strErr = strErr + @" 行12列22 =( 行12列23 + 行12列24 )(" + decLeft.ToString() + @"==" + decRight.ToString() + @")" + '\r' + '\n';
-        decLeft = (decimal)arrRptData[13, 22];
-        decRight = (decimal)arrRptData[13, 23] + (decimal)arrRptData[13, 24];
+        decLeft = arrRptData[13, 22];
+        decRight = arrRptData[13, 23] + arrRptData[13, 24];
         if (decLeft != decRight)
             strErr = strErr + @" 行13列22 =( 行13列23 + 行13列24 )(" + decLeft.ToString() + @"==" + decRight.ToString() + @")" + '\r' + '\n';
 
