@@ -3,8 +3,7 @@ public partial class formulaClac
     public decimal[,] ComputeN2151(decimal[,] arrRptData)
     {
         // Same array instance is returned, so caller changes affect both.
-        decimal[,] hh = arrRptData;
-        return hh;
+        return arrRptData;
     }
  
     public string ComputeNExcel2151()

@@ -30,9 +30,8 @@ public partial class formulaClac
     public decimal[,] ComputeN3134(decimal[,] arrRptData)
     {
         // Returns the same array reference, so callers share and see any later changes.
-        decimal[,] arrRptDataOut = arrRptData;
 
-        return arrRptDataOut;
+        return arrRptData;
     }
 
     public string ComputeNExcel3134()

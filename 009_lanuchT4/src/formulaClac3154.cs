@@ -4,8 +4,7 @@ public partial class formulaClac {
     /// </summary>
     public decimal[,] ComputeN3154(decimal[,] arrRptData) {
         //neutral value return
-        decimal[,] NCellReturn = arrRptData;
-        return NCellReturn;
+        return arrRptData;
 
     }
     /// <summary>

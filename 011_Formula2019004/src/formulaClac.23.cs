@@ -73,9 +73,8 @@ public partial class formulaClac         //计算关系公式类名
   public decimal[,] ComputeN5134(decimal[,] arrRptData)             //计算关系函数
       {
           // The same array reference is returned, so table 34 has no computed cells.
-          decimal[,] arrRptDataTmp = arrRptData;
 
-          return arrRptDataTmp;
+          return arrRptData;
       }
       //导出Excel时返回公式文本，返回类型：
       public string ComputeNExcel5134()

@@ -3,9 +3,8 @@ public partial class formulaClac
     public decimal[,] ComputeN5105(decimal[,] arrRptData)
     {
         // The same array is returned, not a copy; caller edits affect both.
-        decimal[,] arrRptData2 = arrRptData;
 
-        return arrRptData2;
+        return arrRptData;
     }//ComputeN5105
 
     public string ComputeNExcel5105()
