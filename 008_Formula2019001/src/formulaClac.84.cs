@@ -8,14 +8,14 @@ public partial class formulaClac
     public string checkN2150(decimal[,] arrRptData)
     {
         //總額
-        decimal dblM = new decimal();
+        decimal decM = new decimal();
         // Both holders are decimal despite their prefix. The zero start value is overwritten
         // before every comparison, so it never reaches a message. The array must be at least 42 by
         // 28, because the highest cell read is [41, 27]. A smaller array throws
         // IndexOutOfRangeException at the first read that falls outside it, and a null array
         // throws NullReferenceException; either way no string is returned. Rows 0 to 5, rows 28
         // and 29, and columns 0 to 2 are never read.
-        decimal dblS = new decimal();
+        decimal decS = new decimal();
         //回傳回去的字串
         string strMsg = "";
 
@@ -24,16 +24,16 @@ public partial class formulaClac
             //--------------------------------------------
             //檢核表５
             //--------------------------------------------
-            dblM = arrRptData[6, 3];
+            decM = arrRptData[6, 3];
             // Row 15 is read below as a subtotal in its own right, so this detail range must stop
             // at row 14 to keep the blocks apart. Decimal addition is exact, so no rounding
             // tolerance is needed. A sum past about 7.9e28 throws OverflowException, which ends
             // the method and loses every message built so far.
-            dblS = (arrRptData[7, 3] + arrRptData[8, 3] + arrRptData[9, 3] + arrRptData[10, 3] + arrRptData[11, 3] + arrRptData[12, 3] + arrRptData[13, 3] + arrRptData[14, 3]);
+            decS = (arrRptData[7, 3] + arrRptData[8, 3] + arrRptData[9, 3] + arrRptData[10, 3] + arrRptData[11, 3] + arrRptData[12, 3] + arrRptData[13, 3] + arrRptData[14, 3]);
             // Decimal equality compares value, not scale, so 1.0 and 1.00 count as equal. Extra
             // decimal places in the input never cause a mismatch, while a real difference as small
             // as 0.01 is always reported.
-            if (dblM != dblS)
+            if (decM != decS)
             {
                 // The label is typed by hand and must name the same row and column indices as the
                 // two lines above. If an index changes without its label, the message points at
@@ -42,476 +42,476 @@ public partial class formulaClac
                 // 20 and 5 gives "(40==35)". ToString follows the current thread culture, so the
                 // decimal separator in the message depends on it. Each message starts with a space
                 // and ends with CR LF.
-                strMsg += " 行6列3 =( 行7列3 + 行8列3 + 行9列3 + 行10列3 + 行11列3 + 行12列3 + 行13列3 + 行14列3 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行6列3 =( 行7列3 + 行8列3 + 行9列3 + 行10列3 + 行11列3 + 行12列3 + 行13列3 + 行14列3 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
             // Columns are checked one at a time from 3 to 27, and all three blocks use the same
             // column range. Adding a reported column therefore means adding one check in each
             // block, each with its own sum and label.
-            dblM = arrRptData[6, 4];
-            dblS = (arrRptData[7, 4] + arrRptData[8, 4] + arrRptData[9, 4] + arrRptData[10, 4] + arrRptData[11, 4] + arrRptData[12, 4] + arrRptData[13, 4] + arrRptData[14, 4]);
-            if (dblM != dblS)
+            decM = arrRptData[6, 4];
+            decS = (arrRptData[7, 4] + arrRptData[8, 4] + arrRptData[9, 4] + arrRptData[10, 4] + arrRptData[11, 4] + arrRptData[12, 4] + arrRptData[13, 4] + arrRptData[14, 4]);
+            if (decM != decS)
             {
-                strMsg += " 行6列4 =( 行7列4 + 行8列4 + 行9列4 + 行10列4 + 行11列4 + 行12列4 + 行13列4 + 行14列4 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行6列4 =( 行7列4 + 行8列4 + 行9列4 + 行10列4 + 行11列4 + 行12列4 + 行13列4 + 行14列4 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
-            dblM = arrRptData[6, 5];
-            dblS = (arrRptData[7, 5] + arrRptData[8, 5] + arrRptData[9, 5] + arrRptData[10, 5] + arrRptData[11, 5] + arrRptData[12, 5] + arrRptData[13, 5] + arrRptData[14, 5]);
-            if (dblM != dblS)
+            decM = arrRptData[6, 5];
+            decS = (arrRptData[7, 5] + arrRptData[8, 5] + arrRptData[9, 5] + arrRptData[10, 5] + arrRptData[11, 5] + arrRptData[12, 5] + arrRptData[13, 5] + arrRptData[14, 5]);
+            if (decM != decS)
             {
-                strMsg += " 行6列5 =( 行7列5 + 行8列5 + 行9列5 + 行10列5 + 行11列5 + 行12列5 + 行13列5 + 行14列5 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行6列5 =( 行7列5 + 行8列5 + 行9列5 + 行10列5 + 行11列5 + 行12列5 + 行13列5 + 行14列5 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
-            dblM = arrRptData[6, 6];
-            dblS = (arrRptData[7, 6] + arrRptData[8, 6] + arrRptData[9, 6] + arrRptData[10, 6] + arrRptData[11, 6] + arrRptData[12, 6] + arrRptData[13, 6] + arrRptData[14, 6]);
-            if (dblM != dblS)
+            decM = arrRptData[6, 6];
+            decS = (arrRptData[7, 6] + arrRptData[8, 6] + arrRptData[9, 6] + arrRptData[10, 6] + arrRptData[11, 6] + arrRptData[12, 6] + arrRptData[13, 6] + arrRptData[14, 6]);
+            if (decM != decS)
             {
-                strMsg += " 行6列6 =( 行7列6 + 行8列6 + 行9列6 + 行10列6 + 行11列6 + 行12列6 + 行13列6 + 行14列6 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行6列6 =( 行7列6 + 行8列6 + 行9列6 + 行10列6 + 行11列6 + 行12列6 + 行13列6 + 行14列6 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
-            dblM = arrRptData[6, 7];
-            dblS = (arrRptData[7, 7] + arrRptData[8, 7] + arrRptData[9, 7] + arrRptData[10, 7] + arrRptData[11, 7] + arrRptData[12, 7] + arrRptData[13, 7] + arrRptData[14, 7]);
-            if (dblM != dblS)
+            decM = arrRptData[6, 7];
+            decS = (arrRptData[7, 7] + arrRptData[8, 7] + arrRptData[9, 7] + arrRptData[10, 7] + arrRptData[11, 7] + arrRptData[12, 7] + arrRptData[13, 7] + arrRptData[14, 7]);
+            if (decM != decS)
             {
-                strMsg += " 行6列7 =( 行7列7 + 行8列7 + 行9列7 + 行10列7 + 行11列7 + 行12列7 + 行13列7 + 行14列7 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行6列7 =( 行7列7 + 行8列7 + 行9列7 + 行10列7 + 行11列7 + 行12列7 + 行13列7 + 行14列7 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
-            dblM = arrRptData[6, 8];
-            dblS = (arrRptData[7, 8] + arrRptData[8, 8] + arrRptData[9, 8] + arrRptData[10, 8] + arrRptData[11, 8] + arrRptData[12, 8] + arrRptData[13, 8] + arrRptData[14, 8]);
-            if (dblM != dblS)
+            decM = arrRptData[6, 8];
+            decS = (arrRptData[7, 8] + arrRptData[8, 8] + arrRptData[9, 8] + arrRptData[10, 8] + arrRptData[11, 8] + arrRptData[12, 8] + arrRptData[13, 8] + arrRptData[14, 8]);
+            if (decM != decS)
             {
-                strMsg += " 行6列8 =( 行7列8 + 行8列8 + 行9列8 + 行10列8 + 行11列8 + 行12列8 + 行13列8 + 行14列8 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行6列8 =( 行7列8 + 行8列8 + 行9列8 + 行10列8 + 行11列8 + 行12列8 + 行13列8 + 行14列8 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
-            dblM = arrRptData[6, 9];
-            dblS = (arrRptData[7, 9] + arrRptData[8, 9] + arrRptData[9, 9] + arrRptData[10, 9] + arrRptData[11, 9] + arrRptData[12, 9] + arrRptData[13, 9] + arrRptData[14, 9]);
-            if (dblM != dblS)
+            decM = arrRptData[6, 9];
+            decS = (arrRptData[7, 9] + arrRptData[8, 9] + arrRptData[9, 9] + arrRptData[10, 9] + arrRptData[11, 9] + arrRptData[12, 9] + arrRptData[13, 9] + arrRptData[14, 9]);
+            if (decM != decS)
             {
-                strMsg += " 行6列9 =( 行7列9 + 行8列9 + 行9列9 + 行10列9 + 行11列9 + 行12列9 + 行13列9 + 行14列9 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行6列9 =( 行7列9 + 行8列9 + 行9列9 + 行10列9 + 行11列9 + 行12列9 + 行13列9 + 行14列9 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
-            dblM = arrRptData[6, 10];
-            dblS = (arrRptData[7, 10] + arrRptData[8, 10] + arrRptData[9, 10] + arrRptData[10, 10] + arrRptData[11, 10] + arrRptData[12, 10] + arrRptData[13, 10] + arrRptData[14, 10]);
-            if (dblM != dblS)
+            decM = arrRptData[6, 10];
+            decS = (arrRptData[7, 10] + arrRptData[8, 10] + arrRptData[9, 10] + arrRptData[10, 10] + arrRptData[11, 10] + arrRptData[12, 10] + arrRptData[13, 10] + arrRptData[14, 10]);
+            if (decM != decS)
             {
-                strMsg += " 行6列10 =( 行7列10 + 行8列10 + 行9列10 + 行10列10 + 行11列10 + 行12列10 + 行13列10 + 行14列10 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行6列10 =( 行7列10 + 行8列10 + 行9列10 + 行10列10 + 行11列10 + 行12列10 + 行13列10 + 行14列10 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
-            dblM = arrRptData[6, 11];
-            dblS = (arrRptData[7, 11] + arrRptData[8, 11] + arrRptData[9, 11] + arrRptData[10, 11] + arrRptData[11, 11] + arrRptData[12, 11] + arrRptData[13, 11] + arrRptData[14, 11]);
-            if (dblM != dblS)
+            decM = arrRptData[6, 11];
+            decS = (arrRptData[7, 11] + arrRptData[8, 11] + arrRptData[9, 11] + arrRptData[10, 11] + arrRptData[11, 11] + arrRptData[12, 11] + arrRptData[13, 11] + arrRptData[14, 11]);
+            if (decM != decS)
             {
-                strMsg += " 行6列11 =( 行7列11 + 行8列11 + 行9列11 + 行10列11 + 行11列11 + 行12列11 + 行13列11 + 行14列11 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行6列11 =( 行7列11 + 行8列11 + 行9列11 + 行10列11 + 行11列11 + 行12列11 + 行13列11 + 行14列11 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
-            dblM = arrRptData[6, 12];
-            dblS = (arrRptData[7, 12] + arrRptData[8, 12] + arrRptData[9, 12] + arrRptData[10, 12] + arrRptData[11, 12] + arrRptData[12, 12] + arrRptData[13, 12] + arrRptData[14, 12]);
-            if (dblM != dblS)
+            decM = arrRptData[6, 12];
+            decS = (arrRptData[7, 12] + arrRptData[8, 12] + arrRptData[9, 12] + arrRptData[10, 12] + arrRptData[11, 12] + arrRptData[12, 12] + arrRptData[13, 12] + arrRptData[14, 12]);
+            if (decM != decS)
             {
-                strMsg += " 行6列12 =( 行7列12 + 行8列12 + 行9列12 + 行10列12 + 行11列12 + 行12列12 + 行13列12 + 行14列12 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行6列12 =( 行7列12 + 行8列12 + 行9列12 + 行10列12 + 行11列12 + 行12列12 + 行13列12 + 行14列12 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
-            dblM = arrRptData[6, 13];
-            dblS = (arrRptData[7, 13] + arrRptData[8, 13] + arrRptData[9, 13] + arrRptData[10, 13] + arrRptData[11, 13] + arrRptData[12, 13] + arrRptData[13, 13] + arrRptData[14, 13]);
-            if (dblM != dblS)
+            decM = arrRptData[6, 13];
+            decS = (arrRptData[7, 13] + arrRptData[8, 13] + arrRptData[9, 13] + arrRptData[10, 13] + arrRptData[11, 13] + arrRptData[12, 13] + arrRptData[13, 13] + arrRptData[14, 13]);
+            if (decM != decS)
             {
-                strMsg += " 行6列13 =( 行7列13 + 行8列13 + 行9列13 + 行10列13 + 行11列13 + 行12列13 + 行13列13 + 行14列13 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行6列13 =( 行7列13 + 行8列13 + 行9列13 + 行10列13 + 行11列13 + 行12列13 + 行13列13 + 行14列13 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
-            dblM = arrRptData[6, 14];
-            dblS = (arrRptData[7, 14] + arrRptData[8, 14] + arrRptData[9, 14] + arrRptData[10, 14] + arrRptData[11, 14] + arrRptData[12, 14] + arrRptData[13, 14] + arrRptData[14, 14]);
-            if (dblM != dblS)
+            decM = arrRptData[6, 14];
+            decS = (arrRptData[7, 14] + arrRptData[8, 14] + arrRptData[9, 14] + arrRptData[10, 14] + arrRptData[11, 14] + arrRptData[12, 14] + arrRptData[13, 14] + arrRptData[14, 14]);
+            if (decM != decS)
             {
-                strMsg += " 行6列14 =( 行7列14 + 行8列14 + 行9列14 + 行10列14 + 行11列14 + 行12列14 + 行13列14 + 行14列14 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行6列14 =( 行7列14 + 行8列14 + 行9列14 + 行10列14 + 行11列14 + 行12列14 + 行13列14 + 行14列14 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
-            dblM = arrRptData[6, 15];
-            dblS = (arrRptData[7, 15] + arrRptData[8, 15] + arrRptData[9, 15] + arrRptData[10, 15] + arrRptData[11, 15] + arrRptData[12, 15] + arrRptData[13, 15] + arrRptData[14, 15]);
-            if (dblM != dblS)
+            decM = arrRptData[6, 15];
+            decS = (arrRptData[7, 15] + arrRptData[8, 15] + arrRptData[9, 15] + arrRptData[10, 15] + arrRptData[11, 15] + arrRptData[12, 15] + arrRptData[13, 15] + arrRptData[14, 15]);
+            if (decM != decS)
             {
-                strMsg += " 行6列15 =( 行7列15 + 行8列15 + 行9列15 + 行10列15 + 行11列15 + 行12列15 + 行13列15 + 行14列15 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行6列15 =( 行7列15 + 行8列15 + 行9列15 + 行10列15 + 行11列15 + 行12列15 + 行13列15 + 行14列15 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
-            dblM = arrRptData[6, 16];
-            dblS = (arrRptData[7, 16] + arrRptData[8, 16] + arrRptData[9, 16] + arrRptData[10, 16] + arrRptData[11, 16] + arrRptData[12, 16] + arrRptData[13, 16] + arrRptData[14, 16]);
-            if (dblM != dblS)
+            decM = arrRptData[6, 16];
+            decS = (arrRptData[7, 16] + arrRptData[8, 16] + arrRptData[9, 16] + arrRptData[10, 16] + arrRptData[11, 16] + arrRptData[12, 16] + arrRptData[13, 16] + arrRptData[14, 16]);
+            if (decM != decS)
             {
-                strMsg += " 行6列16 =( 行7列16 + 行8列16 + 行9列16 + 行10列16 + 行11列16 + 行12列16 + 行13列16 + 行14列16 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行6列16 =( 行7列16 + 行8列16 + 行9列16 + 行10列16 + 行11列16 + 行12列16 + 行13列16 + 行14列16 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
-            dblM = arrRptData[6, 17];
-            dblS = (arrRptData[7, 17] + arrRptData[8, 17] + arrRptData[9, 17] + arrRptData[10, 17] + arrRptData[11, 17] + arrRptData[12, 17] + arrRptData[13, 17] + arrRptData[14, 17]);
-            if (dblM != dblS)
+            decM = arrRptData[6, 17];
+            decS = (arrRptData[7, 17] + arrRptData[8, 17] + arrRptData[9, 17] + arrRptData[10, 17] + arrRptData[11, 17] + arrRptData[12, 17] + arrRptData[13, 17] + arrRptData[14, 17]);
+            if (decM != decS)
             {
-                strMsg += " 行6列17 =( 行7列17 + 行8列17 + 行9列17 + 行10列17 + 行11列17 + 行12列17 + 行13列17 + 行14列17 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行6列17 =( 行7列17 + 行8列17 + 行9列17 + 行10列17 + 行11列17 + 行12列17 + 行13列17 + 行14列17 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
-            dblM = arrRptData[6, 18];
-            dblS = (arrRptData[7, 18] + arrRptData[8, 18] + arrRptData[9, 18] + arrRptData[10, 18] + arrRptData[11, 18] + arrRptData[12, 18] + arrRptData[13, 18] + arrRptData[14, 18]);
-            if (dblM != dblS)
+            decM = arrRptData[6, 18];
+            decS = (arrRptData[7, 18] + arrRptData[8, 18] + arrRptData[9, 18] + arrRptData[10, 18] + arrRptData[11, 18] + arrRptData[12, 18] + arrRptData[13, 18] + arrRptData[14, 18]);
+            if (decM != decS)
             {
-                strMsg += " 行6列18 =( 行7列18 + 行8列18 + 行9列18 + 行10列18 + 行11列18 + 行12列18 + 行13列18 + 行14列18 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行6列18 =( 行7列18 + 行8列18 + 行9列18 + 行10列18 + 行11列18 + 行12列18 + 行13列18 + 行14列18 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
-            dblM = arrRptData[6, 19];
-            dblS = (arrRptData[7, 19] + arrRptData[8, 19] + arrRptData[9, 19] + arrRptData[10, 19] + arrRptData[11, 19] + arrRptData[12, 19] + arrRptData[13, 19] + arrRptData[14, 19]);
-            if (dblM != dblS)
+            decM = arrRptData[6, 19];
+            decS = (arrRptData[7, 19] + arrRptData[8, 19] + arrRptData[9, 19] + arrRptData[10, 19] + arrRptData[11, 19] + arrRptData[12, 19] + arrRptData[13, 19] + arrRptData[14, 19]);
+            if (decM != decS)
             {
-                strMsg += " 行6列19 =( 行7列19 + 行8列19 + 行9列19 + 行10列19 + 行11列19 + 行12列19 + 行13列19 + 行14列19 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行6列19 =( 行7列19 + 行8列19 + 行9列19 + 行10列19 + 行11列19 + 行12列19 + 行13列19 + 行14列19 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
-            dblM = arrRptData[6, 20];
-            dblS = (arrRptData[7, 20] + arrRptData[8, 20] + arrRptData[9, 20] + arrRptData[10, 20] + arrRptData[11, 20] + arrRptData[12, 20] + arrRptData[13, 20] + arrRptData[14, 20]);
-            if (dblM != dblS)
+            decM = arrRptData[6, 20];
+            decS = (arrRptData[7, 20] + arrRptData[8, 20] + arrRptData[9, 20] + arrRptData[10, 20] + arrRptData[11, 20] + arrRptData[12, 20] + arrRptData[13, 20] + arrRptData[14, 20]);
+            if (decM != decS)
             {
-                strMsg += " 行6列20 =( 行7列20 + 行8列20 + 行9列20 + 行10列20 + 行11列20 + 行12列20 + 行13列20 + 行14列20 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行6列20 =( 行7列20 + 行8列20 + 行9列20 + 行10列20 + 行11列20 + 行12列20 + 行13列20 + 行14列20 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
-            dblM = arrRptData[6, 21];
-            dblS = (arrRptData[7, 21] + arrRptData[8, 21] + arrRptData[9, 21] + arrRptData[10, 21] + arrRptData[11, 21] + arrRptData[12, 21] + arrRptData[13, 21] + arrRptData[14, 21]);
-            if (dblM != dblS)
+            decM = arrRptData[6, 21];
+            decS = (arrRptData[7, 21] + arrRptData[8, 21] + arrRptData[9, 21] + arrRptData[10, 21] + arrRptData[11, 21] + arrRptData[12, 21] + arrRptData[13, 21] + arrRptData[14, 21]);
+            if (decM != decS)
             {
-                strMsg += " 行6列21 =( 行7列21 + 行8列21 + 行9列21 + 行10列21 + 行11列21 + 行12列21 + 行13列21 + 行14列21 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行6列21 =( 行7列21 + 行8列21 + 行9列21 + 行10列21 + 行11列21 + 行12列21 + 行13列21 + 行14列21 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
-            dblM = arrRptData[6, 22];
-            dblS = (arrRptData[7, 22] + arrRptData[8, 22] + arrRptData[9, 22] + arrRptData[10, 22] + arrRptData[11, 22] + arrRptData[12, 22] + arrRptData[13, 22] + arrRptData[14, 22]);
-            if (dblM != dblS)
+            decM = arrRptData[6, 22];
+            decS = (arrRptData[7, 22] + arrRptData[8, 22] + arrRptData[9, 22] + arrRptData[10, 22] + arrRptData[11, 22] + arrRptData[12, 22] + arrRptData[13, 22] + arrRptData[14, 22]);
+            if (decM != decS)
             {
-                strMsg += " 行6列22 =( 行7列22 + 行8列22 + 行9列22 + 行10列22 + 行11列22 + 行12列22 + 行13列22 + 行14列22 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行6列22 =( 行7列22 + 行8列22 + 行9列22 + 行10列22 + 行11列22 + 行12列22 + 行13列22 + 行14列22 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
-            dblM = arrRptData[6, 23];
-            dblS = (arrRptData[7, 23] + arrRptData[8, 23] + arrRptData[9, 23] + arrRptData[10, 23] + arrRptData[11, 23] + arrRptData[12, 23] + arrRptData[13, 23] + arrRptData[14, 23]);
-            if (dblM != dblS)
+            decM = arrRptData[6, 23];
+            decS = (arrRptData[7, 23] + arrRptData[8, 23] + arrRptData[9, 23] + arrRptData[10, 23] + arrRptData[11, 23] + arrRptData[12, 23] + arrRptData[13, 23] + arrRptData[14, 23]);
+            if (decM != decS)
             {
-                strMsg += " 行6列23 =( 行7列23 + 行8列23 + 行9列23 + 行10列23 + 行11列23 + 行12列23 + 行13列23 + 行14列23 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行6列23 =( 行7列23 + 行8列23 + 行9列23 + 行10列23 + 行11列23 + 行12列23 + 行13列23 + 行14列23 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
-            dblM = arrRptData[6, 24];
-            dblS = (arrRptData[7, 24] + arrRptData[8, 24] + arrRptData[9, 24] + arrRptData[10, 24] + arrRptData[11, 24] + arrRptData[12, 24] + arrRptData[13, 24] + arrRptData[14, 24]);
-            if (dblM != dblS)
+            decM = arrRptData[6, 24];
+            decS = (arrRptData[7, 24] + arrRptData[8, 24] + arrRptData[9, 24] + arrRptData[10, 24] + arrRptData[11, 24] + arrRptData[12, 24] + arrRptData[13, 24] + arrRptData[14, 24]);
+            if (decM != decS)
             {
-                strMsg += " 行6列24 =( 行7列24 + 行8列24 + 行9列24 + 行10列24 + 行11列24 + 行12列24 + 行13列24 + 行14列24 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行6列24 =( 行7列24 + 行8列24 + 行9列24 + 行10列24 + 行11列24 + 行12列24 + 行13列24 + 行14列24 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
-            dblM = arrRptData[6, 25];
-            dblS = (arrRptData[7, 25] + arrRptData[8, 25] + arrRptData[9, 25] + arrRptData[10, 25] + arrRptData[11, 25] + arrRptData[12, 25] + arrRptData[13, 25] + arrRptData[14, 25]);
-            if (dblM != dblS)
+            decM = arrRptData[6, 25];
+            decS = (arrRptData[7, 25] + arrRptData[8, 25] + arrRptData[9, 25] + arrRptData[10, 25] + arrRptData[11, 25] + arrRptData[12, 25] + arrRptData[13, 25] + arrRptData[14, 25]);
+            if (decM != decS)
             {
-                strMsg += " 行6列25 =( 行7列25 + 行8列25 + 行9列25 + 行10列25 + 行11列25 + 行12列25 + 行13列25 + 行14列25 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行6列25 =( 行7列25 + 行8列25 + 行9列25 + 行10列25 + 行11列25 + 行12列25 + 行13列25 + 行14列25 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
-            dblM = arrRptData[6, 26];
-            dblS = (arrRptData[7, 26] + arrRptData[8, 26] + arrRptData[9, 26] + arrRptData[10, 26] + arrRptData[11, 26] + arrRptData[12, 26] + arrRptData[13, 26] + arrRptData[14, 26]);
-            if (dblM != dblS)
+            decM = arrRptData[6, 26];
+            decS = (arrRptData[7, 26] + arrRptData[8, 26] + arrRptData[9, 26] + arrRptData[10, 26] + arrRptData[11, 26] + arrRptData[12, 26] + arrRptData[13, 26] + arrRptData[14, 26]);
+            if (decM != decS)
             {
-                strMsg += " 行6列26 =( 行7列26 + 行8列26 + 行9列26 + 行10列26 + 行11列26 + 行12列26 + 行13列26 + 行14列26 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行6列26 =( 行7列26 + 行8列26 + 行9列26 + 行10列26 + 行11列26 + 行12列26 + 行13列26 + 行14列26 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
-            dblM = arrRptData[6, 27];
-            dblS = (arrRptData[7, 27] + arrRptData[8, 27] + arrRptData[9, 27] + arrRptData[10, 27] + arrRptData[11, 27] + arrRptData[12, 27] + arrRptData[13, 27] + arrRptData[14, 27]);
-            if (dblM != dblS)
+            decM = arrRptData[6, 27];
+            decS = (arrRptData[7, 27] + arrRptData[8, 27] + arrRptData[9, 27] + arrRptData[10, 27] + arrRptData[11, 27] + arrRptData[12, 27] + arrRptData[13, 27] + arrRptData[14, 27]);
+            if (decM != decS)
             {
                 // Column 27 is the last column checked and the highest column index read, which
                 // sets the minimum second dimension of 28.
-                strMsg += " 行6列27 =( 行7列27 + 行8列27 + 行9列27 + 行10列27 + 行11列27 + 行12列27 + 行13列27 + 行14列27 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行6列27 =( 行7列27 + 行8列27 + 行9列27 + 行10列27 + 行11列27 + 行12列27 + 行13列27 + 行14列27 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
 
             // Block two compares subtotal row 15 with the twelve rows 16 to 27. Row 15 is not
             // among block one's detail rows and row 6 is not among these, so no cell is both a
             // subtotal and a detail in two blocks.
-            dblM = arrRptData[15, 3];
+            decM = arrRptData[15, 3];
             // Row 27 is the last detail row of this block, and block three starts at row 30. Rows
             // 28 and 29 therefore take part in no check, and any value placed there is never
             // validated.
-            dblS = (arrRptData[16, 3] + arrRptData[17, 3] + arrRptData[18, 3] + arrRptData[19, 3] + arrRptData[20, 3] + arrRptData[21, 3] + arrRptData[22, 3] + arrRptData[23, 3] + arrRptData[24, 3] + arrRptData[25, 3] + arrRptData[26, 3] + arrRptData[27, 3]);
-            if (dblM != dblS)
+            decS = (arrRptData[16, 3] + arrRptData[17, 3] + arrRptData[18, 3] + arrRptData[19, 3] + arrRptData[20, 3] + arrRptData[21, 3] + arrRptData[22, 3] + arrRptData[23, 3] + arrRptData[24, 3] + arrRptData[25, 3] + arrRptData[26, 3] + arrRptData[27, 3]);
+            if (decM != decS)
             {
                 // The formula lists twelve terms to match the twelve cells summed above. A row
                 // added to or removed from the sum must also be added to or removed from this
                 // text.
-                strMsg += " 行15列3 =( 行16列3 + 行17列3 + 行18列3 + 行19列3 + 行20列3 + 行21列3 + 行22列3 + 行23列3 + 行24列3 + 行25列3 + 行26列3 + 行27列3 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行15列3 =( 行16列3 + 行17列3 + 行18列3 + 行19列3 + 行20列3 + 行21列3 + 行22列3 + 行23列3 + 行24列3 + 行25列3 + 行26列3 + 行27列3 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
-            dblM = arrRptData[15, 4];
-            dblS = (arrRptData[16, 4] + arrRptData[17, 4] + arrRptData[18, 4] + arrRptData[19, 4] + arrRptData[20, 4] + arrRptData[21, 4] + arrRptData[22, 4] + arrRptData[23, 4] + arrRptData[24, 4] + arrRptData[25, 4] + arrRptData[26, 4] + arrRptData[27, 4]);
-            if (dblM != dblS)
+            decM = arrRptData[15, 4];
+            decS = (arrRptData[16, 4] + arrRptData[17, 4] + arrRptData[18, 4] + arrRptData[19, 4] + arrRptData[20, 4] + arrRptData[21, 4] + arrRptData[22, 4] + arrRptData[23, 4] + arrRptData[24, 4] + arrRptData[25, 4] + arrRptData[26, 4] + arrRptData[27, 4]);
+            if (decM != decS)
             {
-                strMsg += " 行15列4 =( 行16列4 + 行17列4 + 行18列4 + 行19列4 + 行20列4 + 行21列4 + 行22列4 + 行23列4 + 行24列4 + 行25列4 + 行26列4 + 行27列4 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行15列4 =( 行16列4 + 行17列4 + 行18列4 + 行19列4 + 行20列4 + 行21列4 + 行22列4 + 行23列4 + 行24列4 + 行25列4 + 行26列4 + 行27列4 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
-            dblM = arrRptData[15, 5];
-            dblS = (arrRptData[16, 5] + arrRptData[17, 5] + arrRptData[18, 5] + arrRptData[19, 5] + arrRptData[20, 5] + arrRptData[21, 5] + arrRptData[22, 5] + arrRptData[23, 5] + arrRptData[24, 5] + arrRptData[25, 5] + arrRptData[26, 5] + arrRptData[27, 5]);
-            if (dblM != dblS)
+            decM = arrRptData[15, 5];
+            decS = (arrRptData[16, 5] + arrRptData[17, 5] + arrRptData[18, 5] + arrRptData[19, 5] + arrRptData[20, 5] + arrRptData[21, 5] + arrRptData[22, 5] + arrRptData[23, 5] + arrRptData[24, 5] + arrRptData[25, 5] + arrRptData[26, 5] + arrRptData[27, 5]);
+            if (decM != decS)
             {
-                strMsg += " 行15列5 =( 行16列5 + 行17列5 + 行18列5 + 行19列5 + 行20列5 + 行21列5 + 行22列5 + 行23列5 + 行24列5 + 行25列5 + 行26列5 + 行27列5 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行15列5 =( 行16列5 + 行17列5 + 行18列5 + 行19列5 + 行20列5 + 行21列5 + 行22列5 + 行23列5 + 行24列5 + 行25列5 + 行26列5 + 行27列5 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
-            dblM = arrRptData[15, 6];
-            dblS = (arrRptData[16, 6] + arrRptData[17, 6] + arrRptData[18, 6] + arrRptData[19, 6] + arrRptData[20, 6] + arrRptData[21, 6] + arrRptData[22, 6] + arrRptData[23, 6] + arrRptData[24, 6] + arrRptData[25, 6] + arrRptData[26, 6] + arrRptData[27, 6]);
-            if (dblM != dblS)
+            decM = arrRptData[15, 6];
+            decS = (arrRptData[16, 6] + arrRptData[17, 6] + arrRptData[18, 6] + arrRptData[19, 6] + arrRptData[20, 6] + arrRptData[21, 6] + arrRptData[22, 6] + arrRptData[23, 6] + arrRptData[24, 6] + arrRptData[25, 6] + arrRptData[26, 6] + arrRptData[27, 6]);
+            if (decM != decS)
             {
-                strMsg += " 行15列6 =( 行16列6 + 行17列6 + 行18列6 + 行19列6 + 行20列6 + 行21列6 + 行22列6 + 行23列6 + 行24列6 + 行25列6 + 行26列6 + 行27列6 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行15列6 =( 行16列6 + 行17列6 + 行18列6 + 行19列6 + 行20列6 + 行21列6 + 行22列6 + 行23列6 + 行24列6 + 行25列6 + 行26列6 + 行27列6 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
-            dblM = arrRptData[15, 7];
-            dblS = (arrRptData[16, 7] + arrRptData[17, 7] + arrRptData[18, 7] + arrRptData[19, 7] + arrRptData[20, 7] + arrRptData[21, 7] + arrRptData[22, 7] + arrRptData[23, 7] + arrRptData[24, 7] + arrRptData[25, 7] + arrRptData[26, 7] + arrRptData[27, 7]);
-            if (dblM != dblS)
+            decM = arrRptData[15, 7];
+            decS = (arrRptData[16, 7] + arrRptData[17, 7] + arrRptData[18, 7] + arrRptData[19, 7] + arrRptData[20, 7] + arrRptData[21, 7] + arrRptData[22, 7] + arrRptData[23, 7] + arrRptData[24, 7] + arrRptData[25, 7] + arrRptData[26, 7] + arrRptData[27, 7]);
+            if (decM != decS)
             {
-                strMsg += " 行15列7 =( 行16列7 + 行17列7 + 行18列7 + 行19列7 + 行20列7 + 行21列7 + 行22列7 + 行23列7 + 行24列7 + 行25列7 + 行26列7 + 行27列7 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行15列7 =( 行16列7 + 行17列7 + 行18列7 + 行19列7 + 行20列7 + 行21列7 + 行22列7 + 行23列7 + 行24列7 + 行25列7 + 行26列7 + 行27列7 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
-            dblM = arrRptData[15, 8];
-            dblS = (arrRptData[16, 8] + arrRptData[17, 8] + arrRptData[18, 8] + arrRptData[19, 8] + arrRptData[20, 8] + arrRptData[21, 8] + arrRptData[22, 8] + arrRptData[23, 8] + arrRptData[24, 8] + arrRptData[25, 8] + arrRptData[26, 8] + arrRptData[27, 8]);
-            if (dblM != dblS)
+            decM = arrRptData[15, 8];
+            decS = (arrRptData[16, 8] + arrRptData[17, 8] + arrRptData[18, 8] + arrRptData[19, 8] + arrRptData[20, 8] + arrRptData[21, 8] + arrRptData[22, 8] + arrRptData[23, 8] + arrRptData[24, 8] + arrRptData[25, 8] + arrRptData[26, 8] + arrRptData[27, 8]);
+            if (decM != decS)
             {
-                strMsg += " 行15列8 =( 行16列8 + 行17列8 + 行18列8 + 行19列8 + 行20列8 + 行21列8 + 行22列8 + 行23列8 + 行24列8 + 行25列8 + 行26列8 + 行27列8 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行15列8 =( 行16列8 + 行17列8 + 行18列8 + 行19列8 + 行20列8 + 行21列8 + 行22列8 + 行23列8 + 行24列8 + 行25列8 + 行26列8 + 行27列8 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
-            dblM = arrRptData[15, 9];
-            dblS = (arrRptData[16, 9] + arrRptData[17, 9] + arrRptData[18, 9] + arrRptData[19, 9] + arrRptData[20, 9] + arrRptData[21, 9] + arrRptData[22, 9] + arrRptData[23, 9] + arrRptData[24, 9] + arrRptData[25, 9] + arrRptData[26, 9] + arrRptData[27, 9]);
-            if (dblM != dblS)
+            decM = arrRptData[15, 9];
+            decS = (arrRptData[16, 9] + arrRptData[17, 9] + arrRptData[18, 9] + arrRptData[19, 9] + arrRptData[20, 9] + arrRptData[21, 9] + arrRptData[22, 9] + arrRptData[23, 9] + arrRptData[24, 9] + arrRptData[25, 9] + arrRptData[26, 9] + arrRptData[27, 9]);
+            if (decM != decS)
             {
-                strMsg += " 行15列9 =( 行16列9 + 行17列9 + 行18列9 + 行19列9 + 行20列9 + 行21列9 + 行22列9 + 行23列9 + 行24列9 + 行25列9 + 行26列9 + 行27列9 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行15列9 =( 行16列9 + 行17列9 + 行18列9 + 行19列9 + 行20列9 + 行21列9 + 行22列9 + 行23列9 + 行24列9 + 行25列9 + 行26列9 + 行27列9 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
-            dblM = arrRptData[15, 10];
-            dblS = (arrRptData[16, 10] + arrRptData[17, 10] + arrRptData[18, 10] + arrRptData[19, 10] + arrRptData[20, 10] + arrRptData[21, 10] + arrRptData[22, 10] + arrRptData[23, 10] + arrRptData[24, 10] + arrRptData[25, 10] + arrRptData[26, 10] + arrRptData[27, 10]);
-            if (dblM != dblS)
+            decM = arrRptData[15, 10];
+            decS = (arrRptData[16, 10] + arrRptData[17, 10] + arrRptData[18, 10] + arrRptData[19, 10] + arrRptData[20, 10] + arrRptData[21, 10] + arrRptData[22, 10] + arrRptData[23, 10] + arrRptData[24, 10] + arrRptData[25, 10] + arrRptData[26, 10] + arrRptData[27, 10]);
+            if (decM != decS)
             {
-                strMsg += " 行15列10 =( 行16列10 + 行17列10 + 行18列10 + 行19列10 + 行20列10 + 行21列10 + 行22列10 + 行23列10 + 行24列10 + 行25列10 + 行26列10 + 行27列10 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行15列10 =( 行16列10 + 行17列10 + 行18列10 + 行19列10 + 行20列10 + 行21列10 + 行22列10 + 行23列10 + 行24列10 + 行25列10 + 行26列10 + 行27列10 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
-            dblM = arrRptData[15, 11];
-            dblS = (arrRptData[16, 11] + arrRptData[17, 11] + arrRptData[18, 11] + arrRptData[19, 11] + arrRptData[20, 11] + arrRptData[21, 11] + arrRptData[22, 11] + arrRptData[23, 11] + arrRptData[24, 11] + arrRptData[25, 11] + arrRptData[26, 11] + arrRptData[27, 11]);
-            if (dblM != dblS)
+            decM = arrRptData[15, 11];
+            decS = (arrRptData[16, 11] + arrRptData[17, 11] + arrRptData[18, 11] + arrRptData[19, 11] + arrRptData[20, 11] + arrRptData[21, 11] + arrRptData[22, 11] + arrRptData[23, 11] + arrRptData[24, 11] + arrRptData[25, 11] + arrRptData[26, 11] + arrRptData[27, 11]);
+            if (decM != decS)
             {
-                strMsg += " 行15列11 =( 行16列11 + 行17列11 + 行18列11 + 行19列11 + 行20列11 + 行21列11 + 行22列11 + 行23列11 + 行24列11 + 行25列11 + 行26列11 + 行27列11 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行15列11 =( 行16列11 + 行17列11 + 行18列11 + 行19列11 + 行20列11 + 行21列11 + 行22列11 + 行23列11 + 行24列11 + 行25列11 + 行26列11 + 行27列11 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
-            dblM = arrRptData[15, 12];
-            dblS = (arrRptData[16, 12] + arrRptData[17, 12] + arrRptData[18, 12] + arrRptData[19, 12] + arrRptData[20, 12] + arrRptData[21, 12] + arrRptData[22, 12] + arrRptData[23, 12] + arrRptData[24, 12] + arrRptData[25, 12] + arrRptData[26, 12] + arrRptData[27, 12]);
-            if (dblM != dblS)
+            decM = arrRptData[15, 12];
+            decS = (arrRptData[16, 12] + arrRptData[17, 12] + arrRptData[18, 12] + arrRptData[19, 12] + arrRptData[20, 12] + arrRptData[21, 12] + arrRptData[22, 12] + arrRptData[23, 12] + arrRptData[24, 12] + arrRptData[25, 12] + arrRptData[26, 12] + arrRptData[27, 12]);
+            if (decM != decS)
             {
-                strMsg += " 行15列12 =( 行16列12 + 行17列12 + 行18列12 + 行19列12 + 行20列12 + 行21列12 + 行22列12 + 行23列12 + 行24列12 + 行25列12 + 行26列12 + 行27列12 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行15列12 =( 行16列12 + 行17列12 + 行18列12 + 行19列12 + 行20列12 + 行21列12 + 行22列12 + 行23列12 + 行24列12 + 行25列12 + 行26列12 + 行27列12 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
-            dblM = arrRptData[15, 13];
-            dblS = (arrRptData[16, 13] + arrRptData[17, 13] + arrRptData[18, 13] + arrRptData[19, 13] + arrRptData[20, 13] + arrRptData[21, 13] + arrRptData[22, 13] + arrRptData[23, 13] + arrRptData[24, 13] + arrRptData[25, 13] + arrRptData[26, 13] + arrRptData[27, 13]);
-            if (dblM != dblS)
+            decM = arrRptData[15, 13];
+            decS = (arrRptData[16, 13] + arrRptData[17, 13] + arrRptData[18, 13] + arrRptData[19, 13] + arrRptData[20, 13] + arrRptData[21, 13] + arrRptData[22, 13] + arrRptData[23, 13] + arrRptData[24, 13] + arrRptData[25, 13] + arrRptData[26, 13] + arrRptData[27, 13]);
+            if (decM != decS)
             {
-                strMsg += " 行15列13 =( 行16列13 + 行17列13 + 行18列13 + 行19列13 + 行20列13 + 行21列13 + 行22列13 + 行23列13 + 行24列13 + 行25列13 + 行26列13 + 行27列13 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行15列13 =( 行16列13 + 行17列13 + 行18列13 + 行19列13 + 行20列13 + 行21列13 + 行22列13 + 行23列13 + 行24列13 + 行25列13 + 行26列13 + 行27列13 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
-            dblM = arrRptData[15, 14];
-            dblS = (arrRptData[16, 14] + arrRptData[17, 14] + arrRptData[18, 14] + arrRptData[19, 14] + arrRptData[20, 14] + arrRptData[21, 14] + arrRptData[22, 14] + arrRptData[23, 14] + arrRptData[24, 14] + arrRptData[25, 14] + arrRptData[26, 14] + arrRptData[27, 14]);
-            if (dblM != dblS)
+            decM = arrRptData[15, 14];
+            decS = (arrRptData[16, 14] + arrRptData[17, 14] + arrRptData[18, 14] + arrRptData[19, 14] + arrRptData[20, 14] + arrRptData[21, 14] + arrRptData[22, 14] + arrRptData[23, 14] + arrRptData[24, 14] + arrRptData[25, 14] + arrRptData[26, 14] + arrRptData[27, 14]);
+            if (decM != decS)
             {
-                strMsg += " 行15列14 =( 行16列14 + 行17列14 + 行18列14 + 行19列14 + 行20列14 + 行21列14 + 行22列14 + 行23列14 + 行24列14 + 行25列14 + 行26列14 + 行27列14 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行15列14 =( 行16列14 + 行17列14 + 行18列14 + 行19列14 + 行20列14 + 行21列14 + 行22列14 + 行23列14 + 行24列14 + 行25列14 + 行26列14 + 行27列14 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
-            dblM = arrRptData[15, 15];
-            dblS = (arrRptData[16, 15] + arrRptData[17, 15] + arrRptData[18, 15] + arrRptData[19, 15] + arrRptData[20, 15] + arrRptData[21, 15] + arrRptData[22, 15] + arrRptData[23, 15] + arrRptData[24, 15] + arrRptData[25, 15] + arrRptData[26, 15] + arrRptData[27, 15]);
-            if (dblM != dblS)
+            decM = arrRptData[15, 15];
+            decS = (arrRptData[16, 15] + arrRptData[17, 15] + arrRptData[18, 15] + arrRptData[19, 15] + arrRptData[20, 15] + arrRptData[21, 15] + arrRptData[22, 15] + arrRptData[23, 15] + arrRptData[24, 15] + arrRptData[25, 15] + arrRptData[26, 15] + arrRptData[27, 15]);
+            if (decM != decS)
             {
-                strMsg += " 行15列15 =( 行16列15 + 行17列15 + 行18列15 + 行19列15 + 行20列15 + 行21列15 + 行22列15 + 行23列15 + 行24列15 + 行25列15 + 行26列15 + 行27列15 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行15列15 =( 行16列15 + 行17列15 + 行18列15 + 行19列15 + 行20列15 + 行21列15 + 行22列15 + 行23列15 + 行24列15 + 行25列15 + 行26列15 + 行27列15 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
-            dblM = arrRptData[15, 16];
-            dblS = (arrRptData[16, 16] + arrRptData[17, 16] + arrRptData[18, 16] + arrRptData[19, 16] + arrRptData[20, 16] + arrRptData[21, 16] + arrRptData[22, 16] + arrRptData[23, 16] + arrRptData[24, 16] + arrRptData[25, 16] + arrRptData[26, 16] + arrRptData[27, 16]);
-            if (dblM != dblS)
+            decM = arrRptData[15, 16];
+            decS = (arrRptData[16, 16] + arrRptData[17, 16] + arrRptData[18, 16] + arrRptData[19, 16] + arrRptData[20, 16] + arrRptData[21, 16] + arrRptData[22, 16] + arrRptData[23, 16] + arrRptData[24, 16] + arrRptData[25, 16] + arrRptData[26, 16] + arrRptData[27, 16]);
+            if (decM != decS)
             {
-                strMsg += " 行15列16 =( 行16列16 + 行17列16 + 行18列16 + 行19列16 + 行20列16 + 行21列16 + 行22列16 + 行23列16 + 行24列16 + 行25列16 + 行26列16 + 行27列16 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行15列16 =( 行16列16 + 行17列16 + 行18列16 + 行19列16 + 行20列16 + 行21列16 + 行22列16 + 行23列16 + 行24列16 + 行25列16 + 行26列16 + 行27列16 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
-            dblM = arrRptData[15, 17];
-            dblS = (arrRptData[16, 17] + arrRptData[17, 17] + arrRptData[18, 17] + arrRptData[19, 17] + arrRptData[20, 17] + arrRptData[21, 17] + arrRptData[22, 17] + arrRptData[23, 17] + arrRptData[24, 17] + arrRptData[25, 17] + arrRptData[26, 17] + arrRptData[27, 17]);
-            if (dblM != dblS)
+            decM = arrRptData[15, 17];
+            decS = (arrRptData[16, 17] + arrRptData[17, 17] + arrRptData[18, 17] + arrRptData[19, 17] + arrRptData[20, 17] + arrRptData[21, 17] + arrRptData[22, 17] + arrRptData[23, 17] + arrRptData[24, 17] + arrRptData[25, 17] + arrRptData[26, 17] + arrRptData[27, 17]);
+            if (decM != decS)
             {
-                strMsg += " 行15列17 =( 行16列17 + 行17列17 + 行18列17 + 行19列17 + 行20列17 + 行21列17 + 行22列17 + 行23列17 + 行24列17 + 行25列17 + 行26列17 + 行27列17 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行15列17 =( 行16列17 + 行17列17 + 行18列17 + 行19列17 + 行20列17 + 行21列17 + 行22列17 + 行23列17 + 行24列17 + 行25列17 + 行26列17 + 行27列17 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
-            dblM = arrRptData[15, 18];
-            dblS = (arrRptData[16, 18] + arrRptData[17, 18] + arrRptData[18, 18] + arrRptData[19, 18] + arrRptData[20, 18] + arrRptData[21, 18] + arrRptData[22, 18] + arrRptData[23, 18] + arrRptData[24, 18] + arrRptData[25, 18] + arrRptData[26, 18] + arrRptData[27, 18]);
-            if (dblM != dblS)
+            decM = arrRptData[15, 18];
+            decS = (arrRptData[16, 18] + arrRptData[17, 18] + arrRptData[18, 18] + arrRptData[19, 18] + arrRptData[20, 18] + arrRptData[21, 18] + arrRptData[22, 18] + arrRptData[23, 18] + arrRptData[24, 18] + arrRptData[25, 18] + arrRptData[26, 18] + arrRptData[27, 18]);
+            if (decM != decS)
             {
-                strMsg += " 行15列18 =( 行16列18 + 行17列18 + 行18列18 + 行19列18 + 行20列18 + 行21列18 + 行22列18 + 行23列18 + 行24列18 + 行25列18 + 行26列18 + 行27列18 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行15列18 =( 行16列18 + 行17列18 + 行18列18 + 行19列18 + 行20列18 + 行21列18 + 行22列18 + 行23列18 + 行24列18 + 行25列18 + 行26列18 + 行27列18 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
-            dblM = arrRptData[15, 19];
+            decM = arrRptData[15, 19];
             // The index [18,19] lacks a space but reads the same cell that the label names as
             // 行18列19.
-            dblS = (arrRptData[16, 19] + arrRptData[17, 19] + arrRptData[18,19] + arrRptData[19, 19] + arrRptData[20, 19] + arrRptData[21, 19] + arrRptData[22, 19] + arrRptData[23, 19] + arrRptData[24, 19] + arrRptData[25, 19] + arrRptData[26, 19] + arrRptData[27, 19]);
-            if (dblM != dblS)
+            decS = (arrRptData[16, 19] + arrRptData[17, 19] + arrRptData[18,19] + arrRptData[19, 19] + arrRptData[20, 19] + arrRptData[21, 19] + arrRptData[22, 19] + arrRptData[23, 19] + arrRptData[24, 19] + arrRptData[25, 19] + arrRptData[26, 19] + arrRptData[27, 19]);
+            if (decM != decS)
             {
-                strMsg += " 行15列19 =( 行16列19 + 行17列19 + 行18列19 + 行19列19 + 行20列19 + 行21列19 + 行22列19 + 行23列19 + 行24列19 + 行25列19 + 行26列19 + 行27列19 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行15列19 =( 行16列19 + 行17列19 + 行18列19 + 行19列19 + 行20列19 + 行21列19 + 行22列19 + 行23列19 + 行24列19 + 行25列19 + 行26列19 + 行27列19 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
-            dblM = arrRptData[15, 20];
-            dblS = (arrRptData[16, 20] + arrRptData[17, 20] + arrRptData[18, 20] + arrRptData[19, 20] + arrRptData[20, 20] + arrRptData[21, 20] + arrRptData[22, 20] + arrRptData[23, 20] + arrRptData[24, 20] + arrRptData[25, 20] + arrRptData[26, 20] + arrRptData[27, 20]);
-            if (dblM != dblS)
+            decM = arrRptData[15, 20];
+            decS = (arrRptData[16, 20] + arrRptData[17, 20] + arrRptData[18, 20] + arrRptData[19, 20] + arrRptData[20, 20] + arrRptData[21, 20] + arrRptData[22, 20] + arrRptData[23, 20] + arrRptData[24, 20] + arrRptData[25, 20] + arrRptData[26, 20] + arrRptData[27, 20]);
+            if (decM != decS)
             {
-                strMsg += " 行15列20 =( 行16列20 + 行17列20 + 行18列20 + 行19列20 + 行20列20 + 行21列20 + 行22列20 + 行23列20 + 行24列20 + 行25列20 + 行26列20 + 行27列20 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行15列20 =( 行16列20 + 行17列20 + 行18列20 + 行19列20 + 行20列20 + 行21列20 + 行22列20 + 行23列20 + 行24列20 + 行25列20 + 行26列20 + 行27列20 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
-            dblM = arrRptData[15, 21];
-            dblS = (arrRptData[16, 21] + arrRptData[17, 21] + arrRptData[18, 21] + arrRptData[19, 21] + arrRptData[20, 21] + arrRptData[21, 21] + arrRptData[22, 21] + arrRptData[23, 21] + arrRptData[24, 21] + arrRptData[25, 21] + arrRptData[26, 21] + arrRptData[27, 21]);
-            if (dblM != dblS)
+            decM = arrRptData[15, 21];
+            decS = (arrRptData[16, 21] + arrRptData[17, 21] + arrRptData[18, 21] + arrRptData[19, 21] + arrRptData[20, 21] + arrRptData[21, 21] + arrRptData[22, 21] + arrRptData[23, 21] + arrRptData[24, 21] + arrRptData[25, 21] + arrRptData[26, 21] + arrRptData[27, 21]);
+            if (decM != decS)
             {
-                strMsg += " 行15列21 =( 行16列21 + 行17列21 + 行18列21 + 行19列21 + 行20列21 + 行21列21 + 行22列21 + 行23列21 + 行24列21 + 行25列21 + 行26列21 + 行27列21 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行15列21 =( 行16列21 + 行17列21 + 行18列21 + 行19列21 + 行20列21 + 行21列21 + 行22列21 + 行23列21 + 行24列21 + 行25列21 + 行26列21 + 行27列21 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
-            dblM = arrRptData[15, 22];
-            dblS = (arrRptData[16, 22] + arrRptData[17, 22] + arrRptData[18, 22] + arrRptData[19, 22] + arrRptData[20, 22] + arrRptData[21, 22] + arrRptData[22, 22] + arrRptData[23, 22] + arrRptData[24, 22] + arrRptData[25, 22] + arrRptData[26, 22] + arrRptData[27, 22]);
-            if (dblM != dblS)
+            decM = arrRptData[15, 22];
+            decS = (arrRptData[16, 22] + arrRptData[17, 22] + arrRptData[18, 22] + arrRptData[19, 22] + arrRptData[20, 22] + arrRptData[21, 22] + arrRptData[22, 22] + arrRptData[23, 22] + arrRptData[24, 22] + arrRptData[25, 22] + arrRptData[26, 22] + arrRptData[27, 22]);
+            if (decM != decS)
             {
-                strMsg += " 行15列22 =( 行16列22 + 行17列22 + 行18列22 + 行19列22 + 行20列22 + 行21列22 + 行22列22 + 行23列22 + 行24列22 + 行25列22 + 行26列22 + 行27列22 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行15列22 =( 行16列22 + 行17列22 + 行18列22 + 行19列22 + 行20列22 + 行21列22 + 行22列22 + 行23列22 + 行24列22 + 行25列22 + 行26列22 + 行27列22 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
-            dblM = arrRptData[15, 23];
-            dblS = (arrRptData[16, 23] + arrRptData[17, 23] + arrRptData[18, 23] + arrRptData[19, 23] + arrRptData[20, 23] + arrRptData[21, 23] + arrRptData[22, 23] + arrRptData[23, 23] + arrRptData[24, 23] + arrRptData[25, 23] + arrRptData[26, 23] + arrRptData[27, 23]);
-            if (dblM != dblS)
+            decM = arrRptData[15, 23];
+            decS = (arrRptData[16, 23] + arrRptData[17, 23] + arrRptData[18, 23] + arrRptData[19, 23] + arrRptData[20, 23] + arrRptData[21, 23] + arrRptData[22, 23] + arrRptData[23, 23] + arrRptData[24, 23] + arrRptData[25, 23] + arrRptData[26, 23] + arrRptData[27, 23]);
+            if (decM != decS)
             {
-                strMsg += " 行15列23 =( 行16列23 + 行17列23 + 行18列23 + 行19列23 + 行20列23 + 行21列23 + 行22列23 + 行23列23 + 行24列23 + 行25列23 + 行26列23 + 行27列23 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行15列23 =( 行16列23 + 行17列23 + 行18列23 + 行19列23 + 行20列23 + 行21列23 + 行22列23 + 行23列23 + 行24列23 + 行25列23 + 行26列23 + 行27列23 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
-            dblM = arrRptData[15, 24];
-            dblS = (arrRptData[16, 24] + arrRptData[17, 24] + arrRptData[18, 24] + arrRptData[19, 24] + arrRptData[20, 24] + arrRptData[21, 24] + arrRptData[22, 24] + arrRptData[23, 24] + arrRptData[24, 24] + arrRptData[25, 24] + arrRptData[26, 24] + arrRptData[27, 24]);
-            if (dblM != dblS)
+            decM = arrRptData[15, 24];
+            decS = (arrRptData[16, 24] + arrRptData[17, 24] + arrRptData[18, 24] + arrRptData[19, 24] + arrRptData[20, 24] + arrRptData[21, 24] + arrRptData[22, 24] + arrRptData[23, 24] + arrRptData[24, 24] + arrRptData[25, 24] + arrRptData[26, 24] + arrRptData[27, 24]);
+            if (decM != decS)
             {
-                strMsg += " 行15列24 =( 行16列24 + 行17列24 + 行18列24 + 行19列24 + 行20列24 + 行21列24 + 行22列24 + 行23列24 + 行24列24 + 行25列24 + 行26列24 + 行27列24 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行15列24 =( 行16列24 + 行17列24 + 行18列24 + 行19列24 + 行20列24 + 行21列24 + 行22列24 + 行23列24 + 行24列24 + 行25列24 + 行26列24 + 行27列24 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
-            dblM = arrRptData[15, 25];
-            dblS = (arrRptData[16, 25] + arrRptData[17, 25] + arrRptData[18, 25] + arrRptData[19, 25] + arrRptData[20, 25] + arrRptData[21, 25] + arrRptData[22, 25] + arrRptData[23, 25] + arrRptData[24, 25] + arrRptData[25, 25] + arrRptData[26, 25] + arrRptData[27, 25]);
-            if (dblM != dblS)
+            decM = arrRptData[15, 25];
+            decS = (arrRptData[16, 25] + arrRptData[17, 25] + arrRptData[18, 25] + arrRptData[19, 25] + arrRptData[20, 25] + arrRptData[21, 25] + arrRptData[22, 25] + arrRptData[23, 25] + arrRptData[24, 25] + arrRptData[25, 25] + arrRptData[26, 25] + arrRptData[27, 25]);
+            if (decM != decS)
             {
-                strMsg += " 行15列25 =( 行16列25 + 行17列25 + 行18列25 + 行19列25 + 行20列25 + 行21列25 + 行22列25 + 行23列25 + 行24列25 + 行25列25 + 行26列25 + 行27列25 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行15列25 =( 行16列25 + 行17列25 + 行18列25 + 行19列25 + 行20列25 + 行21列25 + 行22列25 + 行23列25 + 行24列25 + 行25列25 + 行26列25 + 行27列25 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
-            dblM = arrRptData[15, 26];
-            dblS = (arrRptData[16, 26] + arrRptData[17, 26] + arrRptData[18, 26] + arrRptData[19, 26] + arrRptData[20, 26] + arrRptData[21, 26] + arrRptData[22, 26] + arrRptData[23, 26] + arrRptData[24, 26] + arrRptData[25, 26] + arrRptData[26, 26] + arrRptData[27, 26]);
-            if (dblM != dblS)
+            decM = arrRptData[15, 26];
+            decS = (arrRptData[16, 26] + arrRptData[17, 26] + arrRptData[18, 26] + arrRptData[19, 26] + arrRptData[20, 26] + arrRptData[21, 26] + arrRptData[22, 26] + arrRptData[23, 26] + arrRptData[24, 26] + arrRptData[25, 26] + arrRptData[26, 26] + arrRptData[27, 26]);
+            if (decM != decS)
             {
-                strMsg += " 行15列26 =( 行16列26 + 行17列26 + 行18列26 + 行19列26 + 行20列26 + 行21列26 + 行22列26 + 行23列26 + 行24列26 + 行25列26 + 行26列26 + 行27列26 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行15列26 =( 行16列26 + 行17列26 + 行18列26 + 行19列26 + 行20列26 + 行21列26 + 行22列26 + 行23列26 + 行24列26 + 行25列26 + 行26列26 + 行27列26 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
-            dblM = arrRptData[15, 27];
-            dblS = (arrRptData[16, 27] + arrRptData[17, 27] + arrRptData[18, 27] + arrRptData[19, 27] + arrRptData[20, 27] + arrRptData[21, 27] + arrRptData[22, 27] + arrRptData[23, 27] + arrRptData[24, 27] + arrRptData[25, 27] + arrRptData[26, 27] + arrRptData[27, 27]);
-            if (dblM != dblS)
+            decM = arrRptData[15, 27];
+            decS = (arrRptData[16, 27] + arrRptData[17, 27] + arrRptData[18, 27] + arrRptData[19, 27] + arrRptData[20, 27] + arrRptData[21, 27] + arrRptData[22, 27] + arrRptData[23, 27] + arrRptData[24, 27] + arrRptData[25, 27] + arrRptData[26, 27] + arrRptData[27, 27]);
+            if (decM != decS)
             {
-                strMsg += " 行15列27 =( 行16列27 + 行17列27 + 行18列27 + 行19列27 + 行20列27 + 行21列27 + 行22列27 + 行23列27 + 行24列27 + 行25列27 + 行26列27 + 行27列27 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行15列27 =( 行16列27 + 行17列27 + 行18列27 + 行19列27 + 行20列27 + 行21列27 + 行22列27 + 行23列27 + 行24列27 + 行25列27 + 行26列27 + 行27列27 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
 
             // Block three compares subtotal row 30 with the eleven rows 31 to 41. Row 41 is the
             // highest row index read anywhere, which sets the minimum first dimension of 42.
-            dblM = arrRptData[30, 3];
+            decM = arrRptData[30, 3];
             // Detail values may be negative and cancel each other. For example, 100, -30 and nine
             // zeros sum to 70 and match a subtotal of 70. A block that is all zero always passes,
             // since 0 equals 0.
-            dblS = (arrRptData[31, 3] + arrRptData[32, 3] + arrRptData[33, 3] + arrRptData[34, 3] + arrRptData[35, 3] + arrRptData[36, 3] + arrRptData[37, 3] + arrRptData[38, 3] + arrRptData[39, 3] + arrRptData[40, 3] + arrRptData[41, 3]);
-            if (dblM != dblS)
+            decS = (arrRptData[31, 3] + arrRptData[32, 3] + arrRptData[33, 3] + arrRptData[34, 3] + arrRptData[35, 3] + arrRptData[36, 3] + arrRptData[37, 3] + arrRptData[38, 3] + arrRptData[39, 3] + arrRptData[40, 3] + arrRptData[41, 3]);
+            if (decM != decS)
             {
                 // The formula lists eleven terms to match the eleven cells summed above, and both
                 // must change together.
-                strMsg += " 行30列3 =( 行31列3 + 行32列3 + 行33列3 + 行34列3 + 行35列3 + 行36列3 + 行37列3 + 行38列3 + 行39列3 + 行40列3 + 行41列3 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行30列3 =( 行31列3 + 行32列3 + 行33列3 + 行34列3 + 行35列3 + 行36列3 + 行37列3 + 行38列3 + 行39列3 + 行40列3 + 行41列3 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
-            dblM = arrRptData[30, 4];
-            dblS = (arrRptData[31, 4] + arrRptData[32, 4] + arrRptData[33, 4] + arrRptData[34, 4] + arrRptData[35, 4] + arrRptData[36, 4] + arrRptData[37, 4] + arrRptData[38, 4] + arrRptData[39, 4] + arrRptData[40, 4] + arrRptData[41, 4]);
-            if (dblM != dblS)
+            decM = arrRptData[30, 4];
+            decS = (arrRptData[31, 4] + arrRptData[32, 4] + arrRptData[33, 4] + arrRptData[34, 4] + arrRptData[35, 4] + arrRptData[36, 4] + arrRptData[37, 4] + arrRptData[38, 4] + arrRptData[39, 4] + arrRptData[40, 4] + arrRptData[41, 4]);
+            if (decM != decS)
             {
-                strMsg += " 行30列4 =( 行31列4 + 行32列4 + 行33列4 + 行34列4 + 行35列4 + 行36列4 + 行37列4 + 行38列4 + 行39列4 + 行40列4 + 行41列4 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行30列4 =( 行31列4 + 行32列4 + 行33列4 + 行34列4 + 行35列4 + 行36列4 + 行37列4 + 行38列4 + 行39列4 + 行40列4 + 行41列4 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
-            dblM = arrRptData[30, 5];
-            dblS = (arrRptData[31, 5] + arrRptData[32, 5] + arrRptData[33, 5] + arrRptData[34, 5] + arrRptData[35, 5] + arrRptData[36, 5] + arrRptData[37, 5] + arrRptData[38, 5] + arrRptData[39, 5] + arrRptData[40, 5] + arrRptData[41, 5]);
-            if (dblM != dblS)
+            decM = arrRptData[30, 5];
+            decS = (arrRptData[31, 5] + arrRptData[32, 5] + arrRptData[33, 5] + arrRptData[34, 5] + arrRptData[35, 5] + arrRptData[36, 5] + arrRptData[37, 5] + arrRptData[38, 5] + arrRptData[39, 5] + arrRptData[40, 5] + arrRptData[41, 5]);
+            if (decM != decS)
             {
-                strMsg += " 行30列5 =( 行31列5 + 行32列5 + 行33列5 + 行34列5 + 行35列5 + 行36列5 + 行37列5 + 行38列5 + 行39列5 + 行40列5 + 行41列5 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行30列5 =( 行31列5 + 行32列5 + 行33列5 + 行34列5 + 行35列5 + 行36列5 + 行37列5 + 行38列5 + 行39列5 + 行40列5 + 行41列5 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
-            dblM = arrRptData[30, 6];
-            dblS = (arrRptData[31, 6] + arrRptData[32, 6] + arrRptData[33, 6] + arrRptData[34, 6] + arrRptData[35, 6] + arrRptData[36, 6] + arrRptData[37, 6] + arrRptData[38, 6] + arrRptData[39, 6] + arrRptData[40, 6] + arrRptData[41, 6]);
-            if (dblM != dblS)
+            decM = arrRptData[30, 6];
+            decS = (arrRptData[31, 6] + arrRptData[32, 6] + arrRptData[33, 6] + arrRptData[34, 6] + arrRptData[35, 6] + arrRptData[36, 6] + arrRptData[37, 6] + arrRptData[38, 6] + arrRptData[39, 6] + arrRptData[40, 6] + arrRptData[41, 6]);
+            if (decM != decS)
             {
-                strMsg += " 行30列6 =( 行31列6 + 行32列6 + 行33列6 + 行34列6 + 行35列6 + 行36列6 + 行37列6 + 行38列6 + 行39列6 + 行40列6 + 行41列6 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行30列6 =( 行31列6 + 行32列6 + 行33列6 + 行34列6 + 行35列6 + 行36列6 + 行37列6 + 行38列6 + 行39列6 + 行40列6 + 行41列6 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
-            dblM = arrRptData[30, 7];
-            dblS = (arrRptData[31, 7] + arrRptData[32, 7] + arrRptData[33, 7] + arrRptData[34, 7] + arrRptData[35, 7] + arrRptData[36, 7] + arrRptData[37, 7] + arrRptData[38, 7] + arrRptData[39, 7] + arrRptData[40, 7] + arrRptData[41, 7]);
-            if (dblM != dblS)
+            decM = arrRptData[30, 7];
+            decS = (arrRptData[31, 7] + arrRptData[32, 7] + arrRptData[33, 7] + arrRptData[34, 7] + arrRptData[35, 7] + arrRptData[36, 7] + arrRptData[37, 7] + arrRptData[38, 7] + arrRptData[39, 7] + arrRptData[40, 7] + arrRptData[41, 7]);
+            if (decM != decS)
             {
-                strMsg += " 行30列7 =( 行31列7 + 行32列7 + 行33列7 + 行34列7 + 行35列7 + 行36列7 + 行37列7 + 行38列7 + 行39列7 + 行40列7 + 行41列7 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行30列7 =( 行31列7 + 行32列7 + 行33列7 + 行34列7 + 行35列7 + 行36列7 + 行37列7 + 行38列7 + 行39列7 + 行40列7 + 行41列7 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
-            dblM = arrRptData[30, 8];
-            dblS = (arrRptData[31, 8] + arrRptData[32, 8] + arrRptData[33, 8] + arrRptData[34, 8] + arrRptData[35, 8] + arrRptData[36, 8] + arrRptData[37, 8] + arrRptData[38, 8] + arrRptData[39, 8] + arrRptData[40, 8] + arrRptData[41, 8]);
-            if (dblM != dblS)
+            decM = arrRptData[30, 8];
+            decS = (arrRptData[31, 8] + arrRptData[32, 8] + arrRptData[33, 8] + arrRptData[34, 8] + arrRptData[35, 8] + arrRptData[36, 8] + arrRptData[37, 8] + arrRptData[38, 8] + arrRptData[39, 8] + arrRptData[40, 8] + arrRptData[41, 8]);
+            if (decM != decS)
             {
-                strMsg += " 行30列8 =( 行31列8 + 行32列8 + 行33列8 + 行34列8 + 行35列8 + 行36列8 + 行37列8 + 行38列8 + 行39列8 + 行40列8 + 行41列8 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行30列8 =( 行31列8 + 行32列8 + 行33列8 + 行34列8 + 行35列8 + 行36列8 + 行37列8 + 行38列8 + 行39列8 + 行40列8 + 行41列8 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
-            dblM = arrRptData[30, 9];
-            dblS = (arrRptData[31, 9] + arrRptData[32, 9] + arrRptData[33, 9] + arrRptData[34, 9] + arrRptData[35, 9] + arrRptData[36, 9] + arrRptData[37, 9] + arrRptData[38, 9] + arrRptData[39, 9] + arrRptData[40, 9] + arrRptData[41, 9]);
-            if (dblM != dblS)
+            decM = arrRptData[30, 9];
+            decS = (arrRptData[31, 9] + arrRptData[32, 9] + arrRptData[33, 9] + arrRptData[34, 9] + arrRptData[35, 9] + arrRptData[36, 9] + arrRptData[37, 9] + arrRptData[38, 9] + arrRptData[39, 9] + arrRptData[40, 9] + arrRptData[41, 9]);
+            if (decM != decS)
             {
-                strMsg += " 行30列9 =( 行31列9 + 行32列9 + 行33列9 + 行34列9 + 行35列9 + 行36列9 + 行37列9 + 行38列9 + 行39列9 + 行40列9 + 行41列9 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行30列9 =( 行31列9 + 行32列9 + 行33列9 + 行34列9 + 行35列9 + 行36列9 + 行37列9 + 行38列9 + 行39列9 + 行40列9 + 行41列9 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
-            dblM = arrRptData[30, 10];
-            dblS = (arrRptData[31, 10] + arrRptData[32, 10] + arrRptData[33, 10] + arrRptData[34, 10] + arrRptData[35, 10] + arrRptData[36, 10] + arrRptData[37, 10] + arrRptData[38, 10] + arrRptData[39, 10] + arrRptData[40, 10] + arrRptData[41, 10]);
-            if (dblM != dblS)
+            decM = arrRptData[30, 10];
+            decS = (arrRptData[31, 10] + arrRptData[32, 10] + arrRptData[33, 10] + arrRptData[34, 10] + arrRptData[35, 10] + arrRptData[36, 10] + arrRptData[37, 10] + arrRptData[38, 10] + arrRptData[39, 10] + arrRptData[40, 10] + arrRptData[41, 10]);
+            if (decM != decS)
             {
-                strMsg += " 行30列10 =( 行31列10 + 行32列10 + 行33列10 + 行34列10 + 行35列10 + 行36列10 + 行37列10 + 行38列10 + 行39列10 + 行40列10 + 行41列10 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行30列10 =( 行31列10 + 行32列10 + 行33列10 + 行34列10 + 行35列10 + 行36列10 + 行37列10 + 行38列10 + 行39列10 + 行40列10 + 行41列10 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
-            dblM = arrRptData[30, 11];
-            dblS = (arrRptData[31, 11] + arrRptData[32, 11] + arrRptData[33, 11] + arrRptData[34, 11] + arrRptData[35, 11] + arrRptData[36, 11] + arrRptData[37, 11] + arrRptData[38, 11] + arrRptData[39, 11] + arrRptData[40, 11] + arrRptData[41, 11]);
-            if (dblM != dblS)
+            decM = arrRptData[30, 11];
+            decS = (arrRptData[31, 11] + arrRptData[32, 11] + arrRptData[33, 11] + arrRptData[34, 11] + arrRptData[35, 11] + arrRptData[36, 11] + arrRptData[37, 11] + arrRptData[38, 11] + arrRptData[39, 11] + arrRptData[40, 11] + arrRptData[41, 11]);
+            if (decM != decS)
             {
-                strMsg += " 行30列11 =( 行31列11 + 行32列11 + 行33列11 + 行34列11 + 行35列11 + 行36列11 + 行37列11 + 行38列11 + 行39列11 + 行40列11 + 行41列11 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行30列11 =( 行31列11 + 行32列11 + 行33列11 + 行34列11 + 行35列11 + 行36列11 + 行37列11 + 行38列11 + 行39列11 + 行40列11 + 行41列11 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
-            dblM = arrRptData[30, 12];
-            dblS = (arrRptData[31, 12] + arrRptData[32, 12] + arrRptData[33, 12] + arrRptData[34, 12] + arrRptData[35, 12] + arrRptData[36, 12] + arrRptData[37, 12] + arrRptData[38, 12] + arrRptData[39, 12] + arrRptData[40, 12] + arrRptData[41, 12]);
-            if (dblM != dblS)
+            decM = arrRptData[30, 12];
+            decS = (arrRptData[31, 12] + arrRptData[32, 12] + arrRptData[33, 12] + arrRptData[34, 12] + arrRptData[35, 12] + arrRptData[36, 12] + arrRptData[37, 12] + arrRptData[38, 12] + arrRptData[39, 12] + arrRptData[40, 12] + arrRptData[41, 12]);
+            if (decM != decS)
             {
-                strMsg += " 行30列12 =( 行31列12 + 行32列12 + 行33列12 + 行34列12 + 行35列12 + 行36列12 + 行37列12 + 行38列12 + 行39列12 + 行40列12 + 行41列12 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行30列12 =( 行31列12 + 行32列12 + 行33列12 + 行34列12 + 行35列12 + 行36列12 + 行37列12 + 行38列12 + 行39列12 + 行40列12 + 行41列12 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
-            dblM = arrRptData[30, 13];
-            dblS = (arrRptData[31, 13] + arrRptData[32, 13] + arrRptData[33, 13] + arrRptData[34, 13] + arrRptData[35, 13] + arrRptData[36, 13] + arrRptData[37, 13] + arrRptData[38, 13] + arrRptData[39, 13] + arrRptData[40, 13] + arrRptData[41, 13]);
-            if (dblM != dblS)
+            decM = arrRptData[30, 13];
+            decS = (arrRptData[31, 13] + arrRptData[32, 13] + arrRptData[33, 13] + arrRptData[34, 13] + arrRptData[35, 13] + arrRptData[36, 13] + arrRptData[37, 13] + arrRptData[38, 13] + arrRptData[39, 13] + arrRptData[40, 13] + arrRptData[41, 13]);
+            if (decM != decS)
             {
-                strMsg += " 行30列13 =( 行31列13 + 行32列13 + 行33列13 + 行34列13 + 行35列13 + 行36列13 + 行37列13 + 行38列13 + 行39列13 + 行40列13 + 行41列13 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行30列13 =( 行31列13 + 行32列13 + 行33列13 + 行34列13 + 行35列13 + 行36列13 + 行37列13 + 行38列13 + 行39列13 + 行40列13 + 行41列13 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
-            dblM = arrRptData[30, 14];
-            dblS = (arrRptData[31, 14] + arrRptData[32, 14] + arrRptData[33, 14] + arrRptData[34, 14] + arrRptData[35, 14] + arrRptData[36, 14] + arrRptData[37, 14] + arrRptData[38, 14] + arrRptData[39, 14] + arrRptData[40, 14] + arrRptData[41, 14]);
-            if (dblM != dblS)
+            decM = arrRptData[30, 14];
+            decS = (arrRptData[31, 14] + arrRptData[32, 14] + arrRptData[33, 14] + arrRptData[34, 14] + arrRptData[35, 14] + arrRptData[36, 14] + arrRptData[37, 14] + arrRptData[38, 14] + arrRptData[39, 14] + arrRptData[40, 14] + arrRptData[41, 14]);
+            if (decM != decS)
             {
-                strMsg += " 行30列14 =( 行31列14 + 行32列14 + 行33列14 + 行34列14 + 行35列14 + 行36列14 + 行37列14 + 行38列14 + 行39列14 + 行40列14 + 行41列14 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行30列14 =( 行31列14 + 行32列14 + 行33列14 + 行34列14 + 行35列14 + 行36列14 + 行37列14 + 行38列14 + 行39列14 + 行40列14 + 行41列14 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
-            dblM = arrRptData[30, 15];
-            dblS = (arrRptData[31, 15] + arrRptData[32, 15] + arrRptData[33, 15] + arrRptData[34, 15] + arrRptData[35, 15] + arrRptData[36, 15] + arrRptData[37, 15] + arrRptData[38, 15] + arrRptData[39, 15] + arrRptData[40, 15] + arrRptData[41, 15]);
-            if (dblM != dblS)
+            decM = arrRptData[30, 15];
+            decS = (arrRptData[31, 15] + arrRptData[32, 15] + arrRptData[33, 15] + arrRptData[34, 15] + arrRptData[35, 15] + arrRptData[36, 15] + arrRptData[37, 15] + arrRptData[38, 15] + arrRptData[39, 15] + arrRptData[40, 15] + arrRptData[41, 15]);
+            if (decM != decS)
             {
-                strMsg += " 行30列15 =( 行31列15 + 行32列15 + 行33列15 + 行34列15 + 行35列15 + 行36列15 + 行37列15 + 行38列15 + 行39列15 + 行40列15 + 行41列15 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行30列15 =( 行31列15 + 行32列15 + 行33列15 + 行34列15 + 行35列15 + 行36列15 + 行37列15 + 行38列15 + 行39列15 + 行40列15 + 行41列15 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
-            dblM = arrRptData[30, 16];
-            dblS = (arrRptData[31, 16] + arrRptData[32, 16] + arrRptData[33, 16] + arrRptData[34, 16] + arrRptData[35, 16] + arrRptData[36, 16] + arrRptData[37, 16] + arrRptData[38, 16] + arrRptData[39, 16] + arrRptData[40, 16] + arrRptData[41, 16]);
-            if (dblM != dblS)
+            decM = arrRptData[30, 16];
+            decS = (arrRptData[31, 16] + arrRptData[32, 16] + arrRptData[33, 16] + arrRptData[34, 16] + arrRptData[35, 16] + arrRptData[36, 16] + arrRptData[37, 16] + arrRptData[38, 16] + arrRptData[39, 16] + arrRptData[40, 16] + arrRptData[41, 16]);
+            if (decM != decS)
             {
-                strMsg += " 行30列16 =( 行31列16 + 行32列16 + 行33列16 + 行34列16 + 行35列16 + 行36列16 + 行37列16 + 行38列16 + 行39列16 + 行40列16 + 行41列16 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行30列16 =( 行31列16 + 行32列16 + 行33列16 + 行34列16 + 行35列16 + 行36列16 + 行37列16 + 行38列16 + 行39列16 + 行40列16 + 行41列16 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
-            dblM = arrRptData[30, 17];
-            dblS = (arrRptData[31, 17] + arrRptData[32, 17] + arrRptData[33, 17] + arrRptData[34, 17] + arrRptData[35, 17] + arrRptData[36, 17] + arrRptData[37, 17] + arrRptData[38, 17] + arrRptData[39, 17] + arrRptData[40, 17] + arrRptData[41, 17]);
-            if (dblM != dblS)
+            decM = arrRptData[30, 17];
+            decS = (arrRptData[31, 17] + arrRptData[32, 17] + arrRptData[33, 17] + arrRptData[34, 17] + arrRptData[35, 17] + arrRptData[36, 17] + arrRptData[37, 17] + arrRptData[38, 17] + arrRptData[39, 17] + arrRptData[40, 17] + arrRptData[41, 17]);
+            if (decM != decS)
             {
-                strMsg += " 行30列17 =( 行31列17 + 行32列17 + 行33列17 + 行34列17 + 行35列17 + 行36列17 + 行37列17 + 行38列17 + 行39列17 + 行40列17 + 行41列17 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行30列17 =( 行31列17 + 行32列17 + 行33列17 + 行34列17 + 行35列17 + 行36列17 + 行37列17 + 行38列17 + 行39列17 + 行40列17 + 行41列17 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
-            dblM = arrRptData[30, 18];
-            dblS = (arrRptData[31, 18] + arrRptData[32, 18] + arrRptData[33, 18] + arrRptData[34, 18] + arrRptData[35, 18] + arrRptData[36, 18] + arrRptData[37, 18] + arrRptData[38, 18] + arrRptData[39, 18] + arrRptData[40, 18] + arrRptData[41, 18]);
-            if (dblM != dblS)
+            decM = arrRptData[30, 18];
+            decS = (arrRptData[31, 18] + arrRptData[32, 18] + arrRptData[33, 18] + arrRptData[34, 18] + arrRptData[35, 18] + arrRptData[36, 18] + arrRptData[37, 18] + arrRptData[38, 18] + arrRptData[39, 18] + arrRptData[40, 18] + arrRptData[41, 18]);
+            if (decM != decS)
             {
-                strMsg += " 行30列18 =( 行31列18 + 行32列18 + 行33列18 + 行34列18 + 行35列18 + 行36列18 + 行37列18 + 行38列18 + 行39列18 + 行40列18 + 行41列18 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行30列18 =( 行31列18 + 行32列18 + 行33列18 + 行34列18 + 行35列18 + 行36列18 + 行37列18 + 行38列18 + 行39列18 + 行40列18 + 行41列18 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
-            dblM = arrRptData[30, 19];
-            dblS = (arrRptData[31, 19] + arrRptData[32, 19] + arrRptData[33, 19] + arrRptData[34, 19] + arrRptData[35, 19] + arrRptData[36, 19] + arrRptData[37, 19] + arrRptData[38, 19] + arrRptData[39, 19] + arrRptData[40, 19] + arrRptData[41, 19]);
-            if (dblM != dblS)
+            decM = arrRptData[30, 19];
+            decS = (arrRptData[31, 19] + arrRptData[32, 19] + arrRptData[33, 19] + arrRptData[34, 19] + arrRptData[35, 19] + arrRptData[36, 19] + arrRptData[37, 19] + arrRptData[38, 19] + arrRptData[39, 19] + arrRptData[40, 19] + arrRptData[41, 19]);
+            if (decM != decS)
             {
-                strMsg += " 行30列19 =( 行31列19 + 行32列19 + 行33列19 + 行34列19 + 行35列19 + 行36列19 + 行37列19 + 行38列19 + 行39列19 + 行40列19 + 行41列19 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行30列19 =( 行31列19 + 行32列19 + 行33列19 + 行34列19 + 行35列19 + 行36列19 + 行37列19 + 行38列19 + 行39列19 + 行40列19 + 行41列19 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
-            dblM = arrRptData[30, 20];
-            dblS = (arrRptData[31, 20] + arrRptData[32, 20] + arrRptData[33, 20] + arrRptData[34, 20] + arrRptData[35, 20] + arrRptData[36, 20] + arrRptData[37, 20] + arrRptData[38, 20] + arrRptData[39, 20] + arrRptData[40, 20] + arrRptData[41, 20]);
-            if (dblM != dblS)
+            decM = arrRptData[30, 20];
+            decS = (arrRptData[31, 20] + arrRptData[32, 20] + arrRptData[33, 20] + arrRptData[34, 20] + arrRptData[35, 20] + arrRptData[36, 20] + arrRptData[37, 20] + arrRptData[38, 20] + arrRptData[39, 20] + arrRptData[40, 20] + arrRptData[41, 20]);
+            if (decM != decS)
             {
-                strMsg += " 行30列20 =( 行31列20 + 行32列20 + 行33列20 + 行34列20 + 行35列20 + 行36列20 + 行37列20 + 行38列20 + 行39列20 + 行40列20 + 行41列20 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行30列20 =( 行31列20 + 行32列20 + 行33列20 + 行34列20 + 行35列20 + 行36列20 + 行37列20 + 行38列20 + 行39列20 + 行40列20 + 行41列20 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
-            dblM = arrRptData[30, 21];
-            dblS = (arrRptData[31, 21] + arrRptData[32, 21] + arrRptData[33, 21] + arrRptData[34, 21] + arrRptData[35, 21] + arrRptData[36, 21] + arrRptData[37, 21] + arrRptData[38, 21] + arrRptData[39, 21] + arrRptData[40, 21] + arrRptData[41, 21]);
-            if (dblM != dblS)
+            decM = arrRptData[30, 21];
+            decS = (arrRptData[31, 21] + arrRptData[32, 21] + arrRptData[33, 21] + arrRptData[34, 21] + arrRptData[35, 21] + arrRptData[36, 21] + arrRptData[37, 21] + arrRptData[38, 21] + arrRptData[39, 21] + arrRptData[40, 21] + arrRptData[41, 21]);
+            if (decM != decS)
             {
-                strMsg += " 行30列21 =( 行31列21 + 行32列21 + 行33列21 + 行34列21 + 行35列21 + 行36列21 + 行37列21 + 行38列21 + 行39列21 + 行40列21 + 行41列21 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行30列21 =( 行31列21 + 行32列21 + 行33列21 + 行34列21 + 行35列21 + 行36列21 + 行37列21 + 行38列21 + 行39列21 + 行40列21 + 行41列21 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
-            dblM = arrRptData[30, 22];
-            dblS = (arrRptData[31, 22] + arrRptData[32, 22] + arrRptData[33, 22] + arrRptData[34, 22] + arrRptData[35, 22] + arrRptData[36, 22] + arrRptData[37, 22] + arrRptData[38, 22] + arrRptData[39, 22] + arrRptData[40, 22] + arrRptData[41, 22]);
-            if (dblM != dblS)
+            decM = arrRptData[30, 22];
+            decS = (arrRptData[31, 22] + arrRptData[32, 22] + arrRptData[33, 22] + arrRptData[34, 22] + arrRptData[35, 22] + arrRptData[36, 22] + arrRptData[37, 22] + arrRptData[38, 22] + arrRptData[39, 22] + arrRptData[40, 22] + arrRptData[41, 22]);
+            if (decM != decS)
             {
-                strMsg += " 行30列22 =( 行31列22 + 行32列22 + 行33列22 + 行34列22 + 行35列22 + 行36列22 + 行37列22 + 行38列22 + 行39列22 + 行40列22 + 行41列22 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行30列22 =( 行31列22 + 行32列22 + 行33列22 + 行34列22 + 行35列22 + 行36列22 + 行37列22 + 行38列22 + 行39列22 + 行40列22 + 行41列22 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
-            dblM = arrRptData[30, 23];
-            dblS = (arrRptData[31, 23] + arrRptData[32, 23] + arrRptData[33, 23] + arrRptData[34, 23] + arrRptData[35, 23] + arrRptData[36, 23] + arrRptData[37, 23] + arrRptData[38, 23] + arrRptData[39, 23] + arrRptData[40, 23] + arrRptData[41, 23]);
-            if (dblM != dblS)
+            decM = arrRptData[30, 23];
+            decS = (arrRptData[31, 23] + arrRptData[32, 23] + arrRptData[33, 23] + arrRptData[34, 23] + arrRptData[35, 23] + arrRptData[36, 23] + arrRptData[37, 23] + arrRptData[38, 23] + arrRptData[39, 23] + arrRptData[40, 23] + arrRptData[41, 23]);
+            if (decM != decS)
             {
-                strMsg += " 行30列23 =( 行31列23 + 行32列23 + 行33列23 + 行34列23 + 行35列23 + 行36列23 + 行37列23 + 行38列23 + 行39列23 + 行40列23 + 行41列23 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行30列23 =( 行31列23 + 行32列23 + 行33列23 + 行34列23 + 行35列23 + 行36列23 + 行37列23 + 行38列23 + 行39列23 + 行40列23 + 行41列23 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
-            dblM = arrRptData[30, 24];
-            dblS = (arrRptData[31, 24] + arrRptData[32, 24] + arrRptData[33, 24] + arrRptData[34, 24] + arrRptData[35, 24] + arrRptData[36, 24] + arrRptData[37, 24] + arrRptData[38, 24] + arrRptData[39, 24] + arrRptData[40, 24] + arrRptData[41, 24]);
-            if (dblM != dblS)
+            decM = arrRptData[30, 24];
+            decS = (arrRptData[31, 24] + arrRptData[32, 24] + arrRptData[33, 24] + arrRptData[34, 24] + arrRptData[35, 24] + arrRptData[36, 24] + arrRptData[37, 24] + arrRptData[38, 24] + arrRptData[39, 24] + arrRptData[40, 24] + arrRptData[41, 24]);
+            if (decM != decS)
             {
-                strMsg += " 行30列24 =( 行31列24 + 行32列24 + 行33列24 + 行34列24 + 行35列24 + 行36列24 + 行37列24 + 行38列24 + 行39列24 + 行40列24 + 行41列24 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行30列24 =( 行31列24 + 行32列24 + 行33列24 + 行34列24 + 行35列24 + 行36列24 + 行37列24 + 行38列24 + 行39列24 + 行40列24 + 行41列24 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
-            dblM = arrRptData[30, 25];
-            dblS = (arrRptData[31, 25] + arrRptData[32, 25] + arrRptData[33, 25] + arrRptData[34, 25] + arrRptData[35, 25] + arrRptData[36, 25] + arrRptData[37, 25] + arrRptData[38, 25] + arrRptData[39, 25] + arrRptData[40, 25] + arrRptData[41, 25]);
-            if (dblM != dblS)
+            decM = arrRptData[30, 25];
+            decS = (arrRptData[31, 25] + arrRptData[32, 25] + arrRptData[33, 25] + arrRptData[34, 25] + arrRptData[35, 25] + arrRptData[36, 25] + arrRptData[37, 25] + arrRptData[38, 25] + arrRptData[39, 25] + arrRptData[40, 25] + arrRptData[41, 25]);
+            if (decM != decS)
             {
-                strMsg += " 行30列25 =( 行31列25 + 行32列25 + 行33列25 + 行34列25 + 行35列25 + 行36列25 + 行37列25 + 行38列25 + 行39列25 + 行40列25 + 行41列25 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行30列25 =( 行31列25 + 行32列25 + 行33列25 + 行34列25 + 行35列25 + 行36列25 + 行37列25 + 行38列25 + 行39列25 + 行40列25 + 行41列25 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
-            dblM = arrRptData[30, 26];
-            dblS = (arrRptData[31, 26] + arrRptData[32, 26] + arrRptData[33, 26] + arrRptData[34, 26] + arrRptData[35, 26] + arrRptData[36, 26] + arrRptData[37, 26] + arrRptData[38, 26] + arrRptData[39, 26] + arrRptData[40, 26] + arrRptData[41, 26]);
-            if (dblM != dblS)
+            decM = arrRptData[30, 26];
+            decS = (arrRptData[31, 26] + arrRptData[32, 26] + arrRptData[33, 26] + arrRptData[34, 26] + arrRptData[35, 26] + arrRptData[36, 26] + arrRptData[37, 26] + arrRptData[38, 26] + arrRptData[39, 26] + arrRptData[40, 26] + arrRptData[41, 26]);
+            if (decM != decS)
             {
-                strMsg += " 行30列26 =( 行31列26 + 行32列26 + 行33列26 + 行34列26 + 行35列26 + 行36列26 + 行37列26 + 行38列26 + 行39列26 + 行40列26 + 行41列26 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行30列26 =( 行31列26 + 行32列26 + 行33列26 + 行34列26 + 行35列26 + 行36列26 + 行37列26 + 行38列26 + 行39列26 + 行40列26 + 行41列26 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
-            dblM = arrRptData[30, 27];
-            dblS = (arrRptData[31, 27] + arrRptData[32, 27] + arrRptData[33, 27] + arrRptData[34, 27] + arrRptData[35, 27] + arrRptData[36, 27] + arrRptData[37, 27] + arrRptData[38, 27] + arrRptData[39, 27] + arrRptData[40, 27] + arrRptData[41, 27]);
-            if (dblM != dblS)
+            decM = arrRptData[30, 27];
+            decS = (arrRptData[31, 27] + arrRptData[32, 27] + arrRptData[33, 27] + arrRptData[34, 27] + arrRptData[35, 27] + arrRptData[36, 27] + arrRptData[37, 27] + arrRptData[38, 27] + arrRptData[39, 27] + arrRptData[40, 27] + arrRptData[41, 27]);
+            if (decM != decS)
             {
-                strMsg += " 行30列27 =( 行31列27 + 行32列27 + 行33列27 + 行34列27 + 行35列27 + 行36列27 + 行37列27 + 行38列27 + 行39列27 + 行40列27 + 行41列27 )(" + dblM.ToString() + "==" + dblS.ToString() + ")" + "\r" + "\n";
+                strMsg += " 行30列27 =( 行31列27 + 行32列27 + 行33列27 + 行34列27 + 行35列27 + 行36列27 + 行37列27 + 行38列27 + 行39列27 + 行40列27 + 行41列27 )(" + decM.ToString() + "==" + decS.ToString() + ")" + "\r" + "\n";
             }
 
             #endregion 檢查表5

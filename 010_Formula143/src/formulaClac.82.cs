@@ -18,8 +18,8 @@ public partial class formulaClac {
 
         // Both temporaries are overwritten before each comparison, so these starting zeros never
         // reach a comparison or a message.
-        decimal dblTemp1 = Convert.ToDecimal(0.0);
-        decimal dblTemp2 = Convert.ToDecimal(0.0);
+        decimal decLeft = Convert.ToDecimal(0.0);
+        decimal decRight = Convert.ToDecimal(0.0);
 
         // The subtotal is read from row 6 and compared with the detail rows below it. The
         // comparison is exact decimal equality with no tolerance. Decimal equality ignores
@@ -28,226 +28,226 @@ public partial class formulaClac {
         // and 30 in rows 7 to 14. The detail sum is 90, so the line appended is " 行6列3 =( 行7列3 +
         // ... + 行14列3 )(100==90)" followed by CRLF. The "==" shows which two values were compared;
         // it does not mean they are equal.
-        dblTemp1 = arrRptData[6, 3];
+        decLeft = arrRptData[6, 3];
         // The sum covers exactly the eight rows 7 to 14, so row 6 itself and row 15 onward play no
         // part in it. Decimal addition throws OverflowException rather than wrapping if the
         // running total goes past the decimal range. In that case the whole method fails and no
         // message list is returned.
-        dblTemp2 = arrRptData[7, 3] + arrRptData[8, 3] + arrRptData[9, 3] + arrRptData[10, 3] + arrRptData[11, 3] + arrRptData[12, 3] + arrRptData[13, 3] + arrRptData[14, 3];
+        decRight = arrRptData[7, 3] + arrRptData[8, 3] + arrRptData[9, 3] + arrRptData[10, 3] + arrRptData[11, 3] + arrRptData[12, 3] + arrRptData[13, 3] + arrRptData[14, 3];
         // Each message ends with CRLF, so a caller can split the result into one mismatch per
         // line. The text inside the parentheses restates the formula with the same indices as the
         // code. If the summed rows change, this string must change with them, or the reported
         // formula will no longer describe the check that failed.
-        if (dblTemp1 != dblTemp2) strErrX += " 行6列3 =( 行7列3 + 行8列3 + 行9列3 + 行10列3 + 行11列3 + 行12列3 + 行13列3 + 行14列3 )(" + dblTemp1.ToString() + "==" + dblTemp2.ToString() + ")" + "\r\n";
+        if (decLeft != decRight) strErrX += " 行6列3 =( 行7列3 + 行8列3 + 行9列3 + 行10列3 + 行11列3 + 行12列3 + 行13列3 + 行14列3 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")" + "\r\n";
 
         // The same pattern repeats for each column up to 27. Only the column index differs between
         // blocks, and it must be changed in three places: the subtotal cell, every term of the
         // sum, and the message text.
-        dblTemp1 = arrRptData[6, 4];
-        dblTemp2 = arrRptData[7, 4] + arrRptData[8, 4] + arrRptData[9, 4] + arrRptData[10, 4] + arrRptData[11, 4] + arrRptData[12, 4] + arrRptData[13, 4] + arrRptData[14, 4];
-        if (dblTemp1 != dblTemp2) strErrX += " 行6列4 =( 行7列4 + 行8列4 + 行9列4 + 行10列4 + 行11列4 + 行12列4 + 行13列4 + 行14列4 )(" + dblTemp1.ToString() + "==" + dblTemp2.ToString() + ")" + "\r\n";
+        decLeft = arrRptData[6, 4];
+        decRight = arrRptData[7, 4] + arrRptData[8, 4] + arrRptData[9, 4] + arrRptData[10, 4] + arrRptData[11, 4] + arrRptData[12, 4] + arrRptData[13, 4] + arrRptData[14, 4];
+        if (decLeft != decRight) strErrX += " 行6列4 =( 行7列4 + 行8列4 + 行9列4 + 行10列4 + 行11列4 + 行12列4 + 行13列4 + 行14列4 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")" + "\r\n";
 
-        dblTemp1 = arrRptData[6, 5];
-        dblTemp2 = arrRptData[7, 5] + arrRptData[8, 5] + arrRptData[9, 5] + arrRptData[10, 5] + arrRptData[11, 5] + arrRptData[12, 5] + arrRptData[13, 5] + arrRptData[14, 5];
-        if (dblTemp1 != dblTemp2) strErrX += " 行6列5 =( 行7列5 + 行8列5 + 行9列5 + 行10列5 + 行11列5 + 行12列5 + 行13列5 + 行14列5 )(" + dblTemp1.ToString() + "==" + dblTemp2.ToString() + ")" + "\r\n";
+        decLeft = arrRptData[6, 5];
+        decRight = arrRptData[7, 5] + arrRptData[8, 5] + arrRptData[9, 5] + arrRptData[10, 5] + arrRptData[11, 5] + arrRptData[12, 5] + arrRptData[13, 5] + arrRptData[14, 5];
+        if (decLeft != decRight) strErrX += " 行6列5 =( 行7列5 + 行8列5 + 行9列5 + 行10列5 + 行11列5 + 行12列5 + 行13列5 + 行14列5 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")" + "\r\n";
 
-        dblTemp1 = arrRptData[6, 6];
-        dblTemp2 = arrRptData[7, 6] + arrRptData[8, 6] + arrRptData[9, 6] + arrRptData[10, 6] + arrRptData[11, 6] + arrRptData[12, 6] + arrRptData[13, 6] + arrRptData[14, 6];
-        if (dblTemp1 != dblTemp2) strErrX += " 行6列6 =( 行7列6 + 行8列6 + 行9列6 + 行10列6 + 行11列6 + 行12列6 + 行13列6 + 行14列6 )(" + dblTemp1.ToString() + "==" + dblTemp2.ToString() + ")" + "\r\n";
+        decLeft = arrRptData[6, 6];
+        decRight = arrRptData[7, 6] + arrRptData[8, 6] + arrRptData[9, 6] + arrRptData[10, 6] + arrRptData[11, 6] + arrRptData[12, 6] + arrRptData[13, 6] + arrRptData[14, 6];
+        if (decLeft != decRight) strErrX += " 行6列6 =( 行7列6 + 行8列6 + 行9列6 + 行10列6 + 行11列6 + 行12列6 + 行13列6 + 行14列6 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")" + "\r\n";
 
-        dblTemp1 = arrRptData[6, 7];
-        dblTemp2 = arrRptData[7, 7] + arrRptData[8, 7] + arrRptData[9, 7] + arrRptData[10, 7] + arrRptData[11, 7] + arrRptData[12, 7] + arrRptData[13, 7] + arrRptData[14, 7];
-        if (dblTemp1 != dblTemp2) strErrX += " 行6列7 =( 行7列7 + 行8列7 + 行9列7 + 行10列7 + 行11列7 + 行12列7 + 行13列7 + 行14列7 )(" + dblTemp1.ToString() + "==" + dblTemp2.ToString() + ")" + "\r\n";
+        decLeft = arrRptData[6, 7];
+        decRight = arrRptData[7, 7] + arrRptData[8, 7] + arrRptData[9, 7] + arrRptData[10, 7] + arrRptData[11, 7] + arrRptData[12, 7] + arrRptData[13, 7] + arrRptData[14, 7];
+        if (decLeft != decRight) strErrX += " 行6列7 =( 行7列7 + 行8列7 + 行9列7 + 行10列7 + 行11列7 + 行12列7 + 行13列7 + 行14列7 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")" + "\r\n";
 
-        dblTemp1 = arrRptData[6, 8];
-        dblTemp2 = arrRptData[7, 8] + arrRptData[8, 8] + arrRptData[9, 8] + arrRptData[10, 8] + arrRptData[11, 8] + arrRptData[12, 8] + arrRptData[13, 8] + arrRptData[14, 8];
-        if (dblTemp1 != dblTemp2) strErrX += " 行6列8 =( 行7列8 + 行8列8 + 行9列8 + 行10列8 + 行11列8 + 行12列8 + 行13列8 + 行14列8 )(" + dblTemp1.ToString() + "==" + dblTemp2.ToString() + ")" + "\r\n";
+        decLeft = arrRptData[6, 8];
+        decRight = arrRptData[7, 8] + arrRptData[8, 8] + arrRptData[9, 8] + arrRptData[10, 8] + arrRptData[11, 8] + arrRptData[12, 8] + arrRptData[13, 8] + arrRptData[14, 8];
+        if (decLeft != decRight) strErrX += " 行6列8 =( 行7列8 + 行8列8 + 行9列8 + 行10列8 + 行11列8 + 行12列8 + 行13列8 + 行14列8 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")" + "\r\n";
 
-        dblTemp1 = arrRptData[6, 9];
-        dblTemp2 = arrRptData[7, 9] + arrRptData[8, 9] + arrRptData[9, 9] + arrRptData[10, 9] + arrRptData[11, 9] + arrRptData[12, 9] + arrRptData[13, 9] + arrRptData[14, 9];
-        if (dblTemp1 != dblTemp2) strErrX += " 行6列9 =( 行7列9 + 行8列9 + 行9列9 + 行10列9 + 行11列9 + 行12列9 + 行13列9 + 行14列9 )(" + dblTemp1.ToString() + "==" + dblTemp2.ToString() + ")" + "\r\n";
+        decLeft = arrRptData[6, 9];
+        decRight = arrRptData[7, 9] + arrRptData[8, 9] + arrRptData[9, 9] + arrRptData[10, 9] + arrRptData[11, 9] + arrRptData[12, 9] + arrRptData[13, 9] + arrRptData[14, 9];
+        if (decLeft != decRight) strErrX += " 行6列9 =( 行7列9 + 行8列9 + 行9列9 + 行10列9 + 行11列9 + 行12列9 + 行13列9 + 行14列9 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")" + "\r\n";
 
-        dblTemp1 = arrRptData[6, 10];
-        dblTemp2 = arrRptData[7, 10] + arrRptData[8, 10] + arrRptData[9, 10] + arrRptData[10, 10] + arrRptData[11, 10] + arrRptData[12, 10] + arrRptData[13, 10] + arrRptData[14, 10];
-        if (dblTemp1 != dblTemp2) strErrX += " 行6列10 =( 行7列10 + 行8列10 + 行9列10 + 行10列10 + 行11列10 + 行12列10 + 行13列10 + 行14列10 )(" + dblTemp1.ToString() + "==" + dblTemp2.ToString() + ")" + "\r\n";
+        decLeft = arrRptData[6, 10];
+        decRight = arrRptData[7, 10] + arrRptData[8, 10] + arrRptData[9, 10] + arrRptData[10, 10] + arrRptData[11, 10] + arrRptData[12, 10] + arrRptData[13, 10] + arrRptData[14, 10];
+        if (decLeft != decRight) strErrX += " 行6列10 =( 行7列10 + 行8列10 + 行9列10 + 行10列10 + 行11列10 + 行12列10 + 行13列10 + 行14列10 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")" + "\r\n";
 
-        dblTemp1 = arrRptData[6, 11];
-        dblTemp2 = arrRptData[7, 11] + arrRptData[8, 11] + arrRptData[9, 11] + arrRptData[10, 11] + arrRptData[11, 11] + arrRptData[12, 11] + arrRptData[13, 11] + arrRptData[14, 11];
-        if (dblTemp1 != dblTemp2) strErrX += " 行6列11 =( 行7列11 + 行8列11 + 行9列11 + 行10列11 + 行11列11 + 行12列11 + 行13列11 + 行14列11 )(" + dblTemp1.ToString() + "==" + dblTemp2.ToString() + ")" + "\r\n";
+        decLeft = arrRptData[6, 11];
+        decRight = arrRptData[7, 11] + arrRptData[8, 11] + arrRptData[9, 11] + arrRptData[10, 11] + arrRptData[11, 11] + arrRptData[12, 11] + arrRptData[13, 11] + arrRptData[14, 11];
+        if (decLeft != decRight) strErrX += " 行6列11 =( 行7列11 + 行8列11 + 行9列11 + 行10列11 + 行11列11 + 行12列11 + 行13列11 + 行14列11 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")" + "\r\n";
 
-        dblTemp1 = arrRptData[6, 12];
-        dblTemp2 = arrRptData[7, 12] + arrRptData[8, 12] + arrRptData[9, 12] + arrRptData[10, 12] + arrRptData[11, 12] + arrRptData[12, 12] + arrRptData[13, 12] + arrRptData[14, 12];
-        if (dblTemp1 != dblTemp2) strErrX += " 行6列12 =( 行7列12 + 行8列12 + 行9列12 + 行10列12 + 行11列12 + 行12列12 + 行13列12 + 行14列12 )(" + dblTemp1.ToString() + "==" + dblTemp2.ToString() + ")" + "\r\n";
+        decLeft = arrRptData[6, 12];
+        decRight = arrRptData[7, 12] + arrRptData[8, 12] + arrRptData[9, 12] + arrRptData[10, 12] + arrRptData[11, 12] + arrRptData[12, 12] + arrRptData[13, 12] + arrRptData[14, 12];
+        if (decLeft != decRight) strErrX += " 行6列12 =( 行7列12 + 行8列12 + 行9列12 + 行10列12 + 行11列12 + 行12列12 + 行13列12 + 行14列12 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")" + "\r\n";
 
-        dblTemp1 = arrRptData[6, 13];
-        dblTemp2 = arrRptData[7, 13] + arrRptData[8, 13] + arrRptData[9, 13] + arrRptData[10, 13] + arrRptData[11, 13] + arrRptData[12, 13] + arrRptData[13, 13] + arrRptData[14, 13];
-        if (dblTemp1 != dblTemp2) strErrX += " 行6列13 =( 行7列13 + 行8列13 + 行9列13 + 行10列13 + 行11列13 + 行12列13 + 行13列13 + 行14列13 )(" + dblTemp1.ToString() + "==" + dblTemp2.ToString() + ")" + "\r\n";
+        decLeft = arrRptData[6, 13];
+        decRight = arrRptData[7, 13] + arrRptData[8, 13] + arrRptData[9, 13] + arrRptData[10, 13] + arrRptData[11, 13] + arrRptData[12, 13] + arrRptData[13, 13] + arrRptData[14, 13];
+        if (decLeft != decRight) strErrX += " 行6列13 =( 行7列13 + 行8列13 + 行9列13 + 行10列13 + 行11列13 + 行12列13 + 行13列13 + 行14列13 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")" + "\r\n";
 
-        dblTemp1 = arrRptData[6, 14];
-        dblTemp2 = arrRptData[7, 14] + arrRptData[8, 14] + arrRptData[9, 14] + arrRptData[10, 14] + arrRptData[11, 14] + arrRptData[12, 14] + arrRptData[13, 14] + arrRptData[14, 14];
-        if (dblTemp1 != dblTemp2) strErrX += " 行6列14 =( 行7列14 + 行8列14 + 行9列14 + 行10列14 + 行11列14 + 行12列14 + 行13列14 + 行14列14 )(" + dblTemp1.ToString() + "==" + dblTemp2.ToString() + ")" + "\r\n";
+        decLeft = arrRptData[6, 14];
+        decRight = arrRptData[7, 14] + arrRptData[8, 14] + arrRptData[9, 14] + arrRptData[10, 14] + arrRptData[11, 14] + arrRptData[12, 14] + arrRptData[13, 14] + arrRptData[14, 14];
+        if (decLeft != decRight) strErrX += " 行6列14 =( 行7列14 + 行8列14 + 行9列14 + 行10列14 + 行11列14 + 行12列14 + 行13列14 + 行14列14 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")" + "\r\n";
 
-        dblTemp1 = arrRptData[6, 15];
-        dblTemp2 = arrRptData[7, 15] + arrRptData[8, 15] + arrRptData[9, 15] + arrRptData[10, 15] + arrRptData[11, 15] + arrRptData[12, 15] + arrRptData[13, 15] + arrRptData[14, 15];
-        if (dblTemp1 != dblTemp2) strErrX += " 行6列15 =( 行7列15 + 行8列15 + 行9列15 + 行10列15 + 行11列15 + 行12列15 + 行13列15 + 行14列15 )(" + dblTemp1.ToString() + "==" + dblTemp2.ToString() + ")" + "\r\n";
+        decLeft = arrRptData[6, 15];
+        decRight = arrRptData[7, 15] + arrRptData[8, 15] + arrRptData[9, 15] + arrRptData[10, 15] + arrRptData[11, 15] + arrRptData[12, 15] + arrRptData[13, 15] + arrRptData[14, 15];
+        if (decLeft != decRight) strErrX += " 行6列15 =( 行7列15 + 行8列15 + 行9列15 + 行10列15 + 行11列15 + 行12列15 + 行13列15 + 行14列15 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")" + "\r\n";
 
-        dblTemp1 = arrRptData[6, 16];
-        dblTemp2 = arrRptData[7, 16] + arrRptData[8, 16] + arrRptData[9, 16] + arrRptData[10, 16] + arrRptData[11, 16] + arrRptData[12, 16] + arrRptData[13, 16] + arrRptData[14, 16];
-        if (dblTemp1 != dblTemp2) strErrX += " 行6列16 =( 行7列16 + 行8列16 + 行9列16 + 行10列16 + 行11列16 + 行12列16 + 行13列16 + 行14列16 )(" + dblTemp1.ToString() + "==" + dblTemp2.ToString() + ")" + "\r\n";
+        decLeft = arrRptData[6, 16];
+        decRight = arrRptData[7, 16] + arrRptData[8, 16] + arrRptData[9, 16] + arrRptData[10, 16] + arrRptData[11, 16] + arrRptData[12, 16] + arrRptData[13, 16] + arrRptData[14, 16];
+        if (decLeft != decRight) strErrX += " 行6列16 =( 行7列16 + 行8列16 + 行9列16 + 行10列16 + 行11列16 + 行12列16 + 行13列16 + 行14列16 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")" + "\r\n";
 
-        dblTemp1 = arrRptData[6, 17];
-        dblTemp2 = arrRptData[7, 17] + arrRptData[8, 17] + arrRptData[9, 17] + arrRptData[10, 17] + arrRptData[11, 17] + arrRptData[12, 17] + arrRptData[13, 17] + arrRptData[14, 17];
-        if (dblTemp1 != dblTemp2) strErrX += " 行6列17 =( 行7列17 + 行8列17 + 行9列17 + 行10列17 + 行11列17 + 行12列17 + 行13列17 + 行14列17 )(" + dblTemp1.ToString() + "==" + dblTemp2.ToString() + ")" + "\r\n";
+        decLeft = arrRptData[6, 17];
+        decRight = arrRptData[7, 17] + arrRptData[8, 17] + arrRptData[9, 17] + arrRptData[10, 17] + arrRptData[11, 17] + arrRptData[12, 17] + arrRptData[13, 17] + arrRptData[14, 17];
+        if (decLeft != decRight) strErrX += " 行6列17 =( 行7列17 + 行8列17 + 行9列17 + 行10列17 + 行11列17 + 行12列17 + 行13列17 + 行14列17 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")" + "\r\n";
 
-        dblTemp1 = arrRptData[6, 18];
-        dblTemp2 = arrRptData[7, 18] + arrRptData[8, 18] + arrRptData[9, 18] + arrRptData[10, 18] + arrRptData[11, 18] + arrRptData[12, 18] + arrRptData[13, 18] + arrRptData[14, 18];
-        if (dblTemp1 != dblTemp2) strErrX += " 行6列18 =( 行7列18 + 行8列18 + 行9列18 + 行10列18 + 行11列18 + 行12列18 + 行13列18 + 行14列18 )(" + dblTemp1.ToString() + "==" + dblTemp2.ToString() + ")" + "\r\n";
+        decLeft = arrRptData[6, 18];
+        decRight = arrRptData[7, 18] + arrRptData[8, 18] + arrRptData[9, 18] + arrRptData[10, 18] + arrRptData[11, 18] + arrRptData[12, 18] + arrRptData[13, 18] + arrRptData[14, 18];
+        if (decLeft != decRight) strErrX += " 行6列18 =( 行7列18 + 行8列18 + 行9列18 + 行10列18 + 行11列18 + 行12列18 + 行13列18 + 行14列18 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")" + "\r\n";
 
-        dblTemp1 = arrRptData[6, 19];
-        dblTemp2 = arrRptData[7, 19] + arrRptData[8, 19] + arrRptData[9, 19] + arrRptData[10, 19] + arrRptData[11, 19] + arrRptData[12, 19] + arrRptData[13, 19] + arrRptData[14, 19];
-        if (dblTemp1 != dblTemp2) strErrX += " 行6列19 =( 行7列19 + 行8列19 + 行9列19 + 行10列19 + 行11列19 + 行12列19 + 行13列19 + 行14列19 )(" + dblTemp1.ToString() + "==" + dblTemp2.ToString() + ")" + "\r\n";
+        decLeft = arrRptData[6, 19];
+        decRight = arrRptData[7, 19] + arrRptData[8, 19] + arrRptData[9, 19] + arrRptData[10, 19] + arrRptData[11, 19] + arrRptData[12, 19] + arrRptData[13, 19] + arrRptData[14, 19];
+        if (decLeft != decRight) strErrX += " 行6列19 =( 行7列19 + 行8列19 + 行9列19 + 行10列19 + 行11列19 + 行12列19 + 行13列19 + 行14列19 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")" + "\r\n";
 
-        dblTemp1 = arrRptData[6, 20];
-        dblTemp2 = arrRptData[7, 20] + arrRptData[8, 20] + arrRptData[9, 20] + arrRptData[10, 20] + arrRptData[11, 20] + arrRptData[12, 20] + arrRptData[13, 20] + arrRptData[14, 20];
-        if (dblTemp1 != dblTemp2) strErrX += " 行6列20 =( 行7列20 + 行8列20 + 行9列20 + 行10列20 + 行11列20 + 行12列20 + 行13列20 + 行14列20 )(" + dblTemp1.ToString() + "==" + dblTemp2.ToString() + ")" + "\r\n";
+        decLeft = arrRptData[6, 20];
+        decRight = arrRptData[7, 20] + arrRptData[8, 20] + arrRptData[9, 20] + arrRptData[10, 20] + arrRptData[11, 20] + arrRptData[12, 20] + arrRptData[13, 20] + arrRptData[14, 20];
+        if (decLeft != decRight) strErrX += " 行6列20 =( 行7列20 + 行8列20 + 行9列20 + 行10列20 + 行11列20 + 行12列20 + 行13列20 + 行14列20 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")" + "\r\n";
 
-        dblTemp1 = arrRptData[6, 21];
-        dblTemp2 = arrRptData[7, 21] + arrRptData[8, 21] + arrRptData[9, 21] + arrRptData[10, 21] + arrRptData[11, 21] + arrRptData[12, 21] + arrRptData[13, 21] + arrRptData[14, 21];
-        if (dblTemp1 != dblTemp2) strErrX += " 行6列21 =( 行7列21 + 行8列21 + 行9列21 + 行10列21 + 行11列21 + 行12列21 + 行13列21 + 行14列21 )(" + dblTemp1.ToString() + "==" + dblTemp2.ToString() + ")" + "\r\n";
+        decLeft = arrRptData[6, 21];
+        decRight = arrRptData[7, 21] + arrRptData[8, 21] + arrRptData[9, 21] + arrRptData[10, 21] + arrRptData[11, 21] + arrRptData[12, 21] + arrRptData[13, 21] + arrRptData[14, 21];
+        if (decLeft != decRight) strErrX += " 行6列21 =( 行7列21 + 行8列21 + 行9列21 + 行10列21 + 行11列21 + 行12列21 + 行13列21 + 行14列21 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")" + "\r\n";
 
-        dblTemp1 = arrRptData[6, 22];
-        dblTemp2 = arrRptData[7, 22] + arrRptData[8, 22] + arrRptData[9, 22] + arrRptData[10, 22] + arrRptData[11, 22] + arrRptData[12, 22] + arrRptData[13, 22] + arrRptData[14, 22];
-        if (dblTemp1 != dblTemp2) strErrX += " 行6列22 =( 行7列22 + 行8列22 + 行9列22 + 行10列22 + 行11列22 + 行12列22 + 行13列22 + 行14列22 )(" + dblTemp1.ToString() + "==" + dblTemp2.ToString() + ")" + "\r\n";
+        decLeft = arrRptData[6, 22];
+        decRight = arrRptData[7, 22] + arrRptData[8, 22] + arrRptData[9, 22] + arrRptData[10, 22] + arrRptData[11, 22] + arrRptData[12, 22] + arrRptData[13, 22] + arrRptData[14, 22];
+        if (decLeft != decRight) strErrX += " 行6列22 =( 行7列22 + 行8列22 + 行9列22 + 行10列22 + 行11列22 + 行12列22 + 行13列22 + 行14列22 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")" + "\r\n";
 
-        dblTemp1 = arrRptData[6, 23];
-        dblTemp2 = arrRptData[7, 23] + arrRptData[8, 23] + arrRptData[9, 23] + arrRptData[10, 23] + arrRptData[11, 23] + arrRptData[12, 23] + arrRptData[13, 23] + arrRptData[14, 23];
-        if (dblTemp1 != dblTemp2) strErrX += " 行6列23 =( 行7列23 + 行8列23 + 行9列23 + 行10列23 + 行11列23 + 行12列23 + 行13列23 + 行14列23 )(" + dblTemp1.ToString() + "==" + dblTemp2.ToString() + ")" + "\r\n";
+        decLeft = arrRptData[6, 23];
+        decRight = arrRptData[7, 23] + arrRptData[8, 23] + arrRptData[9, 23] + arrRptData[10, 23] + arrRptData[11, 23] + arrRptData[12, 23] + arrRptData[13, 23] + arrRptData[14, 23];
+        if (decLeft != decRight) strErrX += " 行6列23 =( 行7列23 + 行8列23 + 行9列23 + 行10列23 + 行11列23 + 行12列23 + 行13列23 + 行14列23 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")" + "\r\n";
 
-        dblTemp1 = arrRptData[6, 24];
-        dblTemp2 = arrRptData[7, 24] + arrRptData[8, 24] + arrRptData[9, 24] + arrRptData[10, 24] + arrRptData[11, 24] + arrRptData[12, 24] + arrRptData[13, 24] + arrRptData[14, 24];
-        if (dblTemp1 != dblTemp2) strErrX += " 行6列24 =( 行7列24 + 行8列24 + 行9列24 + 行10列24 + 行11列24 + 行12列24 + 行13列24 + 行14列24 )(" + dblTemp1.ToString() + "==" + dblTemp2.ToString() + ")" + "\r\n";
+        decLeft = arrRptData[6, 24];
+        decRight = arrRptData[7, 24] + arrRptData[8, 24] + arrRptData[9, 24] + arrRptData[10, 24] + arrRptData[11, 24] + arrRptData[12, 24] + arrRptData[13, 24] + arrRptData[14, 24];
+        if (decLeft != decRight) strErrX += " 行6列24 =( 行7列24 + 行8列24 + 行9列24 + 行10列24 + 行11列24 + 行12列24 + 行13列24 + 行14列24 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")" + "\r\n";
 
-        dblTemp1 = arrRptData[6, 25];
-        dblTemp2 = arrRptData[7, 25] + arrRptData[8, 25] + arrRptData[9, 25] + arrRptData[10, 25] + arrRptData[11, 25] + arrRptData[12, 25] + arrRptData[13, 25] + arrRptData[14, 25];
-        if (dblTemp1 != dblTemp2) strErrX += " 行6列25 =( 行7列25 + 行8列25 + 行9列25 + 行10列25 + 行11列25 + 行12列25 + 行13列25 + 行14列25 )(" + dblTemp1.ToString() + "==" + dblTemp2.ToString() + ")" + "\r\n";
+        decLeft = arrRptData[6, 25];
+        decRight = arrRptData[7, 25] + arrRptData[8, 25] + arrRptData[9, 25] + arrRptData[10, 25] + arrRptData[11, 25] + arrRptData[12, 25] + arrRptData[13, 25] + arrRptData[14, 25];
+        if (decLeft != decRight) strErrX += " 行6列25 =( 行7列25 + 行8列25 + 行9列25 + 行10列25 + 行11列25 + 行12列25 + 行13列25 + 行14列25 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")" + "\r\n";
 
-        dblTemp1 = arrRptData[6, 26];
-        dblTemp2 = arrRptData[7, 26] + arrRptData[8, 26] + arrRptData[9, 26] + arrRptData[10, 26] + arrRptData[11, 26] + arrRptData[12, 26] + arrRptData[13, 26] + arrRptData[14, 26];
-        if (dblTemp1 != dblTemp2) strErrX += " 行6列26 =( 行7列26 + 行8列26 + 行9列26 + 行10列26 + 行11列26 + 行12列26 + 行13列26 + 行14列26 )(" + dblTemp1.ToString() + "==" + dblTemp2.ToString() + ")" + "\r\n";
+        decLeft = arrRptData[6, 26];
+        decRight = arrRptData[7, 26] + arrRptData[8, 26] + arrRptData[9, 26] + arrRptData[10, 26] + arrRptData[11, 26] + arrRptData[12, 26] + arrRptData[13, 26] + arrRptData[14, 26];
+        if (decLeft != decRight) strErrX += " 行6列26 =( 行7列26 + 行8列26 + 行9列26 + 行10列26 + 行11列26 + 行12列26 + 行13列26 + 行14列26 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")" + "\r\n";
 
-        dblTemp1 = arrRptData[6, 27];
-        dblTemp2 = arrRptData[7, 27] + arrRptData[8, 27] + arrRptData[9, 27] + arrRptData[10, 27] + arrRptData[11, 27] + arrRptData[12, 27] + arrRptData[13, 27] + arrRptData[14, 27];
-        if (dblTemp1 != dblTemp2) strErrX += " 行6列27 =( 行7列27 + 行8列27 + 行9列27 + 行10列27 + 行11列27 + 行12列27 + 行13列27 + 行14列27 )(" + dblTemp1.ToString() + "==" + dblTemp2.ToString() + ")" + "\r\n";
+        decLeft = arrRptData[6, 27];
+        decRight = arrRptData[7, 27] + arrRptData[8, 27] + arrRptData[9, 27] + arrRptData[10, 27] + arrRptData[11, 27] + arrRptData[12, 27] + arrRptData[13, 27] + arrRptData[14, 27];
+        if (decLeft != decRight) strErrX += " 行6列27 =( 行7列27 + 行8列27 + 行9列27 + 行10列27 + 行11列27 + 行12列27 + 行13列27 + 行14列27 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")" + "\r\n";
 
         // The second group uses row 15 as the subtotal and rows 16 to 27 as its twelve detail
         // rows. Its range does not overlap rows 7 to 14 and does not include row 6. A wrong value
         // in one detail row can therefore trip only the group it belongs to.
-        dblTemp1 = arrRptData[15, 3];
+        decLeft = arrRptData[15, 3];
         // The sum has twelve terms, from row 16 through row 27. Row 27 is the highest row index
         // read anywhere in this method, so it sets the minimum grid height.
-        dblTemp2 = arrRptData[16, 3] + arrRptData[17, 3] + arrRptData[18, 3] + arrRptData[19, 3] + arrRptData[20, 3] + arrRptData[21, 3] + arrRptData[22, 3] + arrRptData[23, 3] + arrRptData[24, 3] + arrRptData[25, 3] + arrRptData[26, 3] + arrRptData[27, 3];
+        decRight = arrRptData[16, 3] + arrRptData[17, 3] + arrRptData[18, 3] + arrRptData[19, 3] + arrRptData[20, 3] + arrRptData[21, 3] + arrRptData[22, 3] + arrRptData[23, 3] + arrRptData[24, 3] + arrRptData[25, 3] + arrRptData[26, 3] + arrRptData[27, 3];
         // The message uses the same format as the row 6 group, so callers can handle both groups
         // the same way. Values are written with decimal.ToString(), which follows the current
         // culture. The decimal separator shown can therefore vary between machines.
-        if (dblTemp1 != dblTemp2) strErrX += " 行15列3 =( 行16列3 + 行17列3 + 行18列3 + 行19列3 + 行20列3 + 行21列3 + 行22列3 + 行23列3 + 行24列3 + 行25列3 + 行26列3 + 行27列3 )(" + dblTemp1.ToString() + "==" + dblTemp2.ToString() + ")" + "\r\n";
+        if (decLeft != decRight) strErrX += " 行15列3 =( 行16列3 + 行17列3 + 行18列3 + 行19列3 + 行20列3 + 行21列3 + 行22列3 + 行23列3 + 行24列3 + 行25列3 + 行26列3 + 行27列3 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")" + "\r\n";
       
-        dblTemp1 = arrRptData[15, 4];
-        dblTemp2 = arrRptData[16, 4] + arrRptData[17, 4] + arrRptData[18, 4] + arrRptData[19, 4] + arrRptData[20, 4] + arrRptData[21, 4] + arrRptData[22, 4] + arrRptData[23, 4] + arrRptData[24, 4] + arrRptData[25, 4] + arrRptData[26, 4] + arrRptData[27, 4];
-        if (dblTemp1 != dblTemp2) strErrX += " 行15列4 =( 行16列4 + 行17列4 + 行18列4 + 行19列4 + 行20列4 + 行21列4 + 行22列4 + 行23列4 + 行24列4 + 行25列4 + 行26列4 + 行27列4 )(" + dblTemp1.ToString() + "==" + dblTemp2.ToString() + ")" + "\r\n";
+        decLeft = arrRptData[15, 4];
+        decRight = arrRptData[16, 4] + arrRptData[17, 4] + arrRptData[18, 4] + arrRptData[19, 4] + arrRptData[20, 4] + arrRptData[21, 4] + arrRptData[22, 4] + arrRptData[23, 4] + arrRptData[24, 4] + arrRptData[25, 4] + arrRptData[26, 4] + arrRptData[27, 4];
+        if (decLeft != decRight) strErrX += " 行15列4 =( 行16列4 + 行17列4 + 行18列4 + 行19列4 + 行20列4 + 行21列4 + 行22列4 + 行23列4 + 行24列4 + 行25列4 + 行26列4 + 行27列4 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")" + "\r\n";
         
-        dblTemp1 = arrRptData[15, 5];
-        dblTemp2 = arrRptData[16, 5] + arrRptData[17, 5] + arrRptData[18, 5] + arrRptData[19, 5] + arrRptData[20, 5] + arrRptData[21, 5] + arrRptData[22, 5] + arrRptData[23, 5] + arrRptData[24, 5] + arrRptData[25, 5] + arrRptData[26, 5] + arrRptData[27, 5];
-        if (dblTemp1 != dblTemp2) strErrX += " 行15列5 =( 行16列5 + 行17列5 + 行18列5 + 行19列5 + 行20列5 + 行21列5 + 行22列5 + 行23列5 + 行24列5 + 行25列5 + 行26列5 + 行27列5 )(" + dblTemp1.ToString() + "==" + dblTemp2.ToString() + ")" + "\r\n";
+        decLeft = arrRptData[15, 5];
+        decRight = arrRptData[16, 5] + arrRptData[17, 5] + arrRptData[18, 5] + arrRptData[19, 5] + arrRptData[20, 5] + arrRptData[21, 5] + arrRptData[22, 5] + arrRptData[23, 5] + arrRptData[24, 5] + arrRptData[25, 5] + arrRptData[26, 5] + arrRptData[27, 5];
+        if (decLeft != decRight) strErrX += " 行15列5 =( 行16列5 + 行17列5 + 行18列5 + 行19列5 + 行20列5 + 行21列5 + 行22列5 + 行23列5 + 行24列5 + 行25列5 + 行26列5 + 行27列5 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")" + "\r\n";
         
-        dblTemp1 = arrRptData[15, 6];
-        dblTemp2 = arrRptData[16, 6] + arrRptData[17, 6] + arrRptData[18, 6] + arrRptData[19, 6] + arrRptData[20, 6] + arrRptData[21, 6] + arrRptData[22, 6] + arrRptData[23, 6] + arrRptData[24, 6] + arrRptData[25, 6] + arrRptData[26, 6] + arrRptData[27, 6];
-        if (dblTemp1 != dblTemp2) strErrX += " 行15列6 =( 行16列6 + 行17列6 + 行18列6 + 行19列6 + 行20列6 + 行21列6 + 行22列6 + 行23列6 + 行24列6 + 行25列6 + 行26列6 + 行27列6 )(" + dblTemp1.ToString() + "==" + dblTemp2.ToString() + ")" + "\r\n";
+        decLeft = arrRptData[15, 6];
+        decRight = arrRptData[16, 6] + arrRptData[17, 6] + arrRptData[18, 6] + arrRptData[19, 6] + arrRptData[20, 6] + arrRptData[21, 6] + arrRptData[22, 6] + arrRptData[23, 6] + arrRptData[24, 6] + arrRptData[25, 6] + arrRptData[26, 6] + arrRptData[27, 6];
+        if (decLeft != decRight) strErrX += " 行15列6 =( 行16列6 + 行17列6 + 行18列6 + 行19列6 + 行20列6 + 行21列6 + 行22列6 + 行23列6 + 行24列6 + 行25列6 + 行26列6 + 行27列6 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")" + "\r\n";
 
-        dblTemp1 = arrRptData[15, 7];
-        dblTemp2 = arrRptData[16, 7] + arrRptData[17, 7] + arrRptData[18, 7] + arrRptData[19, 7] + arrRptData[20, 7] + arrRptData[21, 7] + arrRptData[22, 7] + arrRptData[23, 7] + arrRptData[24, 7] + arrRptData[25, 7] + arrRptData[26, 7] + arrRptData[27, 7];
-        if (dblTemp1 != dblTemp2) strErrX += " 行15列7 =( 行16列7 + 行17列7 + 行18列7 + 行19列7 + 行20列7 + 行21列7 + 行22列7 + 行23列7 + 行24列7 + 行25列7 + 行26列7 + 行27列7 )(" + dblTemp1.ToString() + "==" + dblTemp2.ToString() + ")" + "\r\n";
+        decLeft = arrRptData[15, 7];
+        decRight = arrRptData[16, 7] + arrRptData[17, 7] + arrRptData[18, 7] + arrRptData[19, 7] + arrRptData[20, 7] + arrRptData[21, 7] + arrRptData[22, 7] + arrRptData[23, 7] + arrRptData[24, 7] + arrRptData[25, 7] + arrRptData[26, 7] + arrRptData[27, 7];
+        if (decLeft != decRight) strErrX += " 行15列7 =( 行16列7 + 行17列7 + 行18列7 + 行19列7 + 行20列7 + 行21列7 + 行22列7 + 行23列7 + 行24列7 + 行25列7 + 行26列7 + 行27列7 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")" + "\r\n";
 
-        dblTemp1 = arrRptData[15, 8];
-        dblTemp2 = arrRptData[16, 8] + arrRptData[17, 8] + arrRptData[18, 8] + arrRptData[19, 8] + arrRptData[20, 8] + arrRptData[21, 8] + arrRptData[22, 8] + arrRptData[23, 8] + arrRptData[24, 8] + arrRptData[25, 8] + arrRptData[26, 8] + arrRptData[27, 8];
-        if (dblTemp1 != dblTemp2) strErrX += " 行15列8 =( 行16列8 + 行17列8 + 行18列8 + 行19列8 + 行20列8 + 行21列8 + 行22列8 + 行23列8 + 行24列8 + 行25列8 + 行26列8 + 行27列8 )(" + dblTemp1.ToString() + "==" + dblTemp2.ToString() + ")" + "\r\n";
+        decLeft = arrRptData[15, 8];
+        decRight = arrRptData[16, 8] + arrRptData[17, 8] + arrRptData[18, 8] + arrRptData[19, 8] + arrRptData[20, 8] + arrRptData[21, 8] + arrRptData[22, 8] + arrRptData[23, 8] + arrRptData[24, 8] + arrRptData[25, 8] + arrRptData[26, 8] + arrRptData[27, 8];
+        if (decLeft != decRight) strErrX += " 行15列8 =( 行16列8 + 行17列8 + 行18列8 + 行19列8 + 行20列8 + 行21列8 + 行22列8 + 行23列8 + 行24列8 + 行25列8 + 行26列8 + 行27列8 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")" + "\r\n";
      
-        dblTemp1 = arrRptData[15, 9];
-        dblTemp2 = arrRptData[16, 9] + arrRptData[17, 9] + arrRptData[18, 9] + arrRptData[19, 9] + arrRptData[20, 9] + arrRptData[21, 9] + arrRptData[22, 9] + arrRptData[23, 9] + arrRptData[24, 9] + arrRptData[25, 9] + arrRptData[26, 9] + arrRptData[27, 9];
-        if (dblTemp1 != dblTemp2) strErrX += " 行15列9 =( 行16列9 + 行17列9 + 行18列9 + 行19列9 + 行20列9 + 行21列9 + 行22列9 + 行23列9 + 行24列9 + 行25列9 + 行26列9 + 行27列9 )(" + dblTemp1.ToString() + "==" + dblTemp2.ToString() + ")" + "\r\n";
+        decLeft = arrRptData[15, 9];
+        decRight = arrRptData[16, 9] + arrRptData[17, 9] + arrRptData[18, 9] + arrRptData[19, 9] + arrRptData[20, 9] + arrRptData[21, 9] + arrRptData[22, 9] + arrRptData[23, 9] + arrRptData[24, 9] + arrRptData[25, 9] + arrRptData[26, 9] + arrRptData[27, 9];
+        if (decLeft != decRight) strErrX += " 行15列9 =( 行16列9 + 行17列9 + 行18列9 + 行19列9 + 行20列9 + 行21列9 + 行22列9 + 行23列9 + 行24列9 + 行25列9 + 行26列9 + 行27列9 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")" + "\r\n";
      
-        dblTemp1 = arrRptData[15, 10];
-        dblTemp2 = arrRptData[16, 10] + arrRptData[17, 10] + arrRptData[18, 10] + arrRptData[19, 10] + arrRptData[20, 10] + arrRptData[21, 10] + arrRptData[22, 10] + arrRptData[23, 10] + arrRptData[24, 10] + arrRptData[25, 10] + arrRptData[26, 10] + arrRptData[27, 10];
-        if (dblTemp1 != dblTemp2) strErrX += " 行15列10 =( 行16列10 + 行17列10 + 行18列10 + 行19列10 + 行20列10 + 行21列10 + 行22列10 + 行23列10 + 行24列10 + 行25列10 + 行26列10 + 行27列10 )(" + dblTemp1.ToString() + "==" + dblTemp2.ToString() + ")" + "\r\n";
+        decLeft = arrRptData[15, 10];
+        decRight = arrRptData[16, 10] + arrRptData[17, 10] + arrRptData[18, 10] + arrRptData[19, 10] + arrRptData[20, 10] + arrRptData[21, 10] + arrRptData[22, 10] + arrRptData[23, 10] + arrRptData[24, 10] + arrRptData[25, 10] + arrRptData[26, 10] + arrRptData[27, 10];
+        if (decLeft != decRight) strErrX += " 行15列10 =( 行16列10 + 行17列10 + 行18列10 + 行19列10 + 行20列10 + 行21列10 + 行22列10 + 行23列10 + 行24列10 + 行25列10 + 行26列10 + 行27列10 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")" + "\r\n";
 
-        dblTemp1 = arrRptData[15, 11];
-        dblTemp2 = arrRptData[16, 11] + arrRptData[17, 11] + arrRptData[18, 11] + arrRptData[19, 11] + arrRptData[20, 11] + arrRptData[21, 11] + arrRptData[22, 11] + arrRptData[23, 11] + arrRptData[24, 11] + arrRptData[25, 11] + arrRptData[26, 11] + arrRptData[27, 11];
-        if (dblTemp1 != dblTemp2) strErrX += " 行15列11 =( 行16列11 + 行17列11 + 行18列11 + 行19列11 + 行20列11 + 行21列11 + 行22列11 + 行23列11 + 行24列11 + 行25列11 + 行26列11 + 行27列11 )(" + dblTemp1.ToString() + "==" + dblTemp2.ToString() + ")" + "\r\n";
+        decLeft = arrRptData[15, 11];
+        decRight = arrRptData[16, 11] + arrRptData[17, 11] + arrRptData[18, 11] + arrRptData[19, 11] + arrRptData[20, 11] + arrRptData[21, 11] + arrRptData[22, 11] + arrRptData[23, 11] + arrRptData[24, 11] + arrRptData[25, 11] + arrRptData[26, 11] + arrRptData[27, 11];
+        if (decLeft != decRight) strErrX += " 行15列11 =( 行16列11 + 行17列11 + 行18列11 + 行19列11 + 行20列11 + 行21列11 + 行22列11 + 行23列11 + 行24列11 + 行25列11 + 行26列11 + 行27列11 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")" + "\r\n";
         
-        dblTemp1 = arrRptData[15, 12];
-        dblTemp2 = arrRptData[16, 12] + arrRptData[17, 12] + arrRptData[18, 12] + arrRptData[19, 12] + arrRptData[20, 12] + arrRptData[21, 12] + arrRptData[22, 12] + arrRptData[23, 12] + arrRptData[24, 12] + arrRptData[25, 12] + arrRptData[26, 12] + arrRptData[27, 12];
-        if (dblTemp1 != dblTemp2) strErrX += " 行15列12 =( 行16列12 + 行17列12 + 行18列12 + 行19列12 + 行20列12 + 行21列12 + 行22列12 + 行23列12 + 行24列12 + 行25列12 + 行26列12 + 行27列12 )(" + dblTemp1.ToString() + "==" + dblTemp2.ToString() + ")" + "\r\n";
+        decLeft = arrRptData[15, 12];
+        decRight = arrRptData[16, 12] + arrRptData[17, 12] + arrRptData[18, 12] + arrRptData[19, 12] + arrRptData[20, 12] + arrRptData[21, 12] + arrRptData[22, 12] + arrRptData[23, 12] + arrRptData[24, 12] + arrRptData[25, 12] + arrRptData[26, 12] + arrRptData[27, 12];
+        if (decLeft != decRight) strErrX += " 行15列12 =( 行16列12 + 行17列12 + 行18列12 + 行19列12 + 行20列12 + 行21列12 + 行22列12 + 行23列12 + 行24列12 + 行25列12 + 行26列12 + 行27列12 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")" + "\r\n";
       
-        dblTemp1 = arrRptData[15, 13];
-        dblTemp2 = arrRptData[16, 13] + arrRptData[17, 13] + arrRptData[18, 13] + arrRptData[19, 13] + arrRptData[20, 13] + arrRptData[21, 13] + arrRptData[22, 13] + arrRptData[23, 13] + arrRptData[24, 13] + arrRptData[25, 13] + arrRptData[26, 13] + arrRptData[27, 13];
-        if (dblTemp1 != dblTemp2) strErrX += " 行15列13 =( 行16列13 + 行17列13 + 行18列13 + 行19列13 + 行20列13 + 行21列13 + 行22列13 + 行23列13 + 行24列13 + 行25列13 + 行26列13 + 行27列13 )(" + dblTemp1.ToString() + "==" + dblTemp2.ToString() + ")" + "\r\n";
+        decLeft = arrRptData[15, 13];
+        decRight = arrRptData[16, 13] + arrRptData[17, 13] + arrRptData[18, 13] + arrRptData[19, 13] + arrRptData[20, 13] + arrRptData[21, 13] + arrRptData[22, 13] + arrRptData[23, 13] + arrRptData[24, 13] + arrRptData[25, 13] + arrRptData[26, 13] + arrRptData[27, 13];
+        if (decLeft != decRight) strErrX += " 行15列13 =( 行16列13 + 行17列13 + 行18列13 + 行19列13 + 行20列13 + 行21列13 + 行22列13 + 行23列13 + 行24列13 + 行25列13 + 行26列13 + 行27列13 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")" + "\r\n";
       
-        dblTemp1 = arrRptData[15, 14];
-        dblTemp2 = arrRptData[16, 14] + arrRptData[17, 14] + arrRptData[18, 14] + arrRptData[19, 14] + arrRptData[20, 14] + arrRptData[21, 14] + arrRptData[22, 14] + arrRptData[23, 14] + arrRptData[24, 14] + arrRptData[25, 14] + arrRptData[26, 14] + arrRptData[27, 14];
-        if (dblTemp1 != dblTemp2) strErrX += " 行15列14 =( 行16列14 + 行17列14 + 行18列14 + 行19列14 + 行20列14 + 行21列14 + 行22列14 + 行23列14 + 行24列14 + 行25列14 + 行26列14 + 行27列14 )(" + dblTemp1.ToString() + "==" + dblTemp2.ToString() + ")" + "\r\n";
+        decLeft = arrRptData[15, 14];
+        decRight = arrRptData[16, 14] + arrRptData[17, 14] + arrRptData[18, 14] + arrRptData[19, 14] + arrRptData[20, 14] + arrRptData[21, 14] + arrRptData[22, 14] + arrRptData[23, 14] + arrRptData[24, 14] + arrRptData[25, 14] + arrRptData[26, 14] + arrRptData[27, 14];
+        if (decLeft != decRight) strErrX += " 行15列14 =( 行16列14 + 行17列14 + 行18列14 + 行19列14 + 行20列14 + 行21列14 + 行22列14 + 行23列14 + 行24列14 + 行25列14 + 行26列14 + 行27列14 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")" + "\r\n";
         
-        dblTemp1 = arrRptData[15, 15];
-        dblTemp2 = arrRptData[16, 15] + arrRptData[17, 15] + arrRptData[18, 15] + arrRptData[19, 15] + arrRptData[20, 15] + arrRptData[21, 15] + arrRptData[22, 15] + arrRptData[23, 15] + arrRptData[24, 15] + arrRptData[25, 15] + arrRptData[26, 15] + arrRptData[27, 15];
-        if (dblTemp1 != dblTemp2) strErrX += " 行15列15 =( 行16列15 + 行17列15 + 行18列15 + 行19列15 + 行20列15 + 行21列15 + 行22列15 + 行23列15 + 行24列15 + 行25列15 + 行26列15 + 行27列15 )(" + dblTemp1.ToString() + "==" + dblTemp2.ToString() + ")" + "\r\n";
+        decLeft = arrRptData[15, 15];
+        decRight = arrRptData[16, 15] + arrRptData[17, 15] + arrRptData[18, 15] + arrRptData[19, 15] + arrRptData[20, 15] + arrRptData[21, 15] + arrRptData[22, 15] + arrRptData[23, 15] + arrRptData[24, 15] + arrRptData[25, 15] + arrRptData[26, 15] + arrRptData[27, 15];
+        if (decLeft != decRight) strErrX += " 行15列15 =( 行16列15 + 行17列15 + 行18列15 + 行19列15 + 行20列15 + 行21列15 + 行22列15 + 行23列15 + 行24列15 + 行25列15 + 行26列15 + 行27列15 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")" + "\r\n";
         
-        dblTemp1 = arrRptData[15, 16];
-        dblTemp2 = arrRptData[16, 16] + arrRptData[17, 16] + arrRptData[18, 16] + arrRptData[19, 16] + arrRptData[20, 16] + arrRptData[21, 16] + arrRptData[22, 16] + arrRptData[23, 16] + arrRptData[24, 16] + arrRptData[25, 16] + arrRptData[26, 16] + arrRptData[27, 16];
-        if (dblTemp1 != dblTemp2) strErrX += " 行15列16 =( 行16列16 + 行17列16 + 行18列16 + 行19列16 + 行20列16 + 行21列16 + 行22列16 + 行23列16 + 行24列16 + 行25列16 + 行26列16 + 行27列16 )(" + dblTemp1.ToString() + "==" + dblTemp2.ToString() + ")" + "\r\n";
+        decLeft = arrRptData[15, 16];
+        decRight = arrRptData[16, 16] + arrRptData[17, 16] + arrRptData[18, 16] + arrRptData[19, 16] + arrRptData[20, 16] + arrRptData[21, 16] + arrRptData[22, 16] + arrRptData[23, 16] + arrRptData[24, 16] + arrRptData[25, 16] + arrRptData[26, 16] + arrRptData[27, 16];
+        if (decLeft != decRight) strErrX += " 行15列16 =( 行16列16 + 行17列16 + 行18列16 + 行19列16 + 行20列16 + 行21列16 + 行22列16 + 行23列16 + 行24列16 + 行25列16 + 行26列16 + 行27列16 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")" + "\r\n";
         
-        dblTemp1 = arrRptData[15, 17];
-        dblTemp2 = arrRptData[16, 17] + arrRptData[17, 17] + arrRptData[18, 17] + arrRptData[19, 17] + arrRptData[20, 17] + arrRptData[21, 17] + arrRptData[22, 17] + arrRptData[23, 17] + arrRptData[24, 17] + arrRptData[25, 17] + arrRptData[26, 17] + arrRptData[27, 17];
-        if (dblTemp1 != dblTemp2) strErrX += " 行15列17 =( 行16列17 + 行17列17 + 行18列17 + 行19列17 + 行20列17 + 行21列17 + 行22列17 + 行23列17 + 行24列17 + 行25列17 + 行26列17 + 行27列17 )(" + dblTemp1.ToString() + "==" + dblTemp2.ToString() + ")" + "\r\n";
+        decLeft = arrRptData[15, 17];
+        decRight = arrRptData[16, 17] + arrRptData[17, 17] + arrRptData[18, 17] + arrRptData[19, 17] + arrRptData[20, 17] + arrRptData[21, 17] + arrRptData[22, 17] + arrRptData[23, 17] + arrRptData[24, 17] + arrRptData[25, 17] + arrRptData[26, 17] + arrRptData[27, 17];
+        if (decLeft != decRight) strErrX += " 行15列17 =( 行16列17 + 行17列17 + 行18列17 + 行19列17 + 行20列17 + 行21列17 + 行22列17 + 行23列17 + 行24列17 + 行25列17 + 行26列17 + 行27列17 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")" + "\r\n";
      
-        dblTemp1 = arrRptData[15, 18];
-        dblTemp2 = arrRptData[16, 18] + arrRptData[17, 18] + arrRptData[18, 18] + arrRptData[19, 18] + arrRptData[20, 18] + arrRptData[21, 18] + arrRptData[22, 18] + arrRptData[23, 18] + arrRptData[24, 18] + arrRptData[25, 18] + arrRptData[26, 18] + arrRptData[27, 18];
-        if (dblTemp1 != dblTemp2) strErrX += " 行15列18 =( 行16列18 + 行17列18 + 行18列18 + 行19列18 + 行20列18 + 行21列18 + 行22列18 + 行23列18 + 行24列18 + 行25列18 + 行26列18 + 行27列18 )(" + dblTemp1.ToString() + "==" + dblTemp2.ToString() + ")" + "\r\n";
+        decLeft = arrRptData[15, 18];
+        decRight = arrRptData[16, 18] + arrRptData[17, 18] + arrRptData[18, 18] + arrRptData[19, 18] + arrRptData[20, 18] + arrRptData[21, 18] + arrRptData[22, 18] + arrRptData[23, 18] + arrRptData[24, 18] + arrRptData[25, 18] + arrRptData[26, 18] + arrRptData[27, 18];
+        if (decLeft != decRight) strErrX += " 行15列18 =( 行16列18 + 行17列18 + 行18列18 + 行19列18 + 行20列18 + 行21列18 + 行22列18 + 行23列18 + 行24列18 + 行25列18 + 行26列18 + 行27列18 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")" + "\r\n";
 
-        dblTemp1 = arrRptData[15, 19];
-        dblTemp2 = arrRptData[16, 19] + arrRptData[17, 19] + arrRptData[18, 19] + arrRptData[19, 19] + arrRptData[20, 19] + arrRptData[21, 19] + arrRptData[22, 19] + arrRptData[23, 19] + arrRptData[24, 19] + arrRptData[25, 19] + arrRptData[26, 19] + arrRptData[27, 19];
-        if (dblTemp1 != dblTemp2) strErrX += " 行15列19 =( 行16列19 + 行17列19 + 行18列19 + 行19列19 + 行20列19 + 行21列19 + 行22列19 + 行23列19 + 行24列19 + 行25列19 + 行26列19 + 行27列19 )(" + dblTemp1.ToString() + "==" + dblTemp2.ToString() + ")" + "\r\n";
+        decLeft = arrRptData[15, 19];
+        decRight = arrRptData[16, 19] + arrRptData[17, 19] + arrRptData[18, 19] + arrRptData[19, 19] + arrRptData[20, 19] + arrRptData[21, 19] + arrRptData[22, 19] + arrRptData[23, 19] + arrRptData[24, 19] + arrRptData[25, 19] + arrRptData[26, 19] + arrRptData[27, 19];
+        if (decLeft != decRight) strErrX += " 行15列19 =( 行16列19 + 行17列19 + 行18列19 + 行19列19 + 行20列19 + 行21列19 + 行22列19 + 行23列19 + 行24列19 + 行25列19 + 行26列19 + 行27列19 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")" + "\r\n";
    
-        dblTemp1 = arrRptData[15, 20];
-        dblTemp2 = arrRptData[16, 20] + arrRptData[17, 20] + arrRptData[18, 20] + arrRptData[19, 20] + arrRptData[20, 20] + arrRptData[21, 20] + arrRptData[22, 20] + arrRptData[23, 20] + arrRptData[24, 20] + arrRptData[25, 20] + arrRptData[26, 20] + arrRptData[27, 20];
-        if (dblTemp1 != dblTemp2) strErrX += " 行15列20 =( 行16列20 + 行17列20 + 行18列20 + 行19列20 + 行20列20 + 行21列20 + 行22列20 + 行23列20 + 行24列20 + 行25列20 + 行26列20 + 行27列20 )(" + dblTemp1.ToString() + "==" + dblTemp2.ToString() + ")" + "\r\n";
+        decLeft = arrRptData[15, 20];
+        decRight = arrRptData[16, 20] + arrRptData[17, 20] + arrRptData[18, 20] + arrRptData[19, 20] + arrRptData[20, 20] + arrRptData[21, 20] + arrRptData[22, 20] + arrRptData[23, 20] + arrRptData[24, 20] + arrRptData[25, 20] + arrRptData[26, 20] + arrRptData[27, 20];
+        if (decLeft != decRight) strErrX += " 行15列20 =( 行16列20 + 行17列20 + 行18列20 + 行19列20 + 行20列20 + 行21列20 + 行22列20 + 行23列20 + 行24列20 + 行25列20 + 行26列20 + 行27列20 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")" + "\r\n";
      
-        dblTemp1 = arrRptData[15, 21];
-        dblTemp2 = arrRptData[16, 21] + arrRptData[17, 21] + arrRptData[18, 21] + arrRptData[19, 21] + arrRptData[20, 21] + arrRptData[21, 21] + arrRptData[22, 21] + arrRptData[23, 21] + arrRptData[24, 21] + arrRptData[25, 21] + arrRptData[26, 21] + arrRptData[27, 21];
-        if (dblTemp1 != dblTemp2) strErrX += " 行15列21 =( 行16列21 + 行17列21 + 行18列21 + 行19列21 + 行20列21 + 行21列21 + 行22列21 + 行23列21 + 行24列21 + 行25列21 + 行26列21 + 行27列21 )(" + dblTemp1.ToString() + "==" + dblTemp2.ToString() + ")" + "\r\n";
+        decLeft = arrRptData[15, 21];
+        decRight = arrRptData[16, 21] + arrRptData[17, 21] + arrRptData[18, 21] + arrRptData[19, 21] + arrRptData[20, 21] + arrRptData[21, 21] + arrRptData[22, 21] + arrRptData[23, 21] + arrRptData[24, 21] + arrRptData[25, 21] + arrRptData[26, 21] + arrRptData[27, 21];
+        if (decLeft != decRight) strErrX += " 行15列21 =( 行16列21 + 行17列21 + 行18列21 + 行19列21 + 行20列21 + 行21列21 + 行22列21 + 行23列21 + 行24列21 + 行25列21 + 行26列21 + 行27列21 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")" + "\r\n";
       
-        dblTemp1 = arrRptData[15, 22];
-        dblTemp2 = arrRptData[16, 22] + arrRptData[17, 22] + arrRptData[18, 22] + arrRptData[19, 22] + arrRptData[20, 22] + arrRptData[21, 22] + arrRptData[22, 22] + arrRptData[23, 22] + arrRptData[24, 22] + arrRptData[25, 22] + arrRptData[26, 22] + arrRptData[27, 22];
-        if (dblTemp1 != dblTemp2) strErrX += " 行15列22 =( 行16列22 + 行17列22 + 行18列22 + 行19列22 + 行20列22 + 行21列22 + 行22列22 + 行23列22 + 行24列22 + 行25列22 + 行26列22 + 行27列22 )(" + dblTemp1.ToString() + "==" + dblTemp2.ToString() + ")" + "\r\n";
+        decLeft = arrRptData[15, 22];
+        decRight = arrRptData[16, 22] + arrRptData[17, 22] + arrRptData[18, 22] + arrRptData[19, 22] + arrRptData[20, 22] + arrRptData[21, 22] + arrRptData[22, 22] + arrRptData[23, 22] + arrRptData[24, 22] + arrRptData[25, 22] + arrRptData[26, 22] + arrRptData[27, 22];
+        if (decLeft != decRight) strErrX += " 行15列22 =( 行16列22 + 行17列22 + 行18列22 + 行19列22 + 行20列22 + 行21列22 + 行22列22 + 行23列22 + 行24列22 + 行25列22 + 行26列22 + 行27列22 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")" + "\r\n";
       
-        dblTemp1 = arrRptData[15, 23];
-        dblTemp2 = arrRptData[16, 23] + arrRptData[17, 23] + arrRptData[18, 23] + arrRptData[19, 23] + arrRptData[20, 23] + arrRptData[21, 23] + arrRptData[22, 23] + arrRptData[23, 23] + arrRptData[24, 23] + arrRptData[25, 23] + arrRptData[26, 23] + arrRptData[27, 23];
-        if (dblTemp1 != dblTemp2) strErrX += " 行15列23 =( 行16列23 + 行17列23 + 行18列23 + 行19列23 + 行20列23 + 行21列23 + 行22列23 + 行23列23 + 行24列23 + 行25列23 + 行26列23 + 行27列23 )(" + dblTemp1.ToString() + "==" + dblTemp2.ToString() + ")" + "\r\n";
+        decLeft = arrRptData[15, 23];
+        decRight = arrRptData[16, 23] + arrRptData[17, 23] + arrRptData[18, 23] + arrRptData[19, 23] + arrRptData[20, 23] + arrRptData[21, 23] + arrRptData[22, 23] + arrRptData[23, 23] + arrRptData[24, 23] + arrRptData[25, 23] + arrRptData[26, 23] + arrRptData[27, 23];
+        if (decLeft != decRight) strErrX += " 行15列23 =( 行16列23 + 行17列23 + 行18列23 + 行19列23 + 行20列23 + 行21列23 + 行22列23 + 行23列23 + 行24列23 + 行25列23 + 行26列23 + 行27列23 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")" + "\r\n";
       
-        dblTemp1 = arrRptData[15, 24];
-        dblTemp2 = arrRptData[16, 24] + arrRptData[17, 24] + arrRptData[18, 24] + arrRptData[19, 24] + arrRptData[20, 24] + arrRptData[21, 24] + arrRptData[22, 24] + arrRptData[23, 24] + arrRptData[24, 24] + arrRptData[25, 24] + arrRptData[26, 24] + arrRptData[27, 24];
-        if (dblTemp1 != dblTemp2) strErrX += " 行15列24 =( 行16列24 + 行17列24 + 行18列24 + 行19列24 + 行20列24 + 行21列24 + 行22列24 + 行23列24 + 行24列24 + 行25列24 + 行26列24 + 行27列24 )(" + dblTemp1.ToString() + "==" + dblTemp2.ToString() + ")" + "\r\n";
+        decLeft = arrRptData[15, 24];
+        decRight = arrRptData[16, 24] + arrRptData[17, 24] + arrRptData[18, 24] + arrRptData[19, 24] + arrRptData[20, 24] + arrRptData[21, 24] + arrRptData[22, 24] + arrRptData[23, 24] + arrRptData[24, 24] + arrRptData[25, 24] + arrRptData[26, 24] + arrRptData[27, 24];
+        if (decLeft != decRight) strErrX += " 行15列24 =( 行16列24 + 行17列24 + 行18列24 + 行19列24 + 行20列24 + 行21列24 + 行22列24 + 行23列24 + 行24列24 + 行25列24 + 行26列24 + 行27列24 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")" + "\r\n";
       
-        dblTemp1 = arrRptData[15, 25];
-        dblTemp2 = arrRptData[16, 25] + arrRptData[17, 25] + arrRptData[18, 25] + arrRptData[19, 25] + arrRptData[20, 25] + arrRptData[21, 25] + arrRptData[22, 25] + arrRptData[23, 25] + arrRptData[24, 25] + arrRptData[25, 25] + arrRptData[26, 25] + arrRptData[27, 25];
-        if (dblTemp1 != dblTemp2) strErrX += " 行15列25 =( 行16列25 + 行17列25 + 行18列25 + 行19列25 + 行20列25 + 行21列25 + 行22列25 + 行23列25 + 行24列25 + 行25列25 + 行26列25 + 行27列25 )(" + dblTemp1.ToString() + "==" + dblTemp2.ToString() + ")" + "\r\n";
+        decLeft = arrRptData[15, 25];
+        decRight = arrRptData[16, 25] + arrRptData[17, 25] + arrRptData[18, 25] + arrRptData[19, 25] + arrRptData[20, 25] + arrRptData[21, 25] + arrRptData[22, 25] + arrRptData[23, 25] + arrRptData[24, 25] + arrRptData[25, 25] + arrRptData[26, 25] + arrRptData[27, 25];
+        if (decLeft != decRight) strErrX += " 行15列25 =( 行16列25 + 行17列25 + 行18列25 + 行19列25 + 行20列25 + 行21列25 + 行22列25 + 行23列25 + 行24列25 + 行25列25 + 行26列25 + 行27列25 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")" + "\r\n";
       
-        dblTemp1 = arrRptData[15, 26];
-        dblTemp2 = arrRptData[16, 26] + arrRptData[17, 26] + arrRptData[18, 26] + arrRptData[19, 26] + arrRptData[20, 26] + arrRptData[21, 26] + arrRptData[22, 26] + arrRptData[23, 26] + arrRptData[24, 26] + arrRptData[25, 26] + arrRptData[26, 26] + arrRptData[27, 26];
-        if (dblTemp1 != dblTemp2) strErrX += " 行15列26 =( 行16列26 + 行17列26 + 行18列26 + 行19列26 + 行20列26 + 行21列26 + 行22列26 + 行23列26 + 行24列26 + 行25列26 + 行26列26 + 行27列26 )(" + dblTemp1.ToString() + "==" + dblTemp2.ToString() + ")" + "\r\n";
+        decLeft = arrRptData[15, 26];
+        decRight = arrRptData[16, 26] + arrRptData[17, 26] + arrRptData[18, 26] + arrRptData[19, 26] + arrRptData[20, 26] + arrRptData[21, 26] + arrRptData[22, 26] + arrRptData[23, 26] + arrRptData[24, 26] + arrRptData[25, 26] + arrRptData[26, 26] + arrRptData[27, 26];
+        if (decLeft != decRight) strErrX += " 行15列26 =( 行16列26 + 行17列26 + 行18列26 + 行19列26 + 行20列26 + 行21列26 + 行22列26 + 行23列26 + 行24列26 + 行25列26 + 行26列26 + 行27列26 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")" + "\r\n";
      
         // Column 27 is the last column checked and the highest column index read. It sets the
         // minimum grid width. Columns 0 to 2 are never read, in either group.
-        dblTemp1 = arrRptData[15, 27];
-        dblTemp2 = arrRptData[16, 27] + arrRptData[17, 27] + arrRptData[18, 27] + arrRptData[19, 27] + arrRptData[20, 27] + arrRptData[21, 27] + arrRptData[22, 27] + arrRptData[23, 27] + arrRptData[24, 27] + arrRptData[25, 27] + arrRptData[26, 27] + arrRptData[27, 27];
-        if (dblTemp1 != dblTemp2) strErrX += " 行15列27 =( 行16列27 + 行17列27 + 行18列27 + 行19列27 + 行20列27 + 行21列27 + 行22列27 + 行23列27 + 行24列27 + 行25列27 + 行26列27 + 行27列27 )(" + dblTemp1.ToString() + "==" + dblTemp2.ToString() + ")" + "\r\n";
+        decLeft = arrRptData[15, 27];
+        decRight = arrRptData[16, 27] + arrRptData[17, 27] + arrRptData[18, 27] + arrRptData[19, 27] + arrRptData[20, 27] + arrRptData[21, 27] + arrRptData[22, 27] + arrRptData[23, 27] + arrRptData[24, 27] + arrRptData[25, 27] + arrRptData[26, 27] + arrRptData[27, 27];
+        if (decLeft != decRight) strErrX += " 行15列27 =( 行16列27 + 行17列27 + 行18列27 + 行19列27 + 行20列27 + 行21列27 + 行22列27 + 行23列27 + 行24列27 + 行25列27 + 行26列27 + 行27列27 )(" + decLeft.ToString() + "==" + decRight.ToString() + ")" + "\r\n";
       
         // The accumulated text is returned unchanged. It is empty only when all 25 columns balance
         // in both groups; otherwise it holds one CRLF-terminated line per failing column.
