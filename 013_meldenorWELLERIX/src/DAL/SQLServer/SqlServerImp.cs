@@ -350,17 +350,17 @@ namespace meldenor.WELLERIX.DAL.SQLServer
         /// </summary>
         private List<DbParameter> GetParametersList(Dictionary<string, object> dicParameters)
         {
-            List<DbParameter> patameters = new List<DbParameter>();
+            List<DbParameter> parameters = new List<DbParameter>();
 
             if (dicParameters != null)
             {
                 foreach (KeyValuePair<string, object> kvp in dicParameters)
                 {
-                    patameters.Add(new SqlParameter(kvp.Key, kvp.Value));
+                    parameters.Add(new SqlParameter(kvp.Key, kvp.Value));
                 }
             }
 
-            return patameters;
+            return parameters;
         }
 
         public DataTable GetColumnStatus(string tableName)

@@ -434,17 +434,17 @@ namespace meldenor.WELLERIX.DAL.mySQL
         /// </summary>
         private List<DbParameter> GetParametersList(Dictionary<string, object> dicParameters)
         {
-            List<DbParameter> patameters = new List<DbParameter>();
+            List<DbParameter> parameters = new List<DbParameter>();
 
             if (dicParameters != null)
             {
                 foreach (KeyValuePair<string, object> kvp in dicParameters)
                 {
-                    patameters.Add(new MySqlParameter(kvp.Key, kvp.Value));
+                    parameters.Add(new MySqlParameter(kvp.Key, kvp.Value));
                 }
             }
 
-            return patameters;
+            return parameters;
         }
 
         public string Escape(string data)

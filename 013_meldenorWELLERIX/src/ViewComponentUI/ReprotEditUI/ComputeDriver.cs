@@ -15,12 +15,12 @@ namespace meldenor.WELLERIX.ViewComponentUI.ReprotEditUI
 
             RptLocalComputeTools tools= (RptLocalComputeTools)domain.CreateInstanceAndUnwrap("WELLERIX", "meldenor.WELLERIX.ViewComponentUI.ReprotEditUI.RptLocalComputeTools");
 
-            object rezult = tools.ExeProgram(code, out hasError);
+            object result = tools.ExeProgram(code, out hasError);
 
             // Skipped if ExeProgram throws, leaving the domain loaded.
             AppDomain.Unload(domain);
 
-            return rezult;
+            return result;
         }
 
         public static object CompileAndRun2(string code, out bool hasError)
@@ -28,8 +28,8 @@ namespace meldenor.WELLERIX.ViewComponentUI.ReprotEditUI
             // Runs in the current domain, so nothing loaded here is ever unloaded.
             RptLocalComputeTools tools = new RptLocalComputeTools();
 
-            object rezult = tools.ExeProgram(code, out hasError);
-            return rezult;
+            object result = tools.ExeProgram(code, out hasError);
+            return result;
         }
 
         public static object CompileAndRunNew(string code, out bool hasError)
@@ -38,11 +38,11 @@ namespace meldenor.WELLERIX.ViewComponentUI.ReprotEditUI
 
             RptLocalComputeTools tools = (RptLocalComputeTools)domain.CreateInstanceAndUnwrap("WELLERIX", "meldenor.WELLERIX.ViewComponentUI.ReprotEditUI.RptLocalComputeTools");
 
-            object rezult = tools.ExeProgram(code, out hasError);
+            object result = tools.ExeProgram(code, out hasError);
 
             AppDomain.Unload(domain);
 
-            return rezult;
+            return result;
         }
 
     }

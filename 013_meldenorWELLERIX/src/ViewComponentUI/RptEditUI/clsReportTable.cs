@@ -10,7 +10,7 @@ namespace meldenor.WELLERIX.ViewComponentUI.RptEditUI
     /// </summary>
     class clsReportTable
     {
-        private zaltelixHandler gshd = new zaltelixHandler();
+        private zaltelixHandler handler = new zaltelixHandler();
         private string TaskId = "";
         private string RepClassID = "";
         public DataSet MdsRpt;
@@ -46,7 +46,7 @@ namespace meldenor.WELLERIX.ViewComponentUI.RptEditUI
 
         private void OpenTable()
         {
-            MdsRpt = gshd.RptEdit_GetRptFormat(TaskId, RepClassID, ReportID);
+            MdsRpt = handler.RptEdit_GetRptFormat(TaskId, RepClassID, ReportID);
             // The table name carries the task id, so a DataSet loaded under another task has no
             // such table here.
             DataTable dt = MdsRpt.Tables["ReportFormat_" + TaskId];
@@ -58,7 +58,7 @@ namespace meldenor.WELLERIX.ViewComponentUI.RptEditUI
 
         private void OpenTableFX()
         {
-            MdsRpt = gshd.RptEdit_GetRptFormatFX(TaskId, RepClassID, ReportID);
+            MdsRpt = handler.RptEdit_GetRptFormatFX(TaskId, RepClassID, ReportID);
             DataTable dt = MdsRpt.Tables["ReportFormat_" + TaskId];
             DataRow dr = dt.Rows[0];
             UstrXML = dr["ReportData"].ToString();
@@ -83,7 +83,7 @@ namespace meldenor.WELLERIX.ViewComponentUI.RptEditUI
         public bool SaveTable(ref string strErr)
         {
             bool blnReturn = false;
-            blnReturn = gshd.RptEdit_SaveRpt(MdsRpt, ref strErr);
+            blnReturn = handler.RptEdit_SaveRpt(MdsRpt, ref strErr);
             return blnReturn;
         }
 
@@ -92,14 +92,14 @@ namespace meldenor.WELLERIX.ViewComponentUI.RptEditUI
         {
             string strErr = "";
 
-            bool tempbool = gshd.ExecSql("delete from ReportSet_Cell_201X where Reportid ='" + SqlText(strReportid) + "'", ref strErr);
+            bool tempbool = handler.ExecSql("delete from ReportSet_Cell_201X where Reportid ='" + SqlText(strReportid) + "'", ref strErr);
 
             return tempbool;
         }
         public bool SaveFxSet(string strReportid, string taskid, string unitno, string unitName)
         {
             string strErr = "";
-            bool tempbool = gshd.ExecSql("update ReportSet_Cell_201X set unitid ='" + SqlText(unitno) + "',unitName ='" + SqlText(unitName) + "' where Reportid ='" + SqlText(strReportid) + "' and taskid ='" + SqlText(taskid) + "'", ref strErr);
+            bool tempbool = handler.ExecSql("update ReportSet_Cell_201X set unitid ='" + SqlText(unitno) + "',unitName ='" + SqlText(unitName) + "' where Reportid ='" + SqlText(strReportid) + "' and taskid ='" + SqlText(taskid) + "'", ref strErr);
 
             return tempbool;
 
@@ -112,7 +112,7 @@ namespace meldenor.WELLERIX.ViewComponentUI.RptEditUI
             string strErr = "";
 
             // Resets every cell value of the report to 0 rather than NULL.
-            blnReturn = gshd.ExecSql("update ReportSet_Cell_201X set [CellValue]=0   where ReportSet_Cell_201X.Reportid ='" + SqlText(strReportid) + "'", ref strErr);
+            blnReturn = handler.ExecSql("update ReportSet_Cell_201X set [CellValue]=0   where ReportSet_Cell_201X.Reportid ='" + SqlText(strReportid) + "'", ref strErr);
             return blnReturn;
 
         }
@@ -125,7 +125,7 @@ namespace meldenor.WELLERIX.ViewComponentUI.RptEditUI
             // Copies NumberValue from the task's own MRptValue_ table, matching on source report,
             // row, column and unit. Cells with no matching value keep what they had, so call
             // SetDataNull first to clear them.
-            blnReturn = gshd.ExecSql("update ReportSet_Cell_201X set [CellValue]=a.[NumberValue]  from (select * from [MRptValue_" + SqlName(taskid) + "] where MB0110 ='" + SqlText(unitno) + "' and reportid in (select distinct CellReportID from ReportSet_Cell_201X where reportid ='" + SqlText(strReportid) + "' and taskid ='" + SqlText(taskid) + "'  )) a where ReportSet_Cell_201X.Reportid ='" + SqlText(strReportid) + "' and taskid ='" + SqlText(taskid) + "' and CellReportID =a.ReportID and ReportSet_Cell_201X.Cellcol =a.col and ReportSet_Cell_201X.Cellrow =a.row and ReportSet_Cell_201X.Unitid =a.MB0110", ref strErr);
+            blnReturn = handler.ExecSql("update ReportSet_Cell_201X set [CellValue]=a.[NumberValue]  from (select * from [MRptValue_" + SqlName(taskid) + "] where MB0110 ='" + SqlText(unitno) + "' and reportid in (select distinct CellReportID from ReportSet_Cell_201X where reportid ='" + SqlText(strReportid) + "' and taskid ='" + SqlText(taskid) + "'  )) a where ReportSet_Cell_201X.Reportid ='" + SqlText(strReportid) + "' and taskid ='" + SqlText(taskid) + "' and CellReportID =a.ReportID and ReportSet_Cell_201X.Cellcol =a.col and ReportSet_Cell_201X.Cellrow =a.row and ReportSet_Cell_201X.Unitid =a.MB0110", ref strErr);
             return blnReturn;
 
         }
@@ -133,7 +133,7 @@ namespace meldenor.WELLERIX.ViewComponentUI.RptEditUI
         {
             string strErr = "";
 
-            DataTable dt = gshd.SelectTable("select * from ReportSet_Cell_201X where Reportid ='" + SqlText(strReportid) + "'", ref strErr);
+            DataTable dt = handler.SelectTable("select * from ReportSet_Cell_201X where Reportid ='" + SqlText(strReportid) + "'", ref strErr);
 
             return dt;
 
@@ -146,7 +146,7 @@ namespace meldenor.WELLERIX.ViewComponentUI.RptEditUI
         public bool SaveTable(DataTable dt, ref string strErr)
         {
             bool blnReturn = false;
-            blnReturn = gshd.saveDataTable(dt, ref strErr);
+            blnReturn = handler.saveDataTable(dt, ref strErr);
             return blnReturn;
         }
 
@@ -158,7 +158,7 @@ namespace meldenor.WELLERIX.ViewComponentUI.RptEditUI
         {
             bool blnReturn = false;
             // Clears data for the current TaskId and ReportID only.
-            blnReturn = gshd.clearTableCon(TaskId, ReportID, ref strErr);
+            blnReturn = handler.clearTableCon(TaskId, ReportID, ref strErr);
             return blnReturn;
         }
 

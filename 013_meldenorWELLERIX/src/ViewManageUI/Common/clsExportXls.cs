@@ -13,13 +13,13 @@ namespace meldenor.WELLERIX.ViewManageUI.Common
     {
         public Form fparent = null;
         //导出excel格式，用于报表，包括统计报表、上下期比较报表增加表格列头
-        public bool ExportRptXls(string Titlte, DataTable dt, Dictionary<string, string> dicColHead, string ExcelFileName)
+        public bool ExportRptXls(string Title, DataTable dt, Dictionary<string, string> dicColHead, string ExcelFileName)
         {
             // Without the flag the file is saved in the older 97-2003 format.
-            return ExportRptXls(Titlte, dt, dicColHead, ExcelFileName, false);
+            return ExportRptXls(Title, dt, dicColHead, ExcelFileName, false);
 
         }
-        public bool ExportRptXls(string Titlte, DataTable dt, Dictionary<string, string> dicColHead, string ExcelFileName,bool Format2007)
+        public bool ExportRptXls(string Title, DataTable dt, Dictionary<string, string> dicColHead, string ExcelFileName,bool Format2007)
         {
             Workbook MyBook = new Workbook();   //工作簿
             Worksheet MySheet = MyBook.Worksheets[0];   //工作表
@@ -59,7 +59,7 @@ namespace meldenor.WELLERIX.ViewManageUI.Common
             int RowCount = dt.Rows.Count;
             // The title spans exactly the exported columns, e.g. 5 columns merge cells A1 to E1.
             MyCell.Merge(0, 0, 1, ColCount);//标题合并单元格
-            MyCell[0, 0].PutValue(Titlte);//设置标题
+            MyCell[0, 0].PutValue(Title);//设置标题
             MyCell[0, 0].SetStyle(stTitle);
             MyCell.SetRowHeight(0, 38);
             MyCell.SetRowHeight(1, 25);

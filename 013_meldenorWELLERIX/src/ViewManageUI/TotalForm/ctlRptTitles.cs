@@ -23,9 +23,9 @@ namespace meldenor.WELLERIX.ViewManageUI.TotalForm
             InitializeComponent();
         }
 
-        public void LoadData(DataView dvTitlte)
+        public void LoadData(DataView dvTitle)
         {
-            UdvTitlte = dvTitlte;
+            UdvTitlte = dvTitle;
             LoadTvwRpt();
         }
 
