@@ -42,7 +42,7 @@ namespace meldenor.WELLERIX
         /// </summary>
         public static meldenor.WELLERIX.SDRSWebService.SDRSService WebServiceRef(string username,string password)
         {
-            meldenor.WELLERIX.SDRSWebService.SDRSService sds;
+            meldenor.WELLERIX.SDRSWebService.SDRSService proxy;
             meldenor.WELLERIX.SDRSWebService.AuthHeader header = new meldenor.WELLERIX.SDRSWebService.AuthHeader();
             header.PassWord = password;
             header.UserName = username;
@@ -54,15 +54,15 @@ namespace meldenor.WELLERIX
             header.Key = gloytset.Key;
             header.uManageType = gloytset.uManageType;
             header.Guid = gloytset.UserGuid;
-            sds = new meldenor.WELLERIX.SDRSWebService.SDRSService();
-            // A timeout of -1 makes each SOAP call wait without limit instead of using the default
+            proxy = new meldenor.WELLERIX.SDRSWebService.SDRSService();
+            // An infinite timeout makes each SOAP call wait without limit instead of using the default
             // timeout.
-            sds.Timeout = -1;
-            sds.AuthHeaderValue = header;
+            proxy.Timeout = System.Threading.Timeout.Infinite;
+            proxy.AuthHeaderValue = header;
             // The address comes from WebServiceHr. If that is not set by now, the call fails when
             // the proxy is used.
-            sds.Url = gloytset.WebServiceHr;
-            return sds;
+            proxy.Url = gloytset.WebServiceHr;
+            return proxy;
         }
 
         /// <summary>
@@ -71,7 +71,7 @@ namespace meldenor.WELLERIX
         /// </summary>
         public static meldenor.WELLERIX.SDRSWebService.SDRSService WebServiceRef()
         {
-            meldenor.WELLERIX.SDRSWebService.SDRSService sds;
+            meldenor.WELLERIX.SDRSWebService.SDRSService proxy;
             meldenor.WELLERIX.SDRSWebService.AuthHeader header = new meldenor.WELLERIX.SDRSWebService.AuthHeader();
             header.PassWord = glo.PassWord;
             header.UserName = glo.UserId;
@@ -82,11 +82,11 @@ namespace meldenor.WELLERIX
 
             header.uManageType = gloytset.uManageType;
             header.Guid = gloytset.UserGuid;
-            sds = new meldenor.WELLERIX.SDRSWebService.SDRSService();
-            sds.Timeout = -1;
-            sds.AuthHeaderValue = header;
-            sds.Url = gloytset.WebServiceHr;
-            return sds;
+            proxy = new meldenor.WELLERIX.SDRSWebService.SDRSService();
+            proxy.Timeout = System.Threading.Timeout.Infinite;
+            proxy.AuthHeaderValue = header;
+            proxy.Url = gloytset.WebServiceHr;
+            return proxy;
         }
     }
     #endregion
@@ -154,20 +154,20 @@ namespace meldenor.WELLERIX
         {
             // The base Clone creates an instance of the runtime type, so this cast holds for
             // subclasses too. The extra string fields must then be copied by hand.
-            QzTreeNode qzC = (QzTreeNode)base.Clone();
-            qzC.NodeData = this.NodeData;
-            qzC.NodeData2 = this.NodeData2;
-            qzC.NodeData3 = this.NodeData3;
-            qzC.NodeData4 = this.NodeData4;
-            qzC.NodeData5 = this.NodeData5;
-            qzC.NodeData6 = this.NodeData6;
-            qzC.NodeData7 = this.NodeData7;
-            qzC.NodeData8 = this.NodeData8;
-            qzC.NodeData9 = this.NodeData9;
-            qzC.NodeDataA = this.NodeDataA;
-            qzC.NodeDataB = this.NodeDataB;
-            qzC.NodeDataC = this.NodeDataC;
-            return qzC;
+            QzTreeNode clone = (QzTreeNode)base.Clone();
+            clone.NodeData = this.NodeData;
+            clone.NodeData2 = this.NodeData2;
+            clone.NodeData3 = this.NodeData3;
+            clone.NodeData4 = this.NodeData4;
+            clone.NodeData5 = this.NodeData5;
+            clone.NodeData6 = this.NodeData6;
+            clone.NodeData7 = this.NodeData7;
+            clone.NodeData8 = this.NodeData8;
+            clone.NodeData9 = this.NodeData9;
+            clone.NodeDataA = this.NodeDataA;
+            clone.NodeDataB = this.NodeDataB;
+            clone.NodeDataC = this.NodeDataC;
+            return clone;
         }
     }
 
@@ -187,18 +187,18 @@ namespace meldenor.WELLERIX
         {
             // The base Clone creates the runtime type, so the cast succeeds. The Value fields are
             // not copied by the base class.
-            QzListViewItem qzC = (QzListViewItem)base.Clone();
-            qzC.Value = this.Value;
-            qzC.Value2 = this.Value2;
-            qzC.Value3 = this.Value3;
-            qzC.Value4 = this.Value4;
-            qzC.Value5 = this.Value5;
-            qzC.Value6 = this.Value6;
-            qzC.Value7 = this.Value7;
-            qzC.Value8 = this.Value8;
-            qzC.Value9 = this.Value9;
-            qzC.Value10 = this.Value10;
-            return qzC;
+            QzListViewItem clone = (QzListViewItem)base.Clone();
+            clone.Value = this.Value;
+            clone.Value2 = this.Value2;
+            clone.Value3 = this.Value3;
+            clone.Value4 = this.Value4;
+            clone.Value5 = this.Value5;
+            clone.Value6 = this.Value6;
+            clone.Value7 = this.Value7;
+            clone.Value8 = this.Value8;
+            clone.Value9 = this.Value9;
+            clone.Value10 = this.Value10;
+            return clone;
         }
     }
     #endregion

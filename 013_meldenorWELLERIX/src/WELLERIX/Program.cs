@@ -136,15 +136,15 @@ namespace WELLERIX
         {
             string message="";
 
-            string loacalFile_Version = glo.EnvironmentTools.AppPath + "Update\\Manifests.xml";
+            string localManifest = glo.EnvironmentTools.AppPath + "Update\\Manifests.xml";
             meldenor.clsDownLoad myLoad = new meldenor.clsDownLoad();
-            bool result=myLoad.DownLoadFile(glo.UpdateServer + "Manifests.xml", loacalFile_Version, ref message);
+            bool result=myLoad.DownLoadFile(glo.UpdateServer + "Manifests.xml", localManifest, ref message);
             if (!result)
             {
                 return;
             }
             DataSet dsXML = new DataSet();
-            dsXML.ReadXml(loacalFile_Version);
+            dsXML.ReadXml(localManifest);
             
             // The newest version is read from the first row of the second table in the manifest.
             string curVer = dsXML.Tables[1].Rows[0]["版本"].ToString();

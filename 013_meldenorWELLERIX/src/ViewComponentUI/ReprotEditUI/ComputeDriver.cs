@@ -28,8 +28,7 @@ namespace meldenor.WELLERIX.ViewComponentUI.ReprotEditUI
             // Runs in the current domain, so nothing loaded here is ever unloaded.
             RptLocalComputeTools tools = new RptLocalComputeTools();
 
-            object result = tools.ExeProgram(code, out hasError);
-            return result;
+            return tools.ExeProgram(code, out hasError);
         }
 
         public static object CompileAndRunNew(string code, out bool hasError)

@@ -103,14 +103,12 @@ namespace meldenor.WELLERIX.ViewComponentUI.ReprotEditUI
         {
             try
             {
-                object objret;
                 // GetMethod throws if the name is overloaded, and throws if no library was loaded;
                 // both end in the catch below.
                 MethodInfo mi = mtype.GetMethod(MethodName);
                 if (mi != null)
                 {
-                    objret = mi.Invoke(mobjCompute, new Object[] { arrobj });
-                    return objret;
+                    return mi.Invoke(mobjCompute, new Object[] { arrobj });
                 }
                 else
                 {
@@ -128,12 +126,10 @@ namespace meldenor.WELLERIX.ViewComponentUI.ReprotEditUI
         {
             try
             {
-                object objret;
                 MethodInfo mi = mtype.GetMethod(MethodName);
                 if (mi != null)
                 {
-                    objret = mi.Invoke(mobjCompute, null);
-                    return objret;
+                    return mi.Invoke(mobjCompute, null);
                 }
                 else
                 {
@@ -173,10 +169,10 @@ namespace meldenor.WELLERIX.ViewComponentUI.ReprotEditUI
         {
             // Unlike Pre_Jit, a failure to load or enumerate the grid library here is not caught
             // and ends the thread with an unhandled exception.
-            Assembly asmb = Assembly.Load("FlexCell");
+            Assembly assembly = Assembly.Load("FlexCell");
             Type[] allType;
             MethodInfo[] methodInfo;
-            allType = asmb.GetTypes();
+            allType = assembly.GetTypes();
             foreach (Type type in allType)
             {
                 methodInfo = type.GetMethods(BindingFlags.Public | BindingFlags.Static | BindingFlags.Instance | BindingFlags.DeclaredOnly | BindingFlags.NonPublic);

@@ -92,16 +92,12 @@ namespace meldenor.WELLERIX.ViewComponentUI.RptEditUI
         {
             string strErr = "";
 
-            bool tempbool = handler.ExecSql("delete from ReportSet_Cell_201X where Reportid ='" + SqlText(strReportid) + "'", ref strErr);
-
-            return tempbool;
+            return handler.ExecSql("delete from ReportSet_Cell_201X where Reportid ='" + SqlText(strReportid) + "'", ref strErr);
         }
         public bool SaveFxSet(string strReportid, string taskid, string unitno, string unitName)
         {
             string strErr = "";
-            bool tempbool = handler.ExecSql("update ReportSet_Cell_201X set unitid ='" + SqlText(unitno) + "',unitName ='" + SqlText(unitName) + "' where Reportid ='" + SqlText(strReportid) + "' and taskid ='" + SqlText(taskid) + "'", ref strErr);
-
-            return tempbool;
+            return handler.ExecSql("update ReportSet_Cell_201X set unitid ='" + SqlText(unitno) + "',unitName ='" + SqlText(unitName) + "' where Reportid ='" + SqlText(strReportid) + "' and taskid ='" + SqlText(taskid) + "'", ref strErr);
 
         }
 

@@ -64,11 +64,11 @@ namespace meldenor.WELLERIX.ViewManageUI.MainForm
             return frm;
         }
 
-        internal FrmReviceTotalData NewFrmReviceTotalData(bool bisMeger)
+        internal FrmReviceTotalData NewFrmReviceTotalData(bool merge)
         {
             FrmReviceTotalData frm = new FrmReviceTotalData();
             frm.UTaskId = UTaskId;
-            frm.UbisMeger = bisMeger;
+            frm.UbisMeger = merge;
             return frm;
         }
 

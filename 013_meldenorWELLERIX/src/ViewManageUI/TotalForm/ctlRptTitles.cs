@@ -89,19 +89,19 @@ namespace meldenor.WELLERIX.ViewManageUI.TotalForm
                 // Clearing drops the designer's placeholder nodes and any earlier load, so
                 // repeated calls do not duplicate entries.
                 tvwJg.Nodes.Clear();
-                QzTreeNode xbb = new QzTreeNode();
-                xbb.Text = "数据表";
-                xbb.NodeData = "5";
-                xbb.ImageIndex = 0;
-                xbb.SelectedImageIndex = 0;
-                tvwJg.Nodes.Add(xbb);
+                QzTreeNode groupNode = new QzTreeNode();
+                groupNode.Text = "数据表";
+                groupNode.NodeData = "5";
+                groupNode.ImageIndex = 0;
+                groupNode.SelectedImageIndex = 0;
+                tvwJg.Nodes.Add(groupNode);
 
-                xbb = new QzTreeNode();
-                xbb.Text = "年报表";
-                xbb.NodeData = "1";
-                xbb.ImageIndex = 0;
-                xbb.SelectedImageIndex = 0;
-                tvwJg.Nodes.Add(xbb);
+                groupNode = new QzTreeNode();
+                groupNode.Text = "年报表";
+                groupNode.NodeData = "1";
+                groupNode.ImageIndex = 0;
+                groupNode.SelectedImageIndex = 0;
+                tvwJg.Nodes.Add(groupNode);
 
                 return true;
             }
@@ -122,50 +122,50 @@ namespace meldenor.WELLERIX.ViewManageUI.TotalForm
 
             // Nodes[0] must stay the data-table group and Nodes[1] the annual group, as
             // AddGroupNode adds them in that order.
-            QzTreeNode xbb = (QzTreeNode)tvwJg.Nodes[0];
+            QzTreeNode groupNode = (QzTreeNode)tvwJg.Nodes[0];
 
-            QzTreeNode xbb1;
+            QzTreeNode reportNode;
             foreach (DataRowView row in UdvTitlte)
             {
                 // ReportStyle above 3 goes to the data-table group. Convert.ToInt32 throws on a
                 // DBNull or non-numeric value, which aborts the whole load.
                 if (Convert.ToInt32(row["ReportStyle"]) > 3)
                 {
-                    xbb1 = new QzTreeNode();
-                    xbb1.Text = row["ReportBHDesc"].ToString() + row["ReportName"].ToString();
-                    xbb1.NodeData = row["ReportId"].ToString();
-                    xbb1.ImageIndex = 1;
-                    xbb1.SelectedImageIndex = 1;
-                    xbb.Nodes.Add(xbb1);
+                    reportNode = new QzTreeNode();
+                    reportNode.Text = row["ReportBHDesc"].ToString() + row["ReportName"].ToString();
+                    reportNode.NodeData = row["ReportId"].ToString();
+                    reportNode.ImageIndex = 1;
+                    reportNode.SelectedImageIndex = 1;
+                    groupNode.Nodes.Add(reportNode);
                 }
             }
 
-            xbb = (QzTreeNode)tvwJg.Nodes[1];
+            groupNode = (QzTreeNode)tvwJg.Nodes[1];
             foreach (DataRowView row in UdvTitlte)
             {
                 if (Convert.ToInt32(row["ReportStyle"]) <= 3)
                 {
-                    xbb1 = new QzTreeNode();
+                    reportNode = new QzTreeNode();
                     // Annual titles use a separator, e.g. "A1" and "Sales" give "A1---Sales".
                     // Data-table titles are joined directly.
-                    xbb1.Text = row["ReportBHDesc"].ToString() + "---" + row["ReportName"].ToString();
-                    xbb1.NodeData = row["ReportId"].ToString();
+                    reportNode.Text = row["ReportBHDesc"].ToString() + "---" + row["ReportName"].ToString();
+                    reportNode.NodeData = row["ReportId"].ToString();
                     // AllowEdit equal to 1 gets image 2, which is how editable reports are marked.
                     if (Convert.ToInt32(row["AllowEdit"]) == 1)
                     {
-                        xbb1.ImageIndex = 2;
-                        xbb1.SelectedImageIndex = 2;
+                        reportNode.ImageIndex = 2;
+                        reportNode.SelectedImageIndex = 2;
                     }
                     else
                     {
-                        xbb1.ImageIndex = 1;
-                        xbb1.SelectedImageIndex = 1;
+                        reportNode.ImageIndex = 1;
+                        reportNode.SelectedImageIndex = 1;
                     }
-                    xbb.Nodes.Add(xbb1);
+                    groupNode.Nodes.Add(reportNode);
                 }
             }
 
-            xbb.Expand();
+            groupNode.Expand();
         }
 
 

@@ -341,24 +341,23 @@ namespace meldenor.WELLERIX.ViewManageUI.TotalSet
 
         }
 
-        private void checkRptTable(TreeNode node1)
+        private void checkRptTable(TreeNode node)
         {
-            QzTreeNode mytn = null;
-            mytn = (QzTreeNode)node1;
-            if (mytn.NodeData2 == "报表")
+            QzTreeNode qzNode = (QzTreeNode)node;
+            if (qzNode.NodeData2 == "报表")
             {
-                if (mytn.Checked)
+                if (qzNode.Checked)
                 {
-                    strCheckIDs = strCheckIDs + "," + mytn.NodeData;
+                    strCheckIDs = strCheckIDs + "," + qzNode.NodeData;
                 }
                 else
                 {
-                    strUncheckIDs = strUncheckIDs + "," + mytn.NodeData;
+                    strUncheckIDs = strUncheckIDs + "," + qzNode.NodeData;
                 }
 
             }
 
-            foreach (TreeNode tn in node1.Nodes)
+            foreach (TreeNode tn in node.Nodes)
             {
                 checkRptTable(tn);
             }
@@ -377,27 +376,26 @@ namespace meldenor.WELLERIX.ViewManageUI.TotalSet
 
         private void checkBox1_CheckStateChanged(object sender, EventArgs e)
         {
-            CheckBox tvw = (CheckBox)sender;
-            string stext = tvw.Text;
+            CheckBox box = (CheckBox)sender;
+            string strText = box.Text;
             foreach (TreeNode node in tvwRpt.Nodes)
             {
-                checkRptTablebyname(node, tvw.Checked,stext);
+                checkRptTablebyname(node, box.Checked,strText);
             }
         }
-        private void checkRptTablebyname(TreeNode node1,bool check ,string strText)
+        private void checkRptTablebyname(TreeNode node,bool check ,string strText)
         {
-            QzTreeNode mytn = null;
-            mytn = (QzTreeNode)node1;
-            if (mytn.NodeData2 == "报表")
+            QzTreeNode qzNode = (QzTreeNode)node;
+            if (qzNode.NodeData2 == "报表")
             {
-                if (node1.Text.Contains(strText))
+                if (node.Text.Contains(strText))
                 {
-                    node1.Checked = check;
+                    node.Checked = check;
                 }
 
             }
 
-            foreach (TreeNode tn in node1.Nodes)
+            foreach (TreeNode tn in node.Nodes)
             {
                 checkRptTablebyname(tn, check, strText);
             }
@@ -405,28 +403,27 @@ namespace meldenor.WELLERIX.ViewManageUI.TotalSet
 
         private void checkBox6_CheckStateChanged(object sender, EventArgs e)
         {
-            CheckBox tvw = (CheckBox)sender;
-            string stext = tvw.Text;
+            CheckBox box = (CheckBox)sender;
+            string strText = box.Text;
             foreach (TreeNode node in tvwRpt.Nodes)
             {
-                checkRptTablebyname_SY(node, tvw.Checked, stext);
+                checkRptTablebyname_SY(node, box.Checked, strText);
             }
         }
 
-        private void checkRptTablebyname_SY(TreeNode node1, bool check, string strText)
+        private void checkRptTablebyname_SY(TreeNode node, bool check, string strText)
         {
-            QzTreeNode mytn = null;
-            mytn = (QzTreeNode)node1;
-            if (mytn.NodeData2 == "报表")
+            QzTreeNode qzNode = (QzTreeNode)node;
+            if (qzNode.NodeData2 == "报表")
             {
-                if (node1.Text.StartsWith(strText))
+                if (node.Text.StartsWith(strText))
                 {
-                    node1.Checked = check;
+                    node.Checked = check;
                 }
 
             }
 
-            foreach (TreeNode tn in node1.Nodes)
+            foreach (TreeNode tn in node.Nodes)
             {
                 checkRptTablebyname_SY(tn, check, strText);
             }
