@@ -45,11 +45,11 @@ namespace WELLERIX
             glo.config.Edition = glo.config.GetConfigAppseting("Edition");
             
             //更新服务器
-            string UpdateServer1=glo.config.GetConfigAppseting("UpdateServer");
+            string updateServer=glo.config.GetConfigAppseting("UpdateServer");
             // An empty setting keeps the built-in update server address.
-            if (UpdateServer1 != "")
+            if (updateServer != "")
             {
-                glo.UpdateServer=UpdateServer1;
+                glo.UpdateServer=updateServer;
             }
             glo.config.ISZwZjBX = glo.config.GetConfigAppseting("ISZWZJBX");
 

@@ -37,7 +37,7 @@ namespace meldenor
         {
             try
             {
-                Ping Pingx = new Ping();
+                Ping ping = new Ping();
 
                 PingOptions options = new PingOptions();
 
@@ -45,13 +45,13 @@ namespace meldenor
                
                 string data = "";
 
-                byte[] Buffer = Encoding.UTF8.GetBytes(data);
+                byte[] buffer = Encoding.UTF8.GetBytes(data);
 
                 int intTimeout = 120;
 
-                PingReply Reply = Pingx.Send(strIpOrDName, intTimeout, Buffer, options);
+                PingReply reply = ping.Send(strIpOrDName, intTimeout, buffer, options);
 
-                string strInfo = Reply.Status.ToString();
+                string strInfo = reply.Status.ToString();
 
                 if (strInfo == "Success")
                 {
@@ -110,13 +110,13 @@ namespace meldenor
             BinaryReader br = new BinaryReader(stream);
 
             //创建一个HTTP请求                   
-            WebRequest _webRequest = WebRequest.Create(URLAddress);
+            WebRequest webRequest = WebRequest.Create(URLAddress);
 
             //返回Internet请求
-            WebResponse _webResponse = _webRequest.GetResponse();
+            WebResponse webResponse = webRequest.GetResponse();
 
             //获取所请求数据的长度
-            long MaxValue = _webResponse.ContentLength;                  
+            long contentLength = webResponse.ContentLength;                  
 
             if (File.Exists(fileName))
             {
@@ -129,7 +129,7 @@ namespace meldenor
             Byte[] bytBuffer = null;
             if (EventDownLoadBegin != null)
             {
-                EventDownLoadBegin(MaxValue, bufferSize, fileName);
+                EventDownLoadBegin(contentLength, bufferSize, fileName);
             }
 
             //从服务器下载文件   
@@ -148,7 +148,7 @@ namespace meldenor
 
                 if (EventDownLoadProcess != null)
                 {
-                    EventDownLoadProcess(MaxValue, bufferSize, fileName);
+                    EventDownLoadProcess(contentLength, bufferSize, fileName);
                 }
             }
 
@@ -156,11 +156,11 @@ namespace meldenor
             fs.Flush();
             fs.Close();
             client.Dispose();
-            _webResponse.Close();
+            webResponse.Close();
 
             if (EventDownLoadEnd != null)
             {
-                EventDownLoadEnd(MaxValue, MaxValue, fileName);
+                EventDownLoadEnd(contentLength, contentLength, fileName);
             }
 
             return true;

@@ -170,9 +170,9 @@ namespace meldenor.WELLERIX.ViewComponentUI.ReprotEditUI
             }
             try
             {
-                SQLiteDataAdapter MyData = new SQLiteDataAdapter(mcmd);
+                SQLiteDataAdapter adapter = new SQLiteDataAdapter(mcmd);
                 dt = new DataTable();
-                MyData.Fill(dt);
+                adapter.Fill(dt);
             }
             catch (Exception ex)
             {

@@ -51,9 +51,9 @@ namespace meldenor.WELLERIX.ViewManageUI.TotalSet
         {
             strUncheckIDs = "";
             strCheckIDs = "";
-            foreach (TreeNode temnode in tvwRpt.Nodes)
+            foreach (TreeNode tn in tvwRpt.Nodes)
             {
-                checkRptTable(temnode);
+                checkRptTable(tn);
             }
             //保存是否选择报表
             gaoshengHandler gsHandler = new gaoshengHandler();
@@ -89,24 +89,23 @@ namespace meldenor.WELLERIX.ViewManageUI.TotalSet
         }
 
         //递归处理是否选择要统计的报表
-        private void checkRptTable(TreeNode node1)
+        private void checkRptTable(TreeNode node)
         {
-            QzTreeNode NodeIndex = null;
-            NodeIndex = (QzTreeNode)node1;
-            if (NodeIndex.NodeData2 == "报表")
+            QzTreeNode qzNode = (QzTreeNode)node;
+            if (qzNode.NodeData2 == "报表")
             {
-                if (NodeIndex.Checked)
+                if (qzNode.Checked)
                 {
-                    strCheckIDs += "," + NodeIndex.NodeData;
+                    strCheckIDs += "," + qzNode.NodeData;
                 }
                 else
                 {
-                    strUncheckIDs += "," + NodeIndex.NodeData;
+                    strUncheckIDs += "," + qzNode.NodeData;
                 }
             }
-            foreach (TreeNode temnode in node1.Nodes)
+            foreach (TreeNode tn in node.Nodes)
             {
-                checkRptTable(temnode);
+                checkRptTable(tn);
             }
         }
 

@@ -123,24 +123,24 @@ namespace meldenor.WELLERIX.ViewManageUI.TotalSet
                     mdtJg.Rows.Find(pnode.NodeData)["Rpt" + URepClassId] = "0";
                 }
             }
-            foreach (QzTreeNode temnode in pnode.Nodes)
+            foreach (QzTreeNode cnode in pnode.Nodes)
             {
-                strCol = mdtJg.Rows.Find(temnode.NodeData)["Rpt" + URepClassId].ToString();
-                if (temnode.Checked)
+                strCol = mdtJg.Rows.Find(cnode.NodeData)["Rpt" + URepClassId].ToString();
+                if (cnode.Checked)
                 {
                     if (strCol != "1")
                     {
-                        mdtJg.Rows.Find(temnode.NodeData)["Rpt" + URepClassId] = "1";
+                        mdtJg.Rows.Find(cnode.NodeData)["Rpt" + URepClassId] = "1";
                     }
                 }
                 else
                 {
                     if (strCol == "1")
                     {
-                        mdtJg.Rows.Find(temnode.NodeData)["Rpt" + URepClassId] = "0";
+                        mdtJg.Rows.Find(cnode.NodeData)["Rpt" + URepClassId] = "0";
                     }
                 }
-                BatProcessSelJgNode(temnode);
+                BatProcessSelJgNode(cnode);
             }
         }
 
@@ -152,9 +152,9 @@ namespace meldenor.WELLERIX.ViewManageUI.TotalSet
             }
             mdtJg = rptServiceJgHandler.getTotaltvwJgAllField(UTaskId);
             mdtJg.PrimaryKey = new DataColumn[] { mdtJg.Columns["MB0110"] };//以单位代码为dt的索引
-            foreach (QzTreeNode temnode in tvwJg.Nodes)
+            foreach (QzTreeNode node in tvwJg.Nodes)
             {
-                BatProcessSelJgNode(temnode);
+                BatProcessSelJgNode(node);
             }
             //表数据有变动
             DataTable dtchange = mdtJg.GetChanges();
