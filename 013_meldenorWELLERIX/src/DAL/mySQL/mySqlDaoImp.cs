@@ -342,17 +342,17 @@ namespace meldenor.WELLERIX.DAL.mySQL
 
         public dataType ExecuteScalar<dataType>(string sql, ref string strErr, Dictionary<string, object> dicParameters = null)
         {
-            List<DbParameter> paramters = null;
+            List<DbParameter> parameters = null;
             if (dicParameters != null)
             {
-                paramters = new List<DbParameter>();
+                parameters = new List<DbParameter>();
                 foreach (KeyValuePair<string, object> kvp in dicParameters)
                 {
-                    paramters.Add(new MySqlParameter(kvp.Key, kvp.Value));
+                    parameters.Add(new MySqlParameter(kvp.Key, kvp.Value));
                 }
             }
 
-            return this.ExecuteScalar<dataType>(sql, ref strErr, paramters);
+            return this.ExecuteScalar<dataType>(sql, ref strErr, parameters);
         }
 
         public dataType ExecuteScalar<dataType>(string sql, ref string strErr, IEnumerable<DbParameter> parameters = null)

@@ -709,10 +709,10 @@ namespace meldenor.WELLERIX.ViewComponentUI.ReprotEditUI
               }
                 else
               {
-                  DataTable dttmep;
+                  DataTable dttemp;
 
-                  dttmep = mrptserviceTotalReport.getTableNewReportValue(taskId, reportId, drt["MB0110"].ToString());
-                  foreach (DataRow dtrrr in dttmep.Rows)
+                  dttemp = mrptserviceTotalReport.getTableNewReportValue(taskId, reportId, drt["MB0110"].ToString());
+                  foreach (DataRow dtrrr in dttemp.Rows)
                   {
                       mdtRptValue.ImportRow(dtrrr);
                   }

@@ -68,13 +68,13 @@ namespace meldenor.WELLERIX.ViewComponentUI.ReprotEditUI
         private string FormulaeNCheckCSharp(ref string strErr)
         {
             string strResult;
-            string strFomulae2 = "";
+            string strFormulae2 = "";
             string strExpre1 = "";
             string strOpera = "";
 
-            strFomulae2 += "    string strErr=string.Empty; \n";
-            strFomulae2 += "    decimal db1=0;  \n";
-            strFomulae2 += "    decimal db2=0;  \n";
+            strFormulae2 += "    string strErr=string.Empty; \n";
+            strFormulae2 += "    decimal db1=0;  \n";
+            strFormulae2 += "    decimal db2=0;  \n";
 
             int Rows = 0;
             string[] arrStr;
@@ -92,16 +92,16 @@ namespace meldenor.WELLERIX.ViewComponentUI.ReprotEditUI
                         if (mArrFormulaeTable[i][j].ToString() == "$BEGINC")
                         {
                             isCsharp = true;
-                            strFomulae2 += "//$BEGINC\n";
+                            strFormulae2 += "//$BEGINC\n";
                         }
                         else if (mArrFormulaeTable[i][j].ToString() == "$ENDC")
                         {
                             isCsharp = false;
-                            strFomulae2 += "//$ENDC\n";
+                            strFormulae2 += "//$ENDC\n";
                         }
                         else if (isCsharp)
                         {
-                            strFomulae2 += mArrFormulaeTable[i][j].ToString() + "\n";
+                            strFormulae2 += mArrFormulaeTable[i][j].ToString() + "\n";
                         }
                         else
                         {
@@ -118,24 +118,24 @@ namespace meldenor.WELLERIX.ViewComponentUI.ReprotEditUI
 
                                 if (arrStr[0].IndexOf('/') > 0)
                                 {
-                                    strFomulae2 += "   try \n {\n";
-                                    strFomulae2 += "    db1= Math.Round(" + arrStr[0] + ",2);\n } \n";
-                                    strFomulae2 += " catch  \n { db1=0; } \n";
+                                    strFormulae2 += "   try \n {\n";
+                                    strFormulae2 += "    db1= Math.Round(" + arrStr[0] + ",2);\n } \n";
+                                    strFormulae2 += " catch  \n { db1=0; } \n";
                                 }
                                 else
                                 {
-                                    strFomulae2 += "    db1=" + arrStr[0] + ";\n";
+                                    strFormulae2 += "    db1=" + arrStr[0] + ";\n";
                                 }
 
                                 if (arrStr[1].IndexOf('/') > 0)
                                 {
-                                    strFomulae2 += "   try \n {\n";
-                                    strFomulae2 += "    db2= Math.Round(" + arrStr[1] + ",2);\n } \n";
-                                    strFomulae2 += " catch  \n { db2=0; } \n";
+                                    strFormulae2 += "   try \n {\n";
+                                    strFormulae2 += "    db2= Math.Round(" + arrStr[1] + ",2);\n } \n";
+                                    strFormulae2 += " catch  \n { db2=0; } \n";
                                 }
                                 else
                                 {
-                                    strFomulae2 += "    db2=" + arrStr[1] + ";\n";
+                                    strFormulae2 += "    db2=" + arrStr[1] + ";\n";
                                 }
 
                                 //= 转换为 ==
@@ -148,22 +148,22 @@ namespace meldenor.WELLERIX.ViewComponentUI.ReprotEditUI
                                     strOpera = "!=";
                                 }
 
-                                strFomulae2 += "    if  (!(db1" + strOpera + " db2 )) \n";
+                                strFormulae2 += "    if  (!(db1" + strOpera + " db2 )) \n";
 
                                 string fDesc = GetFormulaeDesc(mArrFormulaeTable[i][j].ToString());
 
-                                strFomulae2 += "          strErr=strErr+ \"" + fDesc + "\"+\"(\"+db1.ToString()+ \"" + strOpera + "\"+ db2.ToString()+\")\" +(char)13+(char)10; \n";
+                                strFormulae2 += "          strErr=strErr+ \"" + fDesc + "\"+\"(\"+db1.ToString()+ \"" + strOpera + "\"+ db2.ToString()+\")\" +(char)13+(char)10; \n";
                             }
                         }
                     }
                 }
             }
-            strFomulae2 += "   return strErr;";
+            strFormulae2 += "   return strErr;";
 
             StringBuilder ex1 = new StringBuilder();
             ex1.Append("public string checkN" + this.mCurrRptId + "(decimal[,] arrRptData ) \n");
             ex1.Append("{   \n");
-            ex1.Append(strFomulae2 + " \n");
+            ex1.Append(strFormulae2 + " \n");
             ex1.Append("}\n");
             return ex1.ToString();
         }
@@ -176,13 +176,13 @@ namespace meldenor.WELLERIX.ViewComponentUI.ReprotEditUI
         {
             int Rows = 0;
             string strResult;
-            string strFomulae2 = "";
+            string strFormulae2 = "";
             string strOpera = "";
             string strExpre1 = "";
 
-            strFomulae2 += "    string strErr=string.Empty;  \n";
-            strFomulae2 += "    decimal db1=0;  \n";
-            strFomulae2 += "    decimal db2=0;  \n";
+            strFormulae2 += "    string strErr=string.Empty;  \n";
+            strFormulae2 += "    decimal db1=0;  \n";
+            strFormulae2 += "    decimal db2=0;  \n";
 
             if (mArrFormulaeTable[3] == null)
             {
@@ -199,16 +199,16 @@ namespace meldenor.WELLERIX.ViewComponentUI.ReprotEditUI
                 if (mArrFormulaeTable[3][i].ToString() == "$BEGINC")
                 {
                     isCsharp = true;
-                    strFomulae2 += "//$BEGINC\n";
+                    strFormulae2 += "//$BEGINC\n";
                 }
                 else if (mArrFormulaeTable[3][i].ToString() == "$ENDC")
                 {
                     isCsharp = false;
-                    strFomulae2 += "//$ENDC\n";
+                    strFormulae2 += "//$ENDC\n";
                 }
                 else if (isCsharp)
                 {
-                    strFomulae2 += mArrFormulaeTable[3][i].ToString() + "\n";
+                    strFormulae2 += mArrFormulaeTable[3][i].ToString() + "\n";
                 }
                 else
                 {
@@ -226,24 +226,24 @@ namespace meldenor.WELLERIX.ViewComponentUI.ReprotEditUI
 
                         if (arrStr[0].IndexOf('/') > 0)
                         {
-                            strFomulae2 += "   try \n {\n";
-                            strFomulae2 += "    db1=Math.Round("+arrStr[0]+",2);\n } \n";
-                            strFomulae2 += " catch  \n { db1=0; } \n";
+                            strFormulae2 += "   try \n {\n";
+                            strFormulae2 += "    db1=Math.Round("+arrStr[0]+",2);\n } \n";
+                            strFormulae2 += " catch  \n { db1=0; } \n";
                         }
                         else
                         {
-                            strFomulae2 += "    db1=" + arrStr[0] + ";\n";
+                            strFormulae2 += "    db1=" + arrStr[0] + ";\n";
                         }
 
                         if (arrStr[1].IndexOf('/') > 0)
                         {
-                            strFomulae2 += "   try \n {\n";
-                            strFomulae2 += "    db2=Math.Round(" + arrStr[1] + ",2);\n } \n";
-                            strFomulae2 += " catch  \n { db2=0; } \n";
+                            strFormulae2 += "   try \n {\n";
+                            strFormulae2 += "    db2=Math.Round(" + arrStr[1] + ",2);\n } \n";
+                            strFormulae2 += " catch  \n { db2=0; } \n";
                         }
                         else
                         {
-                            strFomulae2 += "    db2=" + arrStr[1] + ";\n";
+                            strFormulae2 += "    db2=" + arrStr[1] + ";\n";
                         }
 
                         //= 转换为 ==
@@ -256,20 +256,20 @@ namespace meldenor.WELLERIX.ViewComponentUI.ReprotEditUI
                             strOpera = "!=";
                         }
 
-                        strFomulae2 += "    if  (!(db1" + strOpera + " db2 )) \n";
+                        strFormulae2 += "    if  (!(db1" + strOpera + " db2 )) \n";
                         strExpre1 = GetFormulaeDesc(mArrFormulaeTable[3][i].ToString());
 
-                        strFomulae2 += "          strErr=strErr+ \"" + strExpre1 + "\"+\"(\"+db1.ToString()+ \"" + strOpera + "\"+ db2.ToString()+\")\" +(char)13+(char)10; \n";
+                        strFormulae2 += "          strErr=strErr+ \"" + strExpre1 + "\"+\"(\"+db1.ToString()+ \"" + strOpera + "\"+ db2.ToString()+\")\" +(char)13+(char)10; \n";
                     }
                 }
             }
-            strFomulae2 += "   return strErr ;";
+            strFormulae2 += "   return strErr ;";
 
 
             StringBuilder ex1=new StringBuilder();
             ex1.Append( "public string checkW" + this.mCurrRptId + "(Dictionary<string,decimal[,]> dicRptData ) \n");
             ex1.Append( "{   \n");
-            ex1.Append( strFomulae2 + " \n");
+            ex1.Append( strFormulae2 + " \n");
             ex1.Append( "}\n");
             return ex1.ToString();
         }
@@ -282,7 +282,7 @@ namespace meldenor.WELLERIX.ViewComponentUI.ReprotEditUI
         {
             int Rows = 0;
             ArrayList m_aryF1 = new ArrayList();
-            string strFomulae2 = "";
+            string strFormulae2 = "";
             string strExpre1 = "";
             string strExpre2 = "";
             string[] arrStr;
@@ -299,16 +299,16 @@ namespace meldenor.WELLERIX.ViewComponentUI.ReprotEditUI
                         if (mArrFormulaeTable[i][j].ToString() == "$BEGINC")
                         {
                             isCsharp = true;
-                            strFomulae2 += "//$BEGINC\n";
+                            strFormulae2 += "//$BEGINC\n";
                         }
                         else if (mArrFormulaeTable[i][j].ToString() == "$ENDC")
                         {
                             isCsharp = false;
-                            strFomulae2 += "//$ENDC\n";
+                            strFormulae2 += "//$ENDC\n";
                         }
                         else if (isCsharp)
                         {
-                            strFomulae2 += mArrFormulaeTable[i][j].ToString() + "\n";
+                            strFormulae2 += mArrFormulaeTable[i][j].ToString() + "\n";
                         }
                         else
                         {
@@ -324,33 +324,33 @@ namespace meldenor.WELLERIX.ViewComponentUI.ReprotEditUI
                                 //先判断是否有除法
                                 if (strExpre2.IndexOf('/') > 0)
                                 {
-                                    strFomulae2 += "   try \n {\n";
+                                    strFormulae2 += "   try \n {\n";
                                     if (strExpre2.IndexOf("1000") > 0)
                                     {
-                                        strFomulae2 += "      " + strExpre1 + " = Math.Round(" + strExpre2 + ",0);\n}\n";
+                                        strFormulae2 += "      " + strExpre1 + " = Math.Round(" + strExpre2 + ",0);\n}\n";
                                     }
                                     else
                                     {
-                                        strFomulae2 += "      " + strExpre1 + " = Math.Round(" + strExpre2 + ",2);\n}\n";
+                                        strFormulae2 += "      " + strExpre1 + " = Math.Round(" + strExpre2 + ",2);\n}\n";
                                     }
-                                    strFomulae2 += " catch  \n { " + strExpre1 + "=0; } \n";
+                                    strFormulae2 += " catch  \n { " + strExpre1 + "=0; } \n";
                                 }
                                 else
                                 {
-                                    strFomulae2 += "      " + strExpre1 + " =" + strExpre2 + ";\n";
+                                    strFormulae2 += "      " + strExpre1 + " =" + strExpre2 + ";\n";
                                 }
-                                strFomulae2 += "  \n";
+                                strFormulae2 += "  \n";
                             }
                         }
                     }
                 }
             }
-            strFomulae2 += "    return arrRptData ;";
+            strFormulae2 += "    return arrRptData ;";
 
             StringBuilder ex1 = new StringBuilder();
             ex1.Append("public decimal[,] ComputeN" + this.mCurrRptId + "(decimal[,] arrRptData ) \n");
             ex1.Append("{   \n");
-            ex1.Append(strFomulae2 + " \n");
+            ex1.Append(strFormulae2 + " \n");
             ex1.Append("}\n\n");
             return ex1.ToString();
         }
@@ -363,7 +363,7 @@ namespace meldenor.WELLERIX.ViewComponentUI.ReprotEditUI
         {
             int Rows = 0;
             ArrayList m_aryF1 = new ArrayList();
-            string strFomulae2 = "";
+            string strFormulae2 = "";
             string strExpre1 = "";
             string strExpre2 = "";
             string[] arrStr;
@@ -395,20 +395,20 @@ namespace meldenor.WELLERIX.ViewComponentUI.ReprotEditUI
                             //检查结果
                             if (strExpre1 != "")
                             {
-                                strFomulae2 += "     str1+=\"" + strExpre1 + "\"+\":\";\n";
-                                strFomulae2 += "  \n";
+                                strFormulae2 += "     str1+=\"" + strExpre1 + "\"+\":\";\n";
+                                strFormulae2 += "  \n";
                             }
                         }
                     }
                 }
             }
-            strFomulae2 += "    return str1 ;";
+            strFormulae2 += "    return str1 ;";
 
             StringBuilder ex1 = new StringBuilder();
             ex1.Append("public string ComputeNExcel" + this.mCurrRptId + "( ) \n");
             ex1.Append("{   \n");
             ex1.Append("string str1=\"\";  \n");
-            ex1.Append(strFomulae2 + " \n");
+            ex1.Append(strFormulae2 + " \n");
             ex1.Append("}\n\n");
             return ex1.ToString();
         }
@@ -422,7 +422,7 @@ namespace meldenor.WELLERIX.ViewComponentUI.ReprotEditUI
         {
             int Rows = 0;
             ArrayList m_aryF1 = new ArrayList();
-            string strFomulae2 = "";
+            string strFormulae2 = "";
             string strExpre1 = "";
             string strExpre2 = "";
 
@@ -441,16 +441,16 @@ namespace meldenor.WELLERIX.ViewComponentUI.ReprotEditUI
                 if (mArrFormulaeTable[7][i].ToString() == "$BEGINC")
                 {
                     isCsharp = true;
-                    strFomulae2 += "//$BEGINC\n";
+                    strFormulae2 += "//$BEGINC\n";
                 }
                 else if (mArrFormulaeTable[7][i].ToString() == "$ENDC")
                 {
                     isCsharp = false;
-                    strFomulae2 += "//$ENDC\n";
+                    strFormulae2 += "//$ENDC\n";
                 }
                 else if (isCsharp)
                 {
-                    strFomulae2 += mArrFormulaeTable[7][i].ToString() + "\n";
+                    strFormulae2 += mArrFormulaeTable[7][i].ToString() + "\n";
                 }
                 else
                 {
@@ -465,24 +465,24 @@ namespace meldenor.WELLERIX.ViewComponentUI.ReprotEditUI
                         //先判断是否有除法
                         if (strExpre2.IndexOf('/') > 0)
                         {
-                            strFomulae2 += "   try \n {\n";
-                            strFomulae2 += "      " + strExpre1 + " = Math.Round(" + strExpre2 + ",2);\n}\n";
-                            strFomulae2 += " catch  \n { " + strExpre1 + "=0; } \n";
+                            strFormulae2 += "   try \n {\n";
+                            strFormulae2 += "      " + strExpre1 + " = Math.Round(" + strExpre2 + ",2);\n}\n";
+                            strFormulae2 += " catch  \n { " + strExpre1 + "=0; } \n";
                         }
                         else
                         {
-                            strFomulae2 += "      " + strExpre1 + " =" + strExpre2 + ";\n";
+                            strFormulae2 += "      " + strExpre1 + " =" + strExpre2 + ";\n";
                         }
-                        strFomulae2 += "  \n";
+                        strFormulae2 += "  \n";
                     }
                 }
             }
-            strFomulae2 += "    return dicRptData ;";
+            strFormulae2 += "    return dicRptData ;";
 
             StringBuilder ex1 = new StringBuilder();
             ex1.Append("public Dictionary<string,decimal[,]> ComputeW" + this.mCurrRptId + "(Dictionary<string,decimal[,]> dicRptData ) \n");
             ex1.Append("{   \n");
-            ex1.Append(strFomulae2 + " \n");
+            ex1.Append(strFormulae2 + " \n");
             ex1.Append("}\n");
             return ex1.ToString();
         }
@@ -644,15 +644,15 @@ namespace meldenor.WELLERIX.ViewComponentUI.ReprotEditUI
             mdtAreaAll = rptServiceReportHandler.getTotalReportAreaAll(mTaskId, this.mRepClassID);
             mdtRptFormatAll = rptServiceReportHandler.getTotalReportFormAll2(mTaskId, this.mRepClassID);
 
-            int colunms = 0, rows = 0;
+            int columns = 0, rows = 0;
             foreach (DataRow rptDataRow in mdtRptFormatAll.Rows)
             {
                 if (rptDataRow["ReportCols"]!=System.DBNull.Value && (rptDataRow["ReportStyle"].ToString() == "1"))
                 {
-                    colunms = System.Convert.ToInt32(rptDataRow["ReportCols"]);
+                    columns = System.Convert.ToInt32(rptDataRow["ReportCols"]);
                     rows = System.Convert.ToInt32(rptDataRow["ReportRows"]);
 
-                    mdicReportBHColRow.Add(rptDataRow["ReportBH"].ToString(), new Point(rows, colunms));
+                    mdicReportBHColRow.Add(rptDataRow["ReportBH"].ToString(), new Point(rows, columns));
 
                     mdicReportBh2Id.Add(rptDataRow["ReportBH"].ToString(), rptDataRow["ReportId"].ToString());
 

@@ -40,7 +40,7 @@ namespace meldenor.WELLERIX.ViewManageUI.SendRevice
         /// Null until a file is opened, and both buttons treat null as no file chosen.
         /// </summary>
         meldenor.WELLERIX.ViewComponentUI.ReprotEditUI.clsSqliteTools clsLocalSqliteTools;
-        DataTable mdtcalss;
+        DataTable mdtclass;
         public FrmReviceTotalData()
         {
             InitializeComponent();
@@ -202,7 +202,7 @@ namespace meldenor.WELLERIX.ViewManageUI.SendRevice
         }
         private void gettotalClass()
         {
-            mdtcalss = rptServiceTotalHandler.getTotalRptClass(UTaskId);
+            mdtclass = rptServiceTotalHandler.getTotalRptClass(UTaskId);
         }
         private bool IshasData(string strmb0110)
         {
