@@ -1,5 +1,5 @@
 #!/usr/bin/env python3
-# Writes 013_meldenorWELLERIX/src/NPinyin.cs, the pinyin tables that Pinyin.cs reads (NPinyin.PyCode.codes and
+# Writes WELLERIX/src/NPinyin.cs, the pinyin tables that Pinyin.cs reads (NPinyin.PyCode.codes and
 # NPinyin.PyHash.hashes), from the Unicode Character Database's Unihan readings as Debian ships them in the package
 # unicode-data (/usr/share/unicode/Unihan_Readings.txt.bz2, field kMandarin: a character's most common reading first).
 #   apt-get install unicode-data && python3 tools/pinyin-data.py
@@ -9,7 +9,7 @@
 import bz2, sys, unicodedata
 
 src = sys.argv[1] if len(sys.argv) > 1 else "/usr/share/unicode/Unihan_Readings.txt.bz2"
-out = sys.argv[2] if len(sys.argv) > 2 else "013_meldenorWELLERIX/src/NPinyin.cs"
+out = sys.argv[2] if len(sys.argv) > 2 else "WELLERIX/src/NPinyin.cs"
 
 def plain(reading):
     reading = unicodedata.normalize("NFD", reading.replace("ü", "v").replace("Ü", "v"))

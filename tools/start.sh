@@ -2,7 +2,7 @@
 # Starts WELLERIX from its build folder with the settings beside it (WELLERIX.exe.config),
 # under Xvfb when there is no display. Builds it first when it has not been built.
 root=$(cd "$(dirname "$0")/.." && pwd)
-out="$root/013_meldenorWELLERIX/bin/Debug/net48"
+out="$root/WELLERIX/bin/Debug/net48"
 [ -f "$out/WELLERIX.exe" ] || dotnet build "$root/WELLERIX.slnx" -nologo -v q || exit 1
 cd "$out" || exit 1
 export MONO_IOMAP=all PATH="$root/stubs:$PATH"

@@ -22,7 +22,7 @@ namespace WELLERIX.Tests
             data[6, 5] = 100;
             Assert.Equal("", run.Run("checkN2659", data, ref err));
 
-            // checkW2694 comes from 007_part: table 1 row 7 = tables 2 and 3 row 5 + table 4 row 8.
+            // checkW2694: table 1 row 7 = tables 2 and 3 row 5 + table 4 row 8.
             var tables = new Dictionary<string, decimal[,]>
             {
                 ["1"] = new decimal[30, 30], ["2"] = new decimal[30, 30], ["3"] = new decimal[30, 30], ["4"] = new decimal[30, 30],
