@@ -25,7 +25,7 @@ namespace meldenor.WELLERIX.SDRSWebService {
         public string Guid;
     }
     
-    // The completed events of SDRSService. Operations whose code is here (SDRSService.24.cs) pass their
+    // The completed events of SDRSService. Operations whose code is here (SDRSService.Operations.cs) pass their
     // results in their own *CompletedEventArgs; the events of operations that have no code take the plain
     // AsyncCompletedEventArgs.
     
