@@ -138,15 +138,7 @@ namespace meldenor.WELLERIX.ViewComponentUI.ReprotEditUI
                                     strFormulae2 += "    db2=" + arrStr[1] + ";\n";
                                 }
 
-                                //= 转换为 ==
-                                if (strOpera == "=")
-                                {
-                                    strOpera = "==";
-                                }
-                                else if (strOpera == "<>")
-                                {
-                                    strOpera = "!=";
-                                }
+                                strOpera = CSharpOperator(strOpera);
 
                                 strFormulae2 += "    if  (!(db1" + strOpera + " db2 )) \n";
 
@@ -246,15 +238,7 @@ namespace meldenor.WELLERIX.ViewComponentUI.ReprotEditUI
                             strFormulae2 += "    db2=" + arrStr[1] + ";\n";
                         }
 
-                        //= 转换为 ==
-                        if (strOpera == "=")
-                        {
-                            strOpera = "==";
-                        }
-                        else if (strOpera == "<>")
-                        {
-                            strOpera = "!=";
-                        }
+                        strOpera = CSharpOperator(strOpera);
 
                         strFormulae2 += "    if  (!(db1" + strOpera + " db2 )) \n";
                         strExpre1 = GetFormulaeDesc(mArrFormulaeTable[3][i].ToString());
@@ -353,6 +337,22 @@ namespace meldenor.WELLERIX.ViewComponentUI.ReprotEditUI
             ex1.Append(strFormulae2 + " \n");
             ex1.Append("}\n\n");
             return ex1.ToString();
+        }
+
+        /// <summary>
+        /// The C# operator of a check formula's comparison: = becomes ==, &lt;&gt; becomes !=.
+        /// </summary>
+        private static string CSharpOperator(string strOpera)
+        {
+            if (strOpera == "=")
+            {
+                return "==";
+            }
+            if (strOpera == "<>")
+            {
+                return "!=";
+            }
+            return strOpera;
         }
 
         /// <summary>
