@@ -337,19 +337,17 @@ public partial class formulaClac
 		{
 			sRet+=" 表30行17列11 <= 表29行18列7 ("+valL.ToString()+"<="+valR.ToString()+")"+'\r'+'\n';
 		}
-		// These two rules use the same row number in both tables, unlike the +1 offset used for
-		// column 11 just above.
 		valL=dicRptData["30"][15, 12];
-		valR=dicRptData["29"][15, 8]; 
+		valR=dicRptData["29"][16, 8]; 
 		if( ! (valL<=valR))
 		{
-			sRet+=" 表30行15列12 <= 表29行15列8 ("+valL.ToString()+"<="+valR.ToString()+")"+'\r'+'\n';
+			sRet+=" 表30行15列12 <= 表29行16列8 ("+valL.ToString()+"<="+valR.ToString()+")"+'\r'+'\n';
 		}
 		valL=dicRptData["30"][17, 12];
-		valR=dicRptData["29"][17, 8]; 
+		valR=dicRptData["29"][18, 8]; 
 		if( ! (valL<=valR))
 		{
-			sRet+=" 表30行17列12 <= 表29行17列8 ("+valL.ToString()+"<="+valR.ToString()+")"+'\r'+'\n';
+			sRet+=" 表30行17列12 <= 表29行18列8 ("+valL.ToString()+"<="+valR.ToString()+")"+'\r'+'\n';
 		}
 		return sRet;
 	}

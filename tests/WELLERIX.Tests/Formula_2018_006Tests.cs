@@ -31,6 +31,15 @@ namespace WELLERIX.Tests
             tables["1"][7, 4] = 5;
             Assert.EndsWith("表4行8列17 (5==0)\r\n", (string)run.Run("checkW2694", tables, ref err));
 
+            // checkW2640: table 30 row r lines up with table 29 row r+1, in column 12 too.
+            var pair = new Dictionary<string, decimal[,]>
+            {
+                ["27"] = new decimal[30, 30], ["28"] = new decimal[30, 30], ["29"] = new decimal[30, 30], ["30"] = new decimal[30, 30],
+            };
+            pair["30"][15, 12] = 5;
+            pair["29"][16, 8] = 5;
+            Assert.Equal("", run.Run("checkW2640", pair, ref err));
+
             // ComputeW2628: sheet 18 column 22 is the graded total, column 23 that total over sheet 17 column 5.
             var sheets = new Dictionary<string, decimal[,]> { ["17"] = new decimal[30, 30], ["18"] = new decimal[30, 30] };
             sheets["17"][5, 6] = 2;
