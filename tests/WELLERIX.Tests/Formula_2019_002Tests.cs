@@ -1,3 +1,7 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using meldenor.WELLERIX;
 using meldenor.WELLERIX.ViewComponentUI.ReprotEditUI;
 using Xunit;
 
@@ -19,6 +23,18 @@ namespace WELLERIX.Tests
                 run.Run("checkN3145", data, ref err));
             data[7, 3] = 10;
             Assert.Equal("", run.Run("checkN3145", data, ref err));
+
+            // calculationVerify shows the mismatches and fails; success is shown only when all rules hold.
+            Type verify = Assembly.LoadFrom(glo.EnvironmentTools.AppPath + "dll\\Formula_2019_002.dll").GetType("lanuchT4.CalcVerify");
+            using (Dialogs dialogs = new Dialogs(DialogResult.OK))
+            {
+                data[7, 3] = 9;
+                Assert.False((bool)verify.GetMethod("calculationVerify").Invoke(Activator.CreateInstance(verify), new object[] { "N3145", data }));
+                data[7, 3] = 10;
+                Assert.True((bool)verify.GetMethod("calculationVerify").Invoke(Activator.CreateInstance(verify), new object[] { "N3145", data }));
+                Assert.Equal(new[] { " row6column3 =( row7column3 + row8column3 + row9column3 + row10column3 + row11column3 + row12column3 + row13column3 + row14column3 )(10==9)\r\n",
+                    "Validate calculation successfully!" }, dialogs.Texts);
+            }
 
             data[5, 4] = 1;
             data[5, 3] = 4;

@@ -15,8 +15,8 @@ namespace lanuchT4
         }
 
 		/// <summary>
-		/// Returns false only when the report code differs, and then shows nothing; a matching code
-		/// always returns true, even when mismatches were found and shown.
+		/// Returns false when the report code differs, and then shows nothing, or when mismatches
+		/// were found and shown; true only when every rule holds.
 		/// </summary>
 		public bool calculationVerify(string strReportCode, decimal[,] arrRptData)
         {
@@ -32,9 +32,9 @@ namespace lanuchT4
                 // Mismatch text is built with the Chinese row and column markers, so it is
                 // translated before display.
                 InformationShow.showInformation(infoType, code2string(CMS02Return));
+                return false;
             }
 
-            // Shown whether or not mismatches were listed just above.
             InformationShow.showInformation(infoType, "Validate calculation successfully!");
             return true;
         }
