@@ -4,6 +4,8 @@ using System.Data;
 using System.IO;
 using meldenor.WELLERIX;
 using meldenor.WELLERIX.DAL;
+using meldenor.WELLERIX.DAL.SQLite;
+using meldenor.WELLERIX.ViewComponentUI.ReprotEditUI;
 using Xunit;
 
 namespace WELLERIX.Tests
@@ -65,6 +67,25 @@ namespace WELLERIX.Tests
             Assert.True(dt != null, err);
             Assert.Equal(2.68, Convert.ToDouble(dt.Rows[0]["a"]));
             Assert.Equal(0, Convert.ToDouble(dt.Rows[0]["b"]));
+        }
+
+        [Fact]
+        public void SqliteAttachedDatabaseServesTheNextStatementAndScalarsOfNoRowGiveDefault()
+        {
+            string other = SqliteFile();
+            IDataHandler db = Handler("SQLite", other);
+            string err = "";
+            Assert.True(db.Execute("create table Other (Id int)", ref err), err);
+            Assert.True(db.Execute("insert into Other values (7)", ref err), err);
+
+            SqliteDaoImp main = (SqliteDaoImp)Handler("SQLite", SqliteFile());
+            main.AttachDatabase(other, "o");
+            Assert.Equal(7, main.ExecuteScalar<int>("select Id from o.Other", ref err));
+
+            clsSqliteTools local = new clsSqliteTools("Data Source=" + other);
+            Assert.Equal(0, local.ExecuteScalar<int>("select Id from Other where Id = 8", ref err));
+            Assert.Equal(0, local.ExecuteScalar<int>("select max(Id) from Other where Id = 8", ref err, new List<System.Data.Common.DbParameter>()));
+            local.FreeConnection();
         }
 
         [Theory]

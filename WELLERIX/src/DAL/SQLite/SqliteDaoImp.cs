@@ -715,8 +715,13 @@ namespace meldenor.WELLERIX.DAL.SQLite
             dicParameters.Add("database", database);
             // The file path is bound as a parameter. The alias cannot be a parameter, so it is
             // quoted instead. An attachment belongs to the connection and ends when the connection
-            // closes.
+            // closes, so the connection is left open as in a transaction: the next statement that
+            // runs outside a transaction, or a transaction begun next and its Commit or Rollback,
+            // still sees the attached database. SQLite refuses to attach within a transaction.
+            bool isBeginTran = misBeginTran;
+            misBeginTran = true;
             Execute(string.Format("attach @database as `{0}`;", QuoteName(alias)),ref strErr, dicParameters);
+            misBeginTran = isBeginTran;
         }
 
         public void DetachDatabase(string alias)

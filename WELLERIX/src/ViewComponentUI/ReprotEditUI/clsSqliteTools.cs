@@ -286,17 +286,18 @@ namespace meldenor.WELLERIX.ViewComponentUI.ReprotEditUI
                     mcmd.Parameters.Add(sqlparm);
                 }
             }
-            // Convert.ChangeType throws on a null or DBNull result unless dataType is a nullable
-            // or reference type, so a query returning no row fails here rather than yielding
-            // default(dataType).
-            return (dataType)Convert.ChangeType(mcmd.ExecuteScalar(), typeof(dataType));
+            // A query returning no row or NULL yields default(dataType), as Convert.ChangeType
+            // would throw on it.
+            object result = mcmd.ExecuteScalar();
+            return result == null || result is DBNull ? default(dataType) : (dataType)Convert.ChangeType(result, typeof(dataType));
         }
 
         public dataType ExecuteScalar<dataType>(string sql, ref string strErr)
         {
             if (CreateCommand(ref strErr) == null) return default(dataType);
             mcmd.CommandText = sql;
-            return (dataType)Convert.ChangeType(mcmd.ExecuteScalar(), typeof(dataType));
+            object result = mcmd.ExecuteScalar();
+            return result == null || result is DBNull ? default(dataType) : (dataType)Convert.ChangeType(result, typeof(dataType));
         }
 
         #endregion ExecuteScalar
