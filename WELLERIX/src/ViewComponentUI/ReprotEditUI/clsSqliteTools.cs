@@ -294,10 +294,7 @@ namespace meldenor.WELLERIX.ViewComponentUI.ReprotEditUI
 
         public dataType ExecuteScalar<dataType>(string sql, ref string strErr)
         {
-            if (CreateCommand(ref strErr) == null) return default(dataType);
-            mcmd.CommandText = sql;
-            object result = mcmd.ExecuteScalar();
-            return result == null || result is DBNull ? default(dataType) : (dataType)Convert.ChangeType(result, typeof(dataType));
+            return ExecuteScalar<dataType>(sql, ref strErr, new List<System.Data.Common.DbParameter>());
         }
 
         #endregion ExecuteScalar
